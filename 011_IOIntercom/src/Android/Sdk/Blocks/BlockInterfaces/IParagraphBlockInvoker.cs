@@ -1,0 +1,14 @@
+using Android.Runtime;
+using Android.Views;
+using Java.Lang;
+
+using Android.Text;
+namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='ParagraphBlock']"
+	[global::Android.Runtime.Register ("io/intercom/android/sdk/blocks/blockInterfaces/ParagraphBlock", "", "IO.Intercom.Android.Sdk.Blocks.BlockInterfaces.IParagraphBlockInvoker")]
+	public interface IParagraphBlock : global::Android.Runtime.IJavaObject {
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='ParagraphBlock']/method[@name='addParagraph' and count(parameter)=5 and parameter[1][@type='android.text.Spanned'] and parameter[2][@type='io.intercom.android.sdk.blocks.BlockAlignment'] and parameter[3][@type='boolean'] and parameter[4][@type='boolean'] and parameter[5][@type='android.view.ViewGroup']]"
+		[global::Android.Runtime.Register ("addParagraph", "(Landroid/text/Spanned;Lio/intercom/android/sdk/blocks/BlockAlignment;ZZLandroid/view/ViewGroup;)Landroid/view/View;", "GetAddParagraph_Landroid_text_Spanned_Lio_intercom_android_sdk_blocks_BlockAlignment_ZZLandroid_view_ViewGroup_Handler:IO.Intercom.Android.Sdk.Blocks.BlockInterfaces.IParagraphBlockInvoker, IntercomSdkBase51AarBinding")]
+		global::Android.Views.View AddParagraph (global::Android.Text.ISpanned p0, BlockAlignment p1, bool p2, bool p3, global::Android.Views.ViewGroup p4);
+	}
+}

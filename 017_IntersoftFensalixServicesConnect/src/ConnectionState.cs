@@ -1,0 +1,15 @@
+namespace Intersoft.Fensalix.Services.Connectivity
+{
+    public enum ConnectionState
+    {
+
+        /// <summary>
+        /// PeripheralDevice.IsConnected is true only while a connection's State is Connected.
+        /// </summary>
+        None = 0,
+        Connecting = 1,
+        Connected = 2,
+        Listening = 3
+
+    }
+}

@@ -1,0 +1,14 @@
+namespace Intersoft.Fensalix.Services.Connectivity
+{
+    public enum ConnectionType
+    {
+        /// <summary>
+        /// Ethernet is zero, and it is the only type whose Address is IpAddress.
+        /// </summary>
+        Ethernet = 0,
+        Bluetooth = 1,
+        USB = 2,
+        Serial = 3,
+        BuiltIn = 4
+    }
+}

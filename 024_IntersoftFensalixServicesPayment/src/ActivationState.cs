@@ -1,0 +1,10 @@
+namespace Intersoft.Fensalix.Services.Payment
+{
+    /// <summary>
+    /// Outcome of an activation attempt.
+    /// </summary>
+    public enum ActivationState
+    {
+        Success, Error, Blocked
+    }
+}

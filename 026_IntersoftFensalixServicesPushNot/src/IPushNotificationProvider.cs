@@ -1,0 +1,9 @@
+namespace Intersoft.Fensalix.Services.PushNotification
+{
+    public interface IPushNotificationProvider
+    {
+        void RegisterDevice();
+        void OnRegistrationError(string errorMessage);
+        void OnRegistrationSuccess(DeviceToken deviceToken);
+    }
+}

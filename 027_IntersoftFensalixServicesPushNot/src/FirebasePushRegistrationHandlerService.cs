@@ -1,0 +1,37 @@
+using Firebase.Iid;
+using Intersoft.Fensalix;
+
+namespace Intersoft.Fensalix.Services.PushNotification.Android
+{
+	public class FirebasePushRegistrationHandlerService : FirebaseInstanceIdService
+	{    
+		/// <summary>
+		/// Runs when Firebase issues a new token; the token is forwarded to the app first, then to
+		/// the optional hook.
+		/// </summary>
+		public override void OnTokenRefresh()
+		{
+			var token = FirebaseInstanceId.Instance.Token;
+			
+			SendRegistrationToServer(token);
+			
+			SendRegistrationToIntercom(token);
+		}
+		
+		protected void SendRegistrationToServer(string token)
+		{
+			// Assumes the framework is already initialized; a missing application service throws
+			// here.
+			IApplicationService applicationService = ServiceProvider.GetService<IApplicationService>();
+			applicationService.OnDeviceTokenReceived(new DeviceToken() { Token = token, OperatingSystem = OSKind.Android });
+		}
+		
+		/// <summary>
+		/// Empty hook for subclasses that need to forward the token elsewhere.
+		/// </summary>
+		public virtual void SendRegistrationToIntercom(string token)
+		{
+			
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace Intersoft.Fensalix.UI.DataVisualization
+{
+    /// <summary>
+    /// Stacked column/bar series with no members of its own.
+    /// </summary>
+    public class StackedBarSeries : StackedColumnBarSeries
+    {
+        public StackedBarSeries() { }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Intersoft.Fensalix.UI.DataVisualization
+{
+    /// <summary>
+    /// Line series type; it inherits Radius 3.
+    /// </summary>
+    public class StackedLineSeries : LineSeries
+    {
+        public StackedLineSeries() { }
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Shared base for axis scales; adds nothing beyond the axis painter.
+/// </summary>
+internal abstract class ScaleBase : AxisPainterBase
+{
+    protected ScaleBase()
+    {
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Stacked series with no members of its own; behavior comes from SeriesBase.
+/// </summary>
+internal class StackedSeries : SeriesBase
+{
+	public StackedSeries()
+	{
+	}
+}

@@ -1,0 +1,89 @@
+namespace cyleTec
+{
+    public enum AdsMode
+    {
+        Image, Video
+    }
+
+	/// <summary>
+	/// Values are seconds, so FiveMinutes is 5 * 60 = 300; Never is 0, which means no auto-lock.
+	/// </summary>
+	public enum AutoLockScreen
+	{
+		Never = 0,
+		/// <summary>
+		/// Changing these numbers changes the lock delay of any stored setting.
+		/// </summary>
+		TwoMinutes = 2 * 60,
+		FiveMinutes = 5 * 60,
+		TenMinutes = 10 * 60
+	}
+
+	public enum DeploymentMode
+	{
+		Development,
+		Staging,
+		Production,
+		Beta
+	}
+
+	public enum DeviceConnectionType
+	{
+		PointOfSales, PointOfOrder, KitchenDisplay, CustomerDisplay, Mpop,
+		BarcodeScanner, Printer, CardReader, Cloud, NfcCardReader, Scale,
+		BillAcceptor, Edc, AposEdc
+	}
+
+	/// <summary>
+	/// Values are minutes, so TwentyMinutes is 20.
+	/// </summary>
+	public enum KitchenWarningTime
+	{
+		TenMinutes = 10,
+		TwentyMinutes = 20,
+		/// <summary>
+		/// The member name is used as it stands; renaming it breaks code that refers to it by name.
+		/// </summary>
+		Thirtyinute = 30
+	}
+
+	public enum Language
+	{
+		Auto, English, Indonesia, Chinese, Japanese
+	}
+
+	public enum LockScreenMode
+	{
+		ChangeUser, LastUser
+	}
+
+	/// <summary>
+	/// The order sets the integer values: MediumGrid is 0, so a setting that was never chosen falls
+	/// back to it.
+	/// </summary>
+	public enum ProductView
+	{
+		MediumGrid, List, SmallGrid, LargeGrid
+	}
+
+	public enum SubtotalPositionView
+	{
+		Default, AfterDiscount
+	}
+
+	public enum TextSize
+	{
+		Small, Medium, Large, ExtraLarge
+	}
+
+	/// <summary>
+	/// Same shape as System.Threading.TimerCallback, kept in this namespace so portable code can
+	/// name a timer callback.
+	/// </summary>
+	public delegate void TimerCallback(object state);
+
+    public enum ViewMode
+    {
+        CheckOut,Partial
+    }
+}

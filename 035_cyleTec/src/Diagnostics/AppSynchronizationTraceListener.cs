@@ -1,0 +1,58 @@
+using System;
+using System.Linq;
+using Intersoft.AppFramework;
+using Intersoft.Fensalix.Logging;
+
+using Intersoft.Fensalix.Logging.TraceListeners;
+using cyleTec.ModelServices;
+
+namespace cyleTec.Diagnostics
+{
+    public class AppSynchronizationTraceListener : TraceListener
+    {
+        /// <summary>
+        /// Resolved on every access; when the container returns nothing, a fresh repository built
+        /// with null is used instead.
+        /// </summary>
+        public ISynchronizationLogRepository Repository
+        {
+            get
+            {
+                var repo = Container.Current.Resolve<ISynchronizationLogRepository>();
+                if (repo != null)
+                    return repo;
+                return new SynchronizationLogRepository(null);
+            }
+        }
+
+        /// <summary>
+        /// Only entries whose categories contain "Synchronization" are stored here; all others
+        /// belong to AppTraceListener.
+        /// </summary>
+        public override async void TraceData(TraceEventCache eventCache, string source, SeverityType eventType, int id, object data)
+        {
+
+            var logEntry = data as LogEntry;
+            if (logEntry != null && logEntry.CategoriesString.Contains("Synchronization"))
+            {
+                //do insert to log
+                var log = logEntry.ToSynchronizationDiagnosticLogEntry();
+                // Insert and SaveChangesAsync each read the property, so with no registered
+                // repository they act on two separate instances.
+                Repository.Insert(log);
+
+                // The method is async void, so callers cannot await the save or observe its
+                // failure.
+                await Repository.SaveChangesAsync();
+            }
+        }
+
+        public override void Write(string message)
+        {
+        }
+
+        public override void WriteLine(string message)
+        {
+        }
+    }
+}

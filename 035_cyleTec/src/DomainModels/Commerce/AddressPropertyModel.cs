@@ -1,0 +1,6 @@
+namespace cyleTec.DomainModels.Commerce
+{
+	public partial class AddressPropertyModel
+	{
+	}
+}

@@ -1,0 +1,3 @@
+namespace cyleTec.DomainModels.Commerce
+{
+}

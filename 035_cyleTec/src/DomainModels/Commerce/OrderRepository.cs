@@ -1,0 +1,14 @@
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.Fensalix.Data.EntityModel;
+using System;
+
+namespace cyleTec.DomainModels.Commerce
+{
+    public class OrderRepository : EditableLocalEntityRepository<Order, Guid>, IOrderRepository
+    {
+        public OrderRepository(IEntityContainer entityContainer)
+            : base(entityContainer)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.Fensalix.Data.EntityModel;
+
+namespace cyleTec.DomainModels.Commerce
+{
+    public class ProductInventoryRepository : EditableLocalEntityRepository<ProductInventory>, IProductInventoryRepository
+    {
+        public ProductInventoryRepository(IEntityContainer entityContainer)
+            : base(entityContainer)
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.Fensalix.Data.EntityModel;
+using System;
+
+namespace cyleTec.DomainModels.Commerce
+{
+    public class ProductRepository : EditableLocalEntityRepository<Product, Guid>, IProductRepository
+    {
+        public ProductRepository(IEntityContainer entityContainer)
+            : base(entityContainer)
+        {
+        }
+    }
+}

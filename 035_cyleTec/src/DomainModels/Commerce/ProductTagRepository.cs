@@ -1,0 +1,13 @@
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.Fensalix.Data.EntityModel;
+
+namespace cyleTec.DomainModels.Commerce
+{
+    public class ProductTagRepository : EditableLocalEntityRepository<ProductTag>, IProductTagRepository
+    {
+        public ProductTagRepository(IEntityContainer entityContainer)
+            : base(entityContainer)
+        {
+        }
+    }
+}

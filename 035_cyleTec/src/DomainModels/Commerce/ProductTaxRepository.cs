@@ -1,0 +1,13 @@
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.Fensalix.Data.EntityModel;
+
+namespace cyleTec.DomainModels.Commerce
+{
+    public class ProductTaxRepository : EditableLocalEntityRepository<ProductTax>, IProductTaxRepository
+    {
+        public ProductTaxRepository(IEntityContainer entityContainer)
+            : base(entityContainer)
+        {
+        }
+    }
+}

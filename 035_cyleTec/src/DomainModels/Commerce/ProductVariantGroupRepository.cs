@@ -1,0 +1,13 @@
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.Fensalix.Data.EntityModel;
+
+namespace cyleTec.DomainModels.Commerce
+{
+    public class ProductVariantGroupRepository : EditableLocalEntityRepository<ProductVariantGroup>, IProductVariantGroupRepository
+    {
+        public ProductVariantGroupRepository(IEntityContainer entityContainer)
+            : base(entityContainer)
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.Fensalix.Data.EntityModel;
+using cyleTec.DomainModels;
+using System;
+
+namespace cyleTec.DomainModels.Commerce
+{
+    /// <summary>
+    /// Repository for Supplier records from a remote resource, keyed by Guid.
+    /// </summary>
+    public class SupplierRepository : EditableEntityRepository<Supplier, Guid>, ISupplierRepository
+    {
+        public SupplierRepository(IEntityContainer entityContainer)
+            : base(entityContainer)
+        {
+			// Names the remote resource that this repository reads and writes.
+			this.ResourceName = "Suppliers";
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.Fensalix.Data.EntityModel;
+using System;
+
+namespace cyleTec.DomainModels.Commerce
+{
+    /// <summary>
+    /// Repository for Tag records kept in local device storage, keyed by Guid.
+    /// </summary>
+    public class TagRepository : EditableLocalEntityRepository<Tag, Guid>, ITagRepository
+    {
+        public TagRepository(IEntityContainer entityContainer)
+            : base(entityContainer)
+        {
+        }
+    }
+}

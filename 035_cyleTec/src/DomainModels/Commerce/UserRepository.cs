@@ -1,0 +1,29 @@
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.Fensalix.Data.EntityModel;
+using System;
+using System.Collections.Generic;
+
+namespace cyleTec.DomainModels.Commerce
+{
+    /// <summary>
+    /// Repository for User records kept in local device storage, keyed by Guid.
+    /// </summary>
+    public class UserRepository : EditableLocalEntityRepository<User, Guid>, IUserRepository
+    {
+        public UserRepository(IEntityContainer entityContainer)
+            : base(entityContainer)
+        {
+        }
+
+        /// <summary>
+        /// Modified dates are refreshed before the base finalization, so later synchronisation
+        /// picks up the changed users.
+        /// </summary>
+        public override IEnumerable<IEntity> FinalizeEntities(IEnumerable<IEntity> entities)
+        {
+            entities.UpdateEntitiesModifiedDate();
+
+            return base.FinalizeEntities(entities);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.Fensalix.Data.EntityModel;
+using System;
+
+namespace cyleTec.DomainModels.Commerce
+{
+    /// <summary>
+    /// Repository for Vendor records kept in local device storage, keyed by Guid.
+    /// </summary>
+    public class VendorRepository : EditableLocalEntityRepository<Vendor, Guid>, IVendorRepository
+    {
+        public VendorRepository(IEntityContainer entityContainer)
+            : base(entityContainer)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using cyleTec.DomainModels.Commerce;
+
+namespace cyleTec.DomainModels
+{
+    /// <summary>
+    /// Adds nothing beyond the base reward.
+    /// </summary>
+    public class DiscountProductReward : PromotionRewardBase
+    {     
+    }
+}

@@ -1,0 +1,10 @@
+namespace cyleTec.DomainModels.Models
+{
+    /// <summary>
+    /// Asset properties that name the provider.
+    /// </summary>
+    public class AssetPropertiesModel
+    {
+        public string ProviderName { get; set; }
+    }
+}

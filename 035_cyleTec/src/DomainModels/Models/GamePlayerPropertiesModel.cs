@@ -1,0 +1,14 @@
+using Intersoft.AppFramework.Models;
+
+namespace cyleTec.DomainModels.Models
+{
+    /// <summary>
+    /// Contact properties for a game player.
+    /// </summary>
+    public class GamePlayerPropertiesModel : ModelBase
+    {
+        public string Phone { get; set; }
+        public string Email { get; set; }
+        public AddressModel Address { get; set; }
+    }
+}

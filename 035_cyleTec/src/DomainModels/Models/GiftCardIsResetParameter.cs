@@ -1,0 +1,12 @@
+using System;
+
+namespace cyleTec.DomainModels.Models
+{
+	/// <summary>
+	/// Identifies the gift card whose reset state is being handled.
+	/// </summary>
+	public class GiftCardIsResetParameter
+	{
+		public Guid GiftCardId { get; set; }
+	}
+}

@@ -1,0 +1,11 @@
+namespace cyleTec.DomainModels.Models
+{
+    /// <summary>
+    /// Validation outcome. Error is set on failure, and GiftCard holds the validated card.
+    /// </summary>
+    public class GiftCardValidationResult
+	{
+		public string Error { get; set; }
+		public GiftCard GiftCard { get; set; }
+	}
+}

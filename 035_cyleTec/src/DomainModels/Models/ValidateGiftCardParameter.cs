@@ -1,0 +1,15 @@
+using System;
+
+namespace cyleTec.DomainModels.Models
+{
+	/// <summary>
+	/// Gift card validation request that carries a public and a private key.
+	/// </summary>
+	public class ValidateGiftCardParameter
+	{
+		public Guid StoreId { get; set; }
+		public string PublicKey { get; set; }
+		public string PrivateKey { get; set; }
+		public decimal Amount { get; set; }
+	}
+}

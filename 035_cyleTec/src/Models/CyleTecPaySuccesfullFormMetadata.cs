@@ -1,0 +1,52 @@
+using System.ComponentModel;
+using Intersoft.Fensalix;
+using Intersoft.Fensalix.Forms;
+
+namespace cyleTec.Models
+{
+    /// <summary>
+    /// Success screen sharing the image, message and spacer layout of the other status screens.
+    /// </summary>
+    [Form()]
+    public class CyleTecPaySuccesfullFormMetadata
+    {
+
+        [Section(Style = SectionLayoutStyle.Standard1)]
+        public static CashAmount Amount;
+
+        [Section]
+        public static SpaceSection Space;
+
+        public class CashAmount
+        {
+            /// <summary>
+            /// Display-only image; Editable(false) keeps the declared picker from opening.
+            /// </summary>
+            [Editor(EditorType.Image)]
+            [Image(Height = 83.0f, Width = 83.0f, Placeholder = "item_placeholder.png", Frame = "frame.png", FramePadding = 6.0f, FrameShadowHeight = 3.0f, UseCircleMask = false)]
+            [ImagePicker(ImageResultMode = ImageResultMode.Data, ActivateCommand = "ActivateImagePickerCommand", PickerResultCommand = "FinishImagePickerCommand")]
+            [Editable(false)]
+            [Layout(Style = LayoutStyle.Primary)]
+            public static byte[] Image;
+            
+
+            [Binding(SourceType = BindingSourceType.ViewModel, Path = "Message")]
+            [Editor(EditorType.Label)]
+            [Layout(Style = LayoutStyle.Primary)]
+            [Display(Caption = "")]
+            public static string Message;
+        }
+
+        /// <summary>
+        /// Empty label section that only provides spacing.
+        /// </summary>
+        public class SpaceSection
+        {
+            [Editor(EditorType.Label)]
+            [Layout(Style = LayoutStyle.Primary)]
+            [Display(Caption = "")]
+            public static string EmptyText;
+        }
+        
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using Intersoft.Fensalix;
+using Intersoft.Fensalix.ViewModels;
+using cyleTec.Models;
+using cyleTec.Services;
+using BindingContext = Intersoft.Fensalix.Data.ComponentModel.BindingContext;
+
+namespace cyleTec.ViewModels
+{
+    public class GiftCardTopupAmountViewModel : EditorViewModelBase<EditQuantityModel>
+    {
+        public override Type FormMetadataType
+        {
+            get
+            {
+                return typeof (GiftCardTopupAmountFormMetadata);
+            }
+        }
+
+        public GiftCardTopupAmountViewModel ()
+        {
+            Item = new EditQuantityModel ();
+        }
+
+        public override void Navigated (NavigatedParameter parameter)
+        {
+            base.Navigated (parameter);
+        }
+    }
+}

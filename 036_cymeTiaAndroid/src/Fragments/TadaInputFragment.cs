@@ -1,0 +1,50 @@
+using System;
+using Intersoft.Fensalix;
+using cyleTec;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using Intersoft.Fensalix.Android;
+using Intersoft.Fensalix.Android.v7;
+using cyleTec.ViewModels.CheckOut;
+using cyleTec;
+using cyleTec.Logic;
+using cyleTec.Core.BindingProviders;
+using cyleTec.ViewModels;
+using Android.Graphics;
+using Android.App;
+
+namespace cymeTia.Android.Fragments
+{
+    /// <summary>
+    /// Popup form for entering a TADA payment; tapping outside dismisses it.
+    /// </summary>
+    public class TadaInputFragment : FormFragment<TadaInputViewModel>
+    {
+        public TadaInputFragment()
+        {
+            this.InitializePresenter();
+        }
+
+        public TadaInputFragment(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+            // Java handle constructor; also configures the presenter so restored instances keep
+            // their popup behavior.
+            this.InitializePresenter();
+        }
+
+        public override int SeparatorLayoutId
+        {
+            get { return Resource.Layout.form_separator; }
+        }
+
+        private void InitializePresenter()
+        {
+            this.ConfigurePresenter(o =>
+            {
+                o.DismissOnTap = true;
+            });
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using Android.Content.Res;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+using cyleTec.DomainModels.Commerce;
+using cyleTec.ViewModels;
+using Intersoft.Fensalix;
+using Intersoft.Fensalix.Android.v7.ComponentModels;
+using Intersoft.Fensalix.Android;
+using Intersoft.Fensalix.Android.v7;
+using Intersoft.Fensalix.Localization;
+using Intersoft.Fensalix.Runtime.CompilerServices;
+using Java.Text;
+using Java.Util;
+using System;
+
+namespace pelleNor.Android.Fragments
+{
+    /// <summary>
+    /// Defines the form fragment for the order list filter.
+    /// </summary>
+    public class OrderListFilterFormFragment : Intersoft.Fensalix.Android.v7.FormFragment<OrderListFilterFormViewModel>
+    {
+        /// <summary>
+        /// Initializes a new instance of the OrderListFilterFormFragment class.
+        /// </summary>
+        public OrderListFilterFormFragment()
+        {
+            this.InitializePresenter();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the OrderListFilterFormFragment class.
+        /// </summary>
+        public OrderListFilterFormFragment(System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+            this.InitializePresenter();
+        }
+
+        /// <summary>
+        /// Identifier of cell separator layout resource to be inflated for this fragment.
+        /// </summary>
+        public override int SeparatorLayoutId
+        {
+            get
+            {
+                // Shares its separator layout with the other form screens so their rows look
+                // alike.
+                return 2131492932;
+            }
+        }
+
+        /// <summary>
+        /// Initializes the content presenter.
+        /// </summary>
+        private void InitializePresenter()
+        {
+            this.ConfigurePresenter(o => {
+                // No size is set, so the form takes the presenter's default size and closes on an
+                // outside tap.
+                o.DismissOnTap = true;
+            });
+        }
+    }
+}
