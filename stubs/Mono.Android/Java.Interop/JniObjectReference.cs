@@ -1,0 +1,20 @@
+// Stand-in for the Android host's JNI object reference (Mono.Android): plain, with no Java VM behind it.
+using System;
+
+namespace Java.Interop {
+	public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
+
+	public enum JniObjectReferenceOptions { None = 0, Copy = 1, CopyAndDispose = 3, CopyAndDoNotRegister = 5 }
+
+	public struct JniObjectReference {
+		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local)
+		{
+			Handle = handle;
+			Type = handle == IntPtr.Zero ? JniObjectReferenceType.Invalid : type;
+		}
+
+		public IntPtr Handle { get; }
+		public JniObjectReferenceType Type { get; }
+		public bool IsValid { get { return Handle != IntPtr.Zero; } }
+	}
+}

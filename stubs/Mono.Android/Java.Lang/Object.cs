@@ -1,0 +1,40 @@
+// Stand-in for the Android host's java.lang.Object peer (Mono.Android): plain, with no Java VM behind it.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang {
+	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
+	public partial class Object : IJavaObject, IJavaPeerable, IDisposable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
+
+		public Object () { }
+
+		public Object (IntPtr handle, JniHandleOwnership transfer) { Handle = handle; }
+
+		public IntPtr Handle { get; private set; }
+
+		public JniObjectReference PeerReference { get { return new JniObjectReference (Handle); } }
+
+		public virtual JniPeerMembers JniPeerMembers { get { return _members; } }
+
+		protected virtual IntPtr ThresholdClass { get { return IntPtr.Zero; } }
+
+		protected virtual Type ThresholdType { get { return typeof (Object); } }
+
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { Handle = value; }
+
+		// No Java VM hands out handles, so a handle never names a live peer.
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject { return null; }
+
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject { return null; }
+
+		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer) { return null; }
+
+		public Java.Lang.Class Class { get { return new Java.Lang.Class (GetType ()); } }
+
+		public void Dispose () { Dispose (true); GC.SuppressFinalize (this); }
+
+		protected virtual void Dispose (bool disposing) { }
+	}
+}
