@@ -21,7 +21,12 @@ namespace Intersoft.Fensalix.Services.Connectivity
 		InvalidSwipe = 13,
 		CommandTimeout = 14,
 		TransactionNotPossible = 15,
-		SeePhone = 16
+		SeePhone = 16,
+		// States that 020's TransactionResult and the app use.
+		Disconnected = 17,
+		DeviceDetected = 18,
+		CardReady = 19,
+		RequeststartCyleTecPay = 20
     }
 
 }

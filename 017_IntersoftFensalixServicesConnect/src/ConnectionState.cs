@@ -9,7 +9,9 @@ namespace Intersoft.Fensalix.Services.Connectivity
         None = 0,
         Connecting = 1,
         Connected = 2,
-        Listening = 3
+        Listening = 3,
+        // Other names that 020's PeripheralAdapter, 021 and the app use, with the same values.
+        Disconnected = None, Closed = None, Open = Connected
 
     }
 }

@@ -9,6 +9,8 @@ namespace Intersoft.Fensalix.Services.Connectivity
         Bluetooth = 1,
         USB = 2,
         Serial = 3,
-        BuiltIn = 4
+        BuiltIn = 4,
+        // Other spellings that 018, 021 and the app use, with the same values.
+        Network = Ethernet, Wifi = Ethernet, Usb = USB, USBSerial = Serial, Nfc = BuiltIn
     }
 }

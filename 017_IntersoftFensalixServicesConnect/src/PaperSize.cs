@@ -12,6 +12,9 @@ namespace Intersoft.Fensalix.Services.Connectivity
         /// <summary>
         /// Wide paper size.
         /// </summary>
-        Wide = 1
+        Wide = 1,
+        // Other spellings that 021 and the app use, with the same values.
+        Mm58 = Narrow, Paper58Mm = Narrow, Mm72 = Narrow,
+        Normal = Wide, PS80 = Wide, Width80mm = Wide
     }
 }

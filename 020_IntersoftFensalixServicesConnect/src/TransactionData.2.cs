@@ -39,6 +39,7 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral
         /// Must stay -1 so that 0 remains free for debit_flazz.
         /// </summary>
         none = -1,
+        None = none, // the spelling 025's OBROVIOAdapter uses
         debit_flazz = 0,
         visa = 1,
         master = 2,

@@ -7,15 +7,12 @@ namespace Intersoft.Fensalix.UI.DataVisualization
     /// settings. It returns rectangles and assigns tick spacing and line width on the dependent
     /// axis, so callers read those values only after the matching call.
     /// </summary>
-    public class ChartEngine
+    public partial class ChartEngine
     {
         #region Member Variable Declarations
         Font f;
         #endregion
         #region Public Properties
-        public ChartArea ChartArea { get; set; }
-        internal IChartView ChartView { get; set; }
-        internal int Space { get; set; }
         #endregion
         #region Public Methods
         #region For DateTime Axis

@@ -113,7 +113,7 @@ namespace Com.Printer.Command {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.printer.command']/class[@name='LabelCommand']/constructor[@name='LabelCommand' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public LabelCommand ()
+		public unsafe LabelCommand ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// ()V is the JNI descriptor of the Java no-argument constructor. It must name a

@@ -25,6 +25,13 @@ namespace Android.Runtime {
 	}
 
 	[AttributeUsage (AttributeTargets.All)]
+	public class IntDefAttribute : Attribute {
+		public string Type { get; set; }
+		public string[] Fields { get; set; }
+		public bool Flag { get; set; }
+	}
+
+	[AttributeUsage (AttributeTargets.All)]
 	public class StringDefAttribute : Attribute {
 		public string Type { get; set; }
 		public string[] Fields { get; set; }

@@ -13,10 +13,12 @@ namespace Android.Runtime {
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) { return IntPtr.Zero; }
 		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) { return IntPtr.Zero; }
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters) { return IntPtr.Zero; }
+		public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) { return IntPtr.Zero; }
 		public static unsafe IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { return IntPtr.Zero; }
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { return IntPtr.Zero; }
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) { return IntPtr.Zero; }
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
+		public static unsafe void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
 		public static unsafe void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
 		public static IntPtr NewString (string text) { return IntPtr.Zero; }
@@ -32,6 +34,7 @@ namespace Android.Runtime {
 		public static T[] GetArray<T> (IntPtr array_ptr) { return array_ptr == IntPtr.Zero ? null : new T [0]; }
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) { return null; }
 		public static T[] GetArray<T> (Java.Lang.Object[] array) { return null; }
+		public static T[] GetArray<T> (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) { return null; }
 		public static IntPtr NewArray<T> (T[] array) { return IntPtr.Zero; }
 		public static IntPtr NewArray (Array value, Type elementType) { return IntPtr.Zero; }
 		public static void CopyArray<T> (IntPtr src, T[] dest) { }

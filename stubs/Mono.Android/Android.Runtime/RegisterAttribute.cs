@@ -11,5 +11,6 @@ namespace Android.Runtime {
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
 		public int ApiSince { get; set; }
+		public string ConnectorName { get; set; }
 	}
 }

@@ -20,6 +20,9 @@ namespace Java.Lang {
 
 		protected virtual IntPtr ThresholdClass { get { return IntPtr.Zero; } }
 
+		// Older generated peers override this with their class_ref.
+		public virtual IntPtr ClassHandle { get { return IntPtr.Zero; } }
+
 		protected virtual Type ThresholdType { get { return typeof (Object); } }
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { Handle = value; }

@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Com.Jalrania.Android.Sdk.Payment.Noncash {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.payment.noncash']/interface[@name='CLPaymentHandlerCallback']"
-	[Android.Runtime.Register ("com/jalrania/android/sdk/payment/noncash/CLPaymentHandlerCallback", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/jalrania/android/sdk/payment/noncash/CLPaymentHandlerCallback", DoNotGenerateAcw=true)]
 	internal class ICLPaymentHandlerCallbackInvoker : Java.Lang.Object, ICLPaymentHandlerCallback {
 		IntPtr class_ref;
 
@@ -351,7 +351,7 @@ namespace Com.Jalrania.Android.Sdk.Payment.Noncash {
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.payment.noncash']/interface[@name='ICLConfirmPaymentPresenter']"
-	[Android.Runtime.Register ("com/jalrania/android/sdk/payment/noncash/ICLConfirmPaymentPresenter", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/jalrania/android/sdk/payment/noncash/ICLConfirmPaymentPresenter", DoNotGenerateAcw=true)]
 	internal class ICLConfirmPaymentPresenterInvoker : Java.Lang.Object, ICLConfirmPaymentPresenter {
 		IntPtr class_ref;
 

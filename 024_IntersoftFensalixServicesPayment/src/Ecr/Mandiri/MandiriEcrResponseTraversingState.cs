@@ -18,6 +18,7 @@ namespace Intersoft.Fensalix.Services.Payment.Ecr.Mandiri
 
     public enum MandiriEcrResponseType
     {
-        Dictionary, List
+        Dictionary, List,
+        Reply = Dictionary, BlockData = List // the names 025's MandiriEdcAdapter uses
     }
 }

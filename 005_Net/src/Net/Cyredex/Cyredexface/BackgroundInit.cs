@@ -7,7 +7,6 @@ using Java.Interop;
 namespace Net.Cyredex.Cyredexface
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='net.cyredex.cyredexface']/interface[@name='BackgroundInit']"
-	[Register ("net/cyredex/cyredexface/BackgroundInit", "", "Net.Cyredex.Cyredexface.IBackgroundInitInvoker")]
 	public partial interface IBackgroundInit : IJavaObject {
 	}
 

@@ -7,7 +7,7 @@ namespace Net.Cyredex.Cyredexface {
 	/// reordering parameters breaks the lookup unless the Java side changes too.
 	/// </summary>
 	[global::Android.Runtime.Register ("net/cyredex/cyredexface/IMyBinder", "", "Net.Cyredex.Cyredexface.IMyBinderInvoker")]
-	public interface IMyBinder : IJavaObject {
+	public partial interface IMyBinder : IJavaObject {
 
 		/// <summary>
 		/// Results come back only through the callback, never as a return value.

@@ -8,7 +8,6 @@ using Java.Interop;
 namespace Net.Cyredex.Cyredexface
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='net.cyredex.cyredexface']/interface[@name='IMyBinder']"
-	[Register ("net/cyredex/cyredexface/IMyBinder", "", "Net.Cyredex.Cyredexface.IMyBinderInvoker")]
 	public partial interface IMyBinder : IJavaObject {}
 
 	/// <summary>

@@ -56,7 +56,7 @@ namespace IO.Intercom.Android.Sdk.Blocks {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.intercom.android.sdk.blocks']/class[@name='BlocksViewHolder']/constructor[@name='BlocksViewHolder' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BlocksViewHolder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BlocksViewHolder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The value must match the Java constructor signature exactly. A mismatch only shows
 			// up at run time, when the constructor lookup fails.

@@ -11,7 +11,7 @@ namespace IO.Intercom.Android.Sdk.Homescreen {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.intercom.android.sdk.homescreen']/interface[@name='HomeClickListener']/method[@name='onConversationClicked' and count(parameter)=1 and parameter[1][@type='io.intercom.android.sdk.models.Conversation']]"
 		[global::Android.Runtime.Register ("onConversationClicked", "(Lio/intercom/android/sdk/models/Conversation;)V", "GetOnConversationClicked_Lio_intercom_android_sdk_models_Conversation_Handler:IO.Intercom.Android.Sdk.Homescreen.IHomeClickListenerInvoker, IntercomSdkBase51AarBinding")]
-		void OnConversationClicked (Conversation p0);
+		void OnConversationClicked (global::IO.Intercom.Android.Sdk.Models.Conversation p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.intercom.android.sdk.homescreen']/interface[@name='HomeClickListener']/method[@name='onNewConversationClicked' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("onNewConversationClicked", "()V", "GetOnNewConversationClickedHandler:IO.Intercom.Android.Sdk.Homescreen.IHomeClickListenerInvoker, IntercomSdkBase51AarBinding")]

@@ -51,7 +51,7 @@ namespace IO.Intercom.Android.Sdk.Logger
 			_members.InstanceMethods.FinishCreateInstance("()V", this, null);
 		}
 
-		public static global::IO.Intercom.Android.Sdk.Twig.Twig BlocksTwig
+		public static unsafe global::IO.Intercom.Android.Sdk.Twig.Twig BlocksTwig
 		{
 			[Register("getBlocksTwig", "()Lio/intercom/android/sdk/twig/Twig;", "GetGetBlocksTwigHandler")]
 			get
@@ -63,7 +63,7 @@ namespace IO.Intercom.Android.Sdk.Logger
 			}
 		}
 
-		public static global::IO.Intercom.Android.Sdk.Twig.Twig Logger
+		public static unsafe global::IO.Intercom.Android.Sdk.Twig.Twig Logger
 		{
 			[Register("getLogger", "()Lio/intercom/android/sdk/twig/Twig;", "GetGetLoggerHandler")]
 			get
@@ -73,7 +73,7 @@ namespace IO.Intercom.Android.Sdk.Logger
 			}
 		}
 
-		public static global::IO.Intercom.Android.Sdk.Twig.Twig NexusTwig
+		public static unsafe global::IO.Intercom.Android.Sdk.Twig.Twig NexusTwig
 		{
 			[Register("getNexusTwig", "()Lio/intercom/android/sdk/twig/Twig;", "GetGetNexusTwigHandler")]
 			get

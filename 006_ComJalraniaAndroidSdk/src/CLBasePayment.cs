@@ -1,0 +1,29 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Jalrania.Android.Sdk {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk']/class[@name='CLBasePayment']"
+	[global::Android.Runtime.Register ("com/jalrania/android/sdk/CLBasePayment", DoNotGenerateAcw=true)]
+	public abstract class CLBasePayment : global::Java.Lang.Object {
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/jalrania/android/sdk/CLBasePayment", typeof (CLBasePayment));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected CLBasePayment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

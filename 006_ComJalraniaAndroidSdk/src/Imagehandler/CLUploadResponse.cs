@@ -1,0 +1,29 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Jalrania.Android.Sdk.Imagehandler {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.imagehandler']/class[@name='CLUploadResponse']"
+	[global::Android.Runtime.Register ("com/jalrania/android/sdk/imagehandler/CLUploadResponse", DoNotGenerateAcw=true)]
+	public class CLUploadResponse : global::Com.Jalrania.Android.Sdk.CLResponse {
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/jalrania/android/sdk/imagehandler/CLUploadResponse", typeof (CLUploadResponse));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected CLUploadResponse (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Jalrania.Android.Sdk.Model {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalrania.android.sdk.model']/class[@name='CLAWSS3Token']"
+	[global::Android.Runtime.Register ("com/jalrania/android/sdk/model/CLAWSS3Token", DoNotGenerateAcw=true)]
+	public class CLAWSS3Token : global::Java.Lang.Object {
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/jalrania/android/sdk/model/CLAWSS3Token", typeof (CLAWSS3Token));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected CLAWSS3Token (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

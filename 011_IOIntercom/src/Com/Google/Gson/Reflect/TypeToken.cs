@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Intercom.Com.Google.Gson.Reflect {
+
+	// Peer of the Java class io.intercom.com.google.gson.reflect.TypeToken: only the members that the binding's callers use.
+	[global::Android.Runtime.Register ("io/intercom/com/google/gson/reflect/TypeToken", DoNotGenerateAcw=true)]
+	public partial class TypeToken : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("io/intercom/com/google/gson/reflect/TypeToken", typeof (TypeToken));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected TypeToken (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

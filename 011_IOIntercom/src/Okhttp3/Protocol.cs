@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Intercom.Okhttp3 {
+
+	// Peer of the Java class io.intercom.okhttp3.Protocol: only the members that the binding's callers use.
+	[global::Android.Runtime.Register ("io/intercom/okhttp3/Protocol", DoNotGenerateAcw=true)]
+	public sealed partial class Protocol : global::Java.Lang.Enum {
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("io/intercom/okhttp3/Protocol", typeof (Protocol));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal Protocol (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Fensalix framework's SaveRequest: written from its callers.
+using System.Collections.Generic;
+
+namespace Intersoft.Fensalix.Data.EntityModel
+{
+    public class SaveRequest
+    {
+        public SaveRequest()
+        {
+            Entities = new List<object>();
+        }
+
+        public List<object> Entities { get; set; }
+        public SaveConfig SaveConfig { get; set; }
+    }
+}

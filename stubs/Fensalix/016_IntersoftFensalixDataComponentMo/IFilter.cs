@@ -1,0 +1,7 @@
+// Stand-in for the Fensalix framework's IFilter: written from its callers.
+namespace Intersoft.Fensalix.Data.ComponentModel
+{
+    public interface IFilter
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the Fensalix framework's ILocalizationService: written from its callers.
+namespace Intersoft.Fensalix
+{
+    public interface ILocalizationService : IService
+    {
+        IObservableResource GetResource();
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the Fensalix framework's ILog: written from its callers.
+using System;
+using System.Collections.Generic;
+
+namespace Intersoft.Fensalix
+{
+    public interface ILog
+    {
+        void Trace(string message);
+        void Debug(string message);
+        void Info(string message);
+        void Warn(string message);
+        void Error(string message);
+        void Error(Exception exception);
+        void Error(string message, Exception exception);
+        void Fatal(string message);
+        void Fatal(string message, IDictionary<string, object> parameters);
+    }
+}

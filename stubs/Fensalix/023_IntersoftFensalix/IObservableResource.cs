@@ -1,0 +1,9 @@
+// Stand-in for the Fensalix framework's IObservableResource: written from its callers.
+namespace Intersoft.Fensalix
+{
+    /// <summary>Localized strings by key; GetString gives null for an unknown key.</summary>
+    public interface IObservableResource
+    {
+        string GetString(string name);
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the Fensalix framework's ILocalStorageService: written from its callers.
+using System.Threading.Tasks;
+
+namespace Intersoft.Fensalix.Mobile
+{
+    public interface ILocalStorageService : IService
+    {
+        bool IsFileExisted(string fileName, LocalFolderKind folder);
+        Task<byte[]> ReadFileAsync(string fileName, LocalFolderKind folder);
+        Task<string> ReadTextFileAsync(string fileName, LocalFolderKind folder);
+        Task WriteFileAsync(byte[] data, string fileName, LocalFolderKind folder);
+        Task WriteTextFileAsync(string text, string fileName, LocalFolderKind folder);
+        Task DeleteFileAsync(string fileName, LocalFolderKind folder);
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the Fensalix framework's IMobileComponentService: written from its callers.
+namespace Intersoft.Fensalix.Mobile
+{
+    /// <summary>
+    /// A device-bound service (Bluetooth, USB, printer, card reader, ...); IsSupported tells whether
+    /// the device offers it.
+    /// </summary>
+    public interface IMobileComponentService : IService
+    {
+        bool IsSupported();
+    }
+}

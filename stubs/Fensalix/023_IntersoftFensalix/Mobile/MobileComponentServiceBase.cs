@@ -1,0 +1,14 @@
+// Stand-in for the Fensalix framework's MobileComponentServiceBase: written from its callers.
+namespace Intersoft.Fensalix.Mobile
+{
+    /// <summary>
+    /// Base of the device-bound services; a service is supported unless it overrides IsSupported.
+    /// </summary>
+    public abstract class MobileComponentServiceBase : IMobileComponentService
+    {
+        public virtual bool IsSupported()
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+// Stand-in for the Fensalix framework's platform-neutral colour: written from its callers.
+using System;
+using System.Globalization;
+
+namespace Intersoft.Fensalix.Drawing
+{
+    public struct Color
+    {
+        public Color(byte a, byte r, byte g, byte b)
+        {
+            A = a;
+            R = r;
+            G = g;
+            B = b;
+        }
+
+        public byte A { get; private set; }
+        public byte R { get; private set; }
+        public byte G { get; private set; }
+        public byte B { get; private set; }
+
+        public static Color FromArgb(byte a, byte r, byte g, byte b)
+        {
+            return new Color(a, r, g, b);
+        }
+
+        /// <summary>Reads "#AARRGGBB" or "#RRGGBB" (the '#' may be left out); six digits are opaque.</summary>
+        public static Color FromHex(string hex)
+        {
+            string digits = (hex ?? string.Empty).Trim().TrimStart('#');
+            if (digits.Length == 6)
+                digits = "FF" + digits;
+            if (digits.Length != 8)
+                throw new FormatException("Not a colour: " + hex);
+
+            uint argb = uint.Parse(digits, NumberStyles.HexNumber, CultureInfo.InvariantCulture);
+            return new Color((byte)(argb >> 24), (byte)(argb >> 16), (byte)(argb >> 8), (byte)argb);
+        }
+
+        public override string ToString()
+        {
+            return string.Format(CultureInfo.InvariantCulture, "#{0:X2}{1:X2}{2:X2}{3:X2}", A, R, G, B);
+        }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Fensalix framework's view (UI thread) service interface: written from its callers.
+using System;
+
+namespace Intersoft.Fensalix
+{
+    /// <summary>Runs work on the UI thread or in the background; the platform registers the implementation.</summary>
+    public interface IViewService
+    {
+        void RunOnUIThread(Action action);
+        void RunOnBackgroundThread(Action action);
+        void RunOnForegroundThread(Action action);
+        void RunOnDispatcher(Action action);
+    }
+}

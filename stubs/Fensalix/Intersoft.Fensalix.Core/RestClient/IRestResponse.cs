@@ -1,0 +1,14 @@
+// Stand-in for the Fensalix framework's REST response: written from its callers.
+using System;
+using System.Net;
+
+namespace Intersoft.Fensalix.RestClient
+{
+    public interface IRestResponse
+    {
+        HttpStatusCode StatusCode { get; }
+        string Content { get; }
+        Exception ErrorException { get; }
+        string ErrorMessage { get; }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Fensalix framework's form-metadata [Binding] attribute: written from its callers.
+using System;
+
+namespace Intersoft.Fensalix.Forms
+{
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
+    public class BindingAttribute : Attribute
+    {
+        public BindingAttribute() { }
+        public Type ConverterType { get; set; }
+        public BindingMode Mode { get; set; }
+        public string Path { get; set; }
+        public BindingSourceType SourceType { get; set; }
+        public UpdateSourceTrigger UpdateSourceTrigger { get; set; }
+    }
+}

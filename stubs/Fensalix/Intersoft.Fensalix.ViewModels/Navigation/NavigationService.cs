@@ -1,0 +1,87 @@
+// Stand-in for the Fensalix framework's navigation service: written from its callers.
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Intersoft.AppFramework;
+
+namespace Intersoft.Fensalix
+{
+    /// <summary>
+    /// Navigation on behalf of one view model (its owner): Navigate resolves the target view model from
+    /// Container.Current, hands it its NavigatedParameter and asks the registered INavigationPresenter
+    /// to show it; Close closes the owner and completes the NavigateAsync that opened it.
+    /// </summary>
+    public class NavigationService : INavigationService
+    {
+        private static readonly Dictionary<object, TaskCompletionSource<NavigationResult>> PendingResults = new Dictionary<object, TaskCompletionSource<NavigationResult>>();
+
+        public NavigationService(object owner)
+        {
+            Owner = owner;
+        }
+
+        public object Owner { get; private set; }
+
+        public static INavigationPresenter Presenter
+        {
+            get { return Container.Current.CanResolve<INavigationPresenter>() ? Container.Current.Resolve<INavigationPresenter>() : null; }
+        }
+
+        public void Navigate(NavigationTarget target)
+        {
+            Open(target);
+        }
+
+        public Task<NavigationResult> NavigateAsync(NavigationTarget target)
+        {
+            var viewModel = Open(target);
+            var completion = new TaskCompletionSource<NavigationResult>();
+            lock (PendingResults)
+            {
+                PendingResults[viewModel] = completion;
+            }
+            return completion.Task;
+        }
+
+        public void Close()
+        {
+            Close(new NavigationResult(NavigationResultAction.None));
+        }
+
+        public void Close(NavigationResult result)
+        {
+            var presenter = Presenter;
+            if (presenter != null)
+                presenter.Close(Owner);
+
+            TaskCompletionSource<NavigationResult> completion;
+            lock (PendingResults)
+            {
+                if (PendingResults.TryGetValue(Owner, out completion))
+                    PendingResults.Remove(Owner);
+            }
+            if (completion != null)
+                completion.TrySetResult(result);
+        }
+
+        private object Open(NavigationTarget target)
+        {
+            var viewModel = ResolveViewModel(target.ViewModelType);
+            var navigable = viewModel as INavigable;
+            if (navigable != null)
+                navigable.Navigated(new NavigatedParameter(target.Parameter, Owner));
+
+            var presenter = Presenter;
+            if (presenter != null)
+                presenter.Show(viewModel, target.Parameter);
+            return viewModel;
+        }
+
+        /// <summary>Resolves a view model of the given type from Container.Current (built if not registered).</summary>
+        public static object ResolveViewModel(Type viewModelType)
+        {
+            var resolve = typeof(Intersoft.Fensalix.Containers.IDependencyResolver).GetMethod("Resolve", Type.EmptyTypes);
+            return resolve.MakeGenericMethod(viewModelType).Invoke(Container.Current, null);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+// Stand-in for the Fensalix framework's editable list view-model base: written from its callers.
+using Intersoft.Fensalix.Input;
+
+namespace Intersoft.Fensalix.ViewModels
+{
+    /// <summary>A list that adds, edits and deletes its items through commands.</summary>
+    public class EditableListViewModelBase<T> : ListViewModelBase<T>
+    {
+        public EditableListViewModelBase()
+        {
+            AddCommand = new DelegateCommand(ExecuteAdd);
+            EditCommand = new DelegateCommand(ExecuteEdit);
+            DeleteCommand = new DelegateCommand(ExecuteDelete);
+            EditActionCommand = new DelegateCommand(ExecuteEditAction, CanExecuteEditAction);
+        }
+
+        public DelegateCommand EditActionCommand { get; set; }
+        protected virtual void ExecuteEditAction(object parameter) { }
+        protected virtual bool CanExecuteEditAction(object parameter) { return true; }
+
+        public DelegateCommand AddCommand { get; set; }
+        public DelegateCommand EditCommand { get; set; }
+        public DelegateCommand DeleteCommand { get; set; }
+
+        protected virtual void ExecuteAdd(object parameter) { }
+        protected virtual void ExecuteEdit(object parameter) { }
+        protected virtual void ExecuteDelete(object parameter) { }
+    }
+}

@@ -1,0 +1,92 @@
+// Stand-in for the Fensalix framework's view-model base: written from its callers.
+using System;
+using System.ComponentModel;
+using Intersoft.AppFramework;
+
+namespace Intersoft.Fensalix.ViewModels
+{
+    /// <summary>
+    /// Base of every view model: raises PropertyChanged, receives Navigated, navigates through its own
+    /// NavigationService and reaches the platform's presenters, which are resolved from
+    /// Container.Current (a do-nothing presenter when the platform registered none).
+    /// </summary>
+    public class ViewModelBase : INotifyPropertyChanged, INavigable, IViewModel, IDisposable
+    {
+        private INavigationService _navigationService;
+        private string _title;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public string Title
+        {
+            get { return _title; }
+            set
+            {
+                if (_title != value)
+                {
+                    _title = value;
+                    OnPropertyChanged("Title");
+                }
+            }
+        }
+
+        public INavigationService NavigationService
+        {
+            get { return _navigationService ?? (_navigationService = new NavigationService(this)); }
+            set { _navigationService = value; }
+        }
+
+        public IMessagePresenter MessagePresenter { get { return GetPresenter<IMessagePresenter>(); } }
+        public IActionPresenter ActionPresenter { get { return GetPresenter<IActionPresenter>(); } }
+        public IToastPresenter ToastPresenter { get { return GetPresenter<IToastPresenter>(); } }
+        public IActivityPresenter ActivityPresenter { get { return GetPresenter<IActivityPresenter>(); } }
+        public IDialogPresenter DialogPresenter { get { return GetPresenter<IDialogPresenter>(); } }
+
+        private static readonly DefaultPresenter NoPresenter = new DefaultPresenter();
+
+        private static T GetPresenter<T>() where T : class
+        {
+            return Container.Current.CanResolve<T>() ? Container.Current.Resolve<T>() : NoPresenter as T;
+        }
+
+        /// <summary>A framework service: the container's registration first, then the ServiceProvider's.</summary>
+        public T GetService<T>() where T : class
+        {
+            return Container.Current.CanResolve<T>() ? Container.Current.Resolve<T>() : ServiceProvider.GetService<T>();
+        }
+
+        public virtual void Navigated(NavigatedParameter parameter)
+        {
+        }
+
+        public virtual void Close()
+        {
+            NavigationService.Close();
+        }
+
+        protected virtual void OnPropertyChanged(string propertyName)
+        {
+            var handler = PropertyChanged;
+            if (handler != null)
+                handler(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        /// <summary>Sets the named property of this view model (overrides switch on the name instead of reflecting).</summary>
+        protected virtual void SetValue(string propertyName, object value)
+        {
+            var property = GetType().GetProperty(propertyName);
+            if (property != null && property.CanWrite)
+                property.SetValue(this, value);
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the Android host's android.app.Application (Mono.Android): plain, the host program creates it.
+using System;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.App {
+	[Register ("android/app/Application", DoNotGenerateAcw = true)]
+	public partial class Application : ContextWrapper {
+		public Application () { }
+
+		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual void OnCreate () { }
+	}
+}

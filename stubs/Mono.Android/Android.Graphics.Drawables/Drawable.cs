@@ -1,0 +1,11 @@
+// Stand-in for the Android host's android.graphics.drawable.Drawable (Mono.Android): plain, nothing is drawn.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics.Drawables {
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
+	public abstract partial class Drawable : Java.Lang.Object {
+		protected Drawable () { }
+		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

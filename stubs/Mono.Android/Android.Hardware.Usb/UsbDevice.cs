@@ -1,0 +1,10 @@
+// Stand-in for the Android host's android.hardware.usb.UsbDevice (Mono.Android): plain, no device is attached.
+using System;
+using Android.Runtime;
+
+namespace Android.Hardware.Usb {
+	[Register ("android/hardware/usb/UsbDevice", DoNotGenerateAcw = true)]
+	public partial class UsbDevice : Java.Lang.Object {
+		protected UsbDevice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for the Android host's android.hardware.usb.UsbDeviceConnection (Mono.Android): plain, no device is attached.
+using System;
+using Android.Runtime;
+
+namespace Android.Hardware.Usb {
+	[Register ("android/hardware/usb/UsbDeviceConnection", DoNotGenerateAcw = true)]
+	public partial class UsbDeviceConnection : Java.Lang.Object {
+		protected UsbDeviceConnection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,8 @@
+// Stand-in for the Android host's android.util.AttributeSet (Mono.Android): plain interface, no layout XML is read.
+using Android.Runtime;
+
+namespace Android.Util {
+	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
+	public partial interface IAttributeSet : IJavaObject {
+	}
+}

@@ -1,0 +1,19 @@
+// Stand-in for the Android host's android.widget.LinearLayout (Mono.Android): plain, keeps its children; nothing is laid out.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget {
+	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
+	public partial class LinearLayout : ViewGroup {
+		public LinearLayout (Context context) : base (context) { }
+
+		public LinearLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
+
+		public LinearLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+
+		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

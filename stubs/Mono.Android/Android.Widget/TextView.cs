@@ -1,0 +1,19 @@
+// Stand-in for the Android host's android.widget.TextView (Mono.Android): plain, keeps what is set on it; nothing is drawn.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget {
+	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
+	public partial class TextView : View {
+		public TextView (Context context) : base (context) { }
+
+		public TextView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+
+		public TextView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+
+		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

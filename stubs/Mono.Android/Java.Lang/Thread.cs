@@ -1,0 +1,14 @@
+// Stand-in for the Android host's java.lang.Thread peer (Mono.Android): plain, starts no thread of its own.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang {
+	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
+	public partial class Thread : Object, IRunnable {
+		public Thread () { }
+
+		protected Thread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual void Run () { }
+	}
+}
