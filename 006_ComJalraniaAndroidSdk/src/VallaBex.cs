@@ -187,7 +187,7 @@ namespace Com.Jalrania.Android.Sdk
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.jalrania.android.sdk']/class[@name='CLDebitPay']/constructor[@name='CLDebitPay' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CLDebitPay () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CLDebitPay () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java peer was attached before this body ran. Returning
 			// here keeps that peer instead of creating a second Java object.
@@ -475,7 +475,7 @@ namespace Com.Jalrania.Android.Sdk
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.jalrania.android.sdk']/class[@name='CLCreditPay']/constructor[@name='CLCreditPay' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CLCreditPay () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CLCreditPay () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -539,7 +539,7 @@ namespace Com.Jalrania.Android.Sdk
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.jalrania.android.sdk']/class[@name='CLInstallmentPay']/constructor[@name='CLInstallmentPay' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CLInstallmentPay () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CLInstallmentPay () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -71,7 +71,7 @@ public partial class ChartEngine
 
         float left = 0, top = 0, right = 0, bottom = 0;
 
-        if (ChartArea.DependentAxis.Orientation == LineOrientation.Horizontal)
+        if (ChartArea.DependentAxis.Orientation == Orientations.Horizontal)
         {
             // seriesIndex is 1-based. Series n fills the nth of numberOfBarSeries equal parts of
             // the slot. With a spacing of 80 and 3 series, index 0 and seriesIndex 1 give left =
@@ -272,7 +272,7 @@ public partial class ChartEngine
 
     float left = 0, top = 0, right = 0, bottom = 0;
         
-        if (ChartArea.DependentAxis.Orientation == LineOrientation.Horizontal)
+        if (ChartArea.DependentAxis.Orientation == Orientations.Horizontal)
         {
             if (ChartView.IndependentAxisAppearance.AxisPosition == AxisPositions.Left)
             {
@@ -500,7 +500,7 @@ public partial class ChartEngine
         // Minimum.
         var columnBarCenter = ChartArea.IndependentAxis.LineWidth * independentValueFromOrigin / independentRange;
 
-        if (ChartArea.DependentAxis.Orientation == LineOrientation.Horizontal)
+        if (ChartArea.DependentAxis.Orientation == Orientations.Horizontal)
         {
             // The axis type is matched as an exact string. Any other value leaves X at 0.
             if (dependentAxisType == "Category")

@@ -510,7 +510,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
                 locations[i] = new Point();
             }
 
-            var space = this.ChartArea.DependentAxis.SpaceBetweenTick;
+            float space = this.ChartArea.DependentAxis.SpaceBetweenTick;
             // The tick spacing is divided by the zoom scale; a scale of 0 makes the spacing
             // infinite.
             space /= scale;
@@ -552,7 +552,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
                 // Converts the value into pixels along the independent axis line; e.g. LineWidth
                 // 300, value 50 and a span of 100 give 150.
                 var actualIndependentWidth = this.ChartArea.IndependentAxis.LineWidth * value / total;
-                if (this.ChartArea.DependentAxis.Orientation == AxisOrientation.Horizontal)
+                if (this.ChartArea.DependentAxis.Orientation == Orientations.Horizontal)
                 {
                     if (dependentAxisType == "Category")
                     {
@@ -633,7 +633,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
             // The returned points are sorted in place by X for a horizontal dependent axis and by
             // Y otherwise, so the array order no longer matches the data point order. The render
             // points set above do not move.
-            if (this.ChartArea.DependentAxis.Orientation == AxisOrientation.Horizontal)
+            if (this.ChartArea.DependentAxis.Orientation == Orientations.Horizontal)
             {
                 for (int i = 0; i < locations.Count() - 1; i++)
                 {

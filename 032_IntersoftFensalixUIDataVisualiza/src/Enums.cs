@@ -99,7 +99,10 @@ namespace Intersoft.Fensalix.UI.DataVisualization
         Default = 0,
         Stagger2 = 1,
         Stagger3 = 2,
-        Rotated = 3
+        Rotated = 3,
+        Normal = Default,
+        Auto = Default,
+        Category = Default
     }
 
     public enum PaletteOrders
@@ -152,7 +155,10 @@ namespace Intersoft.Fensalix.UI.DataVisualization
     public enum Orientations
     {
         X = 0,
-        Y = 1
+        Y = 1,
+        Horizontal = X,
+        Vertical = Y,
+        Bottom = X
     }
 
     /// <summary>

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Intersoft.Fensalix.Data;
 using Intersoft.Fensalix.Drawing;
-using Intersoft.Fensalix.UI.Commands;
 
 namespace Intersoft.Fensalix.UI.DataVisualization
 {

@@ -214,7 +214,7 @@ namespace Com.Jalrania.Android.Sdk.Bean
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jalrania.android.sdk.bean']/class[@name='JSONServiceError']/method[@name='getCode' and count(parameter)=0]"
-		public int Code {
+		public unsafe int Code {
 			[global::Android.Runtime.Register ("getCode", "()I", "GetGetCodeHandler")]
 			get {
 				// This is a nonvirtual call, so an override of getCode in a Java subclass is

@@ -221,7 +221,7 @@ namespace Com.Jalrania.Android.Sdk.Bean
         {
         }
 
-        public string Code {
+        public unsafe string Code {
             [Register ("getCode", "()Ljava/lang/String;", "GetGetCodeHandler")]
             get {
                 // Calls getCode on the Java constant with no arguments, dispatched through the
@@ -232,7 +232,7 @@ namespace Com.Jalrania.Android.Sdk.Bean
             }
         }
 
-        public string Message {
+        public unsafe string Message {
             [Register ("getMessage", "()Ljava/lang/String;", "GetGetMessageHandler")]
             get {
                 var result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getMessage.()Ljava/lang/String;", this, null);

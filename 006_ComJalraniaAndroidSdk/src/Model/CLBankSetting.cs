@@ -194,7 +194,7 @@ namespace Com.Jalrania.Android.Sdk.Model
             }
         }
 
-        private string GetStringProperty(string methodId)
+        private unsafe string GetStringProperty(string methodId)
         {
             JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod(methodId, this, null);
             // TransferLocalRef hands the returned local reference to GetString, which frees it
@@ -563,7 +563,7 @@ namespace Com.Jalrania.Android.Sdk.Model
         }
 
         [Register("describeContents", "()I", "GetDescribeContentsHandler")]
-        public virtual int DescribeContents()
+        public virtual unsafe int DescribeContents()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method("describeContents.()I", this, null);
         }
@@ -609,7 +609,7 @@ namespace Com.Jalrania.Android.Sdk.Model
         /// BankLogo.
         /// </summary>
         [Register("getbLogo", "()I", "GetGetbLogoHandler")]
-        public virtual int GetbLogo()
+        public virtual unsafe int GetbLogo()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method("getbLogo.()I", this, null);
         }

@@ -74,6 +74,7 @@ namespace Com.Jalrania.Android.Sdk.Paymenthistorydetail
 
     }
 
+#if false // repeat of ICLPaymentHistoryDetailHandlerCallback in Paymenthistorydetail/api.cs, which also holds its invoker
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.jalrania.android.sdk.paymenthistorydetail']/interface[@name='CLPaymentHistoryDetailHandlerCallback']"
     [Register("com/jalrania/android/sdk/paymenthistorydetail/CLPaymentHistoryDetailHandlerCallback", "", "Com.Jalrania.Android.Sdk.Paymenthistorydetail.ICLPaymentHistoryDetailHandlerCallbackInvoker")]
     public interface ICLPaymentHistoryDetailHandlerCallback : IJavaObject, IDisposable
@@ -90,6 +91,7 @@ namespace Com.Jalrania.Android.Sdk.Paymenthistorydetail
         void OnTransHistoryDetailSuccess(string p0, CLPaymentHistoryDetailResponse p1);
 
     }
+#endif
 
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.jalrania.android.sdk.paymenthistorydetail']/interface[@name='CLPaymentHistoryDetailService']"
     [Register("com/jalrania/android/sdk/paymenthistorydetail/ICLPaymentHistoryDetailService", "", "Com.Jalrania.Android.Sdk.Paymenthistorydetail.ICLPaymentHistoryDetailServiceInvoker")]
@@ -190,6 +192,7 @@ namespace Com.Jalrania.Android.Sdk.Sendreceipt
 
     }
 
+#if false // repeat of ICLSendReceiptHandlerCallback in Sendreceipt/ICLSendReceiptHandlerCallback.cs, which also holds its invoker
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.jalrania.android.sdk.sendreceipt']/interface[@name='CLSendReceiptHandlerCallback']"
     [Register("com/jalrania/android/sdk/sendreceipt/CLSendReceiptHandlerCallback", "", "Com.Jalrania.Android.Sdk.Sendreceipt.ICLSendReceiptHandlerCallbackInvoker")]
     public interface ICLSendReceiptHandlerCallback : IJavaObject, IDisposable
@@ -201,6 +204,7 @@ namespace Com.Jalrania.Android.Sdk.Sendreceipt
         void OnSendReceiptSuccess(CLSendReceiptResponse p0);
 
     }
+#endif
 
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.jalrania.android.sdk.sendreceipt']/interface[@name='CLSendReceiptService']"
     [Register("com/jalrania/android/sdk/sendreceipt/ICLSendReceiptService", "", "Com.Jalrania.Android.Sdk.Sendreceipt.ICLSendReceiptServiceInvoker")]

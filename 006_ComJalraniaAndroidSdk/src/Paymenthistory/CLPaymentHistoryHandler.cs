@@ -169,7 +169,7 @@ namespace Com.Jalrania.Android.Sdk.Paymenthistory {
 		/// by that name, so renaming the method breaks callback registration.
 		/// </summary>
 		[Register ("onHandleNoNetwork", "()V", "GetOnHandleNoNetworkHandler")]
-		protected override void OnHandleNoNetwork ()
+		protected override unsafe void OnHandleNoNetwork ()
 		{
 			// These take no arguments, so null is passed for the argument array. The key is
 			// "name.signature" and must match the Java declaration exactly.
@@ -193,7 +193,7 @@ namespace Com.Jalrania.Android.Sdk.Paymenthistory {
 #pragma warning restore 0169
 
 		[Register ("onHandleSessionNotValid", "()V", "GetOnHandleSessionNotValidHandler")]
-		protected override void OnHandleSessionNotValid ()
+		protected override unsafe void OnHandleSessionNotValid ()
 		{
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onHandleSessionNotValid.()V", this, null);
 		}

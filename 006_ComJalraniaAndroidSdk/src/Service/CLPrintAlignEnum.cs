@@ -55,7 +55,7 @@ namespace Com.Jalrania.Android.Sdk.Service {
 		/// <para>Returns the display representation of the printer align enum </para>
 		/// </summary>
 		/// <java-name>getDisplayValue</java-name>
-		public string DisplayValue {
+		public unsafe string DisplayValue {
 			// Calls Java's getDisplayValue and releases the string reference after conversion.
 			[global::Android.Runtime.Register ("getDisplayValue", "()Ljava/lang/String;", "GetGetDisplayValueHandler")]
 			get { return JNIEnv.GetString (_members.InstanceMethods.InvokeAbstractObjectMethod ("getDisplayValue.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }

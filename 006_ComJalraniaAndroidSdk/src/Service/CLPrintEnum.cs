@@ -80,7 +80,7 @@ namespace Com.Jalrania.Android.Sdk.Service {
 		/// <para>Returns the display representation of the printer enum</para>
 		/// </summary>
 		/// <java-name>getDisplayValue</java-name>
-		public string DisplayValue {
+		public unsafe string DisplayValue {
 			// Calls Java's getDisplayValue. The returned string reference is released once it has
 			// been converted.
 			[global::Android.Runtime.Register ("getDisplayValue", "()Ljava/lang/String;", "GetGetDisplayValueHandler")]

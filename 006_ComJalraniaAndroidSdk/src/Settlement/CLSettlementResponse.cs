@@ -43,7 +43,7 @@ namespace Com.Jalrania.Android.Sdk.Settlement {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.jalrania.android.sdk.settlement']/class[@name='CLSettlementResponse']/constructor[@name='CLSettlementResponse' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CLSettlementResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CLSettlementResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a peer handle is already set, no Java object is created here.
 			if (Handle != IntPtr.Zero)

@@ -8,5 +8,7 @@ namespace Android.Database.Sqlite {
 	public abstract partial class SQLiteOpenHelper : Java.Lang.Object {
 		protected SQLiteOpenHelper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		protected SQLiteOpenHelper (Context context, string name, SQLiteDatabase.ICursorFactory factory, int version) { }
+		public abstract void OnCreate (SQLiteDatabase db);
+		public abstract void OnUpgrade (SQLiteDatabase db, int oldVersion, int newVersion);
 	}
 }

@@ -271,7 +271,7 @@ namespace Com.Jalrania.Android.Sdk.Companion.Printer
 				// here in finally, after the Java call returns or throws; leaving it out leaks one
 				// local reference per call, and deleting it before the call would pass a dead
 				// reference.
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_freeText);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_freeText);
 				GC.KeepAlive (printerCompanion);
 				GC.KeepAlive (freeText);
 			}

@@ -15,9 +15,7 @@ using Com.Jalrania.Android.Sdk.Payment;
 using Android.OS;
 using Com.Jalrania.Android.Sdk;
 using Java.Lang;
-using Com.Jalrania.Android.Sdk.SM.Listener;
 using Com.Jalrania.Android.Sdk.Model;
-using Com.Jalrania.Android.Sdk.SM;
 using Java.IO;
 namespace Com.Jalrania.Android.Sdk.Payment.Noncash
 {

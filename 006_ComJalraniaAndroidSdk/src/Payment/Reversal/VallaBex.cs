@@ -6,8 +6,8 @@ using Java.Interop;
 namespace Com.Jalrania.Android.Sdk.Payment.Reversal {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jalrania.android.sdk.payment.reversal']/interface[@name='ICLReversalBeforeVoidPresenter']"
 	[global::Android.Runtime.Register ("com/jalrania/android/sdk/payment/reversal/ICLReversalBeforeVoidPresenter", DoNotGenerateAcw=true)]
-	[global::Java.Interop.JavaTypeParameters (new global::System.Type[]{})]
-	public interface ICLReversalBeforeVoidPresenter : global::Java.Lang.IObject {
+	[global::Java.Interop.JavaTypeParameters (new string[]{})]
+	public interface ICLReversalBeforeVoidPresenter : global::Android.Runtime.IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jalrania.android.sdk.payment.reversal']/interface[@name='ICLReversalBeforeVoidPresenter']/method[@name='doReversalBeforeVoid' and count(parameter)=1 and parameter[1][@type='com.jalrania.android.sdk.payment.noncash.CLPaymentFailed']]"
 		[global::Android.Runtime.Register ("doReversalBeforeVoid", "(Lcom/jalrania/android/sdk/payment/noncash/CLPaymentFailed;)V", "GetDoReversalBeforeVoid_Lcom_jalrania_android_sdk_payment_noncash_CLPaymentFailed_Handler:Com.Jalrania.Android.Sdk.Payment.Reversal.ICLReversalBeforeVoidPresenterInvoker, VallaBex")]

@@ -66,7 +66,7 @@ namespace Com.Jalrania.Android.Sdk.Signaturepad.Utils {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jalrania.android.sdk.signaturepad.utils']/class[@name='SvgPathBuilder']/method[@name='getLastPoint' and count(parameter)=0]"
-		public Java.Lang.Object LastPoint {
+		public unsafe Java.Lang.Object LastPoint {
 			[Register ("getLastPoint", "()Ljava/lang/Object;", "GetGetLastPointHandler")]
 			get {
 				// A nonvirtual call always runs this class's Java getLastPoint, even when a Java
@@ -77,7 +77,7 @@ namespace Com.Jalrania.Android.Sdk.Signaturepad.Utils {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jalrania.android.sdk.signaturepad.utils']/class[@name='SvgPathBuilder']/method[@name='getStrokeWidth' and count(parameter)=0]"
-		public Java.Lang.Integer StrokeWidth {
+		public unsafe Java.Lang.Integer StrokeWidth {
 			[Register ("getStrokeWidth", "()Ljava/lang/Integer;", "GetGetStrokeWidthHandler")]
 			get {
 				// Nonvirtual as well, so a Java subclass override of getStrokeWidth is bypassed.

@@ -21,9 +21,11 @@ namespace Intersoft.Fensalix.Data.EntityModel
             ForeignKeyProperties = new List<DataEntityProperty>();
             NavigationProperties = new List<NavigationEntityProperty>();
             NavigationListProperties = new List<NavigationEntityProperty>();
+            NavigationScalarProperties = new List<NavigationEntityProperty>();
+            EntityPropertyMap = new Dictionary<string, EntityProperty>();
             RelationshipMetadataFromNavigationProperty = new Dictionary<NavigationEntityProperty, EntityRelationshipMetadata>();
             RelationshipMetadataFromNavigationPropertyType = new Dictionary<Type, EntityRelationshipMetadata>();
-            RelationshipMetadataFromForeignKeyProperty = new Dictionary<DataEntityProperty, EntityRelationshipMetadata>();
+            RelationshipMetadataFromForeignKeyProperty = new Dictionary<DataEntityProperty, List<EntityRelationshipMetadata>>();
         }
 
         public Type EntityType { get; private set; }
@@ -33,13 +35,15 @@ namespace Intersoft.Fensalix.Data.EntityModel
         public List<DataEntityProperty> ForeignKeyProperties { get; private set; }
         public List<NavigationEntityProperty> NavigationProperties { get; private set; }
         public List<NavigationEntityProperty> NavigationListProperties { get; private set; }
+        public List<NavigationEntityProperty> NavigationScalarProperties { get; private set; }
+        public Dictionary<string, EntityProperty> EntityPropertyMap { get; private set; }
         public Dictionary<NavigationEntityProperty, EntityRelationshipMetadata> RelationshipMetadataFromNavigationProperty { get; private set; }
         public Dictionary<Type, EntityRelationshipMetadata> RelationshipMetadataFromNavigationPropertyType { get; private set; }
-        public Dictionary<DataEntityProperty, EntityRelationshipMetadata> RelationshipMetadataFromForeignKeyProperty { get; private set; }
+        public Dictionary<DataEntityProperty, List<EntityRelationshipMetadata>> RelationshipMetadataFromForeignKeyProperty { get; private set; }
 
-        public bool HasForeignKey
+        public bool HasForeignKey(EntityProperty property)
         {
-            get { return ForeignKeyProperties.Count > 0; }
+            return ForeignKeyProperties.Contains(property as DataEntityProperty);
         }
 
         /// <summary>The property that records the last synchronization time (RegisterSynchronizationProperty).</summary>
@@ -77,6 +81,7 @@ namespace Intersoft.Fensalix.Data.EntityModel
                 Remove(existing);
 
             EntityProperties.Add(property);
+            EntityPropertyMap[property.Name] = property;
 
             DataEntityProperty data = property as DataEntityProperty;
             if (data != null)
@@ -94,6 +99,8 @@ namespace Intersoft.Fensalix.Data.EntityModel
                 NavigationProperties.Add(navigation);
                 if (!navigation.IsScalar)
                     NavigationListProperties.Add(navigation);
+                else
+                    NavigationScalarProperties.Add(navigation);
             }
 
             BuildRelationships();
@@ -102,6 +109,7 @@ namespace Intersoft.Fensalix.Data.EntityModel
         private void Remove(EntityProperty property)
         {
             EntityProperties.Remove(property);
+            EntityPropertyMap.Remove(property.Name);
             DataEntityProperty data = property as DataEntityProperty;
             if (data != null)
             {
@@ -114,6 +122,7 @@ namespace Intersoft.Fensalix.Data.EntityModel
             {
                 NavigationProperties.Remove(navigation);
                 NavigationListProperties.Remove(navigation);
+                NavigationScalarProperties.Remove(navigation);
             }
         }
 
@@ -142,7 +151,12 @@ namespace Intersoft.Fensalix.Data.EntityModel
                 if (!RelationshipMetadataFromNavigationPropertyType.ContainsKey(navigation.DataType))
                     RelationshipMetadataFromNavigationPropertyType[navigation.DataType] = relationship;
                 foreach (DataEntityProperty key in keys)
-                    RelationshipMetadataFromForeignKeyProperty[key] = relationship;
+                {
+                    List<EntityRelationshipMetadata> list;
+                    if (!RelationshipMetadataFromForeignKeyProperty.TryGetValue(key, out list))
+                        RelationshipMetadataFromForeignKeyProperty[key] = list = new List<EntityRelationshipMetadata>();
+                    list.Add(relationship);
+                }
             }
         }
 

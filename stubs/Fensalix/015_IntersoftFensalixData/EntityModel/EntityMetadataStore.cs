@@ -15,7 +15,7 @@ namespace Intersoft.Fensalix.Data.EntityModel
         {
             PrincipalNavigationRelationMap = new Dictionary<Type, Dictionary<NavigationEntityProperty, EntityRelation>>();
             DependentNavigationRelationMap = new Dictionary<Type, Dictionary<NavigationEntityProperty, EntityRelation>>();
-            DependentKeyRelationMap = new Dictionary<Type, Dictionary<EntityProperty, EntityRelation>>();
+            DependentKeyRelationMap = new Dictionary<Type, Dictionary<string, List<EntityRelation>>>();
         }
 
         public static EntityMetadataStore Instance
@@ -25,7 +25,8 @@ namespace Intersoft.Fensalix.Data.EntityModel
 
         public Dictionary<Type, Dictionary<NavigationEntityProperty, EntityRelation>> PrincipalNavigationRelationMap { get; private set; }
         public Dictionary<Type, Dictionary<NavigationEntityProperty, EntityRelation>> DependentNavigationRelationMap { get; private set; }
-        public Dictionary<Type, Dictionary<EntityProperty, EntityRelation>> DependentKeyRelationMap { get; private set; }
+        /// <summary>Dependent type, then foreign-key property name, to the relations through that key.</summary>
+        public Dictionary<Type, Dictionary<string, List<EntityRelation>>> DependentKeyRelationMap { get; private set; }
 
         internal EntityMetadata GetOrCreate(Type entityType)
         {

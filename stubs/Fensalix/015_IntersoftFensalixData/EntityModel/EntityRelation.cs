@@ -13,22 +13,22 @@ namespace Intersoft.Fensalix.Data.EntityModel
         {
             Name = name;
             PrincipalType = principalType;
-            PrincipalKeyProperties = principalKeyProperties;
+            PrincipalKeyProperties = ToData(principalKeyProperties);
             PrincipalMultiplicity = principalMultiplicity;
             PrincipalNavigationProperty = principalNavigationProperty;
             DependentType = dependentType;
-            DependentKeyProperties = dependentKeyProperties;
+            DependentKeyProperties = ToData(dependentKeyProperties);
             DependentMultiplicity = dependentMultiplicity;
             DependentNavigationProperty = dependentNavigationProperty;
         }
 
         public string Name { get; private set; }
         public Type PrincipalType { get; private set; }
-        public EntityProperty[] PrincipalKeyProperties { get; private set; }
+        public DataEntityProperty[] PrincipalKeyProperties { get; private set; }
         public Multiplicity PrincipalMultiplicity { get; private set; }
         public NavigationEntityProperty PrincipalNavigationProperty { get; private set; }
         public Type DependentType { get; private set; }
-        public EntityProperty[] DependentKeyProperties { get; private set; }
+        public DataEntityProperty[] DependentKeyProperties { get; private set; }
         public Multiplicity DependentMultiplicity { get; private set; }
         public NavigationEntityProperty DependentNavigationProperty { get; private set; }
 
@@ -44,13 +44,26 @@ namespace Intersoft.Fensalix.Data.EntityModel
                     Map(store.DependentNavigationRelationMap, relation.DependentType)[relation.DependentNavigationProperty] = relation;
                 if (relation.DependentKeyProperties != null)
                 {
-                    Dictionary<EntityProperty, EntityRelation> keys = Map(store.DependentKeyRelationMap, relation.DependentType);
+                    Dictionary<string, List<EntityRelation>> keys;
+                    if (!store.DependentKeyRelationMap.TryGetValue(relation.DependentType, out keys))
+                        store.DependentKeyRelationMap[relation.DependentType] = keys = new Dictionary<string, List<EntityRelation>>();
                     foreach (EntityProperty key in relation.DependentKeyProperties)
-                        if (key != null)
-                            keys[key] = relation;
+                    {
+                        if (key == null)
+                            continue;
+                        List<EntityRelation> relations;
+                        if (!keys.TryGetValue(key.Name, out relations))
+                            keys[key.Name] = relations = new List<EntityRelation>();
+                        relations.Add(relation);
+                    }
                 }
             }
             return relation;
+        }
+
+        private static DataEntityProperty[] ToData(EntityProperty[] properties)
+        {
+            return properties == null ? null : Array.ConvertAll(properties, p => (DataEntityProperty)p);
         }
 
         private static Dictionary<TKey, EntityRelation> Map<TKey>(Dictionary<Type, Dictionary<TKey, EntityRelation>> maps, Type type)

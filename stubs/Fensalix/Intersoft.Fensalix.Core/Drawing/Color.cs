@@ -37,6 +37,26 @@ namespace Intersoft.Fensalix.Drawing
             return new Color((byte)(argb >> 24), (byte)(argb >> 16), (byte)(argb >> 8), (byte)argb);
         }
 
+        public static bool operator ==(Color left, Color right)
+        {
+            return left.A == right.A && left.R == right.R && left.G == right.G && left.B == right.B;
+        }
+
+        public static bool operator !=(Color left, Color right)
+        {
+            return !(left == right);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return obj is Color && this == (Color)obj;
+        }
+
+        public override int GetHashCode()
+        {
+            return (A << 24) | (R << 16) | (G << 8) | B;
+        }
+
         public override string ToString()
         {
             return string.Format(CultureInfo.InvariantCulture, "#{0:X2}{1:X2}{2:X2}{3:X2}", A, R, G, B);

@@ -83,7 +83,7 @@ namespace Com.Ingenico.Pclutilities
                 return JNIEnv.ToLocalJniHandle (__this.BluetoothDevice);
             }
 
-            public virtual global::Android.Bluetooth.BluetoothDevice BluetoothDevice {
+            public virtual unsafe global::Android.Bluetooth.BluetoothDevice BluetoothDevice {
                 [Register ("getBluetoothDevice", "()Landroid/bluetooth/BluetoothDevice;", "GetGetBluetoothDeviceHandler")]
                 get {
                     // A Java null becomes null; otherwise the result is wrapped as the Android
@@ -116,7 +116,7 @@ namespace Com.Ingenico.Pclutilities
             /// result.
             /// </summary>
             [Register ("activate", "()Z", "GetActivateHandler")]
-            public virtual bool Activate ()
+            public virtual unsafe bool Activate ()
             {
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("activate.()Z", this, null);
             }

@@ -142,7 +142,7 @@ namespace Com.Ingenico.Pclutilities
             /// Calls the Java getter as a virtual method, so a Java subclass override is what runs,
             /// not the mActivated field read directly.
             /// </summary>
-            public virtual bool IsActivated {
+            public virtual unsafe bool IsActivated {
                 [Register ("isActivated", "()Z", "GetIsActivatedHandler")]
                 get {
                     return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isActivated.()Z", this, null);
@@ -164,7 +164,7 @@ namespace Com.Ingenico.Pclutilities
                 return JNIEnv.NewString (__this.Name);
             }
 
-            public virtual String Name
+            public virtual unsafe String Name
             {
                 [Register("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
                 get

@@ -29,7 +29,7 @@ namespace Com.Ingenico.Pclutilities
             return JavaSet<BluetoothCompanion>.ToLocalJniHandle (__this.PairedCompanions);
         }
 
-        public virtual ICollection<BluetoothCompanion> PairedCompanions
+        public virtual unsafe ICollection<BluetoothCompanion> PairedCompanions
         {
             // As with ActivateCompanion, the registered Java name starts with a capital G and must
             // match the Java method exactly.
@@ -58,7 +58,7 @@ namespace Com.Ingenico.Pclutilities
             return JavaSet<UsbCompanion>.ToLocalJniHandle (__this.UsbCompanions);
         }
 
-        public virtual ICollection<UsbCompanion> UsbCompanions
+        public virtual unsafe ICollection<UsbCompanion> UsbCompanions
         {
             [Register("getUsbCompanions", "()Ljava/util/Set;", "GetGetUsbCompanionsHandler")]
             get
@@ -84,7 +84,7 @@ namespace Com.Ingenico.Pclutilities
             return JavaSet<UsbDevice>.ToLocalJniHandle (__this.UsbDevices);
         }
 
-        public virtual ICollection<UsbDevice> UsbDevices
+        public virtual unsafe ICollection<UsbDevice> UsbDevices
         {
             [Register("getUsbDevices", "()Ljava/util/Set;", "GetGetUsbDevicesHandler")]
             get

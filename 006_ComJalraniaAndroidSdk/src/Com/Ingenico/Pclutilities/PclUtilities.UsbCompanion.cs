@@ -85,7 +85,7 @@ namespace Com.Ingenico.Pclutilities
                 return JNIEnv.ToLocalJniHandle (__this.UsbDevice);
             }
 
-            public virtual UsbDevice UsbDevice
+            public virtual unsafe UsbDevice UsbDevice
             {
                 [global::Android.Runtime.Register("getUsbDevice", "()Landroid/hardware/usb/UsbDevice;", "GetGetUsbDeviceHandler")]
                 get
@@ -112,7 +112,7 @@ namespace Com.Ingenico.Pclutilities
             }
 
             [Register ("activate", "()Z", "GetActivateHandler")]
-            public virtual bool Activate ()
+            public virtual unsafe bool Activate ()
             {
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("activate.()Z", this, null);
             }

@@ -115,7 +115,7 @@ namespace Com.Ingenico.Pclutilities
             return JNIEnv.NewString (__this.ActivatedCompanion);
         }
 
-        public virtual string ActivatedCompanion {
+        public virtual unsafe string ActivatedCompanion {
             [Register ("getActivatedCompanion", "()Ljava/lang/String;", "GetGetActivatedCompanionHandler")]
             get {
                 // TransferLocalRef lets GetString free the returned local reference once it has

@@ -1,0 +1,8 @@
+// Stand-in for the Fensalix framework's Intersoft.AppFramework.Helpers namespace (imported by SynchronizationService.cs; nothing from it is called) and Microsoft.Bcl.Async's Microsoft.Threading.Tasks namespace.
+namespace Intersoft.AppFramework.Helpers
+{
+}
+
+namespace Microsoft.Threading.Tasks
+{
+}

@@ -1,0 +1,9 @@
+// Stand-in for the Fensalix framework's PagingMode: written from its callers.
+namespace Intersoft.AppFramework.Models
+{
+    public enum PagingMode
+    {
+        Static,
+        Dynamic
+    }
+}

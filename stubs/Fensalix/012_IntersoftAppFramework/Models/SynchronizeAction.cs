@@ -1,0 +1,10 @@
+// Stand-in for the Fensalix framework's SynchronizeAction: written from its callers.
+namespace Intersoft.AppFramework.Models
+{
+    public enum SynchronizeAction
+    {
+        SyncData,
+        SyncDataUserInitiated,
+        ClearData
+    }
+}

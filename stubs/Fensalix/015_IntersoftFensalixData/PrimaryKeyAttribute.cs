@@ -1,0 +1,10 @@
+// Stand-in for the Fensalix framework's PrimaryKeyAttribute: written from its callers.
+using System;
+
+namespace Intersoft.Fensalix.Data
+{
+    [AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+    public class PrimaryKeyAttribute : Attribute
+    {
+    }
+}

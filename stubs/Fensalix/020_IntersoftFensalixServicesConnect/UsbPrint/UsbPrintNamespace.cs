@@ -1,0 +1,7 @@
+// Stand-in for the Fensalix framework's Intersoft.Fensalix.Services.Connectivity.Peripheral.UsbPrint namespace (035 imports it but calls none of its classes): written from its callers.
+namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.UsbPrint
+{
+    internal static class UsbPrintNamespace
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the Android host's android.hardware.usb.UsbEndpoint (Mono.Android): plain, no device is attached.
+using System;
+using Android.Runtime;
+
+namespace Android.Hardware.Usb {
+	[Register ("android/hardware/usb/UsbEndpoint", DoNotGenerateAcw = true)]
+	public sealed partial class UsbEndpoint : Java.Lang.Object {
+		internal UsbEndpoint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
