@@ -6,7 +6,12 @@ using Android.Runtime;
 namespace Android.App {
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
 	public partial class Application : ContextWrapper {
-		public Application () { }
+		public Application () { current = this; }
+
+		static Context current;
+
+		// The application context: the last Application created, or a bare one when the host made none.
+		public static Context Context { get { return current ??= new Application (); } }
 
 		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

@@ -8,5 +8,50 @@ namespace Android.Content {
 		protected Context () { }
 
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public const string WifiService = "wifi";
+		public const string UsbService = "usb";
+		public const string NsdService = "servicediscovery";
+		public const string NotificationService = "notification";
+		public const string PowerService = "power";
+		// The system services of the stand-in device, one per name, created on first ask (shared by every context).
+		static readonly System.Collections.Generic.Dictionary<string, Java.Lang.Object> systemServices = new System.Collections.Generic.Dictionary<string, Java.Lang.Object> ();
+
+		public virtual Java.Lang.Object GetSystemService (string name)
+		{
+			lock (systemServices) {
+				Java.Lang.Object service;
+				if (!systemServices.TryGetValue (name, out service)) {
+					switch (name) {
+					case WifiService: service = new Android.Net.Wifi.WifiManager (); break;
+					case UsbService: service = new Android.Hardware.Usb.UsbManager (); break;
+					case NsdService: service = new Android.Net.Nsd.NsdManager (); break;
+					case NotificationService: service = new Android.App.NotificationManager (); break;
+					case PowerService: service = new Android.OS.PowerManager (); break;
+					}
+					if (service != null)
+						systemServices[name] = service;
+				}
+				return service;
+			}
+		}
+		// Registered receivers are kept; no broadcast reaches them but what code sends. No sticky intent: null.
+		internal static readonly System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<BroadcastReceiver, IntentFilter>> Receivers = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<BroadcastReceiver, IntentFilter>> ();
+
+		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
+		{
+			lock (Receivers)
+				Receivers.Add (new System.Collections.Generic.KeyValuePair<BroadcastReceiver, IntentFilter> (receiver, filter));
+			return null;
+		}
+		public virtual void UnregisterReceiver (BroadcastReceiver receiver)
+		{
+			lock (Receivers)
+				Receivers.RemoveAll (p => p.Key == receiver);
+		}
+		// No service host: the intent is kept as the last one started.
+		public static Intent LastStartedService { get; private set; }
+
+		public virtual Android.Content.ComponentName StartService (Intent service) { LastStartedService = service; return null; }
+		public virtual Context ApplicationContext { get { return Android.App.Application.Context; } }
 	}
 }

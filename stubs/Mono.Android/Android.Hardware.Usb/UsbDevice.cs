@@ -6,5 +6,8 @@ namespace Android.Hardware.Usb {
 	[Register ("android/hardware/usb/UsbDevice", DoNotGenerateAcw = true)]
 	public partial class UsbDevice : Java.Lang.Object {
 		protected UsbDevice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public virtual string DeviceName { get; set; }
+		public virtual string ManufacturerName { get; set; }
+		public virtual string ProductName { get; set; }
 	}
 }

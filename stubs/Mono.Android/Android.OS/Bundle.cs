@@ -7,5 +7,23 @@ namespace Android.OS {
 	public sealed partial class Bundle : Java.Lang.Object {
 		public Bundle () { }
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		// Keeps what is put in, by key.
+		readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object> ();
+
+		internal System.Collections.Generic.IDictionary<string, object> Values { get { return values; } }
+
+		internal object Get (string key) { object v; return key != null && values.TryGetValue (key, out v) ? v : null; }
+
+		internal void Put (string key, object value) { values[key] = value; }
+		public bool ContainsKey (string key) { return values.ContainsKey (key); }
+		public System.Collections.Generic.ICollection<string> KeySet () { return values.Keys; }
+		public string GetString (string key) { return Get (key) as string; }
+
+		public string GetString (string key, string defaultValue) { return Get (key) as string ?? defaultValue; }
+		public void PutString (string key, string value) { Put (key, value); }
+		public bool GetBoolean (string key) { return GetBoolean (key, false); }
+
+		public bool GetBoolean (string key, bool defaultValue) { object v = Get (key); return v is bool ? (bool) v : defaultValue; }
+		public void PutBoolean (string key, bool value) { Put (key, value); }
 	}
 }

@@ -16,6 +16,12 @@ namespace Android.Views {
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Context Context { get; private set; }
+		public virtual ViewStates Visibility { get; set; }
+		public virtual bool Enabled { get; set; } = true;
+		public virtual int Id { get; set; }
+		public virtual Java.Lang.Object Tag { get; set; }
+		public event EventHandler Click;
+		public virtual bool PerformClick () { var handler = Click; if (handler == null) return false; handler (this, EventArgs.Empty); return true; }
 
 		[Register ("android/view/View$OnClickListener", "", "Android.Views.View/IOnClickListenerInvoker")]
 		public partial interface IOnClickListener : IJavaObject {

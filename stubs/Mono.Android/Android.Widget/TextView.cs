@@ -15,5 +15,7 @@ namespace Android.Widget {
 		public TextView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual string Text { get; set; }
 	}
 }

@@ -7,5 +7,21 @@ namespace Java.Net {
 	public partial class Socket : Java.Lang.Object {
 		public Socket () { }
 		protected Socket (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		// Connects for real over the host's network (the stand-in device's network is the host's).
+		System.Net.Sockets.TcpClient client;
+
+		public void Connect (SocketAddress endpoint, int timeout)
+		{
+			var address = (InetSocketAddress) endpoint;
+			client = new System.Net.Sockets.TcpClient ();
+			try {
+				var task = client.ConnectAsync (address.HostString, address.Port);
+				if (!task.Wait (timeout > 0 ? timeout : System.Threading.Timeout.Infinite))
+					throw new SocketTimeoutException ("connect timed out");
+			} catch (AggregateException e) {
+				throw new ConnectException (e.InnerException == null ? e.Message : e.InnerException.Message);
+			}
+		}
+		public void Close () { if (client != null) client.Dispose (); }
 	}
 }

@@ -3,8 +3,19 @@ namespace Intersoft.AppFramework.Models
 {
     public enum SynchronizationMode
     {
+        /// <summary>The channel holds nothing to synchronize.</summary>
+        None,
+        /// <summary>Sends pending changes and fetches server changes.</summary>
         TwoWay,
+        /// <summary>Fetches server changes only.</summary>
         FromServer,
-        FromClient
+        /// <summary>Sends pending changes only.</summary>
+        FromClient,
+        /// <summary>Channel setting: runs as FromServer.</summary>
+        Download,
+        /// <summary>Channel setting: runs as FromClient.</summary>
+        Upload,
+        /// <summary>Channel setting: runs as TwoWay, one type after another.</summary>
+        Sequential
     }
 }

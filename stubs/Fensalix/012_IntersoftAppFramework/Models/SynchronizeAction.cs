@@ -5,6 +5,9 @@ namespace Intersoft.AppFramework.Models
     {
         SyncData,
         SyncDataUserInitiated,
-        ClearData
+        Send,
+        Refresh,
+        Manual,
+        CatchUpToServer
     }
 }

@@ -12,5 +12,6 @@ namespace Intersoft.Fensalix.Data.EntityModel
 
         public List<object> Entities { get; set; }
         public SaveConfig SaveConfig { get; set; }
+        public SaveOptions SaveOptions { get; set; }
     }
 }

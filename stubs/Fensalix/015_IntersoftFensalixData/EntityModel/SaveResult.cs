@@ -8,7 +8,7 @@ namespace Intersoft.Fensalix.Data.EntityModel
         public List<object> Entities { get; set; }
         public List<object> DeletedEntities { get; set; }
         public List<KeyMapping> KeyMappings { get; set; }
-        public List<EntityError> Errors { get; set; }
+        public EntityServerError Errors { get; set; }
         public EntityServerError Error { get; set; }
     }
 }

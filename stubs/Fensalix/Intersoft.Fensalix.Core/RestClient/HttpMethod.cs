@@ -4,6 +4,10 @@ namespace Intersoft.Fensalix.RestClient
     public enum HttpMethod
     {
         Get,
-        Post
+        Post,
+        GET = Get,
+        POST = Post,
+        Put,
+        Delete
     }
 }

@@ -7,7 +7,9 @@ namespace Intersoft.Fensalix.RestClient
     public interface IRestResponse
     {
         HttpStatusCode StatusCode { get; }
-        string Content { get; }
+        string Content { get; set; }
+        byte[] RawBytes { get; }
+        System.Collections.Generic.IList<Parameter> Headers { get; }
         Exception ErrorException { get; }
         string ErrorMessage { get; }
     }

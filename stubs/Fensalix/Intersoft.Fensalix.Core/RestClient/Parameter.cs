@@ -5,5 +5,6 @@ namespace Intersoft.Fensalix.RestClient
     {
         public string Name { get; set; }
         public object Value { get; set; }
+        public RequestParameterType Type { get; set; }
     }
 }

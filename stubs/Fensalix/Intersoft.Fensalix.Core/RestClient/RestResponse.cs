@@ -10,5 +10,7 @@ namespace Intersoft.Fensalix.RestClient
         public string Content { get; set; }
         public Exception ErrorException { get; set; }
         public string ErrorMessage { get; set; }
+        public byte[] RawBytes { get; set; }
+        public System.Collections.Generic.IList<Parameter> Headers { get; } = new System.Collections.Generic.List<Parameter>();
     }
 }

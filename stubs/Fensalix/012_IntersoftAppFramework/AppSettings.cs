@@ -1,7 +1,9 @@
-// Stand-in for the Fensalix framework's AppSettings: written from its callers.
+// Stand-in for the Fensalix framework's AppSettings (namespace Intersoft.AppFramework, as 035's files import it): written from its callers.
 using System;
+using System.Collections.Generic;
+using Intersoft.Fensalix.Mobile;
 
-namespace Intersoft.AppFramework.Models
+namespace Intersoft.AppFramework
 {
     public class AppSettings
     {
@@ -9,6 +11,7 @@ namespace Intersoft.AppFramework.Models
         {
             SynchronizationTimeOut = TimeSpan.FromSeconds(150);
             EnableDataSynchronization = true;
+            LocalDatabaseName = "local.db3";
         }
 
         /// <summary>The base url of the app's web services; the REST repositories send their requests there.</summary>
@@ -16,5 +19,9 @@ namespace Intersoft.AppFramework.Models
         public bool EnableDataSynchronization { get; set; }
         public bool ShowHttpStatus { get; set; }
         public TimeSpan SynchronizationTimeOut { get; set; }
+        /// <summary>File name of the app's SQLite database.</summary>
+        public string LocalDatabaseName { get; set; }
+        public LocalFolderKind LocalDatabaseLocation { get; set; }
+        public List<Type> AutoIncrementTypes { get; set; }
     }
 }

@@ -1,0 +1,158 @@
+// Stand-in for the Fensalix framework's binding manager (Intersoft.Fensalix; kept in 013 because it drives the Android adapters): written from its callers (013, 030, the app parts).
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using System.Linq;
+using Intersoft.Fensalix.Android;
+using Intersoft.Fensalix.Android.BindingAdapters;
+
+namespace Intersoft.Fensalix
+{
+    /// <summary>
+    /// Keeps the live bindings of each view context: Register(context, binding) finds the target view by name,
+    /// writes the source value into it and follows the source's PropertyChanged; UpdateSource writes a view's
+    /// value back for TwoWay and OneWayToSource bindings. Adapters are looked up by the view's type or its bases.
+    /// </summary>
+    public static class BindingManager
+    {
+        private static readonly Dictionary<Type, BindingAdapter> Adapters = new Dictionary<Type, BindingAdapter>();
+        private static readonly BindingAdapter DefaultAdapter = new BindingAdapter();
+        private static readonly Dictionary<object, List<BindingContext>> Bindings = new Dictionary<object, List<BindingContext>>();
+        private static readonly List<object> ViewContexts = new List<object>();
+
+        public static void AddBindingAdapter<TView, TAdapter>() where TAdapter : BindingAdapter, new()
+        {
+            Adapters[typeof(TView)] = new TAdapter();
+        }
+
+        public static BindingAdapter GetBindingAdapter(Type targetType)
+        {
+            for (var type = targetType; type != null; type = type.BaseType)
+            {
+                BindingAdapter adapter;
+                if (Adapters.TryGetValue(type, out adapter))
+                    return adapter;
+            }
+            return DefaultAdapter;
+        }
+
+        public static object GetViewContext(int hashCode)
+        {
+            return ViewContexts.FirstOrDefault(c => c.GetHashCode() == hashCode);
+        }
+
+        /// <summary>The latest registered view context of the given kind (Activity, Fragment) that shows the view model.</summary>
+        public static object GetViewContext(object viewModel, Type contextType)
+        {
+            return ViewContexts.LastOrDefault(c => contextType.IsInstanceOfType(c) && c is ISupportViewModel && ((ISupportViewModel)c).ViewModel == viewModel);
+        }
+
+        public static void Register(object viewContext)
+        {
+            if (!ViewContexts.Contains(viewContext))
+                ViewContexts.Add(viewContext);
+        }
+
+        public static void Register(object viewContext, BindingContext binding)
+        {
+            Register(viewContext);
+            if (binding.Target == null && !string.IsNullOrEmpty(binding.TargetName))
+            {
+                var context = viewContext as IViewContext;
+                binding.Target = context != null ? context.FindName(binding.TargetName) : null;
+            }
+            if (binding.Target == null || binding.Binding == null)
+                return;
+
+            List<BindingContext> list;
+            if (!Bindings.TryGetValue(viewContext, out list))
+                Bindings[viewContext] = list = new List<BindingContext>();
+            list.Add(binding);
+
+            var adapter = GetBindingAdapter(binding.Target.GetType()).Context;
+            adapter.Initialize(binding.Target);
+            adapter.Attach(binding.Target, binding);
+
+            if (binding.Binding.Mode != BindingMode.OneWayToSource)
+                UpdateTarget(binding);
+            else
+                WriteSource(binding);
+
+            var observed = binding.Binding.Source as INotifyPropertyChanged;
+            if (observed != null && binding.Binding.Mode != BindingMode.OneWayToSource && binding.Binding.Mode != BindingMode.OneTime)
+            {
+                var root = FirstSegment(binding.Binding.Path);
+                binding.SourceHandler = (sender, e) =>
+                {
+                    if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == root)
+                        UpdateTarget(binding);
+                };
+                binding.ObservedSource = observed;
+                observed.PropertyChanged += binding.SourceHandler;
+            }
+        }
+
+        public static void Unregister(object viewContext)
+        {
+            List<BindingContext> list;
+            if (Bindings.TryGetValue(viewContext, out list))
+            {
+                foreach (var binding in list.ToList())
+                    Unregister(viewContext, binding);
+                Bindings.Remove(viewContext);
+            }
+            ViewContexts.Remove(viewContext);
+        }
+
+        public static void Unregister(object viewContext, BindingContext binding)
+        {
+            if (binding.ObservedSource != null)
+                binding.ObservedSource.PropertyChanged -= binding.SourceHandler;
+            binding.ObservedSource = null;
+            if (binding.Target != null)
+                GetBindingAdapter(binding.Target.GetType()).Context.Detach(binding.Target, binding);
+            List<BindingContext> list;
+            if (Bindings.TryGetValue(viewContext, out list))
+                list.Remove(binding);
+        }
+
+        /// <summary>Writes the view's current value of the property to every TwoWay or OneWayToSource binding of it.</summary>
+        public static void UpdateSource(object target, BindableProperty property)
+        {
+            foreach (var binding in Bindings.Values.SelectMany(l => l).Where(b => b.Target == target && b.Property == property).ToList())
+            {
+                if (binding.Binding.Mode == BindingMode.TwoWay || binding.Binding.Mode == BindingMode.OneWayToSource)
+                    WriteSource(binding);
+            }
+        }
+
+        private static void WriteSource(BindingContext binding)
+        {
+            var value = GetBindingAdapter(binding.Target.GetType()).Context.GetValue(binding.Target, binding.Property);
+            var description = binding.Binding;
+            if (description.Converter != null)
+                value = description.Converter.ConvertBack(value, typeof(object), description.ConverterParameter, CultureInfo.CurrentCulture);
+            BindingPath.SetValue(description.Source, description.Path, value);
+        }
+
+        private static void UpdateTarget(BindingContext binding)
+        {
+            var description = binding.Binding;
+            var value = BindingPath.GetValue(description.Source, description.Path);
+            if (description.Converter != null)
+                value = description.Converter.Convert(value, typeof(object), description.ConverterParameter, CultureInfo.CurrentCulture);
+            if (!string.IsNullOrEmpty(description.StringFormat) && value != null)
+                value = string.Format(CultureInfo.CurrentCulture, description.StringFormat, value);
+            GetBindingAdapter(binding.Target.GetType()).Context.SetValue(binding.Target, binding.Property, value);
+        }
+
+        private static string FirstSegment(string path)
+        {
+            if (string.IsNullOrEmpty(path))
+                return path;
+            var index = path.IndexOf('.');
+            return index < 0 ? path : path.Substring(0, index);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for the Fensalix framework's attached-property access on views: written from its callers (013, 030, 031).
+namespace Intersoft.Fensalix.Android
+{
+    /// <summary>Gets and sets a bindable property of a view through the binding adapter of its type.</summary>
+    public static class PropertyValueExtensions
+    {
+        public static object GetPropertyValue(this object target, BindableProperty property)
+        {
+            return BindingManager.GetBindingAdapter(target.GetType()).Context.GetValue(target, property);
+        }
+
+        public static T GetPropertyValue<T>(this object target, BindableProperty property)
+        {
+            var value = target.GetPropertyValue(property);
+            return value is T ? (T)value : default(T);
+        }
+
+        public static void SetPropertyValue(this object target, BindableProperty property, object value)
+        {
+            BindingManager.GetBindingAdapter(target.GetType()).Context.SetValue(target, property, value);
+        }
+    }
+}

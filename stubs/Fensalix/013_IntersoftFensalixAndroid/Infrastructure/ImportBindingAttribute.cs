@@ -1,0 +1,17 @@
+// Stand-in for the Fensalix framework's ImportBinding attribute: written from its callers (013's CoreContext, the app's activities and fragments).
+using System;
+
+namespace Intersoft.Fensalix.Android
+{
+    /// <summary>Names the binding provider type whose bindings a view context wires.</summary>
+    [AttributeUsage(AttributeTargets.Class, Inherited = true)]
+    public class ImportBindingAttribute : Attribute
+    {
+        public ImportBindingAttribute(Type bindingType)
+        {
+            BindingType = bindingType;
+        }
+
+        public Type BindingType { get; private set; }
+    }
+}

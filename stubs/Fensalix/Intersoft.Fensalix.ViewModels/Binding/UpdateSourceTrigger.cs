@@ -1,0 +1,8 @@
+// Stand-in for the Fensalix framework's update-source trigger (Intersoft.Fensalix): written from its callers (binding providers).
+namespace Intersoft.Fensalix
+{
+    public enum UpdateSourceTrigger
+    {
+        Default, PropertyChanged, LostFocus, Explicit
+    }
+}
