@@ -4,6 +4,7 @@ using Android.Graphics;
 using Android.Content;
 using Intersoft.Fensalix.UI.DataVisualization;
 using Intersoft.Fensalix.UI.DataVisualization.Android;
+using ChartArea = Intersoft.Fensalix.UI.DataVisualization.Android.ChartArea;
 
 
 /// <summary>

@@ -8,6 +8,7 @@ using Android.Widget;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.UI.DataVisualization;
 using Intersoft.Fensalix.UI.DataVisualization.Android;
+using ChartArea = Intersoft.Fensalix.UI.DataVisualization.Android.ChartArea;
 
 /// <summary>
 /// Common contract for a chart series; the three Draw overloads cover drawing alone, side by side

@@ -1,3 +1,4 @@
+using Intersoft.Fensalix.UI.DataVisualization.Android;
 /// <summary>
 /// Shared base for axis scales; adds nothing beyond the axis painter.
 /// </summary>

@@ -2,6 +2,7 @@ using global::Android.Graphics;
 
 using Intersoft.Fensalix.UI.DataVisualization;
 using Intersoft.Fensalix.UI.DataVisualization.Android;
+using ChartView = Intersoft.Fensalix.UI.DataVisualization.Android.ChartView;
 
 /// <summary>
 /// Defines a visual element which provides user interactions with title

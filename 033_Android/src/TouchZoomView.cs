@@ -7,6 +7,7 @@ using global::Android.Views;
 
 using Intersoft.Fensalix.UI.DataVisualization;
 using Intersoft.Fensalix.UI.DataVisualization.Android;
+using ChartView = Intersoft.Fensalix.UI.DataVisualization.Android.ChartView;
 
 /// <summary>
 /// Defines a visual element which provides user interactions with PlotArea

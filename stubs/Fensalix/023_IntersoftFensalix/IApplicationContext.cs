@@ -7,5 +7,8 @@ namespace Intersoft.Fensalix
         object Context { get; }
         DeviceInfo Device { get; }
         PlatformInfo Platform { get; }
+        /// <summary>The app's root view model (typed object: view models live above this assembly).</summary>
+        object RootViewModel { get; set; }
+        System.Type RootViewModelType { get; set; }
     }
 }

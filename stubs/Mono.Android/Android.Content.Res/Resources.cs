@@ -1,6 +1,7 @@
 // Stand-in for the Android host's android.content.res.Resources (Mono.Android): plain, no resource tables are read.
 using System;
 using Android.Runtime;
+using Android.Util;
 
 namespace Android.Content.Res {
 	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
@@ -8,6 +9,13 @@ namespace Android.Content.Res {
 		public Resources () { }
 
 		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		// No resource tables: a string resource reads as its id, an entry name as "id_<id>".
+		public virtual string GetString (int id) { return id.ToString (); }
+
+		public virtual string GetResourceEntryName (int resid) { return "id_" + resid; }
+
+		public virtual DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics ();
 
 		[Register ("android/content/res/Resources$Theme", DoNotGenerateAcw = true)]
 		public sealed partial class Theme : Java.Lang.Object {

@@ -53,5 +53,19 @@ namespace Android.Content {
 
 		public virtual Android.Content.ComponentName StartService (Intent service) { LastStartedService = service; return null; }
 		public virtual Context ApplicationContext { get { return Android.App.Application.Context; } }
+		// The stand-in device's package: one name, no installed packages, no resource tables.
+		static readonly Android.Content.PM.PackageManager packageManager = new Android.Content.PM.PackageManager ();
+		static readonly Android.Content.Res.Resources resources = new Android.Content.Res.Resources ();
+
+		public virtual Android.Content.PM.PackageManager PackageManager { get { return packageManager; } }
+		public virtual string PackageName { get { return "com.pointofsale.app"; } }
+		public virtual Android.Content.Res.Resources Resources { get { return resources; } }
+		public virtual string GetString (int resId) { return Resources.GetString (resId); }
+		public virtual void GrantUriPermission (string toPackage, Android.Net.Uri uri, ActivityFlags modeFlags) { }
+
+		// Starting an activity creates it from the intent's class and runs its start (see Activity.Launch).
+		public virtual void StartActivity (Intent intent) { Android.App.Activity.Launch (this, intent, -1, null); }
+		public virtual void StartActivity (Intent intent, Android.OS.Bundle options) { Android.App.Activity.Launch (this, intent, -1, options); }
+		public virtual void StartActivity (Type type) { StartActivity (new Intent (this, type)); }
 	}
 }

@@ -27,5 +27,39 @@ namespace Android.Views {
 		public partial interface IOnClickListener : IJavaObject {
 			void OnClick (View v);
 		}
+		// Nothing is drawn: the host calls Draw only when it wants the view's own drawing code to run.
+		protected virtual void OnDraw (Android.Graphics.Canvas canvas) { }
+
+		public virtual void Draw (Android.Graphics.Canvas canvas) { OnDraw (canvas); }
+		public virtual bool OnTouchEvent (MotionEvent e) { return false; }
+		public virtual void Invalidate () { }
+
+		public virtual IViewParent Parent { get; internal set; }
+
+		public event EventHandler<LayoutChangeEventArgs> LayoutChange;
+
+		/// <summary>What a layout pass does: tells the LayoutChange listeners the view's new and old bounds.</summary>
+		public virtual void Layout (int l, int t, int r, int b)
+		{
+			var handler = LayoutChange;
+			if (handler != null)
+				handler (this, new LayoutChangeEventArgs (l, t, r, b, 0, 0, 0, 0));
+		}
+
+		public partial class LayoutChangeEventArgs : EventArgs {
+			public LayoutChangeEventArgs (int left, int top, int right, int bottom, int oldLeft, int oldTop, int oldRight, int oldBottom)
+			{
+				Left = left; Top = top; Right = right; Bottom = bottom; OldLeft = oldLeft; OldTop = oldTop; OldRight = oldRight; OldBottom = oldBottom;
+			}
+
+			public int Left { get; private set; }
+			public int Top { get; private set; }
+			public int Right { get; private set; }
+			public int Bottom { get; private set; }
+			public int OldLeft { get; private set; }
+			public int OldTop { get; private set; }
+			public int OldRight { get; private set; }
+			public int OldBottom { get; private set; }
+		}
 	}
 }

@@ -39,5 +39,8 @@ namespace Java.Lang {
 		public void Dispose () { Dispose (true); GC.SuppressFinalize (this); }
 
 		protected virtual void Dispose (bool disposing) { }
+
+		// As Mono.Android does: a .NET string passes where a Java object is taken, as a java.lang.String.
+		public static implicit operator Object (string value) { return value == null ? null : new Java.Lang.String (value); }
 	}
 }

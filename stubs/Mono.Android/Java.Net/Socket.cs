@@ -7,12 +7,15 @@ namespace Java.Net {
 	public partial class Socket : Java.Lang.Object {
 		public Socket () { }
 		protected Socket (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		// Connects for real over the host's network (the stand-in device's network is the host's).
+		// Connects for real, but only to this machine: the stand-in device has no network beyond loopback.
 		System.Net.Sockets.TcpClient client;
 
 		public void Connect (SocketAddress endpoint, int timeout)
 		{
 			var address = (InetSocketAddress) endpoint;
+			System.Net.IPAddress ip;
+			if (!(address.HostString == "localhost" || (System.Net.IPAddress.TryParse (address.HostString, out ip) && System.Net.IPAddress.IsLoopback (ip))))
+				throw new ConnectException ("network unreachable: " + address.HostString);
 			client = new System.Net.Sockets.TcpClient ();
 			try {
 				var task = client.ConnectAsync (address.HostString, address.Port);

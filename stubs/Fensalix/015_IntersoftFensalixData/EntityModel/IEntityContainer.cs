@@ -39,6 +39,8 @@ namespace Intersoft.Fensalix.Data.EntityModel
         List<IEntity> FinalizeSaveChanges(IList<IEntity> entities, IList<KeyMapping> keyMappings, bool isSynchronizing);
         List<IEntity> FinalizeSaveChanges(IList<KeyMapping> keyMappings);
         List<IEntity> FinalizeSaveChanges(IList<KeyMapping> keyMappings, bool isSynchronizing);
+        List<IEntity> FinalizeServerSaveChanges(List<IEntity> entities, IList<KeyMapping> keyMappings, bool isSynchronizing = false);
+        List<IEntity> FinalizeClientSaveChanges(List<IEntity> entities, IList<KeyMapping> keyMappings, bool isSynchronizing = false);
         IEnumerable<IEntity> FindEntities(FindEntityState findEntityState);
         IEnumerable<T> FindEntities<T>(FindEntityState findEntityState) where T : IEntity;
         T FindEntity<T>(IEntity entity) where T : IEntity;

@@ -7,10 +7,10 @@ namespace Intersoft.Fensalix.Data.EntityModel
     {
         public SaveRequest()
         {
-            Entities = new List<object>();
+            Entities = new List<IEntity>();
         }
 
-        public List<object> Entities { get; set; }
+        public List<IEntity> Entities { get; set; }
         public SaveConfig SaveConfig { get; set; }
         public SaveOptions SaveOptions { get; set; }
     }

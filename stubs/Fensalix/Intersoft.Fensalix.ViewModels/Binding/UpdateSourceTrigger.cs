@@ -3,6 +3,8 @@ namespace Intersoft.Fensalix
 {
     public enum UpdateSourceTrigger
     {
-        Default, PropertyChanged, LostFocus, Explicit
+        Default, PropertyChanged, LostFocus, Explicit,
+        // Names the form-metadata attributes use (added by hvm2 when Forms.UpdateSourceTrigger merged here).
+        OnChange, OnLostFocus, OnPropertyChanged, OnTextChange, Change, Instant
     }
 }

@@ -4,5 +4,8 @@ namespace Intersoft.Fensalix
     public interface INavigable
     {
         void Navigated(NavigatedParameter parameter);
+
+        /// <summary>Asked before this view model navigates to the target; false cancels the navigation.</summary>
+        bool ShouldNavigate(NavigationTarget target);
     }
 }

@@ -1,7 +1,6 @@
 // Stand-in for the Fensalix framework's navigated parameter: written from its callers.
 namespace Intersoft.Fensalix
 {
-    /// <summary>What a view model receives in Navigated: the caller's data, the sender and the mode.</summary>
     public class NavigatedParameter : NavigationParameter
     {
         public NavigatedParameter() { }
@@ -13,6 +12,8 @@ namespace Intersoft.Fensalix
                 Data = parameter.Data;
                 NavigationMode = parameter.NavigationMode;
                 ModalTransitionStyle = parameter.ModalTransitionStyle;
+                NavigationTargetKind = parameter.NavigationTargetKind;
+                Flags = parameter.Flags;
             }
             Sender = sender;
         }

@@ -1,18 +1,39 @@
 // Stand-in for the Fensalix framework's navigation parameter: written from its callers.
+using System.Collections.Generic;
+
 namespace Intersoft.Fensalix
 {
-    /// <summary>What the caller hands to the view model it navigates to.</summary>
     public class NavigationParameter
     {
-        public NavigationParameter() { }
-        public NavigationParameter(object data) { Data = data; }
+        public NavigationParameter()
+        {
+            Flags = new Dictionary<string, object>();
+        }
+
+        public NavigationParameter(object data) : this() { Data = data; }
 
         public object Data { get; set; }
         public NavigationMode NavigationMode { get; set; }
         public ModalTransitionStyle ModalTransitionStyle { get; set; }
+        public NavigationTargetKind NavigationTargetKind { get; set; }
+
+        /// <summary>Platform flags (a Dictionary&lt;string, object&gt;; the Android side casts it).</summary>
+        public IDictionary<string, object> Flags { get; set; }
+
+        public void AddPlatformFlag(string key, object value)
+        {
+            Flags[key] = value;
+        }
+
+        /// <summary>The flag's value, or null when it was not set.</summary>
+        public object GetFlag(string key)
+        {
+            object value;
+            return Flags != null && key != null && Flags.TryGetValue(key, out value) ? value : null;
+        }
     }
 
-    public enum NavigationMode { Push, Modal, Replace, Root }
-
-    public enum ModalTransitionStyle { Default, CoverVertical, CrossDissolve, FlipHorizontal }
+    public enum NavigationMode { New, Push, Modal, Replace, Root, Back, Manual, Normal }
+    public enum ModalTransitionStyle { Default, CoverVertical, CrossDissolve, FlipHorizontal, SlideFromBottom, SlideFromRight, SlideVertical }
+    public enum NavigationTargetKind { Default, Detail, New, NavigateSelf, Within }
 }

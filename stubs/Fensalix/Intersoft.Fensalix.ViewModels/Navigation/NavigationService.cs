@@ -8,7 +8,7 @@ namespace Intersoft.Fensalix
 {
     /// <summary>
     /// Navigation on behalf of one view model (its owner): Navigate resolves the target view model from
-    /// Container.Current, hands it its NavigatedParameter and asks the registered INavigationPresenter
+    /// Intersoft.AppFramework.Container.Current, hands it its NavigatedParameter and asks the registered INavigationPresenter
     /// to show it; Close closes the owner and completes the NavigateAsync that opened it.
     /// </summary>
     public class NavigationService : INavigationService
@@ -20,20 +20,33 @@ namespace Intersoft.Fensalix
             Owner = owner;
         }
 
-        public object Owner { get; private set; }
+        public object Owner { get; set; }
 
         public static INavigationPresenter Presenter
         {
-            get { return Container.Current.CanResolve<INavigationPresenter>() ? Container.Current.Resolve<INavigationPresenter>() : null; }
+            get { return Intersoft.AppFramework.Container.Current.CanResolve<INavigationPresenter>() ? Intersoft.AppFramework.Container.Current.Resolve<INavigationPresenter>() : null; }
         }
 
-        public void Navigate(NavigationTarget target)
+        public void Initialize(IViewModel viewModel)
         {
+            Owner = viewModel;
+        }
+
+        /// <summary>Shows the target unless the owner's ShouldNavigate declines; true when it was shown.</summary>
+        public bool Navigate(NavigationTarget target)
+        {
+            var owner = Owner as INavigable;
+            if (owner != null && !owner.ShouldNavigate(target))
+                return false;
             Open(target);
+            return true;
         }
 
         public Task<NavigationResult> NavigateAsync(NavigationTarget target)
         {
+            var owner = Owner as INavigable;
+            if (owner != null && !owner.ShouldNavigate(target))
+                return Task.FromResult(new NavigationResult(NavigationResultAction.Cancel));
             var viewModel = Open(target);
             var completion = new TaskCompletionSource<NavigationResult>();
             lock (PendingResults)
@@ -77,11 +90,11 @@ namespace Intersoft.Fensalix
             return viewModel;
         }
 
-        /// <summary>Resolves a view model of the given type from Container.Current (built if not registered).</summary>
+        /// <summary>Resolves a view model of the given type from Intersoft.AppFramework.Container.Current (built if not registered).</summary>
         public static object ResolveViewModel(Type viewModelType)
         {
             var resolve = typeof(Intersoft.Fensalix.Containers.IDependencyResolver).GetMethod("Resolve", Type.EmptyTypes);
-            return resolve.MakeGenericMethod(viewModelType).Invoke(Container.Current, null);
+            return resolve.MakeGenericMethod(viewModelType).Invoke(Intersoft.AppFramework.Container.Current, null);
         }
     }
 }

@@ -3,18 +3,47 @@ using System;
 
 namespace Intersoft.Fensalix
 {
-    /// <summary>The view model type to open and the parameter handed to it.</summary>
     public class NavigationTarget
     {
-        public NavigationTarget(Type viewModelType) : this(viewModelType, null) { }
+        private NavigationParameter _parameter = new NavigationParameter();
+
+        public NavigationTarget() { }
+        public NavigationTarget(Type viewModelType) : this(viewModelType, (NavigationParameter)null) { }
 
         public NavigationTarget(Type viewModelType, NavigationParameter parameter)
         {
             ViewModelType = viewModelType;
-            Parameter = parameter ?? new NavigationParameter();
+            Parameter = parameter;
+        }
+
+        public NavigationTarget(Type viewModelType, string targetName)
+            : this(viewModelType, (NavigationParameter)null)
+        {
+            TargetName = targetName;
+        }
+
+        public NavigationTarget(Type viewModelType, NavigationMode navigationMode)
+            : this(viewModelType, new NavigationParameter { NavigationMode = navigationMode })
+        {
         }
 
         public Type ViewModelType { get; set; }
-        public NavigationParameter Parameter { get; set; }
+
+        /// <summary>The view model type (same as ViewModelType).</summary>
+        public Type Type
+        {
+            get { return ViewModelType; }
+            set { ViewModelType = value; }
+        }
+
+        /// <summary>Names the view (or storyboard target) to show for the view model.</summary>
+        public string TargetName { get; set; }
+
+        /// <summary>Never null: a fresh NavigationParameter when none was given.</summary>
+        public NavigationParameter Parameter
+        {
+            get { return _parameter; }
+            set { _parameter = value ?? new NavigationParameter(); }
+        }
     }
 }

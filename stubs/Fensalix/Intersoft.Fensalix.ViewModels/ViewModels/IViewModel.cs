@@ -1,7 +1,7 @@
-// Stand-in for the Fensalix framework's view-model interface: written from its callers.
+// Stand-in for the Fensalix framework's view-model interface: written from its callers. (namespace Intersoft.Fensalix: 035 names it Intersoft.Fensalix.IViewModel)
 using System.ComponentModel;
 
-namespace Intersoft.Fensalix.ViewModels
+namespace Intersoft.Fensalix
 {
     public interface IViewModel : INotifyPropertyChanged
     {

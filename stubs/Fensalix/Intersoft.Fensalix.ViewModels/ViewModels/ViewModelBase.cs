@@ -8,7 +8,7 @@ namespace Intersoft.Fensalix.ViewModels
     /// <summary>
     /// Base of every view model: raises PropertyChanged, receives Navigated, navigates through its own
     /// NavigationService and reaches the platform's presenters, which are resolved from
-    /// Container.Current (a do-nothing presenter when the platform registered none).
+    /// Intersoft.AppFramework.Container.Current (a do-nothing presenter when the platform registered none).
     /// </summary>
     public class ViewModelBase : INotifyPropertyChanged, INavigable, IViewModel, IDisposable
     {
@@ -46,17 +46,23 @@ namespace Intersoft.Fensalix.ViewModels
 
         private static T GetPresenter<T>() where T : class
         {
-            return Container.Current.CanResolve<T>() ? Container.Current.Resolve<T>() : NoPresenter as T;
+            return Intersoft.AppFramework.Container.Current.CanResolve<T>() ? Intersoft.AppFramework.Container.Current.Resolve<T>() : NoPresenter as T;
         }
 
         /// <summary>A framework service: the container's registration first, then the ServiceProvider's.</summary>
         public T GetService<T>() where T : class
         {
-            return Container.Current.CanResolve<T>() ? Container.Current.Resolve<T>() : ServiceProvider.GetService<T>();
+            return Intersoft.AppFramework.Container.Current.CanResolve<T>() ? Intersoft.AppFramework.Container.Current.Resolve<T>() : ServiceProvider.GetService<T>();
         }
 
         public virtual void Navigated(NavigatedParameter parameter)
         {
+        }
+
+        /// <summary>Asked before this view model navigates to the target; false cancels it.</summary>
+        public virtual bool ShouldNavigate(NavigationTarget target)
+        {
+            return true;
         }
 
         public virtual void Close()

@@ -1,0 +1,14 @@
+// Stand-in for the Fensalix framework's IEditableDataRepository<T> (a repository that tracks and saves changes): written from its callers.
+using System.Threading.Tasks;
+
+namespace Intersoft.AppFramework.ModelServices
+{
+    public interface IEditableDataRepository<T> : IDataRepository<T>
+    {
+        void Insert(T item);
+        void Update(T item);
+        void Delete(T item);
+        Task SaveChangesAsync();
+        void RejectChanges();
+    }
+}

@@ -1,0 +1,35 @@
+// Stand-in for the Fensalix framework's ILocalDataRepository (the local store the synchronization service reads and writes): written from its callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Intersoft.AppFramework.Models;
+using Intersoft.Fensalix.Data.EntityModel;
+
+namespace Intersoft.AppFramework.ModelServices
+{
+    public interface ILocalDataRepository
+    {
+        /// <summary>Stores the item as a pending change (to be sent by the next synchronization) and as local data.</summary>
+        void CommitChanges(Type[] types, object item);
+
+        /// <summary>With ModifiedState.Deleted: drops the items' pending changes; otherwise stores each as a pending change.</summary>
+        void CommitChanges(Type[] types, IEnumerable items, ModifiedState state);
+
+        /// <summary>The pending changes of the given types (all types when null), oldest first.</summary>
+        IEnumerable<IEntity> GetAllCommits(Type[] types);
+
+        /// <summary>Stores entities fetched from the server as local data, replacing those with the same key.</summary>
+        void Commit(Type[] types, IEnumerable entities);
+
+        /// <summary>Finishes a synchronization run: stores the fetched and the added entities as local data.</summary>
+        Task FinalizeSynchronizationAsync(List<object> addedEntities, List<object> fetchedEntities);
+
+        /// <summary>The local data of one type.</summary>
+        Task<List<T>> GetLocalEntitiesAsync<T>();
+
+        Task<SynchronizationUserInfo> GetSynchronizationInfoAsync();
+        Task StoreSynchronizationInfoAsync(SynchronizationUserInfo info);
+        Task ClearSynchronizationInfoAsync();
+    }
+}

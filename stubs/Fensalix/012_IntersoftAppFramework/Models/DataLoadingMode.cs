@@ -1,0 +1,11 @@
+// Stand-in for the Fensalix framework's DataLoadingMode (why a list view model loads its data): written from its callers.
+namespace Intersoft.AppFramework.Models
+{
+    public enum DataLoadingMode
+    {
+        Retrieving,
+        Refresh,
+        Incremental,
+        NoPersist
+    }
+}

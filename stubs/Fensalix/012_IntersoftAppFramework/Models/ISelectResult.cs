@@ -1,0 +1,13 @@
+// Stand-in for the Fensalix framework's ISelectResult<T> (the items a repository query returned): written from its callers.
+using System.Collections.Generic;
+
+namespace Intersoft.AppFramework.Models
+{
+    public interface ISelectResult<T>
+    {
+        IEnumerable<T> Items { get; }
+
+        /// <summary>The number of items the query matched (before paging).</summary>
+        int ItemCount { get; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the Fensalix framework's IUserService (the signed-in user): written from its callers.
+using System.Threading.Tasks;
+
+namespace Intersoft.AppFramework
+{
+    public interface IUserService
+    {
+        IUser GetCurrentUser();
+        T GetCurrentUser<T>() where T : class, IUser;
+        Task SetCurrentUser(IUser user);
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the Fensalix framework's SelectParameter (the query handed to a repository's GetAllAsync): written from its callers.
+using Intersoft.Fensalix.Data.ComponentModel;
+
+namespace Intersoft.AppFramework.Models
+{
+    public class SelectParameter
+    {
+        public SelectParameter()
+        {
+            QueryDescriptor = new QueryDescriptor();
+        }
+
+        public QueryDescriptor QueryDescriptor { get; set; }
+    }
+}

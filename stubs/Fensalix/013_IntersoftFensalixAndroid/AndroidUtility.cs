@@ -1,0 +1,111 @@
+// Stand-in for the Fensalix framework's Android utilities: written from its callers.
+using System;
+using System.IO;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using Android.Views;
+
+namespace Intersoft.Fensalix.Android
+{
+    public static class AndroidUtility
+    {
+        /// <summary>The application object (an AndroidApplication when the app made one).</summary>
+        public static Context GetApplicationContext()
+        {
+            return global::Android.App.Application.Context;
+        }
+
+        /// <summary>The activity on top of the task (resumed or about to be).</summary>
+        public static Activity GetActiveActivity()
+        {
+            return Activity.Current;
+        }
+
+        /// <summary>The activity on top of the task, or, when none is, the one that was last started.</summary>
+        public static Activity GetLastActivity()
+        {
+            return Activity.Current ?? lastActivity;
+        }
+
+        static Activity lastActivity;
+
+        internal static void SetLastActivity(Activity activity)
+        {
+            lastActivity = activity;
+        }
+
+        public static DeviceKind GetDeviceKind()
+        {
+            var application = GetApplicationContext() as AndroidApplication;
+            return application != null ? application.DeviceKind : DeviceKind.Tablet;
+        }
+
+        public static BindingContext CreateBindingContext(View targetView, BindableProperty property, BindingDescription binding)
+        {
+            return new BindingContext { Target = targetView, TargetName = targetView != null && targetView.Id != 0 ? targetView.Id.ToString() : null, Property = property, Binding = binding };
+        }
+
+        public static BindingContext CreateBindingContext(string targetViewName, BindableProperty property, BindingDescription binding)
+        {
+            return new BindingContext { TargetName = targetViewName, Property = property, Binding = binding };
+        }
+
+        public static int GetResourceIdFromResourceString(Context context, string name, string type)
+        {
+            return 0;
+        }
+
+        public static bool IsApplicationInstalled(Context context, string packageName)
+        {
+            try
+            {
+                context.PackageManager.GetPackageInfo(packageName, global::Android.Content.PM.PackageInfoFlags.Activities);
+                return true;
+            }
+            catch (global::Android.Content.PM.PackageManager.NameNotFoundException)
+            {
+                return false;
+            }
+        }
+
+        public static byte[] ReadFile(Java.IO.File file)
+        {
+            return file != null && File.Exists(file.AbsolutePath) ? File.ReadAllBytes(file.AbsolutePath) : null;
+        }
+
+        public static byte[] GetLocalImageFile(string path)
+        {
+            return !string.IsNullOrEmpty(path) && File.Exists(path) ? File.ReadAllBytes(path) : null;
+        }
+
+        /// <summary>Writes the bytes to a file in the app's cache folder and hands the file back.</summary>
+        public static Java.IO.File WriteToCache(Context context, string fileName, byte[] data)
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "fensalix-cache");
+            Directory.CreateDirectory(folder);
+            var path = Path.Combine(folder, Path.GetFileName(fileName));
+            File.WriteAllBytes(path, data ?? new byte[0]);
+            return new Java.IO.File(path);
+        }
+
+        public static string GetMimeTypeExtension(Java.IO.File file)
+        {
+            var extension = Path.GetExtension(file.AbsolutePath).TrimStart('.').ToLowerInvariant();
+            switch (extension)
+            {
+                case "jpg":
+                case "jpeg": return "image/jpeg";
+                case "png": return "image/png";
+                case "gif": return "image/gif";
+                case "pdf": return "application/pdf";
+                case "txt": return "text/plain";
+                default: return "*/*";
+            }
+        }
+
+        public static void HideKeyboard(Context context, View view)
+        {
+        }
+    }
+}

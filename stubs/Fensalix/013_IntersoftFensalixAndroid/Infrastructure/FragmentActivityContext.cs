@@ -1,0 +1,102 @@
+// Stand-in for the Fensalix framework's Android fragment-host activity context: written from its callers.
+using System;
+using System.Collections.Generic;
+using Android.Support.V4.App;
+
+namespace Intersoft.Fensalix.Android.Infrastructure
+{
+    /// <summary>
+    /// Navigation inside a fragment activity: finds the fragment view context for the target, creates it with its
+    /// view model and puts it in the container, keeping the replaced one on the navigation stack for Back.
+    /// </summary>
+    internal class FragmentActivityContext : ActivityContext
+    {
+        readonly Stack<NavigationContext> navigationStack = new Stack<NavigationContext>();
+
+        internal IFragmentActivity IFragmentActivity
+        {
+            get { return Context as IFragmentActivity; }
+        }
+
+        internal IDrawerActivity IDrawerActivity
+        {
+            get { return Context as IDrawerActivity; }
+        }
+
+        internal Stack<NavigationContext> NavigationStack
+        {
+            get { return navigationStack; }
+        }
+
+        internal IFragment CurrentFragment { get; set; }
+
+        internal virtual void Navigate(INavigable sender, NavigationTarget navigationTarget, NavigationOptions navigationOptions, NavigationContext navigationContext)
+        {
+            var activity = Activity as FragmentActivity;
+            if (activity == null || navigationTarget == null)
+                return;
+
+            var fragmentType = ViewContextManager.ResolveViewContextType(navigationTarget, typeof(global::Android.App.Activity), false);
+            if (fragmentType == null)
+                throw new InvalidOperationException(string.Format("No fragment view context is registered for '{0}'.", navigationTarget.Type));
+
+            var fragment = (Fragment)Activator.CreateInstance(fragmentType);
+            var holder = fragment as ISupportViewModel;
+            var target = fragment as FragmentBase;
+
+            if (target != null)
+                target.NavigationTarget = navigationTarget;
+
+            if (holder != null)
+            {
+                if (navigationOptions != null && navigationOptions.DirectlySetViewModel && navigationOptions.ViewModel != null)
+                    holder.ViewModel = navigationOptions.ViewModel;
+                else
+                    holder.ViewModel = ViewModels.NavigationService.ResolveViewModel(navigationTarget.Type) as IViewModel;
+            }
+
+            var containerId = navigationOptions != null && navigationOptions.FragmentContainerId > 0
+                ? navigationOptions.FragmentContainerId
+                : (IFragmentActivity != null ? IFragmentActivity.FragmentContainerId : 0);
+
+            var manager = activity.SupportFragmentManager;
+
+            if (navigationOptions != null && navigationOptions.ClearBackStack)
+            {
+                NavigationStack.Clear();
+                manager.PopBackStack(null, FragmentManager.PopBackStackInclusive);
+            }
+
+            var transaction = manager.BeginTransaction().Replace(containerId, fragment);
+            if (CurrentFragment != null && (navigationOptions == null || !navigationOptions.DoNotAddToNavigationStack))
+            {
+                NavigationStack.Push(navigationContext ?? new NavigationContext(sender, navigationTarget));
+                transaction.AddToBackStack(null);
+            }
+            transaction.Commit();
+
+            CurrentFragment = fragment as IFragment;
+            OnFragmentAttached(CurrentFragment);
+        }
+
+        internal virtual void OnFragmentAttached(IFragment fragment)
+        {
+        }
+
+        internal override bool OnBackPressed()
+        {
+            var activity = Activity as FragmentActivity;
+            if (activity != null && activity.SupportFragmentManager.BackStackEntryCount > 0)
+            {
+                if (NavigationStack.Count > 0)
+                    NavigationStack.Pop();
+                activity.SupportFragmentManager.PopBackStackImmediate();
+                var fragments = activity.SupportFragmentManager.Fragments;
+                CurrentFragment = fragments.Count > 0 ? fragments[fragments.Count - 1] as IFragment : null;
+                return true;
+            }
+
+            return false;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the Fensalix framework's Android form view-context interface: written from its callers.
+using Intersoft.Fensalix.Forms;
+
+namespace Intersoft.Fensalix.Android
+{
+    /// <summary>A view context that shows a form built from its view model's form metadata.</summary>
+    public interface IForm
+    {
+        FormDefinition Form { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Fensalix framework's Android fragment view-context interface: written from its callers.
+namespace Intersoft.Fensalix.Android
+{
+    /// <summary>A fragment that shows a view model: the target or navigation item it was opened for, and navigation inside it.</summary>
+    public interface IFragment
+    {
+        NavigationTarget NavigationTarget { get; }
+        NavigationItem NavigationItem { get; }
+        bool IsDisposed { get; }
+        bool IsComponentInitialized { get; }
+        void Navigate(INavigable sender, NavigationTarget navigationTarget, NavigationOptions navigationOptions);
+        void DisposeFragment();
+    }
+}

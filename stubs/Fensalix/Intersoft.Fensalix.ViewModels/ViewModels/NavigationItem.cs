@@ -1,0 +1,33 @@
+// Stand-in for the Fensalix framework's NavigationItem (an entry of a navigation or tab list): written from its callers.
+using System;
+
+namespace Intersoft.Fensalix.ViewModels
+{
+    public class NavigationItem
+    {
+        public NavigationItem() { }
+
+        public NavigationItem(string title, Type viewModelType)
+            : this(title, null, new NavigationTarget(viewModelType)) { }
+
+        public NavigationItem(string title, NavigationTarget target)
+            : this(title, null, target) { }
+
+        public NavigationItem(string title, string group, Type viewModelType)
+            : this(title, group, new NavigationTarget(viewModelType)) { }
+
+        public NavigationItem(string title, string group, NavigationTarget target)
+        {
+            Title = title;
+            Group = group;
+            Target = target;
+        }
+
+        public string Title { get; set; }
+        public string Group { get; set; }
+        public string Detail { get; set; }
+        public string Image { get; set; }
+        public NavigationTarget Target { get; set; }
+        public object Tag { get; set; }
+    }
+}

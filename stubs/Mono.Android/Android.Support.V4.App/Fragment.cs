@@ -1,0 +1,99 @@
+// Stand-in for the Android support library's android.support.v4.app.Fragment: plain; the fragment manager that adds it runs
+// its lifecycle (OnAttach, OnCreate, OnCreateView, OnViewCreated, OnActivityCreated, OnStart, OnResume) in Android's order.
+using System;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+
+namespace Android.Support.V4.App {
+	[Register ("android/support/v4/app/Fragment", DoNotGenerateAcw = true)]
+	public partial class Fragment : Java.Lang.Object {
+		public Fragment () { }
+
+		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public FragmentActivity Activity { get; internal set; }
+		public Context Context { get { return Activity; } }
+		public Fragment ParentFragment { get; internal set; }
+		public FragmentManager FragmentManager { get; internal set; }
+		public FragmentManager ChildFragmentManager { get { return childFragmentManager ??= new FragmentManager (Activity, this); } }
+		FragmentManager childFragmentManager;
+		public View View { get; internal set; }
+		public Bundle Arguments { get; set; }
+		public string Tag { get; internal set; }
+		public int Id { get; internal set; }
+		public bool IsAdded { get; internal set; }
+		public bool IsDetached { get; internal set; }
+		public bool IsRemoving { get; internal set; }
+		public bool IsVisible { get { return IsAdded && !IsHidden; } }
+		public bool IsHidden { get; internal set; }
+		public bool IsResumed { get; internal set; }
+		public bool RetainInstance { get; set; }
+		public bool HasOptionsMenu { get; private set; }
+		public bool UserVisibleHint { get; set; } = true;
+		public Android.Content.Res.Resources Resources { get { return Activity == null ? null : Activity.Resources; } }
+
+		public virtual void SetHasOptionsMenu (bool hasMenu) { HasOptionsMenu = hasMenu; }
+
+		public virtual void OnAttach (Context context) { }
+		public virtual void OnAttach (Activity activity) { }
+		public virtual void OnCreate (Bundle savedInstanceState) { }
+		public virtual View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) { return null; }
+		public virtual void OnViewCreated (View view, Bundle savedInstanceState) { }
+		public virtual void OnActivityCreated (Bundle savedInstanceState) { }
+		public virtual void OnStart () { }
+		public virtual void OnResume () { }
+		public virtual void OnPause () { }
+		public virtual void OnStop () { }
+		public virtual void OnDestroyView () { }
+		public virtual void OnDestroy () { }
+		public virtual void OnDetach () { }
+		public virtual void OnLowMemory () { }
+		public virtual void OnSaveInstanceState (Bundle outState) { }
+		public virtual void OnHiddenChanged (bool hidden) { }
+		public virtual void OnActivityResult (int requestCode, int resultCode, Intent data) { }
+		public virtual void OnCreateOptionsMenu (IMenu menu, MenuInflater inflater) { }
+		public virtual void OnPrepareOptionsMenu (IMenu menu) { }
+		public virtual bool OnOptionsItemSelected (IMenuItem item) { return false; }
+		public virtual void OnConfigurationChanged (Android.Content.Res.Configuration newConfig) { }
+
+		public virtual void StartActivity (Intent intent) { if (Activity != null) Activity.StartActivity (intent); }
+		public virtual void StartActivityForResult (Intent intent, int requestCode) { if (Activity != null) Activity.StartActivityForResult (intent, requestCode); }
+		public virtual string GetString (int resId) { return Activity == null ? null : Activity.GetString (resId); }
+
+		/// <summary>Runs the lifecycle up to resumed, as the fragment manager does when the fragment is added to a container.</summary>
+		internal void PerformAdd (FragmentActivity activity, FragmentManager manager, Fragment parent, int containerId, string tag)
+		{
+			Activity = activity; FragmentManager = manager; ParentFragment = parent; Id = containerId; Tag = tag;
+			IsAdded = true; IsRemoving = false; IsDetached = false;
+			OnAttach ((Context) activity);
+			OnAttach ((Activity) activity);
+			OnCreate (null);
+			var inflater = activity == null ? null : activity.LayoutInflater;
+			View = OnCreateView (inflater, null, null);
+			if (View != null)
+				OnViewCreated (View, null);
+			OnActivityCreated (null);
+			OnStart ();
+			OnResume ();
+			IsResumed = true;
+		}
+
+		/// <summary>Runs the lifecycle down to detached, as the fragment manager does when the fragment is removed or replaced.</summary>
+		internal void PerformRemove ()
+		{
+			if (!IsAdded)
+				return;
+			IsRemoving = true;
+			if (IsResumed) { OnPause (); IsResumed = false; }
+			OnStop ();
+			OnDestroyView ();
+			View = null;
+			OnDestroy ();
+			OnDetach ();
+			IsAdded = false;
+		}
+	}
+}

@@ -1,0 +1,22 @@
+// Stand-in for the Android support library's android.support.v4.app.FragmentActivity: plain, owns a support fragment manager.
+using System;
+using Android.Runtime;
+
+namespace Android.Support.V4.App {
+	[Register ("android/support/v4/app/FragmentActivity", DoNotGenerateAcw = true)]
+	public partial class FragmentActivity : Android.App.Activity {
+		FragmentManager supportFragmentManager;
+
+		public FragmentActivity () { }
+
+		protected FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual FragmentManager SupportFragmentManager { get { return supportFragmentManager ??= new FragmentManager (this, null); } }
+
+		public virtual Java.Lang.Object LastCustomNonConfigurationInstance { get; internal set; }
+
+		public virtual Java.Lang.Object OnRetainCustomNonConfigurationInstance () { return null; }
+
+		public virtual void SupportInvalidateOptionsMenu () { InvalidateOptionsMenu (); }
+	}
+}

@@ -1,0 +1,21 @@
+// Stand-in for the Android host's android.view.MenuItem (Mono.Android): plain.
+using System;
+using Android.Runtime;
+
+namespace Android.Views {
+	[Register ("android/view/MenuItem", "", "Android.Views.IMenuItemInvoker")]
+	public partial interface IMenuItem : IJavaObject {
+		int ItemId { get; }
+		int GroupId { get; }
+		bool IsVisible { get; }
+		bool IsEnabled { get; }
+		bool IsChecked { get; }
+		string TitleFormatted { get; }
+		IMenuItem SetTitle (string title);
+		IMenuItem SetVisible (bool visible);
+		IMenuItem SetEnabled (bool enabled);
+		IMenuItem SetChecked (bool @checked);
+		IMenuItem SetIcon (int iconRes);
+		View ActionView { get; }
+	}
+}
