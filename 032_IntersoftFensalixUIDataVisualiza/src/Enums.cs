@@ -9,7 +9,15 @@ namespace Intersoft.Fensalix.UI.DataVisualization
     {
         Gradient = 0,
         GradientTransparent = 1,
-        Flat = 2
+        Flat = 2,
+        Solid = Flat,
+        Default = Gradient,
+        SingleColor = 3,
+        Palette = 4,
+        OpaquePrimary = 5,
+        InterpolatedColor = 6,
+        Fill = 7,
+        Custom = 8
     }
 
     public enum AxisPositions
@@ -17,27 +25,41 @@ namespace Intersoft.Fensalix.UI.DataVisualization
         Left = 0,
         Right = 1,
         Top = 2,
-        Bottom = 3
+        Bottom = 3,
+        Near = 4,
+        Far = 5,
+        Center = 6,
+        Opposite = 7,
+        Farther = 8,
+        None = 9
     }
 
     public enum GaugeAxisTextPosition
     {
         Inner = 0,
-        Outer = 1
+        Outer = 1,
+        In = Inner,
+        Out = Outer
     }
 
     public enum ColumnBarFillStyle
     {
         Gradient = 0,
         Emboss = 1,
-        Flat = 2
+        Flat = 2,
+        Regular = 3,
+        Plastic = 4,
+        Fill = 5,
+        Transparent = 6
     }
 
     public enum EasingFunction
     {
         EaseIn = 0,
         EaseOut = 1,
-        Linear = 2
+        Linear = 2,
+        AccelerateEaseIn = EaseIn,
+        AccelerateEaseOut = EaseOut
     }
 
     /// <summary>
@@ -56,13 +78,15 @@ namespace Intersoft.Fensalix.UI.DataVisualization
     public enum FontWeight
     {
         Bold,
-        Normal
+        Normal,
+        Regular = Normal
     }
 
     public enum GaugeRegionStyle
     {
         Fill = 0,
-        Stroke = 1
+        Stroke = 1,
+        Band = 2
     }
 
     /// <summary>
@@ -72,7 +96,9 @@ namespace Intersoft.Fensalix.UI.DataVisualization
     {
         Solid = 0,
         Blend = 1,
-        Radial = 2
+        Radial = 2,
+        Gradient = 3,
+        Transition = 4
     }
 
     public enum GaugeTitleTextPosition
@@ -81,14 +107,22 @@ namespace Intersoft.Fensalix.UI.DataVisualization
         Bottom = 1,
         Left = 2,
         Top = 3,
-        Right = 4
+        Right = 4,
+        Down = Bottom,
+        Up = Top
     }
 
     public enum GridLinesStyles
     {
         Dotted = 0,
         Dash = 1,
-        Solid = 2
+        Solid = 2,
+        Dashed = Dash,
+        Dot = Dotted,
+        Lines = Solid,
+        LogScale = 3,
+        LineDashed = 4,
+        BarDashed = 5
     }
 
     /// <summary>
@@ -102,14 +136,19 @@ namespace Intersoft.Fensalix.UI.DataVisualization
         Rotated = 3,
         Normal = Default,
         Auto = Default,
-        Category = Default
+        Category = Default,
+        Logarithmic = 4,
+        Vertical = 5,
+        Pack = 6
     }
 
     public enum PaletteOrders
     {
         Sequential = 0,
         Random = 1,
-        Custom = 2
+        Custom = 2,
+        Specified = Custom,
+        Consecutive = Sequential
     }
 
     public enum PaletteTypes
@@ -118,7 +157,8 @@ namespace Intersoft.Fensalix.UI.DataVisualization
         Vivid = 1,
         EarthColor = 2,
         Pastel = 3,
-        Custom = 4
+        Custom = 4,
+        Earth = EarthColor
     }
 
     public enum Positions
@@ -149,7 +189,11 @@ namespace Intersoft.Fensalix.UI.DataVisualization
     {
         X = 0,
         Y = 1,
-        Both = 2
+        Both = 2,
+        Xy = Both,
+        All = Both,
+        Independent = X,
+        Dependent = Y
     }
 
     public enum Orientations
@@ -168,6 +212,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
     {
         ZoomInZoomOut = 0,
         ZoomUntilMax = 1,
+        Zoom = ZoomInZoomOut,
     }
 
     /// <summary>
@@ -182,6 +227,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
         Hours = 4,
         Minutes = 5,
         Seconds = 6,
-        Milliseconds = 7
+        Milliseconds = 7,
+        TimeInMilliseconds = Milliseconds
     }
 }

@@ -44,7 +44,7 @@ internal class LegendView : global::Android.Views.View
         // The canvas is stored before drawing because the legend area draws through this view's
         // Canvas property rather than a parameter.
         this.Canvas = canvas;
-        if (this.ChartView.Legend.Visibility == Visibility.Visible)
+        if (this.ChartView.Legend.Visibility == Intersoft.Fensalix.UI.DataVisualization.Visibility.Visible)
         {
             // Nothing is drawn when the legend is hidden, but base.OnDraw still runs.
             this.ChartView.LegendArea.Draw();

@@ -44,7 +44,7 @@ internal class TitleView : global::Android.Views.View
         // The canvas is stored before drawing because the title area draws through this view's
         // Canvas property rather than a parameter.
         this.Canvas = canvas;
-        if (this.ChartView.Title.Visibility == Visibility.Visible)
+        if (this.ChartView.Title.Visibility == Intersoft.Fensalix.UI.DataVisualization.Visibility.Visible)
         {
             // Nothing is drawn when the title is hidden, but base.OnDraw still runs.
             this.ChartView.TitleArea.Draw();

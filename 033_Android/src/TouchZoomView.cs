@@ -12,7 +12,7 @@ using ChartView = Intersoft.Fensalix.UI.DataVisualization.Android.ChartView;
 /// <summary>
 /// Defines a visual element which provides user interactions with PlotArea
 /// </summary>
-internal class TouchZoomView : global::Android.Views.View
+internal partial class TouchZoomView : global::Android.Views.View
 {
     /// <summary>
     ///  Last touch position

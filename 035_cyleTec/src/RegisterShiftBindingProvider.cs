@@ -1,6 +1,5 @@
 using System;
 using cyleTec.Converters;
-using cyleTec.Business.Services;
 using Intersoft.Fensalix;
 
 namespace cyleTec

@@ -1,7 +1,6 @@
 using System;
 using cyleTec.Converters;
 using cyleTec.ViewModels;
-using cyleTec.Business.Services;
 using Intersoft.Fensalix;
 
 namespace cyleTec

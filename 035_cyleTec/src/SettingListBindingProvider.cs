@@ -1,6 +1,5 @@
 using System;
 using Intersoft.Fensalix;
-using cyleTec.Business.Services;
 using cyleTec.Converters;
 
 

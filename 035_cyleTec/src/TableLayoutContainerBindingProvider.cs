@@ -1,5 +1,4 @@
 using Intersoft.Fensalix;
-using cyleTec.Business.Services;
 
 namespace cyleTec
 {

@@ -6,6 +6,7 @@ using Intersoft.Fensalix.RestClient;
 using cyleTec.DomainModels.Models;
 using Intersoft.Fensalix.Containers;
 using cyleTec.DomainModels.Commerce;
+using cyleTec.Services;
 
 namespace cyleTec.DomainModels
 {

@@ -7,6 +7,7 @@ using Intersoft.AppFramework;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.RestClient;
 using Intersoft.Fensalix.Logging;
+using cyleTec.Services;
 
 namespace cyleTec.DomainModels
 {

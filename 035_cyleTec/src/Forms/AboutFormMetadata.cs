@@ -1,5 +1,4 @@
 using System;
-using cyleTec.Forms.ViewModels;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Forms;
 

@@ -1,7 +1,6 @@
 using cyleTec.DomainModels.Commerce;
 using Intersoft.Fensalix.Forms;
 using cyleTec.ViewModels.CheckOut;
-using cyleTec.Forms.ViewModels;
 using Intersoft.Fensalix;
 
 

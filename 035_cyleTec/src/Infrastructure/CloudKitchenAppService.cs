@@ -7,7 +7,6 @@ using cyleTec.Models;
 using cyleTec.ModelServices;
 using Intersoft.Fensalix; 
 using Intersoft.AppFramework.Identity; 
-using Intersoft.CrossSync; 
 using Intersoft.AppFramework.Services;
 using Intersoft.Fensalix.Containers;
  

@@ -216,7 +216,7 @@ namespace cyleTec.Infrastructure
         {
             CultureInfo culture;
 
-            if (language == Language.System)
+            if (language == Language.Auto)
             {
                 culture = GetService<IApplicationService>().GetContext().SystemLanguage;
             }

@@ -422,7 +422,7 @@ namespace cyleTec.Infrastructure
 
         #region Overrides
         // Called when a device token is received.
-        protected override async void OnDeviceTokenReceived(DeviceToken deviceToken)
+        protected override async void OnDeviceTokenReceived(Intersoft.Fensalix.DeviceToken deviceToken)
         {
             base.OnDeviceTokenReceived(deviceToken);
 

@@ -31,15 +31,9 @@ namespace cyleTec.Infrastructure
     using cyleTec.DomainModels;
     using cyleTec.DomainModels.Commerce;
     using cyleTec.DomainModels.Infrastructure;
-    using cyleTec.Events;
-    using cyleTec.Events.AppEcosystem;
     using cyleTec.Infrastructure;
-    using cyleTec.LocalData;
     using cyleTec.Models;
     using cyleTec.ModelServices;
-    using cyleTec.Models.AppEcosystem;
-    using cyleTec.Printers;
-    using cyleTec.PrintingComponents;
     using cyleTec.Resources;
     using cyleTec.Services;
     using cyleTec.Utilities;
@@ -1194,7 +1188,7 @@ namespace cyleTec.Infrastructure
         /// avoids registering the same token again. This is async void, so errors are swallowed
         /// here and a failed registration does not crash the app.
         /// </summary>
-        protected override async void OnDeviceTokenReceived(DeviceToken deviceToken)
+        protected override async void OnDeviceTokenReceived(Intersoft.Fensalix.DeviceToken deviceToken)
         {
             base.OnDeviceTokenReceived(deviceToken);
 

@@ -1,6 +1,5 @@
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data.EntityModel;
-using cyleTec.Commands;
 using cyleTec.ModelServices;
 using cyleTec.ViewModels;
 using cyleTec.DomainModels.Commerce;

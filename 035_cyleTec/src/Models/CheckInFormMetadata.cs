@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Input;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Forms;
+using EditorAttribute = Intersoft.Fensalix.Forms.EditorAttribute;
 
 namespace cyleTec.Models
 {

@@ -1,6 +1,5 @@
 using Intersoft.AppFramework;
 using Intersoft.Fensalix.Data.ComponentModel;
-using cyleTec.DomainModels.Account;
 
 namespace cyleTec.Models
 {

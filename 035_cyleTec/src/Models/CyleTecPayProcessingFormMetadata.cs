@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Forms;
+using EditorAttribute = Intersoft.Fensalix.Forms.EditorAttribute;
 
 namespace cyleTec.Models
 {

@@ -1,7 +1,7 @@
 using cyleTec.ViewModels;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Forms;
-using Language = cyleTec.Models.Language;
+using Language = cyleTec.Language;
 
 namespace cyleTec.Models
 {

@@ -2,6 +2,7 @@ using System;
 
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Forms;
+using EditorAttribute = Intersoft.Fensalix.Forms.EditorAttribute;
 using Intersoft.Fensalix.UI.Core;
 using Intersoft.Fensalix.Data;
 using System.Collections.Generic;

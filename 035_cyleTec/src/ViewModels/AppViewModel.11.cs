@@ -7,7 +7,6 @@ using Intersoft.Fensalix.ViewModels;
 using Intersoft.AppFramework.Services;
 using cyleTec.Services;
 using Intersoft.AppFramework.Models;
-using cyleTec.ViewModels.Commerce;
 using System;
 using System.Linq;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;

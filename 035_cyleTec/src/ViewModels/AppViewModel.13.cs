@@ -81,6 +81,7 @@ namespace cyleTec.ViewModels
 			}
 		}
 
+#if false // repeat: another version of ExecutePrintCore, which AppViewModel.3.cs holds and its callers fit (one passes orderAndReceiptPrinter by name without copyNumber)
 		private async Task ExecutePrintCore(object parameter, OrderData printData, bool retry, bool isAutomatically, int copyNumber, Peripheral orderAndReceiptPrinter = null)
 		{
 			AppEcosystemListing ecosystemListing = await AppEcosystemService.GetAppEcosystemListingAsync();
@@ -167,5 +168,6 @@ namespace cyleTec.ViewModels
 				});
 			}
 		}
+#endif
     }
 }

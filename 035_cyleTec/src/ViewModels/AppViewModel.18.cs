@@ -16,6 +16,7 @@ using CTX = cyleTec.DomainModels.Commerce;
 
 namespace cyleTec.ViewModels {
     public partial class AppViewModel : ViewModelBase, IPeripheralListener, IBluetoothListener {
+#if false // repeat: another version of ActivateNfcReader; the one in AppViewModel.cs is built
         public async Task<bool> ActivateNfcReader() {
             if (this.CurrentNfcPeripheral != null) {
                 bool com_connected = false;
@@ -44,6 +45,7 @@ namespace cyleTec.ViewModels {
             }
             return false;
         }
+#endif
 
         public async Task<bool> ReInitNfcReader() {
             if (this.CurrentNfcPeripheral != null) {

@@ -21,7 +21,6 @@ using cyleTec.ViewModels.Admin;
 using cyleTec.ViewModels.Client;
 using cyleTec.ViewModels.Cloud.Meltwater;
 using cyleTec.Views;
-using cyleTec.ViewModels.Commerce;
 using cyleTec.Models.Commerce;
 using Plugin.FilePicker.Abstractions;
 

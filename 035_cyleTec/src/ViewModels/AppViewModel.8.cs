@@ -34,13 +34,12 @@ namespace cyleTec.ViewModels
     /// <summary>
     /// Defines members for application screens data.
     /// </summary>
-    public class AppViewModel : ViewModelBase, IPeripheralListener, IBluetoothListener
+    public partial class AppViewModel : ViewModelBase, IPeripheralListener, IBluetoothListener
     {
         #region Properties
 
         public User ActiveUser { get; set; }
         public CommerceAppSettings CommerceAppSettings { get; private set; }
-        public List<AppDataModel> AppsData { get; set; }
         private GoSwiffPaymentSettings PaymentSettings { get; set; }
         public PooLocalDataRepository PooLocalDataRepository { get; private set; }
 

@@ -10,6 +10,7 @@ using Intersoft.Fensalix.Services.Payment.Extensions;
 using Intersoft.Fensalix.Services.Payment.Models;
 using Intersoft.Fensalix.UI.Mvvm;
 using Intersoft.Fensalix.ViewModels;
+using Intersoft.Fensalix.Input;
 using cyleTec.Models;
 
 namespace cyleTec.ViewModels

@@ -28,7 +28,6 @@ using Intersoft.Fensalix.Geolocation;
 using System.ComponentModel;
 using cyleTec.DomainModels.Messaging;
 using cyleTec.Checkins;
-using Models.Common.Payments;
 
 namespace cyleTec.ViewModels
 {

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using cyleTec.DomainModels.Commerce;
 using Intersoft.AppFramework.ViewModels;
+using Intersoft.Fensalix.ViewModels;
 
 namespace cyleTec.ViewModels
 {
@@ -134,6 +135,7 @@ namespace cyleTec.ViewModels
     }
 
 
+#if false // repeat of FilterListGrouping in FilterListViewModel.2.cs, which is built (its caller, FilterListViewModel.RefreshGroupItems, sits there)
     public class FilterListGrouping : GroupItem<SummeryItem>
     {
         public FilterListGrouping(IGrouping<string, SummeryItem> groupItem)
@@ -144,5 +146,6 @@ namespace cyleTec.ViewModels
 
         public string Category { get; private set; }
     }
+#endif
 
 }

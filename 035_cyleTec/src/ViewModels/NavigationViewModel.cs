@@ -18,6 +18,8 @@ namespace cyleTec.ViewModels
     using Intersoft.Fensalix;
     using Intersoft.FensalixEx;
     using Intersoft.Fensalix.Mobile;
+    using Intersoft.Fensalix.Input;
+    using Intersoft.Fensalix.ViewModels;
     
     /// <summary>
     /// Drawer menu view model. The item list is rebuilt from store mode, outlet settings and staff

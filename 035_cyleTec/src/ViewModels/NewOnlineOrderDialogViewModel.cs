@@ -27,7 +27,6 @@ namespace cyleTec.ViewModels
 	using cyleTec.Utilities;
 	using cyleTec.ViewModels;
 	using cyleTec.Views;
-	using Refund;
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;

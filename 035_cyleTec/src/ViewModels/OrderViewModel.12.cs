@@ -17,7 +17,6 @@ using cyleTec.Models;
 using cyleTec.Models.FormsModel;
 using cyleTec.ViewModels.DialogPresenter;
 using cyleTec.Utils;
-using DomainModels.ViewModels.Orders;
 
 namespace cyleTec.ViewModels
 {

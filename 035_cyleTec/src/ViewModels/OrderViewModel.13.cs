@@ -14,47 +14,8 @@ using Intersoft.Fensalix.ViewModels;
 using Intersoft.Fensalix.Data.Providers;
 
 namespace cyleTec.ViewModels {
-	public class OrderViewModel : EditableListViewModelBase<OrderDetail> {
+	public partial class OrderViewModel : EditableListViewModelBase<OrderDetail> {
 
-		public DelegateCommand AppliedPromotionListCommand { get; set; }
-		public DelegateCommand AddCustomerCommand { get; set; }
-		public DelegateCommand AddNoteCommand { get; set; }
-		AppViewModel AppViewModel { get { return AppViewModel.Instance; } }
-		internal Tax AppliedTax { get; set; }
-		public decimal Change { get; set; }
-		public DelegateCommand ChangeCustomerCommand { get; set; }
-		public DelegateCommand ChangeNoteCommand { get; set; }
-		public DelegateCommand ChangeQuantityCommand { get; set; }
-		public bool ChangeVisible { get; set; }
-		public DelegateCommand ClearCommand { get; set; }
-		public CommerceAppSettings CommerceAppSettings { get; }
-		internal decimal CustomDiscountAmount { get; set; }
-		internal double CustomDiscountPercentage { get; set; }
-		public bool CustomerLayoutVisible { get; set; }
-		public DelegateCommand DeleteSavedCartCommand { get; set; }
-		public double Discount { get; set; }
-		public DelegateCommand DiscountCommand { get; set; }
-		public string DiscountText { get; set; }
-		public decimal DiscountValue { get; set; }
-		public bool FinalAdditionalChargeLayoutVisible { get; set; }
-		public decimal FinalAdditionalChargePrice { get; set; }
-		public bool NoCustomerVisible { get; set; }
-		public bool NoSaleLayoutVisible { get; set; }
-		public bool NoteLayoutVisible { get; set; }
-		public bool OrderAdditionalChargeLayoutVisible { get; set; }
-		public decimal OrderAdditionalChargePrice { get; set; }
-		public decimal Outstanding { get; set; }
-		public string PaidOrPartial { get; set; }
-		public bool PaidVisible { get; set; }
-		public bool PartialPaidVisible { get; set; }
-		public DelegateCommand PrintCommand { get; set; }
-		public bool PromotionLabelVisible { get; set; }
-		public decimal PromotionPrice { get; set; }
-		public decimal Remaining { get; set; }
-		public bool RemainingVisible { get; set; }
-		public DelegateCommand RemoveCustomerCommand { get; set; }
-		public DelegateCommand RemoveNoteCommand { get; set; }
-		public DelegateCommand RetreiveCartCommand { get; set; }
 		public DelegateCommand SaveCartCommand { get; set; }
 		internal Discount SelectedDiscount { get; set; }
 		public DelegateCommand SubmitCommand { get; set; }

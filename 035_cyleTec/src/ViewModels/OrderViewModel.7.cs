@@ -24,13 +24,8 @@ using Intersoft.AppFramework.ModelServices;
 
 namespace cyleTec.ViewModels
 {
-    public class OrderViewModel : EditableListViewModelBase<OrderDetail>
+    public partial class OrderViewModel : EditableListViewModelBase<OrderDetail>
     {
-        private AppViewModel AppViewModel { get; }
-        public CommerceAppSettings CommerceAppSettings { get; }
-        public bool IsInEditOrderMode { get; set; }
-        internal IOrderDetailRepository StreamlineOrderDetailRepository { get; }
-        internal IOrderDetailRepository OrderDetailRepository { get; }
         public OrderDetail SelectedOrderDetail { get; set; }
         /// <summary>
         /// Runs a staff action on one order line. The action is picked by comparing the command

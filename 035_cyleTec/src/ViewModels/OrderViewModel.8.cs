@@ -24,32 +24,12 @@ namespace cyleTec.ViewModels
 {
     public partial class OrderViewModel : EditableListViewModelBase<Commerce.OrderDetail>
     {
-        public bool PayVisible { get; set; }
-
-        public Commerce.IProductRepository ProductRepository
-        {
-            get
-            {
-                return AppRepositories.Instance.ProductRepository;
-            }
-        }
-
-        public CommerceAppSettings CommerceAppSettings
-        {
-            get
-            {
-                return AppSettings.Instance;
-            }
-        }
-
-        internal decimal CustomDiscountAmount { get; set; }
 
 
-        public bool NoSaleLayoutVisible { get; set; }
-        public bool NoteLayoutVisible { get; set; }
-        public bool SubmitLayoutVisible { get; set; }
 
-        public decimal SubtotalPrice { get; set; }
+
+
+
 
         /// <summary>
         /// Returns true when adding quantity of the product would exceed outlet stock. Both the

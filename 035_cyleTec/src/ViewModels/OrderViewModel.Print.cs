@@ -10,6 +10,7 @@ using cyleTec.Models;
 using Intersoft.Fensalix.Mvvm;
 using cyleTec.DomainModels;
 using cyleTec.DomainModels.Commerce;
+using Intersoft.Fensalix.ViewModels;
 
 namespace cyleTec.ViewModels
 {

@@ -32,28 +32,6 @@ namespace cyleTec.ViewModels
         private bool _sendToKitchenVisible;
         private bool _payVisible;
         private string _statusImageSource;
-        private bool _roundingVisible;
-        private decimal _change;
-        private bool _changeVisible;
-        private bool _customerLayoutVisible;
-        private double _discount;
-        private string _discountText;
-        private decimal _discountValue;
-        private bool _finalAdditionalChargeLayoutVisible;
-        private decimal _finalAdditionalChargePrice;
-        private bool _noCustomerVisible;
-        private bool _noSaleLayoutVisible;
-        private bool _noteLayoutVisible;
-        private bool _orderAdditionalChargeLayoutVisible;
-        private decimal _orderAdditionalChargePrice;
-        private decimal _outstanding;
-        private string _paidOrPartial;
-        private bool _paidVisible;
-        private bool _partialPaidVisible;
-        private bool _promotionLabelVisible;
-        private decimal _promotionPrice;
-        private decimal _remaining;
-        private bool _remainingVisible;
         private decimal _subTotalPrice;
         private bool _submitLayoutVisible;
         private bool _subtotalAdditionalChargeLayoutVisible;
@@ -64,10 +42,7 @@ namespace cyleTec.ViewModels
         private decimal _totalPayed;
         private decimal _totalPrice;
         private bool _totalVisible;
-        private decimal _roundingValue;
-        private bool _customerNameVisible;
         private bool _isNoteVisible;
-        private Order _selectedReservation;
         private string _discountCode;
 
         private Dictionary<Guid, double> _tempQuantityDictionary;
@@ -83,7 +58,6 @@ namespace cyleTec.ViewModels
         private Product _promoBundleProduct;
         private decimal _promoBundlePriceBefore;
         private decimal _promoBundlePriceAfter;
-        private List<BuyGetReward> _buyGetRewards;
 
         bool IsUsingMaxAmount { get; set; }
         decimal? MaxAmount { get; set; }

@@ -7,7 +7,6 @@ using Intersoft.AppFramework;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Containers;
 using Intersoft.Fensalix.Services.Connectivity;
-using Intersoft.Fensalix.SimpleJson;
 using Intersoft.Fensalix.ViewModels;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Models;

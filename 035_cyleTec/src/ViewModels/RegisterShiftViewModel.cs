@@ -7,6 +7,7 @@ using Intersoft.Fensalix.Data.ComponentModel;
 using Intersoft.Fensalix.Input;
 using Intersoft.Fensalix.Utilities;
 using Intersoft.Fensalix.ViewModels;
+using Intersoft.AppFramework.ViewModels;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Models;
 using System;

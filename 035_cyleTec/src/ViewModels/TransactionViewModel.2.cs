@@ -10,7 +10,6 @@ using Intersoft.Fensalix.Services.Connectivity;
 using Intersoft.Fensalix.UI.Commands;
 using Intersoft.Fensalix.ViewModels;
 using cyleTec.Core;
-using cyleTec.Core.Resources;
 using cyleTec.DomainModels;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Models;

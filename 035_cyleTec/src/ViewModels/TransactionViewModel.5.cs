@@ -10,7 +10,6 @@ using Intersoft.Fensalix;
 using Intersoft.Fensalix.Containers;
 using Intersoft.Fensalix.Data;
 using Intersoft.Fensalix.Data.ComponentModel;
-using Intersoft.Fensalix.ServiceProvider;
 using Intersoft.Fensalix.Services.Payment;
 using Intersoft.Fensalix.Services.Payment.Ecr.Mandiri;
 using Intersoft.Fensalix.Services.Payment.ServicePosIndonesia;

@@ -8,7 +8,6 @@ using cyleTec.Core.Tada.Models;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Models;
 using cyleTec.Services;
-using cyleTec.ViewModels.Models;
 using cyleTec.ViewModels.Tada;
 using Microsoft.Threading.Tasks;
 using System;

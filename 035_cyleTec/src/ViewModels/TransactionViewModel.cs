@@ -476,12 +476,6 @@ namespace cyleTec.ViewModels
             set;
         }
 
-        public OrderViewModel PromoOrderViewModel
-        {
-            get;
-            set;
-        }
-
         public bool FromAcceptPayment
         {
             get; set;

@@ -51,9 +51,10 @@ namespace Intersoft.Fensalix.Android
             return new BindingContext { TargetName = targetViewName, Property = property, Binding = binding };
         }
 
+        /// <summary>The id of the named resource of the type ("drawable", "id", ...) in the R classes; 0 when there is none.</summary>
         public static int GetResourceIdFromResourceString(Context context, string name, string type)
         {
-            return 0;
+            return ResourceIds.Find(name, type);
         }
 
         public static bool IsApplicationInstalled(Context context, string packageName)
@@ -87,6 +88,12 @@ namespace Intersoft.Fensalix.Android
             var path = Path.Combine(folder, Path.GetFileName(fileName));
             File.WriteAllBytes(path, data ?? new byte[0]);
             return new Java.IO.File(path);
+        }
+
+        /// <summary>Writes the bitmap (as PNG) to a file in the app's cache folder.</summary>
+        public static Java.IO.File WriteToCache(Context context, string fileName, global::Android.Graphics.Bitmap bitmap)
+        {
+            return WriteToCache(context, fileName, bitmap.ToByteArray());
         }
 
         public static string GetMimeTypeExtension(Java.IO.File file)

@@ -7,5 +7,7 @@ namespace Intersoft.Fensalix
     {
         IApplicationContext GetContext();
         TimerToken ExecuteTimeout(Action<object> callback, TimeSpan timeout, object state);
+        /// <summary>The push service received the device's token.</summary>
+        void OnDeviceTokenReceived(DeviceToken deviceToken);
     }
 }

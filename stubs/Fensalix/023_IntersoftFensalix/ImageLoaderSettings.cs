@@ -12,6 +12,7 @@ namespace Intersoft.Fensalix
         }
 
         public bool CacheToDisk { get; set; }
+        public bool AnimateOnLoad { get; set; }
         public bool CacheToMemory { get; set; }
         public bool ForceLoad { get; set; }
         public bool ForceLoadDiskCache { get; set; }

@@ -10,5 +10,10 @@ namespace Intersoft.Fensalix
         void RunOnBackgroundThread(Action action);
         void RunOnForegroundThread(Action action);
         void RunOnDispatcher(Action action);
+
+        // Added for 013's callers (CoreContext.FindName, NavigationService's delayed result); defaults keep other implementations compiling.
+        void RunOnBackgroundThread(Action action, int delay) { System.Threading.Tasks.Task.Delay(delay).ContinueWith(t => action()); }
+
+        object FindName(object context, string name) { return null; }
     }
 }

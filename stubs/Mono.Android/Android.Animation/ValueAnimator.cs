@@ -27,6 +27,8 @@ namespace Android.Animation {
 
 		public object AnimatedValue { get; private set; }
 
+		public long CurrentPlayTime { get; set; }
+
 		public bool IsRunning { get; private set; }
 
 		public event EventHandler<AnimatorUpdateEventArgs> Update;
@@ -34,6 +36,7 @@ namespace Android.Animation {
 		public virtual void Start ()
 		{
 			IsRunning = true;
+			CurrentPlayTime = Duration;
 			AnimatedValue = values == null || values.Length == 0 ? null : values[values.Length - 1];
 			var handler = Update;
 			if (handler != null)

@@ -135,6 +135,11 @@ namespace Android.App {
 
 		public virtual void Recreate () { }
 
+		public virtual Android.Content.PM.ScreenOrientation RequestedOrientation { get; set; }
+
+		/// <summary>Finishes this activity and those below it in the task.</summary>
+		public virtual void FinishAffinity () { foreach (var activity in System.Linq.Enumerable.Reverse (Task)) activity.Finish (); }
+
 		void PerformPause () { IsResumed = false; OnPause (); }
 
 		public virtual void Finish ()

@@ -13,7 +13,7 @@ namespace Android.App {
 		// The application context: the last Application created, or a bare one when the host made none.
 		public static Context Context { get { return current ??= new Application (); } }
 
-		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { current = this; }
 
 		public virtual void OnCreate () { }
 	}

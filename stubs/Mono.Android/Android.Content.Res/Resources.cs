@@ -15,6 +15,13 @@ namespace Android.Content.Res {
 
 		public virtual string GetResourceEntryName (int resid) { return "id_" + resid; }
 
+		// No resource tables: a drawable resource has no image.
+		public virtual Android.Graphics.Drawables.Drawable GetDrawable (int id) { return null; }
+
+		public virtual int GetIdentifier (string name, string defType, string defPackage) { return 0; }
+
+		public virtual Configuration Configuration { get; } = new Configuration ();
+
 		public virtual DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics ();
 
 		[Register ("android/content/res/Resources$Theme", DoNotGenerateAcw = true)]

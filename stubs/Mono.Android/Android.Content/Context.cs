@@ -62,6 +62,9 @@ namespace Android.Content {
 		public virtual Android.Content.Res.Resources Resources { get { return resources; } }
 		public virtual string GetString (int resId) { return Resources.GetString (resId); }
 		public virtual void GrantUriPermission (string toPackage, Android.Net.Uri uri, ActivityFlags modeFlags) { }
+		public virtual Java.IO.File CacheDir { get { var f = new Java.IO.File (System.IO.Path.Combine (System.IO.Path.GetTempPath (), "android-cache")); f.Mkdirs (); return f; } }
+		public virtual Java.IO.File ExternalCacheDir { get { var f = new Java.IO.File (System.IO.Path.Combine (System.IO.Path.GetTempPath (), "android-external-cache")); f.Mkdirs (); return f; } }
+		public virtual Java.IO.File FilesDir { get { var f = new Java.IO.File (System.IO.Path.Combine (System.IO.Path.GetTempPath (), "android-files")); f.Mkdirs (); return f; } }
 
 		// Starting an activity creates it from the intent's class and runs its start (see Activity.Launch).
 		public virtual void StartActivity (Intent intent) { Android.App.Activity.Launch (this, intent, -1, null); }

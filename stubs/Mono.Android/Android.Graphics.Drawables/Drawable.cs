@@ -7,5 +7,13 @@ namespace Android.Graphics.Drawables {
 	public abstract partial class Drawable : Java.Lang.Object {
 		protected Drawable () { }
 		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual void JumpToCurrentState () { }
+
+		public virtual Android.Graphics.Rect Bounds { get; set; }
+
+		public virtual int IntrinsicWidth { get { return -1; } }
+
+		public virtual int IntrinsicHeight { get { return -1; } }
 	}
 }

@@ -14,5 +14,7 @@ namespace Android.Graphics {
 		public virtual void CubicTo (float x1, float y1, float x2, float y2, float x3, float y3) { IsEmpty = false; }
 		public virtual void Close () { }
 		public virtual void Reset () { IsEmpty = true; }
+		public virtual void ArcTo (RectF oval, float startAngle, float sweepAngle, bool forceMoveTo) { IsEmpty = false; }
+		public virtual void ArcTo (RectF oval, float startAngle, float sweepAngle) { IsEmpty = false; }
 	}
 }

@@ -21,6 +21,9 @@ namespace Android.OS {
 
 		public string GetString (string key, string defaultValue) { return Get (key) as string ?? defaultValue; }
 		public void PutString (string key, string value) { Put (key, value); }
+		public int GetInt (string key) { return GetInt (key, 0); }
+		public int GetInt (string key, int defaultValue) { object v = Get (key); return v is int ? (int) v : defaultValue; }
+		public void PutInt (string key, int value) { Put (key, value); }
 		public bool GetBoolean (string key) { return GetBoolean (key, false); }
 
 		public bool GetBoolean (string key, bool defaultValue) { object v = Get (key); return v is bool ? (bool) v : defaultValue; }

@@ -37,6 +37,13 @@ namespace Android.Support.V4.App {
 
 		public virtual void SetHasOptionsMenu (bool hasMenu) { HasOptionsMenu = hasMenu; }
 
+		// Transitions are kept; none is played.
+		public virtual Java.Lang.Object EnterTransition { get; set; }
+		public virtual Java.Lang.Object ExitTransition { get; set; }
+		public virtual Java.Lang.Object ReturnTransition { get; set; }
+		public virtual Java.Lang.Object ReenterTransition { get; set; }
+		public virtual Java.Lang.Object SharedElementEnterTransition { get; set; }
+
 		public virtual void OnAttach (Context context) { }
 		public virtual void OnAttach (Activity activity) { }
 		public virtual void OnCreate (Bundle savedInstanceState) { }

@@ -15,6 +15,9 @@ namespace Android.Views {
 		public float RawY { get; private set; }
 		public int PointerCount { get; private set; }
 
+		// One pointer, id 0, at index 0.
+		public int GetPointerId (int pointerIndex) { return 0; }
+		public int FindPointerIndex (int pointerId) { return pointerId == 0 ? 0 : -1; }
 		public float GetX () { return X; }
 		public float GetY () { return Y; }
 		public float GetX (int pointerIndex) { return X; }

@@ -34,6 +34,29 @@ namespace Android.Views {
 		public virtual bool OnTouchEvent (MotionEvent e) { return false; }
 		public virtual void Invalidate () { }
 
+		public virtual int Width { get; set; }
+		public virtual int Left { get; set; }
+		public virtual int Top { get; set; }
+		public virtual int Height { get; set; }
+		public virtual float Alpha { get; set; } = 1f;
+		public virtual bool Pressed { get; set; }
+		public virtual bool Focused { get; private set; }
+		public virtual bool Selected { get; set; }
+		public virtual Android.Content.Res.Resources Resources { get { return Context == null ? null : Context.Resources; } }
+
+		public virtual bool RequestFocus () { Focused = true; return true; }
+		public virtual void ClearFocus () { Focused = false; }
+		public virtual void RequestLayout () { }
+		public virtual bool Post (Action action) { action (); return true; }
+		public virtual bool PostDelayed (Action action, long delayMillis) { action (); return true; }
+
+		// Nothing is drawn, so the drawing cache is empty.
+		public virtual Android.Graphics.Bitmap GetDrawingCache (bool autoScale) { return null; }
+
+		public virtual ViewPropertyAnimator Animate () { return new ViewPropertyAnimator (this); }
+
+		public virtual T FindViewById<T> (int id) where T : View { return Id == id ? this as T : null; }
+
 		public virtual IViewParent Parent { get; internal set; }
 
 		public event EventHandler<LayoutChangeEventArgs> LayoutChange;

@@ -18,5 +18,41 @@ namespace Android.Views {
 		public virtual bool OnInterceptTouchEvent (MotionEvent ev) { return false; }
 
 		public virtual void RequestDisallowInterceptTouchEvent (bool disallowIntercept) { }
+
+		readonly System.Collections.Generic.List<View> children = new System.Collections.Generic.List<View> ();
+
+		public virtual int ChildCount { get { return children.Count; } }
+
+		public virtual View GetChildAt (int index) { return index >= 0 && index < children.Count ? children [index] : null; }
+
+		public virtual int IndexOfChild (View child) { return children.IndexOf (child); }
+
+		public virtual void AddView (View child) { AddView (child, -1); }
+
+		public virtual void AddView (View child, int index)
+		{
+			if (child == null) return;
+			if (index < 0 || index > children.Count) children.Add (child); else children.Insert (index, child);
+			child.Parent = this;
+		}
+
+		public virtual void RemoveView (View view) { if (view != null && children.Remove (view)) view.Parent = null; }
+
+		public virtual void RemoveViewAt (int index) { RemoveView (GetChildAt (index)); }
+
+		public virtual void RemoveAllViews () { foreach (var child in children.ToArray ()) RemoveView (child); }
+
+		/// <summary>The view with the id: this one or a descendant.</summary>
+		public override T FindViewById<T> (int id)
+		{
+			if (Id == id && this is T)
+				return (T) (View) this;
+			foreach (var child in children) {
+				var found = child.FindViewById<T> (id);
+				if (found != null)
+					return found;
+			}
+			return null;
+		}
 	}
 }

@@ -21,6 +21,28 @@ namespace Java.IO {
 
 		public bool Exists () { return System.IO.File.Exists (Path) || System.IO.Directory.Exists (Path); }
 
+		public bool Mkdirs () { if (System.IO.Directory.Exists (Path)) return false; System.IO.Directory.CreateDirectory (Path); return true; }
+
+		public bool Delete ()
+		{
+			if (System.IO.File.Exists (Path)) { System.IO.File.Delete (Path); return true; }
+			if (System.IO.Directory.Exists (Path)) { System.IO.Directory.Delete (Path); return true; }
+			return false;
+		}
+
+		public long Length () { return System.IO.File.Exists (Path) ? new System.IO.FileInfo (Path).Length : 0; }
+
+		public bool IsDirectory { get { return System.IO.Directory.Exists (Path); } }
+
+		public static File CreateTempFile (string prefix, string suffix, File directory)
+		{
+			var folder = directory == null ? System.IO.Path.GetTempPath () : directory.Path;
+			System.IO.Directory.CreateDirectory (folder);
+			var path = System.IO.Path.Combine (folder, prefix + System.Guid.NewGuid ().ToString ("N") + (suffix ?? ".tmp"));
+			System.IO.File.WriteAllBytes (path, new byte [0]);
+			return new File (path);
+		}
+
 		public override string ToString () { return Path; }
 	}
 }

@@ -1,6 +1,5 @@
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.UI;
-using cyleTec.Utility;
 
 namespace cyleTec.Core.BindingProviders
 {

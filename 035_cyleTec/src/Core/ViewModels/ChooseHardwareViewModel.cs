@@ -222,7 +222,7 @@ namespace cyleTec.Core.ViewModels
     /// One row on the add-hardware list. Data is handed to the setup view as its navigation
     /// parameter.
     /// </summary>
-    public class HardwareType : cyleTec.Models.ModelBase
+    public class HardwareType : cyleTec.ModelBase
     {
         private string _image;
         private string _name;

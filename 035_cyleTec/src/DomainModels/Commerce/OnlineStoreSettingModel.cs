@@ -68,7 +68,7 @@ namespace cyleTec.DomainModels.Commerce
     }
 
 
-    public class AddressPropertyModel : ModelBase
+    public partial class AddressPropertyModel : ModelBase
     {
         public string District { get; set; }
         public int StateId { get; set; }

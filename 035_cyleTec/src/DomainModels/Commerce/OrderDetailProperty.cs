@@ -114,7 +114,7 @@ namespace cyleTec.DomainModels.Commerce
         /// <summary>
         /// PromotionId is optional, so a row may carry no promotion.
         /// </summary>
-        [ForeignKey(typeof(cyleTec.DomainModels.Marketing.Promotion),"PromotionId", "Promotion",Name="FK_OrderDetailProperties_Promotions")]
+        [ForeignKey(typeof(cyleTec.DomainModels.Commerce.Promotion),"PromotionId", "Promotion",Name="FK_OrderDetailProperties_Promotions")]
         public System.Guid? PromotionId
         {
             get
@@ -131,7 +131,7 @@ namespace cyleTec.DomainModels.Commerce
         /// DiscountId is optional as well. The shown code does not force exactly one of PromotionId
         /// and DiscountId to be set.
         /// </summary>
-        [ForeignKey(typeof(cyleTec.DomainModels.Marketing.Discount),"DiscountId", "Discount",Name="FK_OrderDetailProperties_Discounts")]
+        [ForeignKey(typeof(cyleTec.DomainModels.Commerce.Discount),"DiscountId", "Discount",Name="FK_OrderDetailProperties_Discounts")]
         public System.Guid? DiscountId
         {
             get
@@ -314,7 +314,7 @@ namespace cyleTec.DomainModels.Commerce
         }
         
         [NavigationProperty(NavigationPropertyType.Backward)]
-        public cyleTec.DomainModels.Marketing.Discount Discount
+        public cyleTec.DomainModels.Commerce.Discount Discount
         {
             get
             {
@@ -326,7 +326,7 @@ namespace cyleTec.DomainModels.Commerce
             }
         }
         [NavigationProperty(NavigationPropertyType.Backward)]
-        public cyleTec.DomainModels.Marketing.Promotion Promotion
+        public cyleTec.DomainModels.Commerce.Promotion Promotion
         {
             get
             {

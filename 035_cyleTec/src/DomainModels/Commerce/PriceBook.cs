@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Intersoft.Fensalix;
-using Intersoft.Fensalix.SimpleJson;
+using static Intersoft.Fensalix.SimpleJson;
 using Intersoft.Fensalix.Data.ComponentModel;
 using Intersoft.Fensalix.Data.EntityModel;
 using Intersoft.AppFramework;

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Serialization;
+using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data;
 using Intersoft.Fensalix.Data.ComponentModel;
 using Intersoft.Fensalix.Data.EntityModel;

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
+using MaxLengthAttribute = Intersoft.Fensalix.Data.ComponentModel.MaxLengthAttribute;
 using System.ComponentModel.DataAnnotations.Schema;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data;

@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
+using MaxLengthAttribute = Intersoft.Fensalix.Data.ComponentModel.MaxLengthAttribute;
+using ForeignKeyAttribute = Intersoft.Fensalix.Data.ComponentModel.ForeignKeyAttribute;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 using Intersoft.Fensalix;

@@ -136,7 +136,7 @@ namespace cyleTec.DomainModels.Commerce
 	    /// <summary>
 	    ///  Gets/Sets UserId value.
 	    /// </summary>
-		[global::Intersoft.Fensalix.Data.ComponentModel.ForeignKeyAttribute(typeof(global::cyleTec.DomainModels.Administration.User), "UserId", "User", Name = "FK_RegisterShiftTransactions_Users")]
+		[global::Intersoft.Fensalix.Data.ComponentModel.ForeignKeyAttribute(typeof(global::cyleTec.DomainModels.Commerce.User), "UserId", "User", Name = "FK_RegisterShiftTransactions_Users")]
 		public global::System.Guid UserId
 		{
 			get { return (global::System.Guid)GetValue(UserIdPropertyMetadata); }
@@ -257,11 +257,11 @@ namespace cyleTec.DomainModels.Commerce
 	    ///  Gets/Sets User value.
 	    /// </summary>
 		[NavigationProperty(NavigationPropertyType.Parent)]
-		public global::cyleTec.DomainModels.Administration.User User
+		public global::cyleTec.DomainModels.Commerce.User User
 		{
 			// This can be null as well. In that case UserName and UserInitial fall back to empty
 			// strings.
-			get { return (global::cyleTec.DomainModels.Administration.User)GetValue(UserPropertyMetadata); }
+			get { return (global::cyleTec.DomainModels.Commerce.User)GetValue(UserPropertyMetadata); }
 			set { SetValue(UserPropertyMetadata, value); }
 		}
 		#endregion Properties

@@ -130,7 +130,7 @@ namespace cyleTec.DomainModels.Commerce
 	    /// <summary>
 	    ///  Gets/Sets UserId value.
 	    /// </summary>
-		[global::Intersoft.Fensalix.Data.ComponentModel.ForeignKeyAttribute(typeof(global::cyleTec.DomainModels.Administration.User), "UserId", "User", Name = "FK_RegisterUsageHistories_Users")]
+		[global::Intersoft.Fensalix.Data.ComponentModel.ForeignKeyAttribute(typeof(global::cyleTec.DomainModels.Commerce.User), "UserId", "User", Name = "FK_RegisterUsageHistories_Users")]
 		public global::System.Guid UserId
 		{
 			get { return (global::System.Guid)GetValue(UserIdPropertyMetadata); }
@@ -236,11 +236,11 @@ namespace cyleTec.DomainModels.Commerce
 	    ///  Gets/Sets User value.
 	    /// </summary>
 		[NavigationProperty(NavigationPropertyType.Parent)]
-		public global::cyleTec.DomainModels.Administration.User User
+		public global::cyleTec.DomainModels.Commerce.User User
 		{
 			// A left join also applies here, so User may be null when the related user is not
 			// loaded.
-			get { return (global::cyleTec.DomainModels.Administration.User)GetValue(UserPropertyMetadata); }
+			get { return (global::cyleTec.DomainModels.Commerce.User)GetValue(UserPropertyMetadata); }
 			set { SetValue(UserPropertyMetadata, value); }
 		}
 		#endregion Properties

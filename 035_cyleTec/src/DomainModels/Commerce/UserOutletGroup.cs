@@ -1,6 +1,8 @@
 namespace cyleTec.DomainModels.Commerce {
     using System;
     using System.ComponentModel.DataAnnotations;
+    using MaxLengthAttribute = Intersoft.Fensalix.Data.ComponentModel.MaxLengthAttribute;
+    using ForeignKeyAttribute = Intersoft.Fensalix.Data.ComponentModel.ForeignKeyAttribute;
     using System.Linq;
     using Intersoft.Fensalix;
     using Intersoft.Fensalix.Data;

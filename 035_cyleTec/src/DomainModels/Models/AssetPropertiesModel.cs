@@ -1,4 +1,4 @@
-namespace cyleTec.DomainModels.Models
+namespace cyleTec.DomainModels.Commerce
 {
     /// <summary>
     /// Asset properties that name the provider.

@@ -1,7 +1,7 @@
 using Intersoft.AppFramework.Models;
 using System.Collections.Generic;
 
-namespace cyleTec.DomainModels.Models
+namespace cyleTec.DomainModels.Commerce
 {
     /// <summary>
     /// Availability rules by day, hour range, sales channel and outlet.

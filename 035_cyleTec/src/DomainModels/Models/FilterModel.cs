@@ -1,7 +1,7 @@
 using Intersoft.AppFramework.Models;
 using cyleTec.DomainModels.Services.Reports;
 
-namespace cyleTec.DomainModels.Models
+namespace cyleTec.DomainModels.Commerce
 {
     /// <summary>
     /// Report query input. The user's search text and filters are kept apart from the dimensions,

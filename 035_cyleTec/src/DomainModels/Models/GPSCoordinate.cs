@@ -1,6 +1,6 @@
 using System;
 
-namespace cyleTec.DomainModels.Models
+namespace cyleTec.DomainModels.Commerce
 {
     /// <summary>
     /// Latitude and longitude are kept as strings.

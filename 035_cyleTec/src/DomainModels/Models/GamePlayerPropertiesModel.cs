@@ -1,6 +1,6 @@
 using Intersoft.AppFramework.Models;
 
-namespace cyleTec.DomainModels.Models
+namespace cyleTec.DomainModels.Commerce
 {
     /// <summary>
     /// Contact properties for a game player.

@@ -1,6 +1,6 @@
 using System;
 
-namespace cyleTec.DomainModels.Models
+namespace cyleTec.DomainModels.Commerce
 {
 	/// <summary>
 	/// Identifies the gift card whose reset state is being handled.

@@ -1,4 +1,4 @@
-namespace cyleTec.DomainModels.Models
+namespace cyleTec.DomainModels.Commerce
 {
     /// <summary>
     /// Validation outcome. Error is set on failure, and GiftCard holds the validated card.

@@ -1,4 +1,4 @@
-namespace cyleTec.DomainModels.Models
+namespace cyleTec.DomainModels.Commerce
 {
     /// <summary>
     /// Per-product price book adjustment. Amount defaults to 0 and the quantity bounds are

@@ -1,4 +1,4 @@
-namespace cyleTec.DomainModels.Models
+namespace cyleTec.DomainModels.Commerce
 {
     /// <summary>
     /// Price book conditions. A null Required value or a null Min/Max quantity means no such

@@ -1,3 +1,4 @@
+using cyleTec.DomainModels.Commerce;
 namespace cyleTec.DomainModels.Models
 {
     /// <summary>

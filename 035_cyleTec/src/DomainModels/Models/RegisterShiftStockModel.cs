@@ -1,6 +1,6 @@
 using System;
 
-namespace cyleTec.DomainModels.Models
+namespace cyleTec.DomainModels.Commerce
 {
     /// <summary>
     /// Stock line for a register shift.

@@ -1,3 +1,4 @@
+using cyleTec.DomainModels.Commerce;
 using System.Collections.Generic;
 
 namespace cyleTec.DomainModels.Models

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace cyleTec.DomainModels.Models
+namespace cyleTec.DomainModels.Commerce
 {
 	/// <summary>
 	/// Loyalty transaction request with item details. The card number and phone number identify the

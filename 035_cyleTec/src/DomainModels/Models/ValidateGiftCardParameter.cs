@@ -1,6 +1,6 @@
 using System;
 
-namespace cyleTec.DomainModels.Models
+namespace cyleTec.DomainModels.Commerce
 {
 	/// <summary>
 	/// Gift card validation request that carries a public and a private key.

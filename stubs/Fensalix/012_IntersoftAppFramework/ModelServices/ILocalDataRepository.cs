@@ -28,6 +28,19 @@ namespace Intersoft.AppFramework.ModelServices
         /// <summary>The local data of one type.</summary>
         Task<List<T>> GetLocalEntitiesAsync<T>();
 
+        /// <summary>The local data of one type matching the parameter's filters, sorting and paging.</summary>
+        Task<ISelectResult<T>> GetAllAsync<T>(SelectParameter selectParameter);
+
+        /// <summary>Stores entities as local data only (no pending change).</summary>
+        Task InsertAllAsync(IEnumerable items);
+
+        /// <summary>Removes the entities' local data.</summary>
+        void Remove(IEnumerable entities);
+
+        /// <summary>Prepares storage for the types (the JSON store needs no tables, so this only opens the store).</summary>
+        Task CreateTablesAsync(IEnumerable<Type> types);
+        Task MigrateTablesAsync(IEnumerable<Type> types);
+
         Task<SynchronizationUserInfo> GetSynchronizationInfoAsync();
         Task StoreSynchronizationInfoAsync(SynchronizationUserInfo info);
         Task ClearSynchronizationInfoAsync();

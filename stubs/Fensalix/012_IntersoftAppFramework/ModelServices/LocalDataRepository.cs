@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using Intersoft.AppFramework.Models;
+using Intersoft.Fensalix.Data.ComponentModel;
 using Intersoft.Fensalix.Data.EntityModel;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
@@ -16,7 +17,7 @@ namespace Intersoft.AppFramework.ModelServices
     public class LocalDataRepository : ILocalDataRepository
     {
         private readonly object _lock = new object();
-        private SQLite.SQLiteConnection _connection;
+        private global::SQLite.SQLiteConnection _connection;
         private string _databasePath;
 
         /// <summary>
@@ -40,7 +41,7 @@ namespace Intersoft.AppFramework.ModelServices
             set { _databasePath = value; }
         }
 
-        protected SQLite.SQLiteConnection Connection
+        protected global::SQLite.SQLiteConnection Connection
         {
             get
             {
@@ -49,7 +50,7 @@ namespace Intersoft.AppFramework.ModelServices
                     string folder = Path.GetDirectoryName(DatabasePath);
                     if (!string.IsNullOrEmpty(folder))
                         Directory.CreateDirectory(folder);
-                    _connection = new SQLite.SQLiteConnection(DatabasePath);
+                    _connection = new global::SQLite.SQLiteConnection(DatabasePath);
                     _connection.CreateTable<PendingCommitRow>();
                     _connection.CreateTable<LocalEntityRow>();
                     _connection.CreateTable<SyncInfoRow>();
@@ -152,6 +153,41 @@ namespace Intersoft.AppFramework.ModelServices
             });
         }
 
+        public async Task<ISelectResult<T>> GetAllAsync<T>(SelectParameter selectParameter)
+        {
+            List<T> all = await GetLocalEntitiesAsync<T>();
+            IQueryable<T> query = all.AsQueryable();
+            if (selectParameter != null && selectParameter.QueryDescriptor != null)
+                query = query.Parse(selectParameter.QueryDescriptor);
+            return new SelectResult<T>(query.ToList());
+        }
+
+        public Task InsertAllAsync(IEnumerable items)
+        {
+            return Task.Run(() => Commit(null, items));
+        }
+
+        public void Remove(IEnumerable entities)
+        {
+            if (entities == null)
+                return;
+            lock (_lock)
+            {
+                foreach (IEntity entity in entities.OfType<IEntity>())
+                    Connection.Delete<LocalEntityRow>(TypeNameOf(entity.GetType()) + "#" + KeyOf(entity));
+            }
+        }
+
+        public Task CreateTablesAsync(IEnumerable<Type> types)
+        {
+            return Task.Run(() => { lock (_lock) { var open = Connection; } });
+        }
+
+        public Task MigrateTablesAsync(IEnumerable<Type> types)
+        {
+            return CreateTablesAsync(types);
+        }
+
         public Task<SynchronizationUserInfo> GetSynchronizationInfoAsync()
         {
             return Task.Run(() =>
@@ -212,9 +248,9 @@ namespace Intersoft.AppFramework.ModelServices
 
         public class PendingCommitRow
         {
-            [SQLite.PrimaryKey, SQLite.AutoIncrement]
+            [global::SQLite.PrimaryKey, global::SQLite.AutoIncrement]
             public int Id { get; set; }
-            [SQLite.Indexed]
+            [global::SQLite.Indexed]
             public string TypeName { get; set; }
             public string EntityKey { get; set; }
             public string Json { get; set; }
@@ -223,16 +259,16 @@ namespace Intersoft.AppFramework.ModelServices
 
         public class LocalEntityRow
         {
-            [SQLite.PrimaryKey]
+            [global::SQLite.PrimaryKey]
             public string RowKey { get; set; }
-            [SQLite.Indexed]
+            [global::SQLite.Indexed]
             public string TypeName { get; set; }
             public string Json { get; set; }
         }
 
         public class SyncInfoRow
         {
-            [SQLite.PrimaryKey]
+            [global::SQLite.PrimaryKey]
             public int Id { get; set; }
             public string Json { get; set; }
         }

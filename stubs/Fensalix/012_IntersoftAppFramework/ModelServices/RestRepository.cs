@@ -1,5 +1,6 @@
 // Stand-in for the Fensalix framework's RestRepository (base of the repositories that talk to the app's web services): written from its callers.
 using System;
+using System.Threading;
 using System.Threading.Tasks;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data;
@@ -7,9 +8,10 @@ using Intersoft.Fensalix.RestClient;
 
 namespace Intersoft.AppFramework.ModelServices
 {
-    public class RestRepository
+    public class RestRepository : IRestRepository, ISupportCancellation
     {
         private IRestClient _restClient;
+        private CancellationTokenSource _cancellation = new CancellationTokenSource();
 
         public RestRepository()
         {
@@ -56,7 +58,7 @@ namespace Intersoft.AppFramework.ModelServices
 
         /// <summary>
         /// Makes the client: one for BaseUrl when the repository was given one, else the registered
-        /// IRestClient, else one for the registered AppSettings' BaseAppUrl.
+        /// IRestClient (container, then service provider), else one for the registered AppSettings' BaseAppUrl.
         /// </summary>
         protected virtual void InitializeRestClient()
         {
@@ -68,6 +70,10 @@ namespace Intersoft.AppFramework.ModelServices
             {
                 RestClient = Container.Current.Resolve<IRestClient>();
             }
+            else if (ServiceProvider.GetService<IRestClient>() != null)
+            {
+                RestClient = ServiceProvider.GetService<IRestClient>();
+            }
             else
             {
                 string baseUrl = Container.Current.CanResolve<AppSettings>() ? Container.Current.Resolve<AppSettings>().BaseAppUrl : null;
@@ -77,12 +83,19 @@ namespace Intersoft.AppFramework.ModelServices
 
         protected virtual Task<IRestResponse> ExecuteAsync(IRestRequest request)
         {
-            return RestClient.ExecuteAsync(request);
+            return RestClient.ExecuteAsync(request, _cancellation.Token);
         }
 
         protected virtual Task<IRestResponse<T>> ExecuteAsync<T>(IRestRequest request)
         {
-            return RestClient.ExecuteAsync<T>(request);
+            return RestClient.ExecuteAsync<T>(request, _cancellation.Token);
+        }
+
+        /// <summary>Cancels the requests this repository has running through ExecuteAsync; later requests run normally.</summary>
+        public void Cancel()
+        {
+            CancellationTokenSource old = Interlocked.Exchange(ref _cancellation, new CancellationTokenSource());
+            old.Cancel();
         }
 
         /// <summary>Reports a failed data action; the default rethrows it to the caller.</summary>

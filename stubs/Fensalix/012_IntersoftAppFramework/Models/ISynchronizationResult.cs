@@ -8,6 +8,8 @@ namespace Intersoft.AppFramework.Models
     public interface ISynchronizationResult
     {
         string ChannelName { get; set; }
+        /// <summary>Full type name of the synchronization service that ran the channel.</summary>
+        string ServiceName { get; set; }
         SynchronizeAction SynchronizeAction { get; set; }
         bool IsUserInitiated { get; set; }
         AggregateException Exception { get; set; }

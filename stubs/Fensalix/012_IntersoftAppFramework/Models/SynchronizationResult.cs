@@ -17,6 +17,7 @@ namespace Intersoft.AppFramework.Models
         }
 
         public string ChannelName { get; set; }
+        public string ServiceName { get; set; }
         public SynchronizeAction SynchronizeAction { get; set; }
         public bool IsUserInitiated { get; set; }
         public AggregateException Exception { get; set; }

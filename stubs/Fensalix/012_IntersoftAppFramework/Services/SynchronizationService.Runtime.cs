@@ -320,8 +320,10 @@ namespace Intersoft.AppFramework.Services
             PendingChangesResult result = new PendingChangesResult();
             try
             {
-                result.Items = (await GetPendingChangesAsync(synchronizationChannel)).ToList();
-                if (result.Items.Any())
+                List<IEntity> items = (await GetPendingChangesAsync(synchronizationChannel)).ToList();
+                await PreparePendingChanges(synchronizationChannel, channelSyncInfo, (IList)items);
+                result.Items = items;
+                if (items.Any())
                     synchronizationChannel.PendingChangesDate = DateTime.Now;
             }
             catch (Exception ex)
@@ -329,6 +331,12 @@ namespace Intersoft.AppFramework.Services
                 exceptions.Add(new Exception(synchronizationChannel.Name + " channel : pending changes could not be read.", ex));
             }
             return result;
+        }
+
+        /// <summary>Runs on the pending changes before they are sent; subclasses remove (or fix) items in the list.</summary>
+        public virtual Task PreparePendingChanges(SynchronizationChannel synchronizationChannel, ChannelSyncInfo channelSyncInfo, IList pendingChanges)
+        {
+            return Task.CompletedTask;
         }
 
         /// <summary>
@@ -562,16 +570,23 @@ namespace Intersoft.AppFramework.Services
         {
             if (!ShowStatus)
                 return;
+            OnShowSyncStatus("[" + synchronizationChannel.Name + "] " + message);
+        }
+
+        /// <summary>Shows a sync status message (when ShowStatus is on); the base writes it to the log.</summary>
+        public virtual void OnShowSyncStatus(string message)
+        {
             ILogService logService = ServiceProvider.GetService<ILogService>();
             if (logService != null)
-                logService.GetLogger(GetType()).Info("[" + synchronizationChannel.Name + "] " + message);
+                logService.GetLogger(GetType()).Info(message);
             else
-                Tracer.Log("SynchronizationService", "[" + synchronizationChannel.Name + "] " + message);
+                Tracer.Log("SynchronizationService", message);
         }
 
         /// <summary>Publishes the outcome of a run as a SynchronizedEvent on the UI thread.</summary>
         private void PublishEvent(ISynchronizationResult synchronizationResult)
         {
+            synchronizationResult.ServiceName = GetType().FullName;
             ViewService.RunOnUIThread(() =>
             {
                 EventAggregator.Default.Publish<SynchronizedEvent, ISynchronizationResult>(synchronizationResult);

@@ -37,9 +37,9 @@ namespace Intersoft.Fensalix
             return DefaultAdapter;
         }
 
-        public static object GetViewContext(int hashCode)
+        public static IViewContext GetViewContext(int hashCode)
         {
-            return ViewContexts.FirstOrDefault(c => c.GetHashCode() == hashCode);
+            return ViewContexts.FirstOrDefault(c => c.GetHashCode() == hashCode) as IViewContext;
         }
 
         /// <summary>The latest registered view context of the given kind (Activity, Fragment) that shows the view model.</summary>

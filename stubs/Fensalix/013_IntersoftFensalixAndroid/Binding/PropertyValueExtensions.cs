@@ -15,6 +15,17 @@ namespace Intersoft.Fensalix.Android
             return value is T ? (T)value : default(T);
         }
 
+        /// <summary>A value attached to the object under a name.</summary>
+        public static object GetPropertyValue(this object target, string name)
+        {
+            return ManagedPropertyBag.GetValue(target, name);
+        }
+
+        public static void SetPropertyValue(this object target, string name, object value)
+        {
+            ManagedPropertyBag.SetValue(target, name, value);
+        }
+
         public static void SetPropertyValue(this object target, BindableProperty property, object value)
         {
             BindingManager.GetBindingAdapter(target.GetType()).Context.SetValue(target, property, value);

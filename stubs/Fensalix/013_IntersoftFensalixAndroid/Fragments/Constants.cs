@@ -1,7 +1,7 @@
 // Stand-in for the Fensalix framework's Android navigation flag names and request codes: written from its callers.
 namespace Intersoft.Fensalix.Android.Fragments
 {
-    /// <summary>The keys that navigation writes into intents and navigation parameters, and the request codes of device intents.</summary>
+    /// <summary>The keys that navigation writes into intents and navigation parameters, (request codes are in Intersoft.Fensalix.Android.Constants).</summary>
     public static class Constants
     {
         public const string CallerFlag = "Fensalix.Caller";
@@ -21,10 +21,5 @@ namespace Intersoft.Fensalix.Android.Fragments
         public const string ModalInstancesFlag = "Fensalix.ModalInstances";
         public const string SelfNavigationFlag = "Fensalix.SelfNavigation";
         public const string SharedElementsFlag = "Fensalix.SharedElements";
-        public const string RequestCode = "Fensalix.RequestCode";
-        public const int CameraIntentRequestCode = 2100;
-        public const int VideoIntentRequestCode = 2101;
-        public const int CropIntentRequestCode = 2102;
-        public const int EmailIntentRequestCode = 2103;
     }
 }

@@ -30,6 +30,11 @@ namespace Intersoft.Fensalix.Android.Infrastructure
 
         internal IFragment CurrentFragment { get; set; }
 
+        internal void Navigate(INavigable sender, NavigationTarget navigationTarget, NavigationOptions navigationOptions)
+        {
+            Navigate(sender, navigationTarget, navigationOptions, null);
+        }
+
         internal virtual void Navigate(INavigable sender, NavigationTarget navigationTarget, NavigationOptions navigationOptions, NavigationContext navigationContext)
         {
             var activity = Activity as FragmentActivity;
@@ -52,7 +57,7 @@ namespace Intersoft.Fensalix.Android.Infrastructure
                 if (navigationOptions != null && navigationOptions.DirectlySetViewModel && navigationOptions.ViewModel != null)
                     holder.ViewModel = navigationOptions.ViewModel;
                 else
-                    holder.ViewModel = ViewModels.NavigationService.ResolveViewModel(navigationTarget.Type) as IViewModel;
+                    holder.ViewModel = global::Intersoft.Fensalix.NavigationService.ResolveViewModel(navigationTarget.Type) as IViewModel;
             }
 
             var containerId = navigationOptions != null && navigationOptions.FragmentContainerId > 0

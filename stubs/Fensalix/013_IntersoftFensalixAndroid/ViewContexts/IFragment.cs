@@ -1,4 +1,6 @@
 // Stand-in for the Fensalix framework's Android fragment view-context interface: written from its callers.
+using Intersoft.Fensalix.ViewModels;
+
 namespace Intersoft.Fensalix.Android
 {
     /// <summary>A fragment that shows a view model: the target or navigation item it was opened for, and navigation inside it.</summary>

@@ -23,8 +23,12 @@ namespace Intersoft.Fensalix.Logging
             get { lock (entries) return entries.ToList(); }
         }
 
-        private void Write(string level, string message, Exception exception = null)
+        [ThreadStatic]
+        private static bool writingEntry;
+
+        private void Write(string level, string message, Exception exception = null, IDictionary<string, object> parameters = null)
         {
+            WriteEntry(level, message, exception, parameters);
             string line = level + " [" + Source + "] " + message + (exception != null ? " " + exception : string.Empty);
             lock (entries)
             {
@@ -33,6 +37,47 @@ namespace Intersoft.Fensalix.Logging
                     entries.RemoveAt(0);
             }
             System.Diagnostics.Trace.WriteLine(line);
+        }
+
+        /// <summary>Hands the entry (category: the logger's source) to the registered log writer service, if any.</summary>
+        private void WriteEntry(string level, string message, Exception exception, IDictionary<string, object> parameters)
+        {
+            if (writingEntry)
+                return;
+            ILogWriterService writerService = ServiceProvider.GetService<ILogWriterService>();
+            if (writerService == null)
+                return;
+
+            LogEntry entry = new LogEntry { Message = message, Severity = SeverityOf(level) };
+            entry.Categories.Add(Source);
+            if (exception != null)
+                entry.ExtendedProperties["Exception"] = exception.ToString();
+            if (parameters != null)
+                foreach (KeyValuePair<string, object> parameter in parameters)
+                    entry.ExtendedProperties[parameter.Key] = parameter.Value;
+
+            writingEntry = true;
+            try
+            {
+                writerService.Write(entry);
+            }
+            finally
+            {
+                writingEntry = false;
+            }
+        }
+
+        private static SeverityType SeverityOf(string level)
+        {
+            switch (level)
+            {
+                case "FATAL": return SeverityType.Critical;
+                case "ERROR": return SeverityType.Error;
+                case "WARN": return SeverityType.Warning;
+                case "INFO": return SeverityType.Information;
+                case "DEBUG": return SeverityType.Debug;
+                default: return SeverityType.Trace;
+            }
         }
 
         public void Trace(string message) { Write("TRACE", message); }
@@ -48,7 +93,7 @@ namespace Intersoft.Fensalix.Logging
         {
             string extra = parameters == null ? string.Empty
                 : " {" + string.Join(", ", parameters.Select(p => p.Key + "=" + p.Value)) + "}";
-            Write("FATAL", message + extra);
+            Write("FATAL", message + extra, null, parameters);
         }
     }
 }

@@ -6,6 +6,9 @@ namespace Intersoft.Fensalix.Mobile
     /// </summary>
     public abstract class MobileComponentServiceBase : IMobileComponentService
     {
+        /// <summary>The view model (or view) the service works for; Android services find their activity from it.</summary>
+        public virtual object Owner { get; set; }
+
         public virtual bool IsSupported()
         {
             return true;

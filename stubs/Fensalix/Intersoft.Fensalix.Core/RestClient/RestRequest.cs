@@ -10,6 +10,12 @@ namespace Intersoft.Fensalix.RestClient
         {
         }
 
+        /// <summary>A request to the client's base url itself (no resource path).</summary>
+        public RestRequest(HttpMethod method)
+            : this(string.Empty, method)
+        {
+        }
+
         public RestRequest(string resource, HttpMethod method)
         {
             Resource = resource;

@@ -9,7 +9,7 @@ namespace Intersoft.Fensalix.ViewModels
         public EditableListViewModelBase()
         {
             AddCommand = new DelegateCommand(ExecuteAdd);
-            EditCommand = new DelegateCommand(ExecuteEdit);
+            EditCommand = new DelegateCommand(ExecuteEdit, CanExecuteEdit);
             DeleteCommand = new DelegateCommand(ExecuteDelete);
             EditActionCommand = new DelegateCommand(ExecuteEditAction, CanExecuteEditAction);
         }
@@ -25,5 +25,9 @@ namespace Intersoft.Fensalix.ViewModels
         protected virtual void ExecuteAdd(object parameter) { }
         protected virtual void ExecuteEdit(object parameter) { }
         protected virtual void ExecuteDelete(object parameter) { }
+        protected virtual bool CanExecuteEdit(object parameter) { return true; }
+
+        /// <summary>Hook for subclasses: an item of the list changed.</summary>
+        protected virtual void OnDataChanged(T item) { }
     }
 }

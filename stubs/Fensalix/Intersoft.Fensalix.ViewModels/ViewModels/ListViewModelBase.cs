@@ -61,7 +61,7 @@ namespace Intersoft.Fensalix.ViewModels
             }
         }
 
-        public T SelectedItem
+        public virtual T SelectedItem
         {
             get { return _selectedItem; }
             set

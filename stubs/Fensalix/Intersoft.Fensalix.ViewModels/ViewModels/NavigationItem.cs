@@ -1,7 +1,7 @@
-// Stand-in for the Fensalix framework's NavigationItem (an entry of a navigation or tab list): written from its callers.
+// Stand-in for the Fensalix framework's NavigationItem (an entry of a navigation or tab list): written from its callers (namespace Intersoft.Fensalix: 014 names it Intersoft.Fensalix.NavigationItem).
 using System;
 
-namespace Intersoft.Fensalix.ViewModels
+namespace Intersoft.Fensalix
 {
     public class NavigationItem
     {

@@ -206,7 +206,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
 						series.Draw(columnSeriesIndex, columnSeriesCount);
 					}
 				}
-				else if (series is ColumnBarSeries)
+				else if (series is global::ColumnBarSeries)
 				{
 					if (series.DataPoints.Count > 0)
 					{

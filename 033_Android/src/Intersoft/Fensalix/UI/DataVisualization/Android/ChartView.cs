@@ -1458,10 +1458,10 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
                     isIndependentAxisRequired = true;
                 }
 
-                if (item is ColumnBarSeries)
+                if (item is global::ColumnBarSeries)
                     this.IsFadeInAnimation = true;
 
-                if (item is LineSeries3 || item is StackedColumnBarSeries)
+                if (item is LineSeries3 || item is global::StackedColumnBarSeries)
                     isIndependentAxisRequired = true;
 
                 // DataPoints is replaced by ItemsSource on every pass, so values set by an
@@ -1584,7 +1584,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
                 allowNegativeMinimum = false;
             }
 
-            foreach (ColumnBarSeries s in this.Series.OfType<ColumnBarSeries>())
+            foreach (global::ColumnBarSeries s in this.Series.OfType<global::ColumnBarSeries>())
             {
                 int num = 0;
                 foreach (var key in s.DataPoints)

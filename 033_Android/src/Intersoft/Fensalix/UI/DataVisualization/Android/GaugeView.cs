@@ -16,7 +16,6 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
 	using global::Android.Views;
 	using global::Android.Views.Animations;
 	using global::Android.Widget;
-	using ColorExtensions = Intersoft.Fensalix.Android.ColorExtensions;
 
 	public class GaugeView : View
 	{

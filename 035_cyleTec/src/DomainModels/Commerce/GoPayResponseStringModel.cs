@@ -1,0 +1,12 @@
+
+namespace cyleTec.DomainModels.Commerce
+{
+    /// <summary>
+    /// The charge request's own order id and gross amount, kept by the payment dialog (gateway field names).
+    /// </summary>
+    public class GoPayResponseStringModel
+    {
+        public string order_id { get; set; }
+        public string gross_amount { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+
+namespace cyleTec.DomainModels.Commerce
+{
+    /// <summary>
+    /// Answer to a voucher check: Available is true when the voucher can be used; otherwise ErrorMessage says why.
+    /// </summary>
+    public class VoucherResult
+    {
+        public bool Available { get; set; }
+        public string ErrorMessage { get; set; }
+    }
+}

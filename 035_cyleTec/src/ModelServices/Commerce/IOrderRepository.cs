@@ -1,0 +1,12 @@
+using System;
+using Intersoft.AppFramework.ModelServices;
+
+namespace cyleTec.DomainModels.Commerce
+{
+    /// <summary>
+    /// The Order repository (kept in the device's local store), as the view models resolve it; OrderRepository implements it.
+    /// </summary>
+    public interface IOrderRepository : ILocalEntityRepository, IEditableEntityRepository<Order, Guid>
+    {
+    }
+}

@@ -1,0 +1,84 @@
+// Stand-in for the Fensalix framework's EditableLocalEntityRepository<T, TKey>: written from its callers. Insert/Update/Delete are kept until SaveChangesAsync, which writes them to the local store and records them as pending changes for the next synchronization.
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Intersoft.Fensalix.Data.EntityModel;
+
+namespace Intersoft.AppFramework.ModelServices
+{
+    public class EditableLocalEntityRepository<T, TKey> : LocalEntityRepository<T, TKey>, IEditableEntityRepository<T, TKey> where T : class, IEntity
+    {
+        private readonly EntityChangeTracker<T> _changes = new EntityChangeTracker<T>();
+
+        public EditableLocalEntityRepository()
+        {
+        }
+
+        public EditableLocalEntityRepository(IEntityContainer entityContainer)
+            : base(entityContainer)
+        {
+        }
+
+        /// <summary>The name of the resource on the server that this type synchronizes with.</summary>
+        public string ResourceName { get; set; }
+
+        public void Insert(T item)
+        {
+            _changes.Insert(item);
+            EntityChangeTracker<T>.Attach(EntityContainer, item);
+        }
+
+        public void Update(T item)
+        {
+            _changes.Update(item);
+            EntityChangeTracker<T>.Attach(EntityContainer, item);
+        }
+
+        public void Delete(T item)
+        {
+            _changes.Delete(item);
+            if (EntityContainer != null && item != null && item.EntityContainer != null)
+                EntityContainer.RemoveEntity(item);
+        }
+
+        public void SaveAll(IEnumerable<T> items)
+        {
+            foreach (T item in items ?? Enumerable.Empty<T>())
+                Update(item);
+        }
+
+        public void RejectChanges()
+        {
+            _changes.Clear();
+        }
+
+        /// <summary>Forgets the unsaved changes and the container's entities of T.</summary>
+        public virtual void Clear()
+        {
+            _changes.Clear();
+            if (EntityContainer != null)
+                EntityContainer.Clear<T>();
+        }
+
+        /// <summary>Stamps an entity before it is saved (subclasses adjust sync bookkeeping).</summary>
+        protected virtual void UpdateSyncTimestamp(IEntity entity)
+        {
+        }
+
+        public virtual Task SaveChangesAsync()
+        {
+            List<T> saved = _changes.SavedItems;
+            List<T> deleted = _changes.DeletedItems;
+            _changes.Clear();
+            foreach (T item in saved)
+                UpdateSyncTimestamp(item);
+
+            return Task.Run(() =>
+            {
+                LocalDataRepository.CommitChanges(null, saved, Intersoft.AppFramework.Models.ModifiedState.Modified);
+                LocalDataRepository.CommitChanges(null, deleted, Intersoft.AppFramework.Models.ModifiedState.Deleted);
+                LocalDataRepository.Remove(deleted);
+            });
+        }
+    }
+}

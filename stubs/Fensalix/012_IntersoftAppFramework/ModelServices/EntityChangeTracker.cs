@@ -1,0 +1,53 @@
+// Stand-in for the Fensalix framework's repository change tracking (shared by the local and REST editable repositories): written from their callers.
+using System.Collections.Generic;
+using System.Linq;
+using Intersoft.Fensalix.Data.EntityModel;
+
+namespace Intersoft.AppFramework.ModelServices
+{
+    /// <summary>Keeps the items inserted, updated and deleted since the last save, each once, in call order.</summary>
+    public class EntityChangeTracker<T> where T : class
+    {
+        private readonly List<T> _saved = new List<T>();
+        private readonly List<T> _deleted = new List<T>();
+
+        public void Insert(T item) { Track(item); }
+        public void Update(T item) { Track(item); }
+
+        public void Delete(T item)
+        {
+            if (item == null)
+                return;
+            _saved.Remove(item);
+            if (!_deleted.Contains(item))
+                _deleted.Add(item);
+        }
+
+        public List<T> SavedItems { get { return _saved.ToList(); } }
+        public List<T> DeletedItems { get { return _deleted.ToList(); } }
+        public bool HasChanges { get { return _saved.Count > 0 || _deleted.Count > 0; } }
+
+        public void Clear()
+        {
+            _saved.Clear();
+            _deleted.Clear();
+        }
+
+        private void Track(T item)
+        {
+            if (item == null)
+                return;
+            _deleted.Remove(item);
+            if (!_saved.Contains(item))
+                _saved.Add(item);
+        }
+
+        /// <summary>Puts an inserted or updated entity into the container so lookups see it before the save.</summary>
+        public static void Attach(IEntityContainer container, T item)
+        {
+            IEntity entity = item as IEntity;
+            if (container != null && entity != null && entity.EntityContainer == null)
+                container.AttachEntity(entity);
+        }
+    }
+}

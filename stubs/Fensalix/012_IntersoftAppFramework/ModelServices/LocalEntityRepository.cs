@@ -1,0 +1,93 @@
+// Stand-in for the Fensalix framework's LocalEntityRepository<T> (reads entities of one type from the local store): written from its callers.
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Intersoft.AppFramework.Models;
+using Intersoft.Fensalix;
+using Intersoft.Fensalix.Data.ComponentModel;
+using Intersoft.Fensalix.Data.EntityModel;
+
+namespace Intersoft.AppFramework.ModelServices
+{
+    public class LocalEntityRepository<T> : IDataRepository<T>, ILocalEntityRepository where T : class, IEntity
+    {
+        private static ILocalDataRepository _sharedLocalDataRepository;
+        private ILocalDataRepository _localDataRepository;
+
+        public LocalEntityRepository()
+            : this(new EntityContainer())
+        {
+        }
+
+        public LocalEntityRepository(IEntityContainer entityContainer)
+        {
+            EntityContainer = entityContainer;
+        }
+
+        public IEntityContainer EntityContainer { get; protected set; }
+
+        /// <summary>When true, GetAllAsync answers from the entity container once it holds entities of T.</summary>
+        public bool LoadFromContainerWhenAvailable { get; set; }
+
+        /// <summary>The local store: the registered ILocalDataRepository, else one shared LocalDataRepository.</summary>
+        public virtual ILocalDataRepository LocalDataRepository
+        {
+            get
+            {
+                if (_localDataRepository != null)
+                    return _localDataRepository;
+                if (Container.Current.CanResolve<ILocalDataRepository>())
+                    return Container.Current.Resolve<ILocalDataRepository>();
+                return _sharedLocalDataRepository ?? (_sharedLocalDataRepository = new LocalDataRepository());
+            }
+            set { _localDataRepository = value; }
+        }
+
+        public Task<ISelectResult<T>> GetAllAsync()
+        {
+            return GetAllAsync(new SelectParameter());
+        }
+
+        /// <summary>The stored entities of T matching the parameter's filters, sorting and paging, attached to the entity container.</summary>
+        public virtual async Task<ISelectResult<T>> GetAllAsync(SelectParameter selectParameter)
+        {
+            IEnumerable<T> source;
+            if (LoadFromContainerWhenAvailable && EntityContainer != null && EntityContainer.GetEntities<T>().Any())
+                source = EntityContainer.GetEntities<T>();
+            else
+                source = await LocalDataRepository.GetLocalEntitiesAsync<T>();
+
+            QueryDescriptor descriptor = selectParameter != null ? selectParameter.QueryDescriptor : null;
+            List<T> items = (descriptor != null ? source.AsQueryable().Parse(descriptor) : source.AsQueryable()).ToList();
+            items = FinalizeEntities(items.Cast<IEntity>()).OfType<T>().ToList();
+            return new SelectResult<T>(items);
+        }
+
+        /// <summary>Gives the loaded entities to the entity container (its instances win for entities it already holds).</summary>
+        public virtual IEnumerable<IEntity> FinalizeEntities(IEnumerable<IEntity> entities)
+        {
+            if (EntityContainer == null)
+                return entities;
+            return entities.Select(o => EntityContainer.AttachEntity(o) ?? o).ToList();
+        }
+    }
+
+    public class LocalEntityRepository<T, TKey> : LocalEntityRepository<T> where T : class, IEntity
+    {
+        public LocalEntityRepository()
+        {
+        }
+
+        public LocalEntityRepository(IEntityContainer entityContainer)
+            : base(entityContainer)
+        {
+        }
+
+        /// <summary>The stored entity whose (first) key equals key, or null.</summary>
+        public virtual async Task<T> GetSingleAsync(TKey key)
+        {
+            ISelectResult<T> all = await GetAllAsync();
+            return all.Items.FirstOrDefault(o => Equals(o.GetKeyValues().FirstOrDefault(), key));
+        }
+    }
+}

@@ -1,0 +1,100 @@
+// Stand-in for the Fensalix framework's Android navigation presenter: written from its callers.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.App;
+using Android.Content;
+
+namespace Intersoft.Fensalix.Android
+{
+    /// <summary>
+    /// Shows a view model on Android: starts the activity registered for its type (handing it the view model through
+    /// the intent), or, when only a fragment is registered, navigates the current fragment activity to it. Close
+    /// finishes the activity that shows the view model.
+    /// </summary>
+    public class AndroidNavigationPresenter : INavigationPresenter
+    {
+        internal const string ViewModelKey = "Fensalix.ViewModelKey";
+
+        static readonly Dictionary<string, object> handedViewModels = new Dictionary<string, object>();
+        static readonly Dictionary<string, NavigationParameter> handedParameters = new Dictionary<string, NavigationParameter>();
+
+        /// <summary>The view model that Show handed to the activity started with the intent (taken once).</summary>
+        internal static object TakeViewModel(Intent intent, out NavigationParameter parameter)
+        {
+            parameter = null;
+            var key = intent == null ? null : intent.GetStringExtra(ViewModelKey);
+            if (key == null)
+                return null;
+            lock (handedViewModels)
+            {
+                object viewModel;
+                handedViewModels.TryGetValue(key, out viewModel);
+                handedParameters.TryGetValue(key, out parameter);
+                handedViewModels.Remove(key);
+                handedParameters.Remove(key);
+                return viewModel;
+            }
+        }
+
+        public void Show(object viewModel, NavigationParameter parameter)
+        {
+            if (viewModel == null)
+                return;
+
+            parameter = parameter ?? new NavigationParameter();
+            var target = new NavigationTarget(viewModel.GetType(), parameter);
+            var application = AndroidApplication.Current;
+            if (application != null)
+                application.CurrentNavigationTarget = target;
+
+            var current = AndroidUtility.GetActiveActivity();
+            var activityType = ViewContextManager.ResolveViewContextType(target, typeof(global::Android.Support.V4.App.Fragment), false);
+
+            if (activityType == null)
+            {
+                var fragmentActivity = current as IFragmentActivity;
+                if (fragmentActivity == null)
+                    throw new InvalidOperationException(string.Format("No view context is registered for '{0}'.", viewModel.GetType()));
+                fragmentActivity.Navigate(null, target, new NavigationOptions { ViewModel = viewModel as IViewModel, DirectlySetViewModel = true });
+                return;
+            }
+
+            var key = Guid.NewGuid().ToString("N");
+            lock (handedViewModels)
+            {
+                handedViewModels[key] = viewModel;
+                handedParameters[key] = parameter;
+            }
+
+            var context = (Context)current ?? global::Android.App.Application.Context;
+            var intent = new Intent(context, activityType);
+            intent.PutExtra(ViewModelKey, key);
+
+            var isRoot = parameter.NavigationMode == NavigationMode.Root || activityType.IsRootView();
+            if (isRoot)
+                intent.AddFlags(ActivityFlags.ClearTop);
+
+            if (current != null && parameter.NavigationMode == NavigationMode.Modal)
+                current.StartActivityForResult(intent, 1100);
+            else
+                context.StartActivity(intent);
+
+            // A launcher (StartActivity) leaves no history; a new root replaces the screens below it.
+            foreach (var activity in Activity.Task.ToList())
+            {
+                if (activity.GetType() == activityType && activity == Activity.Current)
+                    continue;
+                if (activity is StartActivity || (isRoot && activity != Activity.Current))
+                    activity.Finish();
+            }
+        }
+
+        public void Close(object viewModel)
+        {
+            var activity = Activity.Task.Reverse().FirstOrDefault(a => a is ISupportViewModel && ((ISupportViewModel)a).ViewModel == viewModel);
+            if (activity != null)
+                activity.Finish();
+        }
+    }
+}

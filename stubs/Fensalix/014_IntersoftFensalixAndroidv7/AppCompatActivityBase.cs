@@ -1,0 +1,192 @@
+// Stand-in for the Fensalix framework's app-compat activity base that shows a view model (the untyped part): written from its callers.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using Intersoft.Fensalix.Android;
+using Intersoft.Fensalix.Android.Infrastructure;
+
+namespace Intersoft.Fensalix.Android.v7
+{
+    /// <summary>
+    /// An app-compat activity that shows a view model: on create it shows its layout, takes the view model the
+    /// presenter handed it (or makes one), runs Initialize, binds its views through the binding provider and tells
+    /// the view model it was navigated to; it hosts fragment view contexts in FragmentContainerId.
+    /// </summary>
+    public abstract class AppCompatActivityBase : global::Android.Support.V7.App.AppCompatActivity, IActivity, IFragmentActivity, ISupportViewModel, IViewContext
+    {
+        readonly Dictionary<string, object> namedViews = new Dictionary<string, object>();
+        readonly string id = Guid.NewGuid().ToString("N");
+        FragmentActivityContext context;
+
+        protected AppCompatActivityBase()
+        {
+        }
+
+        protected AppCompatActivityBase(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+
+        internal FragmentActivityContext ViewContext
+        {
+            get { return context ?? (context = CreateContext()); }
+        }
+
+        internal virtual FragmentActivityContext CreateContext()
+        {
+            return this is IDrawerActivity ? new DrawerActivityContext() : new FragmentActivityContext();
+        }
+
+        protected abstract Type ViewModelType { get; }
+
+        public abstract IViewModel ViewModelObject { get; set; }
+
+        IViewModel ISupportViewModel.ViewModel
+        {
+            get { return ViewModelObject; }
+            set { ViewModelObject = value; }
+        }
+
+        public string Id
+        {
+            get { return id; }
+        }
+
+        public NavigationTarget NavigationTarget { get; private set; }
+
+        protected virtual int ContentLayoutId
+        {
+            get { return 0; }
+        }
+
+        public virtual int MenuLayoutId
+        {
+            get { return 0; }
+        }
+
+        public virtual int FragmentContainerId
+        {
+            get { return 0; }
+        }
+
+        public IFragment Fragment
+        {
+            get { return ViewContext.CurrentFragment; }
+        }
+
+        public ActivityState State { get; protected set; }
+
+        public bool HasPendingClose { get; set; }
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+
+            if (ContentLayoutId > 0)
+                SetContentView(ContentLayoutId);
+
+            AndroidUtility.SetLastActivity(this);
+            InitializeViewModel();
+            InitializeView();
+            Initialize();
+            ViewContextHelper.Attach(ViewContext, this, ViewModelObject, NavigationTarget, null);
+            if (ViewModelObject != null)
+                ViewModelObject.PropertyChanged += OnViewModelPropertyChangedHandler;
+        }
+
+        /// <summary>Takes the view model the presenter handed this activity through its intent, or makes one.</summary>
+        protected virtual void InitializeViewModel()
+        {
+            if (ViewModelObject != null)
+                return;
+            NavigationTarget target;
+            ViewModelObject = ViewContextHelper.ResolveViewModel(ViewModelType, Intent, out target);
+            NavigationTarget = target;
+        }
+
+        /// <summary>The views are there (no layout is inflated: FindViewById makes them as code asks).</summary>
+        protected virtual void InitializeView()
+        {
+        }
+
+        /// <summary>The activity's own setup, before the bindings are registered.</summary>
+        protected virtual void Initialize()
+        {
+        }
+
+        void OnViewModelPropertyChangedHandler(object sender, PropertyChangedEventArgs e)
+        {
+            OnViewModelPropertyChanged(e);
+        }
+
+        protected virtual void OnViewModelPropertyChanged(PropertyChangedEventArgs e)
+        {
+        }
+
+        protected override void OnDestroy()
+        {
+            if (ViewModelObject != null)
+                ViewModelObject.PropertyChanged -= OnViewModelPropertyChangedHandler;
+            ViewContext.ReleaseBindings();
+            base.OnDestroy();
+        }
+
+        public override void OnBackPressed()
+        {
+            if (!ViewContext.OnBackPressed())
+                base.OnBackPressed();
+        }
+
+        public override bool OnOptionsItemSelected(IMenuItem item)
+        {
+            return ViewContext.OnOptionsItemSelected(item) || base.OnOptionsItemSelected(item);
+        }
+
+        public virtual object FindName(string name)
+        {
+            object view;
+            if (namedViews.TryGetValue(name, out view))
+                return view;
+
+            // A view in the layout: the R class's id for the name (FindViewById hands back the view code made for it).
+            var id = ResourceIds.Find(name, "id", GetType().Assembly);
+            return id != 0 ? FindViewById(id) : null;
+        }
+
+        /// <summary>Registers a view under a name, as a layout would; bindings find it by that name.</summary>
+        public void RegisterView(string name, object view)
+        {
+            namedViews[name] = view;
+            ViewContext.Core.RegisterViewIdentifier(name, view);
+        }
+
+        public virtual void OnViewDismissed(NavigationResult result)
+        {
+            Finish();
+        }
+
+        public virtual Type GetActivityContainerType()
+        {
+            return GetType();
+        }
+
+        public virtual void LaunchActivity(Intent intent, Bundle options)
+        {
+            StartActivity(intent, options);
+        }
+
+        public virtual void LaunchActivityForResult(Intent intent, int requestCode, Bundle options)
+        {
+            StartActivityForResult(intent, requestCode, options);
+        }
+
+        public virtual void Navigate(INavigable sender, NavigationTarget navigationTarget, NavigationOptions navigationOptions)
+        {
+            ViewContext.Navigate(sender, navigationTarget, navigationOptions, null);
+        }
+    }
+}

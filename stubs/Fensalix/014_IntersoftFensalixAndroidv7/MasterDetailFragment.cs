@@ -1,0 +1,42 @@
+// Stand-in for the Fensalix framework's master-detail fragment base: written from its callers.
+using System;
+using Android.Runtime;
+using Intersoft.Fensalix.Android;
+using System.Collections.Generic;
+
+namespace Intersoft.Fensalix.Android.v7
+{
+    public class MasterDetailFragment<TViewModel> : Fragment<TViewModel>, IMasterDetailFragment
+        where TViewModel : class, IViewModel
+    {
+        public MasterDetailFragment()
+        {
+        }
+
+        protected MasterDetailFragment(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+
+        readonly Stack<NavigationContext> navigationStack = new Stack<NavigationContext>();
+
+        public virtual int MasterLayoutId
+        {
+            get { return 0; }
+        }
+
+        public virtual int DetailLayoutId
+        {
+            get { return 0; }
+        }
+
+        public IFragment MasterFragment { get; protected set; }
+
+        public IFragment DetailFragment { get; protected set; }
+
+        public Stack<NavigationContext> NavigationStack
+        {
+            get { return navigationStack; }
+        }
+    }
+}

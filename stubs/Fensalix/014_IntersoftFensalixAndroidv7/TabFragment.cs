@@ -1,0 +1,31 @@
+// Stand-in for the Fensalix framework's tab fragment base (a fragment whose view model's items are shown as tabs): written from its callers.
+using System;
+using Android.Runtime;
+using Intersoft.Fensalix.Android;
+
+namespace Intersoft.Fensalix.Android.v7
+{
+    public class TabFragment<TViewModel> : Fragment<TViewModel>
+        where TViewModel : class, IViewModel
+    {
+        public TabFragment()
+        {
+        }
+
+        protected TabFragment(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+
+        /// <summary>Sets up the tab layout, after the view is created.</summary>
+        protected virtual void InitializeTabLayout()
+        {
+        }
+
+        protected override void OnViewInitialized()
+        {
+            base.OnViewInitialized();
+            InitializeTabLayout();
+        }
+    }
+}

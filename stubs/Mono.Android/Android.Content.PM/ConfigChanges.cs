@@ -1,0 +1,10 @@
+// Stand-in for the Android host's ConfigChanges values (Mono.Android).
+using System;
+
+namespace Android.Content.PM {
+	[Flags]
+	public enum ConfigChanges {
+		Mcc = 1, Mnc = 2, Locale = 4, Touchscreen = 8, Keyboard = 16, KeyboardHidden = 32, Navigation = 64,
+		Orientation = 128, ScreenLayout = 256, UiMode = 512, ScreenSize = 1024, SmallestScreenSize = 2048, LayoutDirection = 8192, FontScale = 1073741824
+	}
+}
