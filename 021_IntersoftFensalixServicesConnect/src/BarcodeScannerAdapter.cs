@@ -9,7 +9,7 @@ using Intersoft.Fensalix.Services.Connectivity.Peripheral;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Services.Connectivity;
 
-using Binding.CustomPrinter;
+// using Binding.CustomPrinter; (nothing of that namespace is used here, and no part holds it)
 
 namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 {

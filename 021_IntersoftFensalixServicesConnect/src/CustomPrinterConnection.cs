@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using IT.Custom.Printer.Api.Android;
 using Android.Hardware.Usb;
 using Android.Graphics;
-using Intersoft.Fensalix.Log;
+// using Intersoft.Fensalix.Log; (nothing of that namespace is used here, and no part holds it)
 using Intersoft.Fensalix.Android;
 using Application = Android.App.Application;
 

@@ -1,7 +1,7 @@
 using System;
 using Android.Graphics;
 using Com.Talvafen.Print.IO;
-using Intersoft.Fensalix.Log;
+// using Intersoft.Fensalix.Log; (nothing of that namespace is used here, and no part holds it)
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Services.Connectivity;
 using Intersoft.Fensalix.Services.Connectivity.Android;

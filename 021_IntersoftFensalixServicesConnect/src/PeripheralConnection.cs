@@ -200,8 +200,8 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 		internal void OnMessageReceived(string message)
 		{
 			{
-				Intersoft.Fensalix.Services.Connectivity.PeripheralMessageReceivedEventArgs messageReceivedEventArgs = new Intersoft.Fensalix.Services.Connectivity.PeripheralMessageReceivedEventArgs(Device, message);
-				Intersoft.Fensalix.EventAggregator.Default.Publish<Intersoft.Fensalix.Services.Connectivity.PeripheralMessageReceivedEvent, Intersoft.Fensalix.Services.Connectivity.PeripheralMessageReceivedEventArgs>(messageReceivedEventArgs);
+				Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralMessageReceivedEventArgs messageReceivedEventArgs = new Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralMessageReceivedEventArgs(Device, message);
+				Intersoft.Fensalix.EventAggregator.Default.Publish<Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralMessageReceivedEvent, Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralMessageReceivedEventArgs>(messageReceivedEventArgs);
 			}
 		}
 		public void SendToUIThread(byte[] buffer, int index, int length)
@@ -231,20 +231,20 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 						{
 							case Intersoft.Fensalix.Services.Connectivity.ConnectionState.Connecting:
 							{
-								Intersoft.Fensalix.Services.Connectivity.PeripheralConnectingEventArgs connectingEventArgs = new Intersoft.Fensalix.Services.Connectivity.PeripheralConnectingEventArgs(Device);
-								Intersoft.Fensalix.EventAggregator.Default.Publish<Intersoft.Fensalix.Services.Connectivity.PeripheralConnectingEvent, Intersoft.Fensalix.Services.Connectivity.PeripheralConnectingEventArgs>(connectingEventArgs);
+								Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralConnectingEventArgs connectingEventArgs = new Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralConnectingEventArgs(Device);
+								Intersoft.Fensalix.EventAggregator.Default.Publish<Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralConnectingEvent, Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralConnectingEventArgs>(connectingEventArgs);
 								break;
 							}
 							case Intersoft.Fensalix.Services.Connectivity.ConnectionState.Connected:
 							{
-								Intersoft.Fensalix.Services.Connectivity.PeripheralConnectedEventArgs connectedEventArgs = new Intersoft.Fensalix.Services.Connectivity.PeripheralConnectedEventArgs(Device);
-								Intersoft.Fensalix.EventAggregator.Default.Publish<Intersoft.Fensalix.Services.Connectivity.PeripheralConnectedEvent, Intersoft.Fensalix.Services.Connectivity.PeripheralConnectedEventArgs>(connectedEventArgs);
+								Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralConnectedEventArgs connectedEventArgs = new Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralConnectedEventArgs(Device);
+								Intersoft.Fensalix.EventAggregator.Default.Publish<Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralConnectedEvent, Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralConnectedEventArgs>(connectedEventArgs);
 								break;
 							}
 							case Intersoft.Fensalix.Services.Connectivity.ConnectionState.Disconnected:
 							{
-								Intersoft.Fensalix.Services.Connectivity.PeripheralDisconnectedEventArgs disconnectedEventArgs = new Intersoft.Fensalix.Services.Connectivity.PeripheralDisconnectedEventArgs(Device);
-								Intersoft.Fensalix.EventAggregator.Default.Publish<Intersoft.Fensalix.Services.Connectivity.PeripheralDisconnectedEvent, Intersoft.Fensalix.Services.Connectivity.PeripheralDisconnectedEventArgs>(disconnectedEventArgs);
+								Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralDisconnectedEventArgs disconnectedEventArgs = new Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralDisconnectedEventArgs(Device);
+								Intersoft.Fensalix.EventAggregator.Default.Publish<Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralDisconnectedEvent, Intersoft.Fensalix.Services.Connectivity.Peripheral.PeripheralDisconnectedEventArgs>(disconnectedEventArgs);
 								break;
 							}
 						}

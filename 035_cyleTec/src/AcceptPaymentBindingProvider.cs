@@ -3,8 +3,10 @@ using Intersoft.Fensalix;
 using cyleTec.Resources;
 using Intersoft.Fensalix.Services.Barcode;
 using Intersoft.Fensalix.UI.DataVisualization;
+using cyleTec.ImplementationServices;
 using Intersoft.Fensalix.Config;
 using Intersoft.Fensalix.Drawing;
+using cyleTec.ViewModels.Dialogs;
 using cyleTec.DomainModels.Commerce;
 
 namespace cyleTec

@@ -1,5 +1,6 @@
 using System;
 using Intersoft.Fensalix;
+using cyleTec.Business.Services;
 using cyleTec.Converters;
 
 

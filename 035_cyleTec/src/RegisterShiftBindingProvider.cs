@@ -1,5 +1,6 @@
 using System;
 using cyleTec.Converters;
+using cyleTec.Business.Services;
 using Intersoft.Fensalix;
 
 namespace cyleTec

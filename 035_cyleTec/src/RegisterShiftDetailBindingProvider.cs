@@ -1,6 +1,7 @@
 using System;
 using cyleTec.Converters;
 using cyleTec.ViewModels;
+using cyleTec.Business.Services;
 using Intersoft.Fensalix;
 
 namespace cyleTec

@@ -1,4 +1,5 @@
 using Intersoft.Fensalix;
+using cyleTec.Business.Services;
 
 namespace cyleTec
 {

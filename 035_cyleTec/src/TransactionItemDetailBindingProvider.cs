@@ -9,6 +9,8 @@ using Intersoft.Fensalix.Mvvm;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.ViewModels;
 using cyleTec.Services;
+using cyleTec.HomeViewModels;
+using cyleTec.HomeModels;
 using cyleTec.Converters;
 
 namespace cyleTec

@@ -8,6 +8,8 @@ using cyleTec.DomainModels;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.ViewModels;
 using cyleTec.Services;
+using cyleTec.HomeViewModels;
+using cyleTec.HomeModels;
 using cyleTec.Converters;
 
 namespace cyleTec

@@ -2,7 +2,14 @@ using cyleTec.Converters;
 using cyleTec.Models;
 using cyleTec.Models.FormsModel;
 using cyleTec.ViewModels;
+using cyleTec.ViewModels.AppointmentsModule;
 using cyleTec.ViewModels.CheckOut;
+using cyleTec.ViewModels.IdentityModule;
+using cyleTec.ViewModels.ItemsModule;
+using cyleTec.ViewModels.OrdersModule;
+using cyleTec.Core.ViewModels.SettingsModule;
+using cyleTec.ViewModels.SettingsModule;
+using cyleTec.Views;
 using Intersoft.Fensalix;
 using cyleTec.DomainModels.Models;
 namespace cyleTec.BindingProviders

@@ -1,4 +1,5 @@
 using System;
+using cyleTec.Forms.ViewModels;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Forms;
 

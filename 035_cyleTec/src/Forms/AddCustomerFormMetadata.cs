@@ -1,6 +1,7 @@
 using cyleTec.DomainModels.Commerce;
 using Intersoft.Fensalix.Forms;
 using cyleTec.ViewModels.CheckOut;
+using cyleTec.Forms.ViewModels;
 using Intersoft.Fensalix;
 
 

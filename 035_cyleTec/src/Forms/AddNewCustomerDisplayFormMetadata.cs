@@ -1,5 +1,7 @@
 using Intersoft.Fensalix.Forms;
 using Intersoft.Fensalix;
+using cyleTec.Forms.ViewModels;
+using cyleTec.ViewModels.Settings;
 
 namespace cyleTec.Forms
 {

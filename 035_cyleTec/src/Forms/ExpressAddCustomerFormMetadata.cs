@@ -1,6 +1,8 @@
 using System;
 using Intersoft.Fensalix.Forms;
+using cyleTec.ViewModels.Common;
 using Intersoft.Fensalix;
+using cyleTec.Forms.ViewModels;
 using cyleTec.ViewModels;
 
 namespace cyleTec.Forms

@@ -7,6 +7,7 @@ using cyleTec.Models;
 using cyleTec.ModelServices;
 using Intersoft.Fensalix; 
 using Intersoft.AppFramework.Identity; 
+using Intersoft.CrossSync; 
 using Intersoft.AppFramework.Services;
 using Intersoft.Fensalix.Containers;
  

@@ -31,9 +31,15 @@ namespace cyleTec.Infrastructure
     using cyleTec.DomainModels;
     using cyleTec.DomainModels.Commerce;
     using cyleTec.DomainModels.Infrastructure;
+    using cyleTec.Events;
+    using cyleTec.Events.AppEcosystem;
     using cyleTec.Infrastructure;
+    using cyleTec.LocalData;
     using cyleTec.Models;
     using cyleTec.ModelServices;
+    using cyleTec.Models.AppEcosystem;
+    using cyleTec.Printers;
+    using cyleTec.PrintingComponents;
     using cyleTec.Resources;
     using cyleTec.Services;
     using cyleTec.Utilities;

@@ -1,5 +1,6 @@
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data.EntityModel;
+using cyleTec.Commands;
 using cyleTec.ModelServices;
 using cyleTec.ViewModels;
 using cyleTec.DomainModels.Commerce;

@@ -4,6 +4,7 @@ using Intersoft.Fensalix.RestClient;
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.ModelServices;
 using Intersoft.AppFramework.ModelServices.Authentication;
+using cyleTec.DomainModels.Authentication;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.DomainModels;
 using Intersoft.AppFramework.Identity;

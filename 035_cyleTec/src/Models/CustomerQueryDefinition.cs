@@ -1,5 +1,6 @@
 using Intersoft.AppFramework;
 using Intersoft.Fensalix.Data.ComponentModel;
+using cyleTec.DomainModels.Account;
 
 namespace cyleTec.Models
 {

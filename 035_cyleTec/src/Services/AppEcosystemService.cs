@@ -2,6 +2,7 @@ using System.Linq;
 
 using Intersoft.AppFramework;
 
+using cyleTec.Commerce.Enumerations;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.DomainModels.Models;
 

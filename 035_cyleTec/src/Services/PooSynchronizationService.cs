@@ -9,7 +9,9 @@ using Intersoft.AppFramework.Services;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Logging;
 using Intersoft.Fensalix.Data.EntityModel;
+using cyleTec.DomainModels.MarketPlace;
 using cyleTec.DomainModels.Commerce;
+using cyleTec.DomainModels.ItemManagement;
 using cyleTec.ModelServices;
 
 

@@ -47,7 +47,7 @@ namespace cyleTec.ViewModels
         /// <param name="registerShift">registerShift</param>
         /// <param name="registerShiftData">registerShiftData</param>
         /// <param name="retry">retry</param>
-        public async Task PrintDataAsync(List<RegisterShiftTransaction> transactions, List<TransactionGroup> printData, List<TransactionGroup> printDataOnline, RegisterShift registerShift, RegisterShiftData registerShiftData, bool retry)
+        public async Task PrintDataAsync(List<RegisterShiftTransaction> transactions, List<TransactionGroup> printData, List<TransactionGroup> printDataOnline, RegisterShift registerShift, RegisterShiftDataModel registerShiftData, bool retry)
         {
             // onTextOnly is false when GeneralSettings is null, so every Convert call below
             // receives true as its second argument in that case; the value is passed negated

@@ -39,7 +39,7 @@ namespace cyleTec.ViewModels
         /// cleared at the end. If no printer or device is found, nothing happens and no error is
         /// raised.
         /// </summary>
-        public async Task PrintReceipt(object parameter, PrintData printData, bool isAutomatically, int copyNumber, cyleTec.DomainModels.Commerce.Peripheral orderAndReceiptPrinter = null, bool retry = true)
+        public async Task PrintReceipt(object parameter, OrderData printData, bool isAutomatically, int copyNumber, cyleTec.DomainModels.Commerce.Peripheral orderAndReceiptPrinter = null, bool retry = true)
         {
 			bool isForRefund = false;
 
@@ -90,7 +90,7 @@ namespace cyleTec.ViewModels
 							OrderReceiptTemplate model = commerceAppSettings.ReceiptTemplate;
 							var refundedItems = printData.Items.Where(o => o.RefundDetails.Any()).ToList();
 							OrderViewModel refundViewModel = null;
-							PrintData refundPayload = null;
+							OrderData refundPayload = null;
 							if (refundedItems != null && refundedItems.Count > 0) {
 								refundViewModel = new OrderViewModel();
 								refundViewModel.Order = this.OrderViewModel.Order.Clone() as Order;

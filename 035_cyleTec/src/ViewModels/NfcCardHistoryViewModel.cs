@@ -5,6 +5,7 @@ using Intersoft.Fensalix;
 using Intersoft.AppFramework;
 using Intersoft.Fensalix.ViewModels;
 using Intersoft.AppFramework.Models;
+using Intersoft.AppFramework.ModelServices;
 using cyleTec.Models;
 using cyleTec.DomainModels.Commerce;
 using System.Threading.Tasks;

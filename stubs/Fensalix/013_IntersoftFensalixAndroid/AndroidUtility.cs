@@ -30,6 +30,33 @@ namespace Intersoft.Fensalix.Android
 
         static Activity lastActivity;
 
+        /// <summary>The context to work in for an owner (a view model or view): the activity that shows it, else the top activity, else the application. (hsvc2, for 018)</summary>
+        public static Context DispatchContext(object owner)
+        {
+            var context = owner as Context ?? BindingManager.GetViewContext(owner, typeof(Activity)) as Context;
+            return context ?? (Context)GetActiveActivity() ?? GetApplicationContext();
+        }
+
+        /// <summary>The intent that starts the app: its launcher activity (the one marked MainLauncher), with action MAIN. (hsvc2, for 027)</summary>
+        public static Intent GetLaunchIntent(Context context)
+        {
+            var intent = new Intent(Intent.ActionMain);
+            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                Type[] types;
+                try { types = assembly.GetTypes(); }
+                catch (System.Reflection.ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
+                var launcher = types.FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttributes(false).Any(a =>
+                {
+                    var property = a.GetType().GetProperty("MainLauncher");
+                    return a.GetType().Name == "ActivityAttribute" && property != null && true.Equals(property.GetValue(a));
+                }));
+                if (launcher != null)
+                    return intent.SetClass(context, launcher);
+            }
+            return intent;
+        }
+
         internal static void SetLastActivity(Activity activity)
         {
             lastActivity = activity;

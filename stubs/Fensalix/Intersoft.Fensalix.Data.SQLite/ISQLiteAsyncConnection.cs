@@ -40,6 +40,9 @@ namespace Intersoft.Fensalix.Data.SQLite
         /// <summary>Stores the items as local changes waiting for the next synchronization.</summary>
         Task<int> SaveChangesAsync(IEnumerable items);
 
+        /// <summary>Stores the items as they are, with the synchronization state their EntityAspect holds.</summary>
+        Task<int> InsertAllAsync(IEnumerable items);
+
         /// <summary>Marks the items' rows as deleted locally (waiting for the next synchronization).</summary>
         Task<int> MarkDeletedAsync(IEnumerable items);
 

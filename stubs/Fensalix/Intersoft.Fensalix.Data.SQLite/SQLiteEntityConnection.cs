@@ -99,7 +99,7 @@ namespace Intersoft.Fensalix.Data.SQLite
             return Run(c =>
             {
                 EntityTableMapping mapping = EnsureTable(c, type);
-                return c.Query(c.GetMapping(type), "select * from " + EntityTableMapping.Quote(mapping.TableName) + " where ifnull(" + EntityTableMapping.IsDeletedColumn + ", 0) = 0");
+                return Load(c, type, "select * from " + EntityTableMapping.Quote(mapping.TableName) + " where ifnull(" + EntityTableMapping.IsDeletedColumn + ", 0) = 0");
             });
         }
 
@@ -108,14 +108,45 @@ namespace Intersoft.Fensalix.Data.SQLite
             return Run(c =>
             {
                 int count = 0;
-                long now = DateTime.UtcNow.Ticks;
                 foreach (object item in Items(items))
                 {
                     try
                     {
+                        // The entity's own modified date (local time, as EntityAspect keeps it), kept later
+                        // than the row's last synchronization so that the row reads as pending.
+                        IEntity entity = item as IEntity;
+                        long modified = (entity != null && entity.EntityAspect != null && entity.EntityAspect.ModifiedDate.HasValue
+                            ? entity.EntityAspect.ModifiedDate.Value : DateTime.Now).Ticks;
                         EntityTableMapping mapping = EnsureTable(c, item.GetType());
                         AssignAutoIncrement(c, mapping, item);
-                        count += Store(c, mapping, item, "__ModifiedDate = ?, __IsDeleted = 0", new object[] { now }, null, now);
+                        count += Store(c, mapping, item, "__ModifiedDate = max(?, ifnull(__LastSyncDate, 0) + 1), __IsDeleted = 0", new object[] { modified }, null, modified);
+                    }
+                    catch (Exception e)
+                    {
+                        throw new SQLiteSaveException("Saving " + item.GetType().Name + " failed: " + e.Message, item, e);
+                    }
+                }
+                return count;
+            });
+        }
+
+        public Task<int> InsertAllAsync(IEnumerable items)
+        {
+            return Run(c =>
+            {
+                int count = 0;
+                foreach (object item in Items(items))
+                {
+                    IEntity entity = item as IEntity;
+                    EntityAspect aspect = entity != null ? entity.EntityAspect : null;
+                    long? lastSync = aspect != null && aspect.LastSyncDate.HasValue ? aspect.LastSyncDate.Value.Ticks : (long?)null;
+                    long? modified = aspect != null && aspect.ModifiedDate.HasValue ? aspect.ModifiedDate.Value.Ticks : (long?)null;
+                    int deleted = aspect != null && aspect.IsDeleted ? 1 : 0;
+                    try
+                    {
+                        EntityTableMapping mapping = EnsureTable(c, item.GetType());
+                        AssignAutoIncrement(c, mapping, item);
+                        count += Store(c, mapping, item, "__LastSyncDate = ?, __ModifiedDate = ?, __IsDeleted = ?", new object[] { lastSync, modified, deleted }, lastSync, modified, deleted);
                     }
                     catch (Exception e)
                     {
@@ -131,7 +162,7 @@ namespace Intersoft.Fensalix.Data.SQLite
             return Run(c =>
             {
                 int count = 0;
-                long now = DateTime.UtcNow.Ticks;
+                long now = DateTime.Now.Ticks;
                 foreach (object item in Items(items))
                 {
                     EntityTableMapping mapping = EnsureTable(c, item.GetType());
@@ -149,14 +180,14 @@ namespace Intersoft.Fensalix.Data.SQLite
             return Run(c =>
             {
                 List<IEntity> result = new List<IEntity>();
-                IEnumerable<Type> pendingTypes = types != null && types.Any() ? types.ToList() : KnownTypes();
+                IEnumerable<Type> pendingTypes = types != null && types.Any() ? types.ToList() : KnownTypes(c);
                 foreach (Type type in pendingTypes)
                 {
                     EntityTableMapping mapping = EnsureTable(c, type);
                     string pending = "select * from " + EntityTableMapping.Quote(mapping.TableName)
                         + " where __ModifiedDate is not null and (__LastSyncDate is null or __ModifiedDate > __LastSyncDate) and ifnull(__IsDeleted, 0) = {0} order by __ModifiedDate";
-                    result.AddRange(c.Query(c.GetMapping(type), string.Format(pending, 0)).OfType<IEntity>());
-                    foreach (IEntity deleted in c.Query(c.GetMapping(type), string.Format(pending, 1)).OfType<IEntity>())
+                    result.AddRange(Load(c, type, string.Format(pending, 0)).OfType<IEntity>());
+                    foreach (IEntity deleted in Load(c, type, string.Format(pending, 1)).OfType<IEntity>())
                     {
                         deleted.EntityAspect.EntityState = EntityState.Deleted;
                         result.Add(deleted);
@@ -171,7 +202,7 @@ namespace Intersoft.Fensalix.Data.SQLite
             return Run(c =>
             {
                 int count = 0;
-                long now = DateTime.UtcNow.Ticks;
+                long now = DateTime.Now.Ticks;
                 foreach (object item in Items(items))
                 {
                     EntityTableMapping mapping = EnsureTable(c, item.GetType());
@@ -180,7 +211,7 @@ namespace Intersoft.Fensalix.Data.SQLite
                     object[] key = mapping.GetKeyValues(item);
                     string table = EntityTableMapping.Quote(mapping.TableName);
                     count += c.Execute("delete from " + table + " where " + mapping.KeyCondition() + " and __IsDeleted = 1", key);
-                    count += c.Execute("update " + table + " set __LastSyncDate = ? where " + mapping.KeyCondition(), new object[] { now }.Concat(key).ToArray());
+                    count += c.Execute("update " + table + " set __LastSyncDate = max(?, ifnull(__ModifiedDate, 0)) where " + mapping.KeyCondition(), new object[] { now }.Concat(key).ToArray());
                 }
                 return count;
             });
@@ -188,14 +219,14 @@ namespace Intersoft.Fensalix.Data.SQLite
 
         public Task<int> CommitAsync(IEnumerable items)
         {
-            return Run(c => CommitCore(c, items, DateTime.UtcNow.Ticks));
+            return Run(c => CommitCore(c, items, DateTime.Now.Ticks));
         }
 
         public Task<SynchronizationResult> SynchronizeChangesAsync(SynchronizationRequest synchronizationRequest)
         {
             return Run(c =>
             {
-                DateTime now = DateTime.UtcNow;
+                DateTime now = DateTime.Now;
                 List<IEntity> entities = synchronizationRequest.Entities ?? new List<IEntity>();
                 foreach (IEntity deleted in entities.Where(o => o.EntityAspect != null && o.EntityAspect.EntityState == EntityState.Deleted))
                 {
@@ -207,16 +238,17 @@ namespace Intersoft.Fensalix.Data.SQLite
                 CommitCore(c, saved, now.Ticks);
 
                 SynchronizationInfo info = synchronizationRequest.SynchronizationInfo ?? new SynchronizationInfo();
-                long since = info.LastSyncDate.HasValue ? info.LastSyncDate.Value.ToUniversalTime().Ticks : 0;
+                // The request's date is UTC on the wire; the rows keep local time.
+                long since = info.LastSyncDate.HasValue ? info.LastSyncDate.Value.ToLocalTime().Ticks : 0;
                 IEnumerable<Type> types = info.SyncTypes != null && info.SyncTypes.Count > 0
                     ? info.SyncTypes.Select(FindType).Where(t => t != null).ToList()
-                    : KnownTypes();
+                    : KnownTypes(c);
 
                 List<object> fetched = new List<object>();
                 foreach (Type type in types)
                 {
                     EntityTableMapping mapping = EnsureTable(c, type);
-                    fetched.AddRange(c.Query(c.GetMapping(type), "select * from " + EntityTableMapping.Quote(mapping.TableName)
+                    fetched.AddRange(Load(c, type, "select * from " + EntityTableMapping.Quote(mapping.TableName)
                         + " where ifnull(__IsDeleted, 0) = 0 and max(ifnull(__LastSyncDate, 0), ifnull(__ModifiedDate, 0)) > ?", since));
                 }
 
@@ -224,11 +256,33 @@ namespace Intersoft.Fensalix.Data.SQLite
                 {
                     Entities = saved.Cast<object>().ToList(),
                     FetchedEntities = fetched,
-                    LastSyncedDate = now,
-                    LastSavedDate = now,
+                    LastSyncedDate = now.ToUniversalTime(),
+                    LastSavedDate = now.ToUniversalTime(),
                     TotalItemCount = fetched.Count
                 };
             });
+        }
+
+        /// <summary>
+        /// The rows of a query on the type's table as objects; entities also get the rows'
+        /// synchronization state (EntityAspect.LastSyncDate, ModifiedDate, IsDeleted).
+        /// </summary>
+        private static List<object> Load(global::SQLite.SQLiteConnection c, Type type, string query, params object[] args)
+        {
+            List<object> items = c.Query(c.GetMapping(type), query, args);
+            if (!typeof(IEntity).IsAssignableFrom(type))
+                return items;
+            List<SyncState> states = c.Query<SyncState>(query, args);
+            for (int i = 0; i < items.Count && i < states.Count; i++)
+            {
+                EntityAspect aspect = ((IEntity)items[i]).EntityAspect;
+                if (aspect == null)
+                    continue;
+                aspect.LastSyncDate = states[i].__LastSyncDate.HasValue ? new DateTime(states[i].__LastSyncDate.Value) : (DateTime?)null;
+                aspect.ModifiedDate = states[i].__ModifiedDate.HasValue ? new DateTime(states[i].__ModifiedDate.Value) : (DateTime?)null;
+                aspect.IsDeleted = states[i].__IsDeleted != 0;
+            }
+            return items;
         }
 
         private int CommitCore(global::SQLite.SQLiteConnection c, IEnumerable items, long now)
@@ -243,7 +297,7 @@ namespace Intersoft.Fensalix.Data.SQLite
         }
 
         /// <summary>Updates the item's row (by key) with its values and the given sync columns, or inserts it.</summary>
-        private static int Store(global::SQLite.SQLiteConnection c, EntityTableMapping mapping, object item, string syncAssignments, object[] syncValues, long? lastSyncDate, long? modifiedDate)
+        private static int Store(global::SQLite.SQLiteConnection c, EntityTableMapping mapping, object item, string syncAssignments, object[] syncValues, long? lastSyncDate, long? modifiedDate, int isDeleted = 0)
         {
             string table = EntityTableMapping.Quote(mapping.TableName);
             object[] values = mapping.GetValues(item);
@@ -259,7 +313,7 @@ namespace Intersoft.Fensalix.Data.SQLite
             List<string> columns = mapping.Columns.Select(p => EntityTableMapping.Quote(p.Name)).ToList();
             columns.AddRange(new[] { "__Data", "__LastSyncDate", "__ModifiedDate", "__IsDeleted" });
             return c.Execute("insert into " + table + " (" + string.Join(", ", columns) + ") values (" + string.Join(", ", columns.Select(o => "?")) + ")",
-                values.Concat(new object[] { "", lastSyncDate, modifiedDate, 0 }).ToArray());
+                values.Concat(new object[] { "", lastSyncDate, modifiedDate, isDeleted }).ToArray());
         }
 
         /// <summary>Gives AutoIncrement properties still at 0 the next number of their column.</summary>
@@ -306,8 +360,22 @@ namespace Intersoft.Fensalix.Data.SQLite
             return added;
         }
 
-        private List<Type> KnownTypes()
+        /// <summary>The types whose tables this database holds (tables named after an entity class count too).</summary>
+        private List<Type> KnownTypes(global::SQLite.SQLiteConnection c)
         {
+            foreach (string table in c.QueryScalars<string>("select name from sqlite_master where type = 'table'"))
+            {
+                bool known;
+                lock (shared.Types)
+                    known = shared.Types.Any(t => EntityTableMapping.Get(t).TableName == table);
+                if (known || shared.TablesWithoutType.Contains(table))
+                    continue;
+                Type type = FindType(table);
+                if (type != null)
+                    EnsureTable(c, type);
+                else
+                    shared.TablesWithoutType.Add(table);
+            }
             lock (shared.Types)
                 return shared.Types.ToList();
         }
@@ -352,6 +420,14 @@ namespace Intersoft.Fensalix.Data.SQLite
             });
         }
 
+        /// <summary>The synchronization columns of a row.</summary>
+        private class SyncState
+        {
+            public long? __LastSyncDate { get; set; }
+            public long? __ModifiedDate { get; set; }
+            public int __IsDeleted { get; set; }
+        }
+
         private class SharedDatabase
         {
             public SharedDatabase(string databasePath)
@@ -362,7 +438,10 @@ namespace Intersoft.Fensalix.Data.SQLite
                 Async = new global::SQLite.SQLiteAsyncConnection(databasePath);
                 Database = new SQLiteDatabase(databasePath);
                 Types = new HashSet<Type>();
+                TablesWithoutType = new HashSet<string>();
             }
+
+            public HashSet<string> TablesWithoutType { get; private set; }
 
             public global::SQLite.SQLiteAsyncConnection Async { get; private set; }
             public SQLiteDatabase Database { get; private set; }

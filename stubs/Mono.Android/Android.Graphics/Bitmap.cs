@@ -45,5 +45,10 @@ namespace Android.Graphics {
 			public static readonly CompressFormat Png = new CompressFormat ("PNG");
 			public static readonly CompressFormat Webp = new CompressFormat ("WEBP");
 		}
+
+		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter) { return new Bitmap (dstWidth, dstHeight, src.BitmapConfig, src.Data); }
+		// No pixels are drawn: every pixel reads transparent (0).
+		public int GetPixel (int x, int y) { return 0; }
+		public void GetPixels (int[] pixels, int offset, int stride, int x, int y, int width, int height) { }
 	}
 }

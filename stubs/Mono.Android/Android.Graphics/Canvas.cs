@@ -27,5 +27,8 @@ namespace Android.Graphics {
 		public virtual void DrawRect (float left, float top, float right, float bottom, Paint paint) { }
 		public virtual void DrawCircle (float cx, float cy, float radius, Paint paint) { }
 		public virtual void DrawArc (RectF oval, float startAngle, float sweepAngle, bool useCenter, Paint paint) { }
+
+		public Canvas (Bitmap bitmap) { Bitmap = bitmap; }
+		public Bitmap Bitmap { get; private set; }
 	}
 }

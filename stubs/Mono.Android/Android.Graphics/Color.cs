@@ -38,5 +38,10 @@ namespace Android.Graphics {
 		public override bool Equals (object obj) { return obj is Color && Equals ((Color) obj); }
 		public override int GetHashCode () { return color; }
 		public override string ToString () { return string.Format ("Color [A={0}, R={1}, G={2}, B={3}]", A, R, G, B); }
+
+		public static int GetAlphaComponent (int color) { return (color >> 24) & 0xFF; }
+		public static int GetRedComponent (int color) { return (color >> 16) & 0xFF; }
+		public static int GetGreenComponent (int color) { return (color >> 8) & 0xFF; }
+		public static int GetBlueComponent (int color) { return color & 0xFF; }
 	}
 }

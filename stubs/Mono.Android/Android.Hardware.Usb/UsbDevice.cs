@@ -9,5 +9,10 @@ namespace Android.Hardware.Usb {
 		public virtual string DeviceName { get; set; }
 		public virtual string ManufacturerName { get; set; }
 		public virtual string ProductName { get; set; }
+
+		public virtual int ProductId { get; set; }
+		public virtual int VendorId { get; set; }
+		public virtual int InterfaceCount { get { return 0; } }
+		public virtual UsbInterface GetInterface (int index) { return null; }
 	}
 }

@@ -6,5 +6,9 @@ namespace Android.Hardware.Usb {
 	[Register ("android/hardware/usb/UsbDeviceConnection", DoNotGenerateAcw = true)]
 	public partial class UsbDeviceConnection : Java.Lang.Object {
 		protected UsbDeviceConnection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual bool ClaimInterface (UsbInterface intf, bool force) { return false; }
+		public virtual bool ReleaseInterface (UsbInterface intf) { return false; }
+		public virtual int BulkTransfer (UsbEndpoint endpoint, byte[] buffer, int length, int timeout) { return -1; }
 	}
 }

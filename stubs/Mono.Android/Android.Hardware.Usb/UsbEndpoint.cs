@@ -6,5 +6,9 @@ namespace Android.Hardware.Usb {
 	[Register ("android/hardware/usb/UsbEndpoint", DoNotGenerateAcw = true)]
 	public sealed partial class UsbEndpoint : Java.Lang.Object {
 		internal UsbEndpoint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public int MaxPacketSize { get; set; }
+		public UsbAddressing Type { get; set; }
+		public UsbAddressing Direction { get; set; }
 	}
 }

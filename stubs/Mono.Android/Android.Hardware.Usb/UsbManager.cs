@@ -16,5 +16,8 @@ namespace Android.Hardware.Usb {
 		public virtual bool HasPermission (UsbDevice device) { return device != null && permitted.Contains (device); }
 
 		public virtual void RequestPermission (UsbDevice device, PendingIntent pi) { }
+
+		// No device is attached, so none opens.
+		public virtual UsbDeviceConnection OpenDevice (UsbDevice device) { return null; }
 	}
 }

@@ -84,5 +84,13 @@ namespace Android.Views {
 			public int OldRight { get; private set; }
 			public int OldBottom { get; private set; }
 		}
+
+		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
+		public virtual void SetBackgroundColor (Android.Graphics.Color color) { BackgroundColor = color; }
+		public Android.Graphics.Color BackgroundColor { get; private set; }
+		// Nothing is laid out: a measured view reports no size.
+		public void Measure (int widthMeasureSpec, int heightMeasureSpec) { }
+		public int MeasuredWidth { get { return 0; } }
+		public int MeasuredHeight { get { return 0; } }
 	}
 }

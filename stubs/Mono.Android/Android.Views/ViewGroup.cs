@@ -54,5 +54,22 @@ namespace Android.Views {
 			}
 			return null;
 		}
+
+		public partial class LayoutParams : Java.Lang.Object {
+			public const int MatchParent = -1;
+			public const int WrapContent = -2;
+			public LayoutParams (int width, int height) { Width = width; Height = height; }
+			public int Width { get; set; }
+			public int Height { get; set; }
+		}
+
+		public partial class MarginLayoutParams : LayoutParams {
+			public MarginLayoutParams (int width, int height) : base (width, height) { }
+			public int LeftMargin { get; set; }
+			public int TopMargin { get; set; }
+			public int RightMargin { get; set; }
+			public int BottomMargin { get; set; }
+			public void SetMargins (int left, int top, int right, int bottom) { LeftMargin = left; TopMargin = top; RightMargin = right; BottomMargin = bottom; }
+		}
 	}
 }

@@ -15,5 +15,12 @@ namespace Android.Widget {
 		public LinearLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public GravityFlags Gravity { get; private set; }
+		public void SetGravity (GravityFlags gravity) { Gravity = gravity; }
+
+		public new partial class LayoutParams : ViewGroup.MarginLayoutParams {
+			public LayoutParams (int width, int height) : base (width, height) { }
+		}
 	}
 }

@@ -17,5 +17,12 @@ namespace Android.Widget {
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual string Text { get; set; }
+
+		public enum BufferType { Normal, Spannable, Editable }
+		public void SetText (string text, BufferType type) { Text = text; }
+		public Android.Graphics.Color CurrentTextColor { get; private set; }
+		public void SetTextColor (Android.Graphics.Color color) { CurrentTextColor = color; }
+		public virtual float TextSize { get; set; }
+		public virtual void SetTextSize (ComplexUnitType unit, float size) { TextSize = size; }
 	}
 }

@@ -42,5 +42,14 @@ namespace Java.Lang {
 
 		// As Mono.Android does: a .NET string passes where a Java object is taken, as a java.lang.String.
 		public static implicit operator Object (string value) { return value == null ? null : new Java.Lang.String (value); }
+
+		// As Mono.Android does: a byte array passes where a Java object is taken, and casts back.
+		public static implicit operator Object (byte[] value) { return value == null ? null : new ByteArrayObject { Bytes = value }; }
+		public static explicit operator byte[] (Object value) { return value == null ? null : ((ByteArrayObject) value).Bytes; }
+
+		// The Java object that a byte array stands for.
+		sealed class ByteArrayObject : Object {
+			internal byte[] Bytes;
+		}
 	}
 }

@@ -10,5 +10,8 @@ namespace Java.Lang {
 		protected Thread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual void Run () { }
+
+		// Runs Run on a background thread of its own, as Java's start() does.
+		public void Start () { new System.Threading.Thread (Run) { IsBackground = true }.Start (); }
 	}
 }

@@ -64,7 +64,9 @@ namespace PointOfSale.Tests
 
             await connection.AcceptChangesAsync(new[] { first });
 
-            Assert.Equal(second.Id, ((StoredItem)(await connection.GetPendingChangesAsync(new[] { typeof(StoredItem) })).Single()).Id);
+            var pending = (StoredItem)(await connection.GetPendingChangesAsync(new[] { typeof(StoredItem) })).Single();
+            Assert.Equal(second.Id, pending.Id);
+            Assert.True(pending.EntityAspect.ModifiedDate.HasValue);
         }
 
         [Fact]

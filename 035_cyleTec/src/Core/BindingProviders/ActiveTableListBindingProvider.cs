@@ -1,5 +1,6 @@
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.UI;
+using cyleTec.Utility;
 
 namespace cyleTec.Core.BindingProviders
 {

@@ -1,6 +1,7 @@
 using System;
 using Intersoft.Fensalix;
 using Intersoft.AppFramework;
+using cyleTec.ViewModel;
 using cyleTec.Converters;
 using cyleTec.Services;
 

@@ -4,6 +4,8 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using Intersoft.AppFramework;
+using Intersoft.CrossConnect.Commerce.Configuration;
+using Intersoft.CrossConnect.Commerce.Resources;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.ViewModels;
 using cyleTec.DomainModels;

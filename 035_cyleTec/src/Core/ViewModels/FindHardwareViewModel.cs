@@ -7,6 +7,8 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Identity;
+using Intersoft.CrossConnect.Commerce.Configuration;
+using Intersoft.CrossConnect.Commerce.Resources;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Input;
 using Intersoft.Fensalix.Services.Connectivity;

@@ -14,6 +14,7 @@ using Intersoft.Fensalix.Services.Connectivity;
 using System.Collections.ObjectModel;
 using Intersoft.Fensalix.Services.Auth;
 using Intersoft.Fensalix.RestClient.Models;
+using cyleTec.Models.AdminSettings;
 using cyleTec.ViewModels;
 
 namespace cyleTec.Core.ViewModels

@@ -7,6 +7,7 @@ using Intersoft.AppFramework.ModelServices;
 using Intersoft.AppFramework.UI;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Models;
+using cyleTec.Models.AdminSettings;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Intersoft.AppFramework;
+using Intersoft.CrossConnect.Commerce.Configuration;
+using Intersoft.CrossConnect.Commerce.Resources;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.ViewModels;
 using cyleTec.DomainModels.Commerce;

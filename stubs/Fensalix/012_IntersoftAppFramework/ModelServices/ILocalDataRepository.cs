@@ -1,4 +1,4 @@
-// Stand-in for the Fensalix framework's ILocalDataRepository (the local store the synchronization service reads and writes): written from its callers.
+// Stand-in for the Fensalix framework's ILocalDataRepository (the local SQLite store the synchronization service and the local repositories read and write): written from its callers.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -34,10 +34,13 @@ namespace Intersoft.AppFramework.ModelServices
         /// <summary>Stores entities as local data only (no pending change).</summary>
         Task InsertAllAsync(IEnumerable items);
 
+        /// <summary>Saves the entities locally as pending changes; a failing row throws Intersoft.Fensalix.Data.SQLite.SQLiteSaveException.</summary>
+        Task<Intersoft.Fensalix.Data.EntityModel.SaveResult> SaveChangesAsync(IEnumerable<IEntity> entities, Intersoft.Fensalix.Data.SQLite.SqliteConflictResolution conflictResolution);
+
         /// <summary>Removes the entities' local data.</summary>
         void Remove(IEnumerable entities);
 
-        /// <summary>Prepares storage for the types (the JSON store needs no tables, so this only opens the store).</summary>
+        /// <summary>Creates the types' tables (and adds the columns they lack).</summary>
         Task CreateTablesAsync(IEnumerable<Type> types);
         Task MigrateTablesAsync(IEnumerable<Type> types);
 

@@ -1,62 +1,49 @@
-// Stand-in for the Fensalix framework's LocalDataRepository: written from its callers. Keeps the synchronization's local side in a SQLite file through the served sqlite-net-pcl package: pending changes (in commit order), the local copies of fetched entities (as JSON of their own scalar properties) and the users' sync state.
+// Stand-in for the Fensalix framework's LocalDataRepository: written from its callers. Keeps the app's local data in SQLite through ISQLiteAsyncConnection (sqlite-net-pcl): one table per entity type, named after the class, whose synchronization columns (__LastSyncDate, __ModifiedDate, __IsDeleted) tell the pending changes; the users' sync state is kept as JSON in its own table.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading.Tasks;
 using Intersoft.AppFramework.Models;
+using Intersoft.AppFramework.Services;
+using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data.ComponentModel;
 using Intersoft.Fensalix.Data.EntityModel;
+using Intersoft.Fensalix.Data.SQLite;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Serialization;
 
 namespace Intersoft.AppFramework.ModelServices
 {
     public class LocalDataRepository : ILocalDataRepository
     {
-        private readonly object _lock = new object();
-        private global::SQLite.SQLiteConnection _connection;
+        private const string SynchronizationInfoTable = "__SynchronizationInfo";
         private string _databasePath;
+        private ISQLiteService _sqliteService;
 
         /// <summary>
-        /// Full path of the SQLite file. Defaults to the registered AppSettings' LocalDatabaseName (or "local.db3")
-        /// in the user's local application data folder.
+        /// Full path of the SQLite file when set; otherwise the connection is the SQLite service's
+        /// default one (the app settings' LocalDatabaseName).
         /// </summary>
         public virtual string DatabasePath
         {
-            get
-            {
-                if (_databasePath == null)
-                {
-                    string name = Container.Current.CanResolve<AppSettings>() ? Container.Current.Resolve<AppSettings>().LocalDatabaseName : null;
-                    string folder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-                    if (string.IsNullOrEmpty(folder))
-                        folder = Path.GetTempPath();
-                    _databasePath = Path.Combine(folder, string.IsNullOrEmpty(name) ? "local.db3" : name);
-                }
-                return _databasePath;
-            }
+            get { return _databasePath; }
             set { _databasePath = value; }
         }
 
-        protected global::SQLite.SQLiteConnection Connection
+        /// <summary>The registered ISQLiteService, else a SQLiteService.</summary>
+        public ISQLiteService SQLiteService
         {
-            get
-            {
-                if (_connection == null)
-                {
-                    string folder = Path.GetDirectoryName(DatabasePath);
-                    if (!string.IsNullOrEmpty(folder))
-                        Directory.CreateDirectory(folder);
-                    _connection = new global::SQLite.SQLiteConnection(DatabasePath);
-                    _connection.CreateTable<PendingCommitRow>();
-                    _connection.CreateTable<LocalEntityRow>();
-                    _connection.CreateTable<SyncInfoRow>();
-                }
-                return _connection;
-            }
+            get { return _sqliteService ?? ServiceProvider.GetService<ISQLiteService>() ?? (_sqliteService = new SQLiteService()); }
+            set { _sqliteService = value; }
+        }
+
+        /// <summary>The database this repository keeps its data in (subclasses pick other files).</summary>
+        protected virtual ISQLiteAsyncConnection OpenConnection()
+        {
+            if (!string.IsNullOrEmpty(DatabasePath))
+                return new SQLiteEntityConnection(DatabasePath);
+            return SQLiteService.OpenDefaultConnection();
         }
 
         public void CommitChanges(Type[] types, object item)
@@ -66,91 +53,37 @@ namespace Intersoft.AppFramework.ModelServices
 
         public void CommitChanges(Type[] types, IEnumerable items, ModifiedState state)
         {
-            if (items == null)
+            List<object> selected = Select(types, items);
+            if (selected.Count == 0)
                 return;
-
-            lock (_lock)
-            {
-                foreach (IEntity entity in items.OfType<IEntity>().Where(o => IsOfTypes(types, o.GetType())))
-                {
-                    string typeName = TypeNameOf(entity.GetType());
-                    string key = KeyOf(entity);
-                    PendingCommitRow existing = Connection.Table<PendingCommitRow>().Where(o => o.TypeName == typeName && o.EntityKey == key).FirstOrDefault();
-
-                    if (state == ModifiedState.Deleted)
-                    {
-                        if (existing != null)
-                            Connection.Delete(existing);
-                        continue;
-                    }
-
-                    string json = EntityJson.Serialize(entity);
-                    if (existing != null)
-                    {
-                        // A later change of the same entity replaces the earlier one but keeps its place in the order.
-                        existing.Json = json;
-                        Connection.Update(existing);
-                    }
-                    else
-                    {
-                        Connection.Insert(new PendingCommitRow { TypeName = typeName, EntityKey = key, Json = json, CommitDate = DateTime.UtcNow });
-                    }
-
-                    StoreLocal(entity, typeName, key, json);
-                }
-            }
+            if (state == ModifiedState.Deleted)
+                OpenConnection().AcceptChangesAsync(selected).GetAwaiter().GetResult();
+            else
+                OpenConnection().SaveChangesAsync(selected).GetAwaiter().GetResult();
         }
 
         public IEnumerable<IEntity> GetAllCommits(Type[] types)
         {
-            lock (_lock)
-            {
-                List<IEntity> result = new List<IEntity>();
-                foreach (PendingCommitRow row in Connection.Table<PendingCommitRow>().OrderBy(o => o.Id).ToList())
-                {
-                    Type type = FindType(row.TypeName);
-                    if (type == null || !IsOfTypes(types, type))
-                        continue;
-                    IEntity entity = EntityJson.Deserialize(row.Json, type) as IEntity;
-                    if (entity != null)
-                        result.Add(entity);
-                }
-                return result;
-            }
+            return OpenConnection().GetPendingChangesAsync(types).GetAwaiter().GetResult();
         }
 
         public void Commit(Type[] types, IEnumerable entities)
         {
-            if (entities == null)
-                return;
-
-            lock (_lock)
-            {
-                foreach (IEntity entity in entities.OfType<IEntity>().Where(o => IsOfTypes(types, o.GetType())))
-                    StoreLocal(entity, TypeNameOf(entity.GetType()), KeyOf(entity), EntityJson.Serialize(entity));
-            }
+            List<object> selected = Select(types, entities);
+            if (selected.Count > 0)
+                OpenConnection().CommitAsync(selected).GetAwaiter().GetResult();
         }
 
-        public Task FinalizeSynchronizationAsync(List<object> addedEntities, List<object> fetchedEntities)
+        public async Task FinalizeSynchronizationAsync(List<object> addedEntities, List<object> fetchedEntities)
         {
-            return Task.Run(() =>
-            {
-                Commit(null, fetchedEntities);
-                Commit(null, addedEntities);
-            });
+            ISQLiteAsyncConnection connection = OpenConnection();
+            await connection.CommitAsync(fetchedEntities);
+            await connection.CommitAsync(addedEntities);
         }
 
         public Task<List<T>> GetLocalEntitiesAsync<T>()
         {
-            return Task.Run(() =>
-            {
-                lock (_lock)
-                {
-                    string typeName = TypeNameOf(typeof(T));
-                    return Connection.Table<LocalEntityRow>().Where(o => o.TypeName == typeName).ToList()
-                        .Select(o => (T)EntityJson.Deserialize(o.Json, typeof(T))).ToList();
-                }
-            });
+            return OpenConnection().GetAllAsync<T>();
         }
 
         public async Task<ISelectResult<T>> GetAllAsync<T>(SelectParameter selectParameter)
@@ -162,150 +95,111 @@ namespace Intersoft.AppFramework.ModelServices
             return new SelectResult<T>(query.ToList());
         }
 
+        /// <summary>Writes the items as they are, with the synchronization state their EntityAspect holds.</summary>
         public Task InsertAllAsync(IEnumerable items)
         {
-            return Task.Run(() => Commit(null, items));
+            return OpenConnection().InsertAllAsync(items);
+        }
+
+        /// <summary>
+        /// Saves the entities locally as pending changes (those in the Deleted state as pending
+        /// deletes); a failing row throws SQLiteSaveException. No keys are generated, so the result
+        /// has no key mappings.
+        /// </summary>
+        public virtual async Task<Intersoft.Fensalix.Data.EntityModel.SaveResult> SaveChangesAsync(IEnumerable<IEntity> entities, SqliteConflictResolution conflictResolution)
+        {
+            List<IEntity> items = (entities ?? Enumerable.Empty<IEntity>()).Where(o => o != null).ToList();
+            List<IEntity> deleted = items.Where(o => o.EntityAspect != null && o.EntityAspect.EntityState == EntityState.Deleted).ToList();
+            List<IEntity> saved = items.Except(deleted).ToList();
+            ISQLiteAsyncConnection connection = OpenConnection();
+
+            if (conflictResolution == SqliteConflictResolution.InsertOrIgnore)
+            {
+                List<IEntity> stored = new List<IEntity>();
+                foreach (IEntity entity in saved)
+                    if (await IsStoredAsync(connection, entity))
+                        stored.Add(entity);
+                saved = saved.Except(stored).ToList();
+            }
+
+            await connection.SaveChangesAsync(saved);
+            await connection.MarkDeletedAsync(deleted);
+            return new Intersoft.Fensalix.Data.EntityModel.SaveResult
+            {
+                Entities = saved.Cast<object>().ToList(),
+                DeletedEntities = deleted.Cast<object>().ToList(),
+                KeyMappings = new List<KeyMapping>()
+            };
         }
 
         public void Remove(IEnumerable entities)
         {
             if (entities == null)
                 return;
-            lock (_lock)
-            {
-                foreach (IEntity entity in entities.OfType<IEntity>())
-                    Connection.Delete<LocalEntityRow>(TypeNameOf(entity.GetType()) + "#" + KeyOf(entity));
-            }
+            ISQLiteAsyncConnection connection = OpenConnection();
+            foreach (object entity in entities)
+                connection.DeleteAsync(entity).GetAwaiter().GetResult();
         }
 
         public Task CreateTablesAsync(IEnumerable<Type> types)
         {
-            return Task.Run(() => { lock (_lock) { var open = Connection; } });
+            return OpenConnection().CreateTablesAsync(types);
         }
 
+        /// <summary>Creates the missing tables and adds the columns the tables lack.</summary>
         public Task MigrateTablesAsync(IEnumerable<Type> types)
         {
-            return CreateTablesAsync(types);
+            return OpenConnection().CreateTablesAsync(types);
         }
 
-        public Task<SynchronizationUserInfo> GetSynchronizationInfoAsync()
+        public async Task<SynchronizationUserInfo> GetSynchronizationInfoAsync()
         {
-            return Task.Run(() =>
-            {
-                lock (_lock)
-                {
-                    SyncInfoRow row = Connection.Find<SyncInfoRow>(1);
-                    if (row == null || string.IsNullOrEmpty(row.Json))
-                        return new SynchronizationUserInfo();
-                    return JsonConvert.DeserializeObject<SynchronizationUserInfo>(row.Json) ?? new SynchronizationUserInfo();
-                }
-            });
+            ISQLiteAsyncConnection connection = await OpenSynchronizationInfoAsync();
+            List<SyncInfoRow> rows = await connection.QueryAsync<SyncInfoRow>("select Id, Json from [" + SynchronizationInfoTable + "] where Id = 1");
+            if (rows.Count == 0 || string.IsNullOrEmpty(rows[0].Json))
+                return new SynchronizationUserInfo();
+            return JsonConvert.DeserializeObject<SynchronizationUserInfo>(rows[0].Json) ?? new SynchronizationUserInfo();
         }
 
-        public Task StoreSynchronizationInfoAsync(SynchronizationUserInfo info)
+        public async Task StoreSynchronizationInfoAsync(SynchronizationUserInfo info)
         {
-            string json = JsonConvert.SerializeObject(info);
-            return Task.Run(() =>
-            {
-                lock (_lock)
-                    Connection.InsertOrReplace(new SyncInfoRow { Id = 1, Json = json });
-            });
+            ISQLiteAsyncConnection connection = await OpenSynchronizationInfoAsync();
+            await connection.ExecuteAsync("insert or replace into [" + SynchronizationInfoTable + "] (Id, Json) values (1, ?)", JsonConvert.SerializeObject(info));
         }
 
-        public Task ClearSynchronizationInfoAsync()
+        public async Task ClearSynchronizationInfoAsync()
         {
-            return Task.Run(() =>
-            {
-                lock (_lock)
-                    Connection.DeleteAll<SyncInfoRow>();
-            });
+            ISQLiteAsyncConnection connection = await OpenSynchronizationInfoAsync();
+            await connection.ExecuteAsync("delete from [" + SynchronizationInfoTable + "]");
         }
 
-        private void StoreLocal(IEntity entity, string typeName, string key, string json)
+        private async Task<ISQLiteAsyncConnection> OpenSynchronizationInfoAsync()
         {
-            Connection.InsertOrReplace(new LocalEntityRow { RowKey = typeName + "#" + key, TypeName = typeName, Json = json });
+            ISQLiteAsyncConnection connection = OpenConnection();
+            await connection.ExecuteAsync("create table if not exists [" + SynchronizationInfoTable + "] (Id integer primary key, Json text)");
+            return connection;
         }
 
-        private static bool IsOfTypes(Type[] types, Type type)
+        private static async Task<bool> IsStoredAsync(ISQLiteAsyncConnection connection, IEntity entity)
         {
-            return types == null || types.Length == 0 || types.Any(o => o.IsAssignableFrom(type));
+            EntityTableMapping mapping = EntityTableMapping.Get(entity.GetType());
+            if (mapping.KeyColumns.Count == 0)
+                return false;
+            await connection.CreateTablesAsync(new[] { entity.GetType() });
+            return await connection.ExecuteScalarAsync<int>("select count(*) from " + EntityTableMapping.Quote(mapping.TableName) + " where " + mapping.KeyCondition(), mapping.GetKeyValues(entity)) > 0;
         }
 
-        private static string TypeNameOf(Type type)
+        private static List<object> Select(Type[] types, IEnumerable items)
         {
-            return type.FullName;
-        }
-
-        private static string KeyOf(IEntity entity)
-        {
-            return string.Join("|", entity.GetKeyValues() ?? Enumerable.Empty<object>());
-        }
-
-        private static Type FindType(string fullName)
-        {
-            return AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(fullName, false)).FirstOrDefault(t => t != null);
-        }
-
-        public class PendingCommitRow
-        {
-            [global::SQLite.PrimaryKey, global::SQLite.AutoIncrement]
-            public int Id { get; set; }
-            [global::SQLite.Indexed]
-            public string TypeName { get; set; }
-            public string EntityKey { get; set; }
-            public string Json { get; set; }
-            public DateTime CommitDate { get; set; }
-        }
-
-        public class LocalEntityRow
-        {
-            [global::SQLite.PrimaryKey]
-            public string RowKey { get; set; }
-            [global::SQLite.Indexed]
-            public string TypeName { get; set; }
-            public string Json { get; set; }
+            if (items == null)
+                return new List<object>();
+            return items.Cast<object>().Where(o => o != null && (types == null || types.Length == 0 || types.Any(t => t.IsAssignableFrom(o.GetType())))).ToList();
         }
 
         public class SyncInfoRow
         {
-            [global::SQLite.PrimaryKey]
             public int Id { get; set; }
             public string Json { get; set; }
-        }
-
-        /// <summary>JSON of an entity's own settable properties, leaving out the entity framework's plumbing and related entities.</summary>
-        private static class EntityJson
-        {
-            private static readonly JsonSerializerSettings settings = new JsonSerializerSettings
-            {
-                ContractResolver = new OwnPropertiesResolver(),
-                ReferenceLoopHandling = ReferenceLoopHandling.Ignore
-            };
-
-            public static string Serialize(object entity)
-            {
-                return JsonConvert.SerializeObject(entity, settings);
-            }
-
-            public static object Deserialize(string json, Type type)
-            {
-                return JsonConvert.DeserializeObject(json, type, settings);
-            }
-
-            private class OwnPropertiesResolver : DefaultContractResolver
-            {
-                protected override IList<JsonProperty> CreateProperties(Type type, MemberSerialization memberSerialization)
-                {
-                    return base.CreateProperties(type, memberSerialization)
-                        .Where(p => p.Writable && p.Readable && p.DeclaringType != null
-                            && !p.DeclaringType.IsAssignableFrom(typeof(EntityBase))
-                            && !typeof(IEntity).IsAssignableFrom(p.PropertyType)
-                            && !typeof(IEntityContainer).IsAssignableFrom(p.PropertyType)
-                            && !(typeof(IEnumerable).IsAssignableFrom(p.PropertyType) && p.PropertyType != typeof(string) && p.PropertyType.IsGenericType
-                                 && p.PropertyType.GetGenericArguments().Any(a => typeof(IEntity).IsAssignableFrom(a))))
-                        .ToList();
-                }
-            }
         }
     }
 }

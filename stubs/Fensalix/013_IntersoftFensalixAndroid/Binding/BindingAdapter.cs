@@ -57,5 +57,46 @@ namespace Intersoft.Fensalix.Android
     /// <summary>The binding adapter of the controls of type T.</summary>
     public class ControlBindingAdapterBase<T> : BindingAdapter
     {
+        // hsvc2 (for 033's chart and gauge adapters, 036's adapters): a control adapter reads and writes its
+        // own properties in GetValue/SetValue overrides; what they pass to base is a plain view's property.
+        private readonly ViewBindingAdapterContext _viewContext = new ViewBindingAdapterContext();
+
+        internal override BindingAdapterContext ResolveContext()
+        {
+            return new ControlBindingAdapterContext(this);
+        }
+
+        public virtual object GetValue(T obj, BindableProperty property)
+        {
+            return _viewContext.GetValue(obj, property);
+        }
+
+        public virtual void SetValue(T view, BindableProperty property, object value)
+        {
+            _viewContext.SetValue(view, property, value);
+        }
+
+        private sealed class ControlBindingAdapterContext : ViewBindingAdapterContext
+        {
+            private readonly ControlBindingAdapterBase<T> _adapter;
+
+            public ControlBindingAdapterContext(ControlBindingAdapterBase<T> adapter)
+            {
+                _adapter = adapter;
+            }
+
+            public override object GetValue(object obj, BindableProperty property)
+            {
+                return obj is T ? _adapter.GetValue((T)obj, property) : base.GetValue(obj, property);
+            }
+
+            public override bool SetValue(object obj, BindableProperty property, object value)
+            {
+                if (!(obj is T))
+                    return base.SetValue(obj, property, value);
+                _adapter.SetValue((T)obj, property, value);
+                return true;
+            }
+        }
     }
 }

@@ -3,7 +3,7 @@ using System;
 using Android.Content;
 using Intersoft.Fensalix.Mobile;
 
-namespace Intersoft.Fensalix.Android
+namespace Intersoft.Fensalix.Android.MobileServices
 {
     /// <summary>A device service used for a view model (its Owner): it works in the context of the activity that shows the owner.</summary>
     public abstract class AndroidMobileComponentServiceBase : MobileComponentServiceBase, IDisposable
@@ -11,7 +11,7 @@ namespace Intersoft.Fensalix.Android
         bool initialized;
         object owner;
 
-        public object Owner
+        public override object Owner
         {
             get { return owner; }
             set { owner = value; }

@@ -8,5 +8,8 @@ namespace Intersoft.Fensalix
     {
         void Register<T>(string serviceId) where T : IAuthenticator, new();
         IEnumerable<IAuthenticator> GetAuthenticators(string serviceId);
+
+        /// <summary>A new instance of the authenticator type T when it is registered for some service, else null.</summary>
+        T GetAuthenticator<T>() where T : class, IAuthenticator, new();
     }
 }

@@ -124,10 +124,33 @@ namespace Intersoft.Fensalix.RestClient
             }
         }
 
+        /// <summary>
+        /// With an Account set, the web API authenticators registered for AuthenticationServiceId
+        /// (else the account's service) sign the request.
+        /// </summary>
+        private void Authenticate(IRestRequest request)
+        {
+            if (Account == null)
+                return;
+            IAuthenticationService service = ServiceProvider.GetService<IAuthenticationService>();
+            if (service == null)
+                return;
+            foreach (IAuthenticator authenticator in service.GetAuthenticators(AuthenticationServiceId ?? Account.AuthenticatorServiceId))
+            {
+                Intersoft.Fensalix.Services.Auth.WebApiAuthenticator webApiAuthenticator = authenticator as Intersoft.Fensalix.Services.Auth.WebApiAuthenticator;
+                if (webApiAuthenticator != null)
+                {
+                    webApiAuthenticator.Authenticate(request, Account);
+                    return;
+                }
+            }
+        }
+
         private async Task SendAsync(IRestRequest request, RestResponse response, CancellationToken token)
         {
             foreach (IRestRequestFilter filter in requestFilters)
                 filter.Filter(request);
+            Authenticate(request);
 
             try
             {

@@ -20,6 +20,11 @@ namespace Intersoft.Fensalix.Services.Auth
                 types.Add(typeof(T));
         }
 
+        public T GetAuthenticator<T>() where T : class, IAuthenticator, new()
+        {
+            return authenticators.Values.Any(o => o.Contains(typeof(T))) ? new T() : null;
+        }
+
         public IEnumerable<IAuthenticator> GetAuthenticators(string serviceId)
         {
             List<Type> types;

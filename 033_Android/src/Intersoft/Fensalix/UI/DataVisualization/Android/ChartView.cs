@@ -1050,7 +1050,8 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
         {
             None,
             DataPoint,
-            Pie
+            Pie,
+            AnimatedSeries
         }
 
         internal enum DateTimeAxisRenderer
