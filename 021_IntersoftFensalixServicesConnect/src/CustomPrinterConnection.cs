@@ -37,6 +37,7 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
         /// Sets or gets the instance of CustomPrinter while using printer
         /// functions
         /// </summary>
+        internal CustomPrinter printer { get { return _driver; } }
         internal CustomPrinter _customDriver
         {
             get { return _driver; }

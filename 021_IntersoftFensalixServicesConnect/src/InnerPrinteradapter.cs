@@ -10,7 +10,7 @@ using Intersoft.Fensalix.Services.Connectivity;
 
 namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 {
-    public class InnerPrinteradapter : PrinterAdapter
+    public partial class InnerPrinteradapter : PrinterAdapter
     {
         #region 重载方法
 

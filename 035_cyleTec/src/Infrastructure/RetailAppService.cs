@@ -343,7 +343,7 @@ namespace cyleTec.Infrastructure
             base.InitializeRepositories();
 
             // Register UserRepository
-            Container.Current.Register<IUserRepository, ModelServices.CommerceUserRepository>()
+            Container.Current.Register<Intersoft.AppFramework.Identity.IUserRepository, ModelServices.CommerceUserRepository>()
                 .WithLifetimeManager(new ContainerLifetime());
 
             // Register PushNotificationRepository

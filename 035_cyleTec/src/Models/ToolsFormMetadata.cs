@@ -3,8 +3,6 @@ using Intersoft.Fensalix.Forms;
 using cyleTec.DomainModels;
 using cyleTec.ViewModels;
 
-using UIControlEditorType = Intersoft.Fensalix.UI.Core.ControlEditorType;
-using UIRectangle = Intersoft.Fensalix.Rectangle;
 
 namespace cyleTec.Models
 {

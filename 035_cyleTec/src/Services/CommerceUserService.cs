@@ -35,7 +35,7 @@ namespace cyleTec.Services
 
 			if (account != null)
 			{
-				return await Container.Current.Resolve<IUserRepository>().GetSingleAsync(Guid.Parse(account.GetProperty("UserId")), "UserLogin");
+				return await Container.Current.Resolve<DomainModels.Commerce.IUserRepository>().GetSingleAsync(Guid.Parse(account.GetProperty("UserId")), "UserLogin");
 			}
 
 			return null;
@@ -45,7 +45,7 @@ namespace cyleTec.Services
 		{
 			if (user != null)
 			{
-				var userRepository = Container.Current.Resolve<IUserRepository>();
+				var userRepository = Container.Current.Resolve<DomainModels.Commerce.IUserRepository>();
 
 				var dbUser = await userRepository.GetSingleAsync(user.UserId, "UserLogin");
 				// Only inserts users not yet stored; an existing row is left as it is and not

@@ -21,6 +21,7 @@ namespace cyleTec.ViewModels
     using Intersoft.Fensalix.Services.Alert;
     using Intersoft.Fensalix.Services.Auth;
     using Intersoft.Fensalix.Services.Connectivity;
+    using PaperSize = Intersoft.Fensalix.Services.Connectivity.PaperSize;
     using Intersoft.Fensalix.Services.Connectivity.Peripheral;
     using Intersoft.Fensalix.Services.ImageLoader;
     using Intersoft.Fensalix.Services.Payment;

@@ -7,6 +7,7 @@ using Intersoft.Fensalix.Data.ComponentModel;
 using Intersoft.Fensalix.Data.ModelServices;
 using Intersoft.Fensalix.Diagnostics;
 using Intersoft.Fensalix.Services.Connectivity;
+using PaperSize = Intersoft.Fensalix.Services.Connectivity.PaperSize;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;
 using Intersoft.Fensalix.Services.Payment;
 using Intersoft.Fensalix.Services.Social;

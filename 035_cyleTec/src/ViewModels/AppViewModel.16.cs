@@ -22,9 +22,7 @@ using Intersoft.Fensalix.Services.Payment;
 using Intersoft.Fensalix.Services.PushNotification;
 using Intersoft.Fensalix.UI.DataVisualization;
 using Intersoft.Fensalix.ViewModels;
-using PhysicalAddress = cyleTec.DomainModels.Commerce.PhysicalAddress;
 using Plugin.FilePicker;
-using PrinterService = cyleTec.Services.PrinterService;
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Models;
  

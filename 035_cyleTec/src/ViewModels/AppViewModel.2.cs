@@ -1,6 +1,7 @@
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.ViewModels;
 using Intersoft.Fensalix.Services.Connectivity;
+using PaperSize = Intersoft.Fensalix.Services.Connectivity.PaperSize;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Converters;

@@ -13,6 +13,7 @@ namespace cyleTec.ViewModels
     using Intersoft.Fensalix.Data.ComponentModel;
     using Intersoft.Fensalix.Services.Barcode;
     using Intersoft.Fensalix.Services.Connectivity;
+    using PaperSize = Intersoft.Fensalix.Services.Connectivity.PaperSize;
     using Intersoft.Fensalix.Services.Connectivity.Peripheral;
     using Intersoft.Fensalix.Services.ImageLoader;
     using Intersoft.Fensalix.ViewModels;

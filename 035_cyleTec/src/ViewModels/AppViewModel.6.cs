@@ -9,6 +9,7 @@ using Intersoft.Fensalix.IO;
 using Intersoft.Fensalix.Logging;
 using Intersoft.Fensalix.Services.Barcode;
 using Intersoft.Fensalix.Services.Connectivity;
+using PaperSize = Intersoft.Fensalix.Services.Connectivity.PaperSize;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;
 using Intersoft.Fensalix.Services.Payment;
 using Intersoft.Fensalix.Services.Social;

@@ -2,8 +2,17 @@
 // IPeripheralListener and IBluetoothListener (declared on the class, no members anywhere): written from the
 // interfaces; the app view model keeps the last Bluetooth states it was told and raises PropertyChanged for them.
 // CheckOrderResult: the answer of the CHECK_ORDER socket request (AppViewModel.Server, VoidOrderListViewModel).
+// Services and state: the device services are the framework's peripheral services from the service provider;
+// the row widths are the character columns of 80 mm (wide) and 58 mm (narrow) receipt paper; the rest is
+// state that other view models set and read (screens visible, devices picked, the hosting view models).
+using System;
+using System.Collections.Generic;
+using cyleTec.DomainModels.Commerce;
+using cyleTec.Utilities;
+using Intersoft.Fensalix;
 using Intersoft.Fensalix.Services.Connectivity;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;
+using Intersoft.Fensalix.ViewModels;
 
 namespace cyleTec.ViewModels
 {
@@ -12,6 +21,107 @@ namespace cyleTec.ViewModels
         public class CheckOrderResult
         {
             public bool Result { get; set; }
+        }
+
+        private OrderViewModel _orderViewModel;
+        private bool _isPrinting;
+
+        /// <summary>The app view model registered in the container (null before the app registers it).</summary>
+        public static AppViewModel Instance
+        {
+            get { return Container.Current.CanResolve<AppViewModel>() ? Container.Current.Resolve<AppViewModel>() : null; }
+        }
+
+        public IPrinterService PrinterService { get { return ServiceProvider.GetService<IPrinterService>(); } }
+        public ISocketService SocketService { get { return ServiceProvider.GetService<ISocketService>(); } }
+        public INfcCardReaderService NfcCardReaderService { get { return ServiceProvider.GetService<INfcCardReaderService>(); } }
+        public ICardReaderService CardReaderService { get { return ServiceProvider.GetService<ICardReaderService>(); } }
+        public IBillAcceptorService BillAcceptorService { get { return ServiceProvider.GetService<IBillAcceptorService>(); } }
+        public ILogCatService LogCatService { get { return ServiceProvider.GetService<ILogCatService>(); } }
+
+        /// <summary>Characters in one printed row on 80 mm paper.</summary>
+        public int WideLength { get { return 48; } }
+
+        /// <summary>Characters in one printed row on 58 mm paper.</summary>
+        public int NarrowLength { get { return 32; } }
+
+        /// <summary>The cart; the one registered in the container unless a screen set another.</summary>
+        public OrderViewModel OrderViewModel
+        {
+            get
+            {
+                if (_orderViewModel == null && Container.Current.CanResolve<OrderViewModel>())
+                    _orderViewModel = Container.Current.Resolve<OrderViewModel>();
+                return _orderViewModel;
+            }
+            set
+            {
+                _orderViewModel = value;
+                OnPropertyChanged("OrderViewModel");
+            }
+        }
+
+        public bool IsPrinting
+        {
+            get { return _isPrinting; }
+            set { _isPrinting = value; OnPropertyChanged("IsPrinting"); }
+        }
+
+        public bool IsReceiptPrinting { get; set; }
+        public bool IsPrintingOrderAndKitchen { get; set; }
+        public ViewModelBase HostViewModel { get; set; }
+        public ViewModelBase DrawerCenterViewModel { get; set; }
+        public DrawerViewModel DrawerViewModel { get; set; }
+        public NavigationViewModel NavigationViewModel { get; set; }
+        public OwnerNavigationListViewModel OwnerNavigationViewModel { get; set; }
+        public PeripheralDevice CardReaderDevice { get; set; }
+        public PeripheralDevice BillAcceptorDevice { get; set; }
+        public PeripheralDevice EdcMandiriDevice { get; set; }
+        public BillAcceptorData BillAcceptorData { get; set; }
+        public bool DisableBillAcceptor { get; set; }
+        public bool LargeDataEnable { get; set; }
+        public bool LargeDataOnlineMode { get; set; }
+        public List<Order> CloudKitchenOrders { get; set; }
+        public List<Order> UpcomingOrders { get; set; }
+        public List<string> PromoInvalidId { get; set; }
+        public Product SelectedProduct { get; set; }
+        public bool IsInModifierSelection { get; set; }
+        public bool IsInBundleSelection { get; set; }
+        public bool IsInOnlineOrderList { get; set; }
+        public bool IsNavigatedToDrawer { get; set; }
+        public bool UpcomingListVisible { get; set; }
+        public bool TableLayoutVisible { get; set; }
+        public bool SeatedListVisible { get; set; }
+        public bool ProductListVisible { get; set; }
+        public bool WaitingUserElevation { get; set; }
+        public string ElevationReason { get; set; }
+        public bool CustomerDisplayConnectedStatus { get; set; }
+        public bool OkButtonSelectedInOutletList { get; set; }
+        public bool PendingShowOnlineOrderDialog { get; set; }
+        public bool NewOnlineOrderChecked { get; set; }
+        public bool LoadTableDataAfterRender { get; set; }
+        public bool DoNotCutPaper { get; set; }
+        public bool DontClockIn { get; set; }
+        public bool IsStart { get; set; }
+        public int MaxColumnCloudKitchen { get; set; }
+        public int MaxRowCloudKitchen { get; set; }
+        public int CloudKitchenDriverFontSize { get; set; }
+        public int DtoQueueErrorCount { get; set; }
+        public int DtoQueueTotalOrder { get; set; }
+        public string DtoQueueErrorMessage { get; set; }
+        public string LastOnlineDtoException { get; set; }
+        public string ReferrerUrl { get; set; }
+        public string GooglePlayVersion { get; set; }
+
+        /// <summary>Raises PropertyChanged for a property of the app view model (the screens listen to it).</summary>
+        public void RaisePropertyChange(string propertyName)
+        {
+            OnPropertyChanged(propertyName);
+        }
+
+        public void NotifyPropertyChanged(string propertyName)
+        {
+            OnPropertyChanged(propertyName);
         }
 
         public BluetoothState BluetoothConnectionState { get; private set; }

@@ -1,4 +1,5 @@
 using System;
+using SynchronizationResult = Intersoft.Fensalix.Data.EntityModel.SynchronizationResult;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;

@@ -1,4 +1,5 @@
 using Intersoft.AppFramework;
+using IUserRepository = cyleTec.DomainModels.Commerce.IUserRepository;
 using Intersoft.AppFramework.Identity;
 using Intersoft.AppFramework.Models;
 using Intersoft.AppFramework.ModelServices;

@@ -10,8 +10,6 @@ using Intersoft.AppFramework.ViewModels;
 using Intersoft.Fensalix.Input;
 using cyleTec.Models.FormsModel;
 using Intersoft.Fensalix.Services.Auth;
-using DomainModels = cyleTec.ModelServices.DomainModels;
-using DomainAccounts = cyleTec.ModelServices.DomainModels.Account;
 using Intersoft.Fensalix.Data.ComponentModel;
 using System.Text;
 using Intersoft.Fensalix.Media;

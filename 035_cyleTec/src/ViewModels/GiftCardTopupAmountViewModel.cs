@@ -3,7 +3,6 @@ using Intersoft.Fensalix;
 using Intersoft.Fensalix.ViewModels;
 using cyleTec.Models;
 using cyleTec.Services;
-using BindingContext = Intersoft.Fensalix.Data.ComponentModel.BindingContext;
 
 namespace cyleTec.ViewModels
 {

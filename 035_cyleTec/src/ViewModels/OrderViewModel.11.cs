@@ -28,9 +28,7 @@ using Windows.UI.Xaml.Media.Imaging;
 #else
 #endif
 #if NETFX_CORE
-using AppResourcesProvider = cyleTec.Store.W8.AppResources;
 #else
-using AppResourcesProvider = cyleTec.Core.AppResources;
 #endif
 namespace cyleTec.ViewModels
 {

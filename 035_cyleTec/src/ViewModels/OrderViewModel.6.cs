@@ -18,7 +18,6 @@ using cyleTec.ModelServices;
 using cyleTec.Models;
 using cyleTec.Services;
 using CommerceModelBaseExtensions = cyleTec.DomainModels.Commerce.ModelBaseExtensions;
-using Version = cyleTec.DomainModels.Commerce.Version;
 
 namespace cyleTec.ViewModels
 {

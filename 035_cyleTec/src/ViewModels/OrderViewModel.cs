@@ -9,7 +9,6 @@ using Intersoft.Fensalix.Data.EntityModel;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Resources;
 using cyleTec.Services;
-using Message = Intersoft.Fensalix.Message;
 using Intersoft.Fensalix.ViewModels;
 using Intersoft.Fensalix.Logging;
 using Intersoft.AppFramework;

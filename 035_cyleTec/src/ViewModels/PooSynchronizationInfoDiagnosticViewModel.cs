@@ -1,4 +1,5 @@
 using System;
+using Intersoft.AppFramework.Models;
 using System.Collections.Generic;
 using System.Text;
 using Intersoft.AppFramework;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.UI.DataVisualization;
-using Connection = cyleTec.DomainModels.Connection;
 using System.Threading.Tasks;
 using Intersoft.Fensalix.Data;
 

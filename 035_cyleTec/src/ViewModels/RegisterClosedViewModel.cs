@@ -1,4 +1,5 @@
 using cyleTec.DomainModels.Commerce;
+using IUserRepository = cyleTec.DomainModels.Commerce.IUserRepository;
 using cyleTec.Models;
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Identity;

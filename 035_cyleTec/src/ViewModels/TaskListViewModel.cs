@@ -9,7 +9,6 @@ using System.Composition;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
-using SectionInfo = Intersoft.Fensalix.SectionInfo;
 
 namespace cyleTec.ViewModels
 {

@@ -13,7 +13,6 @@ using cyleTec.Core;
 using cyleTec.DomainModels;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Models;
-using PaymentsModel = cyleTec.DomainModels.Commerce.Payments;
 using Intersoft.AppFramework;
 using cyleTec.ViewModels.Print;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;

@@ -12,8 +12,6 @@ using System.Collections.ObjectModel;
 using Intersoft.Fensalix.Input;
 using cyleTec.Models.FormsModel;
 using Intersoft.Fensalix.Services.Auth;
-using DomainModels = cyleTec.ModelServices.DomainModels;
-using DomainAccounts = cyleTec.ModelServices.DomainModels.Account;
 using Intersoft.Fensalix.Data.ComponentModel;
 using Intersoft.Fensalix.Services.Payment;
 using cyleTec.Presenters;

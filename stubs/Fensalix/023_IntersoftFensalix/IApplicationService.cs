@@ -9,5 +9,9 @@ namespace Intersoft.Fensalix
         TimerToken ExecuteTimeout(Action<object> callback, TimeSpan timeout, object state);
         /// <summary>The push service received the device's token.</summary>
         void OnDeviceTokenReceived(DeviceToken deviceToken);
+        /// <summary>A notification reached the app (027's push handlers pass a RemoteNotification).</summary>
+        void OnNotificationReceived(Notification notification);
+        /// <summary>Where the app is in its life cycle (027 shows no system notification while it is InBackground).</summary>
+        ApplicationState State { get; }
     }
 }

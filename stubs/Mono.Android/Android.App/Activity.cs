@@ -111,6 +111,9 @@ namespace Android.App {
 			View view;
 			if (views.TryGetValue (id, out view))
 				return view as T;
+			var inContent = ContentView == null ? null : ContentView.FindViewById<T> (id);
+			if (inContent != null)
+				return inContent;
 			if (typeof (T).IsAbstract || typeof (T).GetConstructor (new [] { typeof (Android.Content.Context) }) == null)
 				return null;
 			var created = (T) System.Activator.CreateInstance (typeof (T), this);

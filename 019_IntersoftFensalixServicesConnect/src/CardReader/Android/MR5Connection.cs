@@ -20,7 +20,7 @@ namespace Intersoft.Fensalix.Services.Connectivity.CardReader.Android
 	/// reachable, and completion uses TrySetResult, so a second callback for the same task is
 	/// ignored.
 	/// </summary>
-	public class MR5Connection : BluetoothConnection , IBluetoothListener, ICommandListener
+	public class MR5Connection : BluetoothConnection , Obrazo.Sdk.Lib.Interfaces.IBluetoothListener, ICommandListener
 	{
 		#region Public
 

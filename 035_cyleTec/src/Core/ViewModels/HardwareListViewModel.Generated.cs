@@ -1,6 +1,7 @@
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Models;
 using Intersoft.AppFramework.ModelServices;
+using Intersoft.AppFramework.ViewModels;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Containers;
 using Intersoft.Fensalix.Diagnostics;

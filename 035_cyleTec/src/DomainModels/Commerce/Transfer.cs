@@ -20,10 +20,6 @@ using Intersoft.Fensalix.Data;
 namespace cyleTec.DomainModels.Commerce
 {
 	using Intersoft.Fensalix.Collections;
-	using Color = Intersoft.Fensalix.UI.Color;
-	using ImageSource = Intersoft.Fensalix.UI.ImageSource;
-	using Point = Intersoft.Fensalix.UI.Point;
-	using Rect = Intersoft.Fensalix.UI.Rect;
 	using Poco;
 	using cyleTec.DomainModels.Accounting;
 	using cyleTec.DomainModels.Agents;

@@ -111,17 +111,17 @@ namespace Intersoft.AppFramework.ModelServices
         }
 
         /// <summary>Posts the inserted/updated and the deleted entities; the server's key mappings are applied to the sent ones.</summary>
-        public virtual async Task SaveChangesAsync()
+        public virtual async Task<ISaveResult> SaveChangesAsync()
         {
             List<T> saved = _changes.SavedItems;
             List<T> deleted = _changes.DeletedItems;
             if (saved.Count == 0 && deleted.Count == 0)
-                return;
+                return new Intersoft.AppFramework.Models.SaveResult();
             _changes.Clear();
             foreach (T item in saved)
                 UpdateSyncTimestamp(item);
 
-            SaveRequest saveRequest = new SaveRequest
+            Intersoft.Fensalix.Data.EntityModel.SaveRequest saveRequest = new SaveRequest
             {
                 Entities = saved.Cast<IEntity>().ToList(),
                 SaveOptions = new SaveOptions { ConcurrencyStrategy = OptimisticConcurrencyStrategy.ClientWins }
@@ -129,11 +129,16 @@ namespace Intersoft.AppFramework.ModelServices
             RestRequest request = new RestRequest(ResourceName + "/SaveChanges", HttpMethod.Post) { RequestFormat = RequestDataFormat.Json };
             request.AddBody(new { saveRequest.Entities, saveRequest.SaveOptions, DeletedEntities = deleted });
 
-            IRestResponse<SaveResult> response = await ExecuteAsync<SaveResult>(request);
+            IRestResponse<Intersoft.Fensalix.Data.EntityModel.SaveResult> response = await ExecuteAsync<Intersoft.Fensalix.Data.EntityModel.SaveResult>(request);
             if (response.ErrorException != null)
                 OnError(response.ErrorException, DataAction.SaveChanges);
             if (response.Data != null && response.Data.KeyMappings != null && EntityContainer != null)
                 EntityContainer.FinalizeClientSaveChanges(saved.Cast<IEntity>().ToList(), response.Data.KeyMappings);
+            return new Intersoft.AppFramework.Models.SaveResult
+            {
+                Entities = saved.Cast<IEntity>().ToList(),
+                Errors = response.Data != null ? response.Data.Errors : null
+            };
         }
     }
 }

@@ -2,7 +2,9 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Intersoft.AppFramework.Models;
 using Intersoft.Fensalix.Data.EntityModel;
+using Intersoft.Fensalix.Data.SQLite;
 
 namespace Intersoft.AppFramework.ModelServices
 {
@@ -65,7 +67,12 @@ namespace Intersoft.AppFramework.ModelServices
         {
         }
 
-        public virtual Task SaveChangesAsync()
+        /// <summary>Told when a row could not be written to the local store (the save then reports the error).</summary>
+        protected virtual void OnSQLSaveError(SQLiteSaveException exception, IEnumerable<IEntity> entities)
+        {
+        }
+
+        public virtual async Task<ISaveResult> SaveChangesAsync()
         {
             List<T> saved = _changes.SavedItems;
             List<T> deleted = _changes.DeletedItems;
@@ -73,12 +80,21 @@ namespace Intersoft.AppFramework.ModelServices
             foreach (T item in saved)
                 UpdateSyncTimestamp(item);
 
-            return Task.Run(() =>
+            try
             {
-                LocalDataRepository.CommitChanges(null, saved, Intersoft.AppFramework.Models.ModifiedState.Modified);
-                LocalDataRepository.CommitChanges(null, deleted, Intersoft.AppFramework.Models.ModifiedState.Deleted);
-                LocalDataRepository.Remove(deleted);
-            });
+                await Task.Run(() =>
+                {
+                    LocalDataRepository.CommitChanges(null, saved, Intersoft.AppFramework.Models.ModifiedState.Modified);
+                    LocalDataRepository.CommitChanges(null, deleted, Intersoft.AppFramework.Models.ModifiedState.Deleted);
+                    LocalDataRepository.Remove(deleted);
+                });
+            }
+            catch (SQLiteSaveException exception)
+            {
+                OnSQLSaveError(exception, saved.Cast<IEntity>().ToList());
+                return new Intersoft.AppFramework.Models.SaveResult { Entities = saved.Cast<IEntity>().ToList(), Errors = new EntityServerError { ErrorMessage = exception.Message } };
+            }
+            return new Intersoft.AppFramework.Models.SaveResult { Entities = saved.Cast<IEntity>().ToList() };
         }
     }
 }

@@ -8,7 +8,7 @@ namespace Intersoft.AppFramework.ModelServices
         void Insert(T item);
         void Update(T item);
         void Delete(T item);
-        Task SaveChangesAsync();
+        Task<Intersoft.AppFramework.Models.ISaveResult> SaveChangesAsync();
         void RejectChanges();
     }
 }

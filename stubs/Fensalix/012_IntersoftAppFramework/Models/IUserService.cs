@@ -8,5 +8,6 @@ namespace Intersoft.AppFramework
         IUser GetCurrentUser();
         T GetCurrentUser<T>() where T : class, IUser;
         Task SetCurrentUser(IUser user);
+        Task<bool> LogoutAsync(Intersoft.Fensalix.IAccount account);
     }
 }

@@ -44,6 +44,7 @@ namespace Intersoft.Fensalix
             if (IsStarted)
                 return;
             IsStarted = true;
+            State = ApplicationState.Running;
             OnStart(parameter ?? new StartParameter());
         }
 
@@ -55,6 +56,14 @@ namespace Intersoft.Fensalix
         {
             OnDeviceTokenReceived(deviceToken);
         }
+
+        void IApplicationService.OnNotificationReceived(Notification notification)
+        {
+            OnNotificationReceived(notification);
+        }
+
+        /// <summary>Uninitialized until Start, then Running.</summary>
+        public ApplicationState State { get; protected set; }
 
         // Life-cycle hooks the platform calls; the app services override them.
         protected virtual void OnDeviceTokenReceived(DeviceToken deviceToken) { }

@@ -56,10 +56,7 @@ namespace Intersoft.AppFramework.ViewModels
         }
 
         /// <summary>The standing query of this list; null loads everything.</summary>
-        protected virtual IQueryDefinition ViewQuery
-        {
-            get { return null; }
-        }
+        protected virtual IQueryDefinition ViewQuery { get; set; }
 
         /// <summary>An extra query whose filters are added to ViewQuery's.</summary>
         protected virtual IQueryDefinition FilterQuery

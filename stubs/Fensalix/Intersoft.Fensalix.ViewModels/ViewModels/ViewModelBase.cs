@@ -10,14 +10,14 @@ namespace Intersoft.Fensalix.ViewModels
     /// NavigationService and reaches the platform's presenters, which are resolved from
     /// Intersoft.AppFramework.Container.Current (a do-nothing presenter when the platform registered none).
     /// </summary>
-    public class ViewModelBase : INotifyPropertyChanged, INavigable, IViewModel, IDisposable
+    public class ViewModelBase : INotifyPropertyChanged, INavigable, IViewModel, IDisposable, IPropertyAccessor
     {
         private INavigationService _navigationService;
         private string _title;
 
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public string Title
+        public virtual string Title
         {
             get { return _title; }
             set
@@ -84,6 +84,28 @@ namespace Intersoft.Fensalix.ViewModels
             if (property != null && property.CanWrite)
                 property.SetValue(this, value);
         }
+
+        protected virtual object GetValue(string propertyName)
+        {
+            var property = GetType().GetProperty(propertyName);
+            return property != null && property.CanRead ? property.GetValue(this) : null;
+        }
+
+        protected virtual bool HasPropertyAccessor(string propertyName)
+        {
+            return GetType().GetProperty(propertyName) != null;
+        }
+
+        protected virtual Type GetType(string propertyName)
+        {
+            var property = GetType().GetProperty(propertyName);
+            return property != null ? property.PropertyType : null;
+        }
+
+        Type IPropertyAccessor.GetType(string propertyName) { return GetType(propertyName); }
+        bool IPropertyAccessor.HasPropertyAccessor(string propertyName) { return HasPropertyAccessor(propertyName); }
+        object IPropertyAccessor.GetValue(string propertyName) { return GetValue(propertyName); }
+        void IPropertyAccessor.SetValue(string propertyName, object value) { SetValue(propertyName, value); }
 
         public void Dispose()
         {

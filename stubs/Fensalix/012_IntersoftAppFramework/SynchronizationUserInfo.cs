@@ -1,8 +1,9 @@
 // Stand-in for the Fensalix framework's SynchronizationUserInfo (the stored sync state of all users): written from its callers.
 using System.Collections.Generic;
 using System.Linq;
+using Intersoft.AppFramework.Models;
 
-namespace Intersoft.AppFramework.Models
+namespace Intersoft.AppFramework
 {
     public class SynchronizationUserInfo
     {

@@ -5,8 +5,9 @@ using System.Threading.Tasks;
 using Intersoft.AppFramework.Services;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data.EntityModel;
+using Intersoft.AppFramework.Models;
 
-namespace Intersoft.AppFramework.Models
+namespace Intersoft.AppFramework
 {
     public class SynchronizationChannel
     {

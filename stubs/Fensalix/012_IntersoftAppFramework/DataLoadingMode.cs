@@ -1,5 +1,5 @@
 // Stand-in for the Fensalix framework's DataLoadingMode (why a list view model loads its data): written from its callers.
-namespace Intersoft.AppFramework.Models
+namespace Intersoft.AppFramework
 {
     public enum DataLoadingMode
     {
