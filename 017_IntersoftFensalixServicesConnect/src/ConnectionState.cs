@@ -11,7 +11,9 @@ namespace Intersoft.Fensalix.Services.Connectivity
         Connected = 2,
         Listening = 3,
         // Other names that 020's PeripheralAdapter, 021 and the app use, with the same values.
-        Disconnected = None, Closed = None, Open = Connected
+        Disconnected = None, Closed = None, Open = Connected,
+        // 022's NanoHttpdSocketConnection spells them in capitals.
+        CONNECTING = Connecting, CONNECTED = Connected, DISCONNECTED = None
 
     }
 }

@@ -41,7 +41,7 @@ namespace cyleTec
                 }
                 else
                 {
-                    return new ProductRepository();
+                    return new ProductRepository(null);
                 }
             }
         }
@@ -56,7 +56,7 @@ namespace cyleTec
                 }
                 else
                 {
-                    return new CollectionRepository();
+                    return new CollectionRepository(null);
                 }
             }
         }
@@ -422,7 +422,7 @@ namespace cyleTec
                 }
                 else
                 {
-                    return new OrderDetailDataRepository();
+                    return new OrderDetailDataRepository(null);
                 }
             }
         }
@@ -445,7 +445,7 @@ namespace cyleTec
                 }
                 else
                 {
-                    return new SQLSaveErrorDataRepository();
+                    return new SQLSaveErrorDataRepository(null);
                 }
             }
         }

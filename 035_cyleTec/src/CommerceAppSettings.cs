@@ -19,7 +19,7 @@ namespace cyleTec
         {
             get
             {
-                return ServiceProvider.GetService<AppFramework.Identity.IAccountService>().GetAccount();
+                return ServiceProvider.GetService<Intersoft.AppFramework.Identity.IAccountService>().GetAccount();
             }
         }
 

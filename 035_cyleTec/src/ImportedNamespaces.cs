@@ -25,7 +25,6 @@ namespace Intersoft.Fensalix.UI.Core.Platform.Extensions { }
 namespace Intersoft.Fensalix.UI.Core.Resources { }
 namespace Intersoft.Fensalix.UI.ViewModels { }
 namespace cyleTec.Business.Services { }
-namespace cyleTec.Commerce.Enumerations { }
 namespace cyleTec.Core.ViewModels.SettingsModule { }
 namespace cyleTec.DomainModels.Account { }
 namespace cyleTec.DomainModels.Authentication { }
@@ -41,11 +40,9 @@ namespace cyleTec.LocalData { }
 namespace cyleTec.Models.AdminSettings { }
 namespace cyleTec.Models.AppEcosystem { }
 namespace cyleTec.PrintingComponents { }
-namespace cyleTec.ViewModel { }
 namespace cyleTec.ViewModels.AppointmentsModule { }
 namespace cyleTec.ViewModels.Dialogs { }
 namespace cyleTec.ViewModels.IdentityModule { }
 namespace cyleTec.ViewModels.ItemsModule { }
 namespace cyleTec.ViewModels.OrdersModule { }
-namespace cyleTec.ViewModels.Settings { }
 namespace cyleTec.ViewModels.SettingsModule { }

@@ -74,7 +74,7 @@ namespace cyleTec
                     {
                         // The id in the log comes from the OrderViewModel in the container, not
                         // from the viewModel argument.
-                        var Resolver = AppFramework.Container.Current.Resolve<OrderViewModel>();
+                        var Resolver = Intersoft.AppFramework.Container.Current.Resolve<OrderViewModel>();
                         viewModel.Logger.Error($"OrderData.GetItems | Exception in GetItems | {Resolver.GetOrderDataId(this)}");
                         return new List<OrderDetail>();
                     }
@@ -83,7 +83,7 @@ namespace cyleTec
             }
             else
             {
-                var Resolver = AppFramework.Container.Current.Resolve<OrderViewModel>();
+                var Resolver = Intersoft.AppFramework.Container.Current.Resolve<OrderViewModel>();
                 viewModel.Logger.Error($"OrderData.GetItems | Exception in GetItems | {Resolver.GetOrderDataId(this)}");
                 return new List<OrderDetail>();
             }

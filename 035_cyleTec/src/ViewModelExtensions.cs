@@ -62,7 +62,7 @@ namespace cyleTec
         /// </summary>
         public static bool IsExpress(this ViewModelBase viewModel)
         {
-            var settings = AppFramework.Container.Current.Resolve<CommerceAppSettings>();
+            var settings = Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>();
             if (settings.AppKind == "fb_express")
                 return true;
             return false;
@@ -77,7 +77,7 @@ namespace cyleTec
 
         public static bool IsRetail(this ViewModelBase viewModel)
         {
-            var settings = AppFramework.Container.Current.Resolve<CommerceAppSettings>();
+            var settings = Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>();
             if (settings.AppKind == "retail_pos")
                 return true;
             return false;
@@ -89,7 +89,7 @@ namespace cyleTec
         /// </summary>
         public static bool IsFnB(this ViewModelBase viewModel)
         {
-            var settings = AppFramework.Container.Current.Resolve<CommerceAppSettings>();
+            var settings = Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>();
             if (settings.AppKind == "fb_express" || settings.AppKind == "hospitality_pos")
                 return true;
             return false;
@@ -97,7 +97,7 @@ namespace cyleTec
 
         public static bool IsRestaurant(this ViewModelBase viewModel)
         {
-            var settings = AppFramework.Container.Current.Resolve<CommerceAppSettings>();
+            var settings = Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>();
             if (settings.AppKind == "hospitality_pos")
                 return true;
             return false;
@@ -105,7 +105,7 @@ namespace cyleTec
 
         public static bool IsCloudKitchen(this ViewModelBase viewModel)
         {
-            var settings = AppFramework.Container.Current.Resolve<CommerceAppSettings>();
+            var settings = Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>();
             if (settings.AppKind == "cloud_kitchen")
                 return true;
             return false;
@@ -113,7 +113,7 @@ namespace cyleTec
 
         public static bool IsKitchenDisplay(this ViewModelBase viewModel)
         {
-            var settings = AppFramework.Container.Current.Resolve<CommerceAppSettings>();
+            var settings = Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>();
             if (settings.AppKind == "kitchen_display")
                 return true;
             return false;
@@ -121,7 +121,7 @@ namespace cyleTec
 
         public static bool IsCustomerDisplay(this ViewModelBase viewModel)
         {
-            var settings = AppFramework.Container.Current.Resolve<CommerceAppSettings>();
+            var settings = Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>();
             if (settings.AppKind == "customer_display")
                 return true;
             return false;
@@ -129,7 +129,7 @@ namespace cyleTec
 
         public static bool IsAdmin(this ViewModelBase viewModel)
         {
-            var settings = AppFramework.Container.Current.Resolve<CommerceAppSettings>();
+            var settings = Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>();
             if (settings.AppKind == "admin")
                 return true;
             return false;

@@ -14,7 +14,7 @@ namespace Intersoft.Fensalix.Data.EntityModel
     /// Represents the base class for a data entity class with entity behaviors such as lazy loading, change-tracking, 
     /// and validation support. This is the abstract base class from which data entities are derived.
     /// </summary>
-    public abstract class EntityBase :
+    public abstract partial class EntityBase :
                             IEntity,
                             INotifyDataErrorInfo, 
                             INotifyPropertyChanged, 

@@ -13,6 +13,7 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android.Peripheral
     public enum UsbSerialResponseType
     {
         String = 0,
-        Byte = 1
+        Byte = 1,
+        TIMER = 2
     }
 }

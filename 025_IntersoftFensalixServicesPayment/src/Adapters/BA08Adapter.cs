@@ -119,7 +119,7 @@ namespace Intersoft.Fensalix.Services.Payment.Android.Adapters
 
         private BA08Response StartGrgCommManager()
         {
-            return ExecuteCommand<BA08Response>(() => BA08Manager.StartGrgCommManager(), "StartGrgCommManager");
+            return ExecuteCommand<BA08Response>(() => BA08Manager.StartGalterioCommManager(), "StartGrgCommManager");
         }
 
         private BA08Response CIMSetCommPara()

@@ -7,6 +7,7 @@ using cyleTec.DomainModels.Models;
 using Intersoft.Fensalix.Containers;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Services;
+using Container = Intersoft.AppFramework.Container;
 
 namespace cyleTec.DomainModels
 {

@@ -1,7 +1,6 @@
 using Intersoft.Fensalix.Forms;
 using Intersoft.Fensalix;
 using cyleTec.Forms.ViewModels;
-using cyleTec.ViewModels.Settings;
 
 namespace cyleTec.Forms
 {

@@ -306,10 +306,10 @@ namespace cyleTec.Infrastructure
         /// </summary>
         protected virtual void InitializePushNotificationService()
         {
-            Container.Current.Register<Func<UserDeviceToken, UserDeviceToken>>(
+            Container.Current.Register<Func<Intersoft.AppFramework.Models.UserDeviceToken, Intersoft.AppFramework.Models.UserDeviceToken>>(
                     (IDependencyResolver c) =>
                     {
-                        return (UserDeviceToken o) =>
+                        return (Intersoft.AppFramework.Models.UserDeviceToken o) =>
                         {
                             var account = GetService<IAccountService>().GetAccount();
                             return new CommerceDeviceToken()

@@ -2,7 +2,6 @@ using System.Linq;
 
 using Intersoft.AppFramework;
 
-using cyleTec.Commerce.Enumerations;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.DomainModels.Models;
 

@@ -29,7 +29,7 @@ namespace cyleTec.ViewModels
         /// <summary>The app view model registered in the container (null before the app registers it).</summary>
         public static AppViewModel Instance
         {
-            get { return Container.Current.CanResolve<AppViewModel>() ? Container.Current.Resolve<AppViewModel>() : null; }
+            get { return Intersoft.AppFramework.Container.Current.CanResolve<AppViewModel>() ? Intersoft.AppFramework.Container.Current.Resolve<AppViewModel>() : null; }
         }
 
         public IPrinterService PrinterService { get { return ServiceProvider.GetService<IPrinterService>(); } }
@@ -50,8 +50,8 @@ namespace cyleTec.ViewModels
         {
             get
             {
-                if (_orderViewModel == null && Container.Current.CanResolve<OrderViewModel>())
-                    _orderViewModel = Container.Current.Resolve<OrderViewModel>();
+                if (_orderViewModel == null && Intersoft.AppFramework.Container.Current.CanResolve<OrderViewModel>())
+                    _orderViewModel = Intersoft.AppFramework.Container.Current.Resolve<OrderViewModel>();
                 return _orderViewModel;
             }
             set
@@ -82,20 +82,13 @@ namespace cyleTec.ViewModels
         public bool LargeDataEnable { get; set; }
         public bool LargeDataOnlineMode { get; set; }
         public List<Order> CloudKitchenOrders { get; set; }
-        public List<Order> UpcomingOrders { get; set; }
-        public List<string> PromoInvalidId { get; set; }
         public Product SelectedProduct { get; set; }
         public bool IsInModifierSelection { get; set; }
         public bool IsInBundleSelection { get; set; }
         public bool IsInOnlineOrderList { get; set; }
         public bool IsNavigatedToDrawer { get; set; }
-        public bool UpcomingListVisible { get; set; }
-        public bool TableLayoutVisible { get; set; }
-        public bool SeatedListVisible { get; set; }
-        public bool ProductListVisible { get; set; }
         public bool WaitingUserElevation { get; set; }
         public string ElevationReason { get; set; }
-        public bool CustomerDisplayConnectedStatus { get; set; }
         public bool OkButtonSelectedInOutletList { get; set; }
         public bool PendingShowOnlineOrderDialog { get; set; }
         public bool NewOnlineOrderChecked { get; set; }
@@ -112,6 +105,138 @@ namespace cyleTec.ViewModels
         public string LastOnlineDtoException { get; set; }
         public string ReferrerUrl { get; set; }
         public string GooglePlayVersion { get; set; }
+
+
+        // Properties over the fields that AppViewModel.cs declares for them.
+        public List<Order> UpcomingOrders
+        {
+            get { return _upcomingOrders; }
+            set
+            {
+                _upcomingOrders = value;
+                OnPropertyChanged("UpcomingOrders");
+            }
+        }
+
+        public List<string> PromoInvalidId
+        {
+            get { return _promoInvalidId; }
+            set
+            {
+                _promoInvalidId = value;
+                OnPropertyChanged("PromoInvalidId");
+            }
+        }
+
+        public bool UpcomingListVisible
+        {
+            get { return _upcomingListVisible; }
+            set
+            {
+                _upcomingListVisible = value;
+                OnPropertyChanged("UpcomingListVisible");
+            }
+        }
+
+        public bool TableLayoutVisible
+        {
+            get { return _tableLayoutVisible; }
+            set
+            {
+                _tableLayoutVisible = value;
+                OnPropertyChanged("TableLayoutVisible");
+            }
+        }
+
+        public bool SeatedListVisible
+        {
+            get { return _seatedListVisible; }
+            set
+            {
+                _seatedListVisible = value;
+                OnPropertyChanged("SeatedListVisible");
+            }
+        }
+
+        public bool ProductListVisible
+        {
+            get { return _productListVisible; }
+            set
+            {
+                _productListVisible = value;
+                OnPropertyChanged("ProductListVisible");
+            }
+        }
+
+        public bool CustomerDisplayConnectedStatus
+        {
+            get { return _customerDisplayConnectedStatus; }
+            set
+            {
+                _customerDisplayConnectedStatus = value;
+                OnPropertyChanged("CustomerDisplayConnectedStatus");
+            }
+        }
+
+        public Dictionary<Guid, string> VariantNameDictionary
+        {
+            get { return _variantNameDictionary; }
+            set
+            {
+                _variantNameDictionary = value;
+                OnPropertyChanged("VariantNameDictionary");
+            }
+        }
+
+        public Dictionary<string, Intersoft.Fensalix.Data.EntityModel.IEntity> Peripherals
+        {
+            get { return _peripherals; }
+            set
+            {
+                _peripherals = value;
+                OnPropertyChanged("Peripherals");
+            }
+        }
+
+        public DateTime ReservationDateFilter
+        {
+            get { return _reservationDateFilter; }
+            set
+            {
+                _reservationDateFilter = value;
+                OnPropertyChanged("ReservationDateFilter");
+            }
+        }
+
+        public int OnlineOrderLabel
+        {
+            get { return _onlineOrderLabel; }
+            set
+            {
+                _onlineOrderLabel = value;
+                OnPropertyChanged("OnlineOrderLabel");
+            }
+        }
+
+        public Dictionary<PeripheralDevice, DeviceConnection> DeviceConnections
+        {
+            get { return _deviceConnections; }
+            set
+            {
+                _deviceConnections = value;
+                OnPropertyChanged("DeviceConnections");
+            }
+        }
+
+        public List<PeripheralDevice> PointOfOrderDevices
+        {
+            get { return _pointOfOrderDevices; }
+            set
+            {
+                _pointOfOrderDevices = value;
+                OnPropertyChanged("PointOfOrderDevices");
+            }
+        }
 
         /// <summary>Raises PropertyChanged for a property of the app view model (the screens listen to it).</summary>
         public void RaisePropertyChange(string propertyName)

@@ -8,6 +8,7 @@ using Intersoft.Fensalix.Input;
 using Intersoft.Fensalix.ViewModels;
 using cyleTec.DomainModels.Commerce;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using System.ComponentModel;
 
 

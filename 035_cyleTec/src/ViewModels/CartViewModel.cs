@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.AppFramework.ModelServices;
 using Intersoft.AppFramework.Models;
 using Intersoft.AppFramework.ViewModels;

@@ -4,6 +4,7 @@ using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data;
 using cyleTec.DomainModels.Commerce;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix.ViewModels;
 
 namespace cyleTec.ViewModels

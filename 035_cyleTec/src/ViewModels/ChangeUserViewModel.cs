@@ -1,4 +1,5 @@
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using IUserRepository = cyleTec.DomainModels.Commerce.IUserRepository;
 using Intersoft.AppFramework.Identity;
 using Intersoft.AppFramework.Models;

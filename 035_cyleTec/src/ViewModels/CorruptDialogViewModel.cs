@@ -1,5 +1,6 @@
 using cyleTec.Models;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data;
 using Intersoft.Fensalix.Input;

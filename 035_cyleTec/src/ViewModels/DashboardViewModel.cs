@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Input;
 using Intersoft.Fensalix.UI.Core;

@@ -1,4 +1,5 @@
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.AppFramework.Identity;
 using Intersoft.AppFramework.Services;
 using Intersoft.Fensalix;

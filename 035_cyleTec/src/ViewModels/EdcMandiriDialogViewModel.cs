@@ -5,6 +5,7 @@ using System.Text;
 using System.Collections.Generic;
 using Intersoft.Fensalix;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix.Services.Barcode;
 using Intersoft.Fensalix.Input;
 using Intersoft.Fensalix.Services.Platform;

@@ -9,6 +9,7 @@ using cyleTec.Models.FormsModel;
 using cyleTec.Resources;
 using cyleTec.Services;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.AppFramework.ViewModels;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Input;

@@ -9,6 +9,7 @@ using Intersoft.Fensalix.Data.ComponentModel;
 using Intersoft.Fensalix.ViewModels;
 using Intersoft.Fensalix.Input;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.AppFramework.Models;
 using Intersoft.AppFramework.ModelServices;
 using cyleTec.DomainModels.Commerce;

@@ -8,6 +8,7 @@ using cyleTec.DomainModels.Commerce;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Input;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix.UI.Barcode;
 using Intersoft.Fensalix.Services.Barcode;
 using Intersoft.Fensalix.Containers;

@@ -12,6 +12,7 @@ using cyleTec.Services;
 using Intersoft.Fensalix.ViewModels;
 using Intersoft.Fensalix.Logging;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using cyleTec.DomainModels;
 
 

@@ -2,6 +2,7 @@ using cyleTec.DomainModels.Commerce;
 using cyleTec.DomainModels.Models;
 using cyleTec.ModelServices;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.AppFramework.Models;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Input;

@@ -1,5 +1,6 @@
 using cyleTec.DomainModels.Loyalty;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Logging;
 using Intersoft.Fensalix.RestClient;

@@ -5,6 +5,7 @@ using Intersoft.Fensalix;
 using System.Text;
 using cyleTec.DomainModels.Commerce;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using System.Threading;
 using Intersoft.Fensalix.Services.Barcode;
 using cyleTec.Converters;

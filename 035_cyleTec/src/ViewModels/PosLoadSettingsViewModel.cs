@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Intersoft.Fensalix;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.AppFramework.ModelServices;
 using cyleTec.DomainModels.Commerce;
 using Intersoft.AppFramework.Models;

@@ -24,6 +24,7 @@ using cyleTec.DomainModels.Models;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;
 using cyleTec.DomainModels.Commands;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using cyleTec.DomainModels;
 using cyleTec.DomainModels.Models.DataServiceEntityModel;
 using cyleTec.DomainModels.Commerce;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.AppFramework.ModelServices;
 using Intersoft.AppFramework.ViewModels;
 using Intersoft.Fensalix;

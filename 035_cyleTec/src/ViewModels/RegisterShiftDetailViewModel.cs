@@ -156,7 +156,7 @@ namespace cyleTec.ViewModels
 
         private void ExecuteMakeAdjustment(object parameter)
         {
-            DialogPresenter.Show<MakeAdjustmentViewModel>(new NavigationParameter(RegisterShift),
+            DialogPresenter.Show<cyleTec.ViewModels.DialogPresenter.MakeAdjustmentViewModel>(new NavigationParameter(RegisterShift),
                 new DialogOptions(Resources.GetString("MakeAdjustment")), result => UpdateCalculation());
         }
 

@@ -6,6 +6,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.AppFramework.Models;
 using Intersoft.AppFramework.ModelServices;
 using Intersoft.Fensalix;

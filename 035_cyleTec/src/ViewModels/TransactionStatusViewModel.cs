@@ -7,6 +7,7 @@ using cyleTec.Models;
 using cyleTec.Services;
 using cyleTec.Utilities;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Input;
 using Intersoft.Fensalix.Runtime.Serialization;

@@ -14,6 +14,7 @@ using cyleTec.DomainModels;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Models;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using cyleTec.ViewModels.Print;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;
 using Intersoft.Fensalix.UI.DataVisualization;

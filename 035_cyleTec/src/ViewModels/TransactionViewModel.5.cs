@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using Intersoft.AppFramework;
+
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.AppFramework.Models;
 using Intersoft.AppFramework.ModelServices;
 using Intersoft.Fensalix;

@@ -1,4 +1,5 @@
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data;
 using Intersoft.Fensalix.ViewModels;

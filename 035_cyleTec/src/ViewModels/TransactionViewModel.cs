@@ -1,6 +1,7 @@
 using System;
 using Intersoft.Fensalix;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.AppFramework.Identity;
 using Intersoft.AppFramework.Services;
 using Intersoft.Fensalix.ViewModels;

@@ -1,4 +1,5 @@
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.AppFramework.ModelServices;
 using Intersoft.AppFramework.ViewModels;
 using Intersoft.Fensalix;

@@ -10,6 +10,7 @@ using Intersoft.Fensalix.ViewModels;
 using System.Threading.Tasks;
 using cyleTec.DomainModels.Commerce;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using cyleTec.DomainModels.Infrastructure;
 using Intersoft.Fensalix.ImageProcessing;
 using Intersoft.AppFramework.Services;

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data.EntityModel;
 using Intersoft.Fensalix.ViewModels;

@@ -1,4 +1,5 @@
 // Stand-in for the Fensalix framework's AppSettings (namespace Intersoft.AppFramework, as 035's files import it): written from its callers.
+using Intersoft.Fensalix;
 using System;
 using System.Collections.Generic;
 using Intersoft.Fensalix.Mobile;
@@ -30,6 +31,14 @@ namespace Intersoft.AppFramework
         public string SingleSignOnAppId { get; set; }
         public bool RequiresInternetConnection { get; set; }
         public bool EnableDataSynchronization { get; set; }
+
+        /// <summary>When the app synchronizes its data (with EnableDataSynchronization).</summary>
+        public DataSynchronizationMode DataSynchronizationMode { get; set; }
+
+        public bool EnablePushNotification { get; set; }
+
+        /// <summary>When the device registers for push notifications (with EnablePushNotification).</summary>
+        public PushRegistrationMode PushRegistrationMode { get; set; }
         public bool ShowHttpStatus { get; set; }
         public TimeSpan SynchronizationTimeOut { get; set; }
         /// <summary>File name of the app's SQLite database.</summary>

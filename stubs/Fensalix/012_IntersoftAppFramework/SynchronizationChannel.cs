@@ -70,10 +70,21 @@ namespace Intersoft.AppFramework
             return SynchronizationService.GetPendingChangesAsync(this);
         }
 
-        /// <summary>Parses a raw page answer (JSON of a synchronization result) into a result.</summary>
+        /// <summary>
+        /// Parses a raw page answer (JSON of a synchronization result) into a result; fetched entities become the types
+        /// their "$type" names (the registered client's EntityTypeResolver, else the default one).
+        /// </summary>
         public virtual SynchronizationResult PrepareSynchronizationResult(string syncMessage)
         {
-            var serverResult = SimpleJson.DeserializeObject<Intersoft.Fensalix.Data.EntityModel.SynchronizationResult>(syncMessage);
+            if (string.IsNullOrEmpty(syncMessage))
+                return null;
+            Intersoft.Fensalix.RestClient.IRestClient registered = Container.Current.CanResolve<Intersoft.Fensalix.RestClient.IRestClient>()
+                ? Container.Current.Resolve<Intersoft.Fensalix.RestClient.IRestClient>() : ServiceProvider.GetService<Intersoft.Fensalix.RestClient.IRestClient>();
+            var reader = new Intersoft.Fensalix.RestClient.RestClient
+            {
+                TypeResolver = (registered != null ? registered.TypeResolver : null) ?? new Intersoft.Fensalix.RestClient.EntityTypeResolver()
+            };
+            var serverResult = reader.Deserialize<Intersoft.Fensalix.Data.EntityModel.SynchronizationResult>(syncMessage);
             if (serverResult == null)
                 return null;
 

@@ -4,7 +4,7 @@ using System;
 namespace Intersoft.Fensalix.Android
 {
     /// <summary>The application context the app service gets: the application object, the device and the root view model.</summary>
-    public class AndroidApplicationContext : IApplicationContext
+    public class AndroidApplicationContext : ApplicationContext
     {
         public AndroidApplicationContext(AndroidApplication application)
         {
@@ -12,11 +12,5 @@ namespace Intersoft.Fensalix.Android
             Device = new DeviceInfo { Kind = application.DeviceKind };
             Platform = new PlatformInfo();
         }
-
-        public object Context { get; private set; }
-        public DeviceInfo Device { get; private set; }
-        public PlatformInfo Platform { get; private set; }
-        public object RootViewModel { get; set; }
-        public Type RootViewModelType { get; set; }
     }
 }

@@ -57,6 +57,15 @@ namespace Intersoft.Fensalix.Android
             return intent;
         }
 
+        /// <summary>Density-independent pixels to pixels: dp times the display density (1 when there are no metrics). (hper, for 021)</summary>
+        public static int ConvertDpToPixel(int dp)
+        {
+            var context = GetApplicationContext();
+            var metrics = context != null && context.Resources != null ? context.Resources.DisplayMetrics : null;
+            var density = metrics != null && metrics.Density > 0 ? metrics.Density : 1f;
+            return (int)(dp * density);
+        }
+
         internal static void SetLastActivity(Activity activity)
         {
             lastActivity = activity;

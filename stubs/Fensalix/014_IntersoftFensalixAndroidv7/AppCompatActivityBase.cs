@@ -41,9 +41,13 @@ namespace Intersoft.Fensalix.Android.v7
             return this is IDrawerActivity ? new DrawerActivityContext() : new FragmentActivityContext();
         }
 
-        protected abstract Type ViewModelType { get; }
+        /// <summary>The view model type the activity shows (the one it holds, when the class doesn't say).</summary>
+        protected virtual Type ViewModelType
+        {
+            get { return ViewModelObject != null ? ViewModelObject.GetType() : typeof(IViewModel); }
+        }
 
-        public abstract IViewModel ViewModelObject { get; set; }
+        public virtual IViewModel ViewModelObject { get; set; }
 
         IViewModel ISupportViewModel.ViewModel
         {
@@ -96,6 +100,27 @@ namespace Intersoft.Fensalix.Android.v7
             ViewContextHelper.Attach(ViewContext, this, ViewModelObject, NavigationTarget, null);
             if (ViewModelObject != null)
                 ViewModelObject.PropertyChanged += OnViewModelPropertyChangedHandler;
+            InitializeFragment();
+            OnViewCreated();
+        }
+
+        /// <summary>Shows the activity's first fragment, if it hosts one (SearchActivity: the one for its view model type).</summary>
+        protected virtual void InitializeFragment()
+        {
+        }
+
+        /// <summary>Shows the fragment registered for a view model type in FragmentContainerId.</summary>
+        protected void InitializeFragment(Type viewModelType)
+        {
+            if (viewModelType == null || ViewModelObject == null)
+                return;
+            var target = NavigationTarget ?? new NavigationTarget(viewModelType);
+            ViewContext.Navigate(ViewModelObject as INavigable, target, new NavigationOptions { ViewModel = ViewModelObject, FragmentContainerId = FragmentContainerId }, null);
+        }
+
+        /// <summary>Called once the view, the view model and the bindings are in place.</summary>
+        protected virtual void OnViewCreated()
+        {
         }
 
         /// <summary>Takes the view model the presenter handed this activity through its intent, or makes one.</summary>

@@ -4,5 +4,11 @@ namespace Intersoft.Fensalix
     public interface ILocalizationService : IService
     {
         IObservableResource GetResource();
+
+        /// <summary>Makes the resource the one GetResource gives.</summary>
+        void RegisterResource(IObservableResource resource);
+
+        /// <summary>Switches the current UI culture (resources then read strings of that culture).</summary>
+        void SetUICulture(System.Globalization.CultureInfo culture);
     }
 }

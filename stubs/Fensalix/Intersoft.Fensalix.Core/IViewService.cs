@@ -15,5 +15,8 @@ namespace Intersoft.Fensalix
         void RunOnBackgroundThread(Action action, int delay) { System.Threading.Tasks.Task.Delay(delay).ContinueWith(t => action()); }
 
         object FindName(object context, string name) { return null; }
+
+        // Added for 035's callers: run on the UI thread after a delay in milliseconds.
+        void RunOnUIThread(Action action, int durationInMiliSecond) { System.Threading.Tasks.Task.Delay(durationInMiliSecond).ContinueWith(t => RunOnUIThread(action)); }
     }
 }

@@ -56,6 +56,7 @@ namespace Android.Views {
 		public virtual ViewPropertyAnimator Animate () { return new ViewPropertyAnimator (this); }
 
 		public virtual T FindViewById<T> (int id) where T : View { return Id == id ? this as T : null; }
+		public View FindViewById (int id) { return FindViewById<View> (id); } // handr3
 
 		public virtual IViewParent Parent { get; internal set; }
 

@@ -23,6 +23,7 @@ namespace Android.Widget {
 		public Android.Graphics.Color CurrentTextColor { get; private set; }
 		public void SetTextColor (Android.Graphics.Color color) { CurrentTextColor = color; }
 		public virtual float TextSize { get; set; }
+		public virtual Android.Text.InputTypes InputType { get; set; } // handr3
 		public virtual void SetTextSize (ComplexUnitType unit, float size) { TextSize = size; }
 	}
 }

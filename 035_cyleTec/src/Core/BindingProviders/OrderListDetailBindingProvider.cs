@@ -1,7 +1,6 @@
 using System;
 using Intersoft.Fensalix;
 using Intersoft.AppFramework;
-using cyleTec.ViewModel;
 using cyleTec.Converters;
 using cyleTec.Services;
 

@@ -6,6 +6,7 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.AppFramework.Identity;
 using Intersoft.CrossConnect.Commerce.Configuration;
 using Intersoft.CrossConnect.Commerce.Resources;

@@ -1,5 +1,6 @@
 using Intersoft.Fensalix.Services.Connectivity;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.AppFramework.Input;
 using Intersoft.AppFramework.Models;
 using Intersoft.AppFramework.Models.Linq;

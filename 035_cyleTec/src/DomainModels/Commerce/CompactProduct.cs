@@ -117,7 +117,7 @@ namespace cyleTec.DomainModels.Commerce
         {
             // Relation wiring is shared across the domain model rather than owned by this class,
             // so it is called from the static constructor of each entity that needs it.
-            cyleTec.DomainModels.EntityRelations.Initialize();
+            cyleTec.DomainModels.Commerce.EntityRelations.Initialize();
         }
     
         [PrimaryKey]

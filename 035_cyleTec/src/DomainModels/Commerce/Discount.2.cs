@@ -7,6 +7,7 @@ using Intersoft.AppFramework.Models;
 using Intersoft.Fensalix.Containers;
 using Intersoft.Fensalix.Data.ComponentModel;
 using cyleTec.ViewModels;
+using Container = Intersoft.AppFramework.Container;
 
 namespace cyleTec.DomainModels.Commerce
 {

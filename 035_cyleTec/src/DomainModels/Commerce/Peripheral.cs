@@ -255,7 +255,7 @@ namespace cyleTec.DomainModels.Commerce
             }
 
             device.ProductName = properties.ProductName;
-            device.PaperSize = properties.PaperSize == "80mm" ? PaperSize.Wide : PaperSize.Narrow;
+            device.PaperSize = properties.PaperSize == PaperSize.Wide ? Intersoft.Fensalix.Services.Connectivity.PaperSize.Wide : Intersoft.Fensalix.Services.Connectivity.PaperSize.Narrow;
 
             Device = device;
             return device;

@@ -13,6 +13,7 @@ using Intersoft.Fensalix.Services.Barcode;
 using cyleTec.ViewModels;
 using System.ComponentModel;
 using System.Runtime.Serialization;
+using Container = Intersoft.AppFramework.Container;
 
 namespace cyleTec.DomainModels.Commerce
 {

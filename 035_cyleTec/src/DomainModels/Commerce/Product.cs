@@ -8,6 +8,7 @@ using Intersoft.Fensalix.Data.EntityModel;
 using System.ComponentModel;
 using Intersoft.AppFramework;
 using Intersoft.Fensalix.Containers;
+using Container = Intersoft.AppFramework.Container;
 
 namespace cyleTec.DomainModels.Commerce
 {

@@ -11,6 +11,7 @@ using cyleTec.Converters;
 using cyleTec.ViewModels;
 using System.ComponentModel;
 using cyleTec.ViewModels.Common;
+using Container = Intersoft.AppFramework.Container;
 
 namespace cyleTec.DomainModels.Commerce
 {

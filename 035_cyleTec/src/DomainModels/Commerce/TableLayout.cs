@@ -10,6 +10,7 @@ namespace cyleTec.DomainModels.Commerce
     using Intersoft.Fensalix.Containers;
     using Intersoft.Fensalix.Data;
     using Intersoft.Fensalix.Data.EntityModel;
+    using Container = Intersoft.AppFramework.Container;
 
     public partial class TableLayout : EntityBase
     {

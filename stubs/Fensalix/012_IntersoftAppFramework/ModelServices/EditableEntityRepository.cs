@@ -55,6 +55,19 @@ namespace Intersoft.AppFramework.ModelServices
             return new SelectResult<T>(items);
         }
 
+        /// <summary>The entity with that key, asking the server to expand the named related entities.</summary>
+        public virtual async Task<T> GetSingleAsync(TKey key, params string[] includes)
+        {
+            if (includes == null || includes.Length == 0)
+                return await GetSingleAsync(key);
+            RestRequest request = new RestRequest(ResourceName + "/" + Uri.EscapeDataString(Convert.ToString(key)), HttpMethod.Get);
+            request.AddParameter("$expand", string.Join(",", includes));
+            IRestResponse<T> response = await ExecuteAsync<T>(request);
+            if (response.ErrorException != null)
+                OnError(response.ErrorException, DataAction.Select);
+            return response.Data == null ? null : FinalizeEntities(new IEntity[] { response.Data }).OfType<T>().FirstOrDefault();
+        }
+
         public virtual async Task<T> GetSingleAsync(TKey key)
         {
             IRestResponse<T> response = await ExecuteAsync<T>(new RestRequest(ResourceName + "/" + Uri.EscapeDataString(Convert.ToString(key)), HttpMethod.Get));

@@ -72,6 +72,10 @@ namespace Intersoft.AppFramework.ModelServices
         {
         }
 
+        /// <summary>
+        /// Writes the inserted/updated entities as pending changes and the deleted ones as pending deletes (their rows
+        /// stay, flagged deleted, hidden from reads, until the next synchronization has sent the delete to the server).
+        /// </summary>
         public virtual async Task<ISaveResult> SaveChangesAsync()
         {
             List<T> saved = _changes.SavedItems;
@@ -79,19 +83,20 @@ namespace Intersoft.AppFramework.ModelServices
             _changes.Clear();
             foreach (T item in saved)
                 UpdateSyncTimestamp(item);
+            foreach (T item in deleted)
+            {
+                if (item.EntityAspect != null)
+                    item.EntityAspect.EntityState = EntityState.Deleted;
+            }
 
+            List<IEntity> changed = saved.Cast<IEntity>().Concat(deleted.Cast<IEntity>()).ToList();
             try
             {
-                await Task.Run(() =>
-                {
-                    LocalDataRepository.CommitChanges(null, saved, Intersoft.AppFramework.Models.ModifiedState.Modified);
-                    LocalDataRepository.CommitChanges(null, deleted, Intersoft.AppFramework.Models.ModifiedState.Deleted);
-                    LocalDataRepository.Remove(deleted);
-                });
+                await LocalDataRepository.SaveChangesAsync(changed, SqliteConflictResolution.InsertOrReplace);
             }
             catch (SQLiteSaveException exception)
             {
-                OnSQLSaveError(exception, saved.Cast<IEntity>().ToList());
+                OnSQLSaveError(exception, changed);
                 return new Intersoft.AppFramework.Models.SaveResult { Entities = saved.Cast<IEntity>().ToList(), Errors = new EntityServerError { ErrorMessage = exception.Message } };
             }
             return new Intersoft.AppFramework.Models.SaveResult { Entities = saved.Cast<IEntity>().ToList() };

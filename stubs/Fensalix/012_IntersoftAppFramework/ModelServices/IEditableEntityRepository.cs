@@ -15,5 +15,6 @@ namespace Intersoft.AppFramework.ModelServices
     public interface IEditableEntityRepository<T, TKey> : IEditableEntityRepository<T>
     {
         Task<T> GetSingleAsync(TKey key);
+        Task<T> GetSingleAsync(TKey key, params string[] includes);
     }
 }

@@ -13,12 +13,19 @@ namespace Intersoft.AppFramework.ModelServices
         Task<ISynchronizationResult> SynchronizeData(IEnumerable items, SynchronizationInfo info);
 
         /// <summary>Runs one page of a paged channel: the stored commits are sent, and the server answers with page syncInfo.PageIndex.</summary>
-        Task<ISynchronizationResult> SynchronizeDataAsync(string channelName, int pageSize, IEnumerable commits, SynchronizationInfo syncInfo,
+        /// <remarks>
+        /// When the answer holds only part of the data (its PagedEntities, or a TotalItemCount above what came), the pages
+        /// still to fetch are planned (SmartPagingPlan): IdReferences gets one entry per page, the first answer's included,
+        /// and the SynchronizationService fetches the others one by one.
+        /// </remarks>
+        async Task<ISynchronizationResult> SynchronizeDataAsync(string channelName, int pageSize, IEnumerable commits, SynchronizationInfo syncInfo,
             LocalTypeQueryDefinition queryDefinition, IDictionary<string, string> optionalParameters)
         {
             syncInfo.ChannelName = channelName;
             syncInfo.PageSize = pageSize;
-            return SynchronizeData(commits, syncInfo);
+            ISynchronizationResult result = await SynchronizeData(commits, syncInfo);
+            SmartPagingPlan.Attach(result, syncInfo);
+            return result;
         }
 
         /// <summary>Runs an unpaged channel: sends the pending changes and receives what changed on the server.</summary>

@@ -26,6 +26,9 @@ namespace Intersoft.AppFramework.ModelServices
 
         public IEntityContainer EntityContainer { get; protected set; }
 
+        /// <summary>Whether list views load the entities page by page as the user scrolls.</summary>
+        public bool EnableIncrementalLoading { get; set; }
+
         /// <summary>When true, GetAllAsync answers from the entity container once it holds entities of T.</summary>
         public bool LoadFromContainerWhenAvailable { get; set; }
 
@@ -84,6 +87,12 @@ namespace Intersoft.AppFramework.ModelServices
         }
 
         /// <summary>The stored entity whose (first) key equals key, or null.</summary>
+        /// <summary>The stored entity with that key; the local store keeps related entities in their own tables, so includes add nothing.</summary>
+        public virtual Task<T> GetSingleAsync(TKey key, params string[] includes)
+        {
+            return GetSingleAsync(key);
+        }
+
         public virtual async Task<T> GetSingleAsync(TKey key)
         {
             ISelectResult<T> all = await GetAllAsync();

@@ -5,7 +5,8 @@ namespace Intersoft.AppFramework.Models
 {
     public interface ISelectResult<T>
     {
-        IEnumerable<T> Items { get; }
+        /// <summary>The items (a list: the app reads Items.Count).</summary>
+        IList<T> Items { get; }
 
         /// <summary>The number of items the query matched (before paging).</summary>
         int ItemCount { get; }

@@ -43,6 +43,33 @@ namespace Intersoft.AppFramework.Models
             return property != null ? property.PropertyType : null;
         }
 
+        private readonly System.Collections.Generic.Dictionary<string, string> errors = new System.Collections.Generic.Dictionary<string, string>();
+
+        /// <summary>Whether an error is set on any property.</summary>
+        public bool HasErrors
+        {
+            get { return errors.Count > 0; }
+        }
+
+        public void SetError(string errorMessage, string propertyName)
+        {
+            errors[propertyName ?? string.Empty] = errorMessage;
+            OnPropertyChanged("HasErrors");
+        }
+
+        public void ClearError(string propertyName)
+        {
+            if (errors.Remove(propertyName ?? string.Empty))
+                OnPropertyChanged("HasErrors");
+        }
+
+        /// <summary>The error set on the property, or null.</summary>
+        public string GetError(string propertyName)
+        {
+            string message;
+            return errors.TryGetValue(propertyName ?? string.Empty, out message) ? message : null;
+        }
+
         Type IPropertyAccessor.GetType(string propertyName) { return GetType(propertyName); }
         bool IPropertyAccessor.HasPropertyAccessor(string propertyName) { return HasPropertyAccessor(propertyName); }
         object IPropertyAccessor.GetValue(string propertyName) { return GetValue(propertyName); }

@@ -4,6 +4,8 @@ namespace Intersoft.AppFramework.Models
     public enum PagingMode
     {
         Static,
-        Dynamic
+        Dynamic,
+        /// <summary>Paged by the server's timestamps, type by type (runs like Static).</summary>
+        TimeStamp
     }
 }

@@ -18,11 +18,11 @@ namespace Intersoft.AppFramework.Models
 
         public SelectResult(IEnumerable<T> items, int itemCount)
         {
-            Items = items ?? new List<T>();
+            Items = items != null ? new List<T>(items) : new List<T>();
             ItemCount = itemCount;
         }
 
-        public IEnumerable<T> Items { get; set; }
+        public IList<T> Items { get; set; }
         public int ItemCount { get; set; }
     }
 }

@@ -294,7 +294,7 @@ namespace Intersoft.AppFramework.Services
 
         private SynchronizationInfo PrepareSynchronizationInfo(SynchronizationChannel synchronizationChannel, UserSyncInfo userSyncInfo, ChannelSyncInfo channelSyncInfo, bool fetching)
         {
-            return new SynchronizationInfo
+            SynchronizationInfo info = new SynchronizationInfo
             {
                 ChannelName = synchronizationChannel.Name,
                 UserId = userSyncInfo.UserId,
@@ -304,7 +304,16 @@ namespace Intersoft.AppFramework.Services
                 LastSyncDate = channelSyncInfo.LastServerSyncingDate,
                 ReturnSavedEntities = synchronizationChannel.ReturnSavedEntities
             };
+            // The fetch's info is where its smart paging plan is kept (InternalTag), for GetEntitiesFromSmartPagingAsync.
+            if (fetching)
+            {
+                lock (_fetchInfos)
+                    _fetchInfos[synchronizationChannel.Name] = info;
+            }
+            return info;
         }
+
+        private readonly Dictionary<string, SynchronizationInfo> _fetchInfos = new Dictionary<string, SynchronizationInfo>();
 
         #endregion
 
@@ -521,10 +530,82 @@ namespace Intersoft.AppFramework.Services
             StoreSynchronizationInfoAsync(synchronizationInfo).GetAwaiter().GetResult();
         }
 
-        /// <summary>Further pages of a smart-paged channel; the stand-in's server sends all pages in the first answer, so there are none.</summary>
-        private Task<List<object>> GetEntitiesFromSmartPagingAsync(SynchronizationChannel synchronizationChannel, LocalTypeQueryDefinition queryDefinition)
+        /// <summary>
+        /// The next page of a smart-paged (PagingMode.Dynamic) channel, as planned from its first answer (SmartPagingPlan);
+        /// null when no page is left (or in the other paging modes, which page type by type themselves). With a GET call
+        /// type the page's entities come back (and are stored here); otherwise the page's answer as JSON bytes, which the
+        /// caller parses with the channel's PrepareSynchronizationResult and stores.
+        /// </summary>
+        private async Task<List<object>> GetEntitiesFromSmartPagingAsync(SynchronizationChannel synchronizationChannel, LocalTypeQueryDefinition queryDefinition)
         {
-            return Task.FromResult<List<object>>(null);
+            if (PagingMode != PagingMode.Dynamic)
+                return null;
+
+            SynchronizationInfo info;
+            lock (_fetchInfos)
+                _fetchInfos.TryGetValue(synchronizationChannel.Name, out info);
+            SmartPagingPlan plan = info != null ? info.InternalTag as SmartPagingPlan : null;
+            SmartPagingPlan.Page page = plan != null ? plan.Next() : null;
+            if (page == null)
+                return null;
+
+            SynchronizationInfo pageInfo = new SynchronizationInfo
+            {
+                ChannelName = info.ChannelName,
+                UserId = info.UserId,
+                Tag = info.Tag,
+                LastSyncDate = info.LastSyncDate,
+                IncludeLastSyncDateRecords = info.IncludeLastSyncDateRecords,
+                Mode = SynchronizationMode.FromServer.ToString(),
+                SyncTypes = page.SyncType != null ? new List<string> { page.SyncType } : info.SyncTypes,
+                PageIndex = page.PageIndex,
+                PageSize = info.PageSize,
+                ReturnSavedEntities = info.ReturnSavedEntities
+            };
+
+            ISynchronizationResult result = await SynchronizationRepository.SynchronizeData(new List<IEntity>(), pageInfo);
+            if (result == null)
+                throw new SynchronizationException(synchronizationChannel.Name + " channel : page " + page.PageIndex + " of "
+                    + (page.SyncType ?? string.Join(",", info.SyncTypes ?? new List<string>())) + " could not be fetched.", null);
+
+            List<object> fetched = result.FetchedEntities ?? new List<object>();
+            Request request = synchronizationChannel.Request;
+            if (request != null && request.ExtendedSettings != null && request.ExtendedSettings.Contains("CallType")
+                && request.ExtendedSettings["CallType"] == "GET" && request.Method != RequestMethod.POST)
+            {
+                if (fetched.Count > 0)
+                    LocalDataRepository.Commit(SynchronizationTypes, fetched);
+                return fetched;
+            }
+            return new List<object> { System.Text.Encoding.UTF8.GetBytes(SerializePage(result)) };
+        }
+
+        /// <summary>A page's answer as the server's JSON: each fetched entity carries its "$type" (full type name).</summary>
+        private static string SerializePage(ISynchronizationResult result)
+        {
+            Newtonsoft.Json.JsonSerializer serializer = Newtonsoft.Json.JsonSerializer.Create(new Newtonsoft.Json.JsonSerializerSettings
+            {
+                ReferenceLoopHandling = Newtonsoft.Json.ReferenceLoopHandling.Ignore
+            });
+            Newtonsoft.Json.Linq.JArray entities = new Newtonsoft.Json.Linq.JArray();
+            foreach (object entity in result.FetchedEntities ?? new List<object>())
+            {
+                if (entity == null)
+                    continue;
+                Newtonsoft.Json.Linq.JObject item = Newtonsoft.Json.Linq.JObject.FromObject(entity, serializer);
+                item.AddFirst(new Newtonsoft.Json.Linq.JProperty("$type", entity.GetType().FullName));
+                entities.Add(item);
+            }
+            Newtonsoft.Json.Linq.JObject page = new Newtonsoft.Json.Linq.JObject
+            {
+                ["FetchedEntities"] = entities,
+                ["TotalItemCount"] = result.TotalItemCount,
+                ["LastSyncingDate"] = result.LastSyncingDate,
+                ["LastSyncedDate"] = result.LastSyncedDate,
+                ["LastSavingDate"] = result.LastSavingDate,
+                ["LastSavedDate"] = result.LastSavedDate
+            };
+            return page.ToString(Newtonsoft.Json.Formatting.None);
         }
 
         /// <summary>Adds the channel's types to the query definition, so the server is asked for those only.</summary>

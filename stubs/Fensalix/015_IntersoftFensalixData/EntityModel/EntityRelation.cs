@@ -8,18 +8,19 @@ namespace Intersoft.Fensalix.Data.EntityModel
     public class EntityRelation
     {
         public EntityRelation(string name,
-            Type principalType, EntityProperty[] principalKeyProperties, Multiplicity principalMultiplicity, NavigationEntityProperty principalNavigationProperty,
-            Type dependentType, EntityProperty[] dependentKeyProperties, Multiplicity dependentMultiplicity, NavigationEntityProperty dependentNavigationProperty)
+            Type principalType, EntityProperty[] principalKeyProperties, Multiplicity principalMultiplicity, EntityProperty principalNavigationProperty,
+            Type dependentType, EntityProperty[] dependentKeyProperties, Multiplicity dependentMultiplicity, EntityProperty dependentNavigationProperty)
         {
             Name = name;
             PrincipalType = principalType;
             PrincipalKeyProperties = ToData(principalKeyProperties);
             PrincipalMultiplicity = principalMultiplicity;
-            PrincipalNavigationProperty = principalNavigationProperty;
+            // The app's entity classes declare their metadata fields as EntityProperty.
+            PrincipalNavigationProperty = principalNavigationProperty as NavigationEntityProperty;
             DependentType = dependentType;
             DependentKeyProperties = ToData(dependentKeyProperties);
             DependentMultiplicity = dependentMultiplicity;
-            DependentNavigationProperty = dependentNavigationProperty;
+            DependentNavigationProperty = dependentNavigationProperty as NavigationEntityProperty;
         }
 
         public string Name { get; private set; }

@@ -5,6 +5,7 @@ namespace Intersoft.Fensalix.Data.EntityModel
     {
         One,
         ZeroOrOne,
-        ZeroOrMore
+        ZeroOrMore,
+        Many
     }
 }

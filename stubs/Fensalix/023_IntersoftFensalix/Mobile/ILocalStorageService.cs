@@ -11,5 +11,9 @@ namespace Intersoft.Fensalix.Mobile
         Task WriteFileAsync(byte[] data, string fileName, LocalFolderKind folder);
         Task WriteTextFileAsync(string text, string fileName, LocalFolderKind folder);
         Task DeleteFileAsync(string fileName, LocalFolderKind folder);
+        Task WriteTextFileAsync(string text, string fileName, LocalFolderKind folder, FileWriteMode mode);
+
+        /// <summary>The files of the folder whose names match the pattern (a name, or wildcards * and ?).</summary>
+        Task<System.Collections.Generic.IEnumerable<LocalFileInfo>> GetFilesAsync(string searchPattern, LocalFolderKind folder);
     }
 }

@@ -33,6 +33,12 @@ namespace Intersoft.Fensalix.Mobile
         public List<string> BccRecipients { get; private set; }
         public IEnumerable<MailAttachment> Attachments { get; set; }
 
+        public void AddCcRecipient(string address)
+        {
+            if (!string.IsNullOrEmpty(address))
+                CcRecipients.Add(address);
+        }
+
         public void AddToRecipient(string address)
         {
             if (!string.IsNullOrEmpty(address))

@@ -14,6 +14,9 @@ namespace Intersoft.Fensalix
         public ApplicationServiceBase(IApplicationContext context)
         {
             this.context = context;
+            // The presenters the view models ask for by kind; the platform registers the presenters themselves.
+            if (!ServiceProvider.HasService<IPresenterService>())
+                ServiceProvider.AddService<IPresenterService, PresenterService>();
         }
 
         public bool IsStarted { get; private set; }

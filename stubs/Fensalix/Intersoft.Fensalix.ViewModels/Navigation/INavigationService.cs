@@ -10,5 +10,30 @@ namespace Intersoft.Fensalix
         Task<NavigationResult> NavigateAsync(NavigationTarget target);
         void Close();
         void Close(NavigationResult result);
+
+        // The generic forms the view models call (also NavigationServiceExtensions, for receivers typed as a class).
+        bool Navigate<TViewModel>()
+            where TViewModel : class, IViewModel
+        {
+            return Navigate(new NavigationTarget(typeof(TViewModel)));
+        }
+
+        bool Navigate<TViewModel>(NavigationParameter parameter)
+            where TViewModel : class, IViewModel
+        {
+            return Navigate(new NavigationTarget(typeof(TViewModel), parameter));
+        }
+
+        Task<NavigationResult> NavigateAsync<TViewModel>()
+            where TViewModel : class, IViewModel
+        {
+            return NavigateAsync(new NavigationTarget(typeof(TViewModel)));
+        }
+
+        Task<NavigationResult> NavigateAsync<TViewModel>(NavigationParameter parameter)
+            where TViewModel : class, IViewModel
+        {
+            return NavigateAsync(new NavigationTarget(typeof(TViewModel), parameter));
+        }
     }
 }

@@ -17,6 +17,9 @@ namespace Intersoft.Fensalix
         public ModalTransitionStyle ModalTransitionStyle { get; set; }
         public NavigationTargetKind NavigationTargetKind { get; set; }
 
+        /// <summary>When true, the platform makes sure the target is shown inside a navigation context (a stack it can go back in).</summary>
+        public bool EnsureNavigationContext { get; set; }
+
         /// <summary>Platform flags (a Dictionary&lt;string, object&gt;; the Android side casts it).</summary>
         public IDictionary<string, object> Flags { get; set; }
 

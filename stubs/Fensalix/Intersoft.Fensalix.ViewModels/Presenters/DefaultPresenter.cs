@@ -9,7 +9,7 @@ namespace Intersoft.Fensalix
     /// toasts and busy indicators show nothing; questions answer the cancel (or first) action;
     /// dialogs keep the last one shown so Dismiss can close it.
     /// </summary>
-    public class DefaultPresenter : IMessagePresenter, IActionPresenter, IToastPresenter, IActivityPresenter, IDialogPresenter
+    public class DefaultPresenter : IMessagePresenter, IActionPresenter, IToastPresenter, IActivityPresenter, IDialogPresenter, Intersoft.Fensalix.UI.Core.IBannerPresenter
     {
         public void Show(string message) { }
         public void Show(string message, string title) { }
@@ -23,7 +23,27 @@ namespace Intersoft.Fensalix
         public void Show(string text, ActivityStyle style) { }
         public void Hide() { }
         public void SetOwner(object owner) { }
-        public void Show(NavigationTarget target, DialogOptions options, Action<DialogResult> callback) { }
-        public void Dismiss() { }
+        public void Show(Intersoft.Fensalix.UI.Core.BannerPresenterOptions options, string message) { }
+        public void Hide(Intersoft.Fensalix.UI.Core.BannerPresenterOptions options) { }
+
+        private NavigationTarget _dialogTarget;
+        private Action<DialogResult> _dialogCallback;
+
+        /// <summary>Keeps the dialog (nothing is shown); Dismiss closes it.</summary>
+        public void Show(NavigationTarget target, DialogOptions options, Action<DialogResult> callback)
+        {
+            _dialogTarget = target;
+            _dialogCallback = callback;
+        }
+
+        /// <summary>Closes the kept dialog: its callback gets a dismissed result (Cancel, no view model).</summary>
+        public void Dismiss()
+        {
+            Action<DialogResult> callback = _dialogCallback;
+            _dialogCallback = null;
+            _dialogTarget = null;
+            if (callback != null)
+                callback(new DialogResult(DialogButton.Cancel, null) { IsDismissed = true });
+        }
     }
 }

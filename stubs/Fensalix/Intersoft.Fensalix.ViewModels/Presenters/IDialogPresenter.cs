@@ -1,12 +1,44 @@
 // Stand-in for the Fensalix framework's dialog presenter interface: written from its callers.
 using System;
+using System.Threading.Tasks;
 
 namespace Intersoft.Fensalix
 {
-    /// <summary>Shows a view model in a dialog and calls back with the button that closed it.</summary>
+    /// <summary>
+    /// Shows a view model in a dialog and calls back with the button that closed it. A platform presenter implements
+    /// Show(NavigationTarget, ...) and Dismiss; the generic and awaitable forms the view models call are built on them.
+    /// </summary>
     public interface IDialogPresenter
     {
         void Show(NavigationTarget target, DialogOptions options, Action<DialogResult> callback);
         void Dismiss();
+
+        void Show<TViewModel>(DialogOptions options, Action<DialogResult> callback)
+        {
+            Show(new NavigationTarget(typeof(TViewModel)), options, callback);
+        }
+
+        void Show<TViewModel>(NavigationParameter parameter, DialogOptions options, Action<DialogResult> callback)
+        {
+            Show(new NavigationTarget(typeof(TViewModel), parameter), options, callback);
+        }
+
+        /// <summary>Shows the dialog and completes with the result it closed with.</summary>
+        Task<DialogResult> ShowAsync(NavigationTarget target, DialogOptions options)
+        {
+            var completion = new TaskCompletionSource<DialogResult>();
+            Show(target, options, result => completion.TrySetResult(result));
+            return completion.Task;
+        }
+
+        Task<DialogResult> ShowAsync<TViewModel>(DialogOptions options)
+        {
+            return ShowAsync(new NavigationTarget(typeof(TViewModel)), options);
+        }
+
+        Task<DialogResult> ShowAsync<TViewModel>(NavigationParameter parameter, DialogOptions options)
+        {
+            return ShowAsync(new NavigationTarget(typeof(TViewModel), parameter), options);
+        }
     }
 }

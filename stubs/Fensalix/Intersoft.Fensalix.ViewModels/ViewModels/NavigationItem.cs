@@ -1,5 +1,6 @@
 // Stand-in for the Fensalix framework's NavigationItem (an entry of a navigation or tab list): written from its callers (namespace Intersoft.Fensalix: 014 names it Intersoft.Fensalix.NavigationItem).
 using System;
+using System.Windows.Input;
 
 namespace Intersoft.Fensalix
 {
@@ -23,8 +24,17 @@ namespace Intersoft.Fensalix
             Target = target;
         }
 
-        public string Title { get; set; }
-        public string Group { get; set; }
+        /// <summary>Runs when the item is selected (in addition to, or instead of, navigating to Target).</summary>
+        public NavigationItem(string title, string group, ICommand command)
+        {
+            Title = title;
+            Group = group;
+            Command = command;
+        }
+
+        public virtual string Title { get; set; }
+        public virtual string Group { get; set; }
+        public ICommand Command { get; set; }
         public string Detail { get; set; }
         public string Image { get; set; }
         public NavigationTarget Target { get; set; }

@@ -55,6 +55,55 @@ namespace Intersoft.Fensalix.ViewModels
             return Intersoft.AppFramework.Container.Current.CanResolve<T>() ? Intersoft.AppFramework.Container.Current.Resolve<T>() : ServiceProvider.GetService<T>();
         }
 
+        /// <summary>The app's localized strings: the registered ILocalizationService's resource; without one, each key reads as itself.</summary>
+        public IObservableResource Resources
+        {
+            get
+            {
+                ILocalizationService localization = GetService<ILocalizationService>();
+                IObservableResource resource = localization != null ? localization.GetResource() : null;
+                return resource ?? KeyResource.Instance;
+            }
+        }
+
+        /// <summary>The logger of this view model's type (the registered ILogService's), or one writing to the framework log.</summary>
+        protected ILog Logger
+        {
+            get
+            {
+                ILogService logService = GetService<ILogService>();
+                return (logService != null ? logService.GetLogger(GetType()) : null) ?? new Intersoft.Fensalix.Logging.Logger(GetType().Name);
+            }
+        }
+
+        /// <summary>The platform's mobile services (storage, mail, browser, ...).</summary>
+        public IMobileService MobileService
+        {
+            get { return GetService<IMobileService>(); }
+        }
+
+        /// <summary>Runs work on the UI or a background thread through the platform's view service.</summary>
+        protected IViewService ViewService
+        {
+            get { return GetService<IViewService>(); }
+        }
+
+        /// <summary>Raises PropertyChanged for the named property (for callers outside the view model).</summary>
+        public void RaisePropertyChange(string propertyName)
+        {
+            OnPropertyChanged(propertyName);
+        }
+
+        private class KeyResource : IObservableResource
+        {
+            public static readonly KeyResource Instance = new KeyResource();
+
+            public string GetString(string name)
+            {
+                return name;
+            }
+        }
+
         public virtual void Navigated(NavigatedParameter parameter)
         {
         }

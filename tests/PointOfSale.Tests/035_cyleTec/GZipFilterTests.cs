@@ -1,17 +1,14 @@
 using System.Linq;
-using System.Text;
-using cyleTec.Converters;
-using cyleTec.DomainModels.Commerce;
 using cyleTec.Infrastructure;
 using Intersoft.Fensalix.RestClient;
 using Xunit;
 
 namespace PointOfSale.Tests
 {
-    public class CyleTecInfrastructureTests
+    public class GZipFilterTests
     {
         [Fact]
-        public void GZipFilters_RequestBodyIsSentCompressed_AndAGzipAnswerIsReadBack()
+        public void RequestBodyIsSentGzipped_AndAGzipAnswerIsReadBack()
         {
             var request = new RestRequest("/data/cyleTecData/Orders", HttpMethod.Post);
             request.AddParameter("application/json", "{\"Name\":\"Nasi Goreng\"}", RequestParameterType.RequestBody);
@@ -27,22 +24,6 @@ namespace PointOfSale.Tests
             new GZipResponseFilter().Filter(response);
 
             Assert.Equal("{\"Name\":\"Nasi Goreng\"}", response.Content);
-        }
-
-        [Fact]
-        public void CurrencyFormatConverter_PrintsRupiahWithIndonesianGroupingAndTheSignBeforeTheSymbol()
-        {
-            CurrencyFormatConverter.CurrencyFormatModel = new CurrencyFormatModel("Rp", "#,0");
-            try
-            {
-                string text = new CurrencyFormatConverter().Convert(-15000m, false, true);
-
-                Assert.Equal("-Rp 15.000", text);
-            }
-            finally
-            {
-                CurrencyFormatConverter.CurrencyFormatModel = null;
-            }
         }
     }
 }

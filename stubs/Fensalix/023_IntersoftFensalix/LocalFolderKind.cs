@@ -1,5 +1,5 @@
 // Stand-in for the Fensalix framework's LocalFolderKind: written from its callers.
-namespace Intersoft.Fensalix.Mobile
+namespace Intersoft.Fensalix
 {
     public enum LocalFolderKind
     {

@@ -1,0 +1,34 @@
+using System;
+using System.Globalization;
+using Intersoft.Fensalix;
+
+namespace cyleTec.Converters
+{
+    /// <summary>
+    /// Shows a date with its year (e.g. "05 Mar 2026"): format "dd MMM yyyy". A value that is no date (null included) shows as empty text.
+    /// </summary>
+    public class DateYearConverter : IValueConverter
+    {
+        public const string Format = "dd MMM yyyy";
+
+        public object Convert(object value)
+        {
+            return Convert(value, typeof(string), null, CultureInfo.CurrentCulture);
+        }
+
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            if (value is DateTime)
+                return ((DateTime)value).ToString(Format, culture ?? CultureInfo.CurrentCulture);
+            if (value is DateTimeOffset)
+                return ((DateTimeOffset)value).ToString(Format, culture ?? CultureInfo.CurrentCulture);
+
+            return string.Empty;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

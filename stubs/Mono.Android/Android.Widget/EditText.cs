@@ -1,0 +1,21 @@
+// Stand-in for the Android host's android.widget.EditText (Mono.Android): plain, a TextView that keeps what is typed into it.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+
+namespace Android.Widget {
+	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
+	public partial class EditText : TextView {
+		public EditText (Context context) : base (context) { }
+
+		public EditText (Context context, IAttributeSet attrs) : base (context, attrs) { }
+
+		public EditText (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+
+		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public void SetSelection (int index) { SelectionStart = index; }
+		public int SelectionStart { get; private set; }
+	}
+}
