@@ -3,7 +3,7 @@ using cyleTec.Forms.ViewModels;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Forms;
 
-namespace cyleTec.Forms
+namespace cyleTec.Models
 {
 	/// <summary>
 	/// Settings form listing store, device, peripheral, app and POS details; all fields are

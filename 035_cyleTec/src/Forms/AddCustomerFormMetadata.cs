@@ -6,7 +6,7 @@ using Intersoft.Fensalix;
 
 
 
-namespace cyleTec.Forms
+namespace cyleTec.Models
 {
     /// <summary>
     /// Customer picker for an order, with a button to create a customer when none fits.

@@ -2,7 +2,7 @@ using Intersoft.Fensalix.Forms;
 using Intersoft.Fensalix;
 using cyleTec.Forms.ViewModels;
 
-namespace cyleTec.Forms
+namespace cyleTec.Models
 {
     /// <summary>
     /// Form for adding a kitchen display reached over the network by IP address and port.

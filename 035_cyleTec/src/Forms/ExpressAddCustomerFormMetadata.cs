@@ -5,7 +5,7 @@ using Intersoft.Fensalix;
 using cyleTec.Forms.ViewModels;
 using cyleTec.ViewModels;
 
-namespace cyleTec.Forms
+namespace cyleTec.Models
 {
     /// <summary>
     /// Checkout and restaurant options for an order; each section's visibility is driven by a

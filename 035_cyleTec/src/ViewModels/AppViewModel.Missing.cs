@@ -7,6 +7,8 @@
 // state that other view models set and read (screens visible, devices picked, the hosting view models).
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Utilities;
 using Intersoft.Fensalix;
@@ -236,6 +238,71 @@ namespace cyleTec.ViewModels
                 _pointOfOrderDevices = value;
                 OnPropertyChanged("PointOfOrderDevices");
             }
+        }
+
+
+        public bool IsLoadingData { get; set; }
+        public bool IsShowingScheduledOrder { get; set; }
+        public CyleTecPayDialogViewModel ActiveCyleTecPayDialogViewModel { get; set; }
+        public cyleTec.Services.DownloadContext InventoryWebviewDownloadContext { get; set; }
+
+        /// <summary>The task notification store, as registered in the container.</summary>
+        public cyleTec.ModelServices.ITaskNotificationRepository TaskNotificationRepository
+        {
+            get { return Intersoft.AppFramework.Container.Current.Resolve<cyleTec.ModelServices.ITaskNotificationRepository>(); }
+        }
+
+        // Printer jobs: the pieces open a batch, print into it and send it with the paper cut (AppViewModel.12.cs:99).
+        public void StartPrintBatch(PeripheralDevice printerDevice)
+        {
+            PrinterService.StartBatch(printerDevice);
+        }
+
+        public void PrintBatchData(PeripheralDevice printerDevice)
+        {
+            PrinterService.EndBatch(printerDevice);
+        }
+
+        public void FeedAndPartialCutPaper(PeripheralDevice printerDevice)
+        {
+            PrinterService.FeedAndPartialCutPaper(printerDevice);
+        }
+
+        public async Task<bool> ConnectPrinterAsync(PeripheralDevice printerDevice, bool autoRetry = false)
+        {
+            if (printerDevice == null)
+                return false;
+            return await PrinterService.ConnectAsync(printerDevice, autoRetry);
+        }
+
+        /// <summary>
+        /// Disconnects the printer. The callers pass one or two flags whose meaning no first-commit file shows;
+        /// they are taken and the printer is disconnected in every case.
+        /// </summary>
+        public async Task<bool> DisconnectPrinterAsync(PeripheralDevice printerDevice, bool flag1 = false, bool flag2 = true)
+        {
+            if (printerDevice == null)
+                return false;
+            return await PrinterService.DisconnectAsync(printerDevice);
+        }
+
+
+        /// <summary>
+        /// The printer that prints receipts: the first configured printer peripheral whose printer type
+        /// includes receipts ("receipt", "all", "kitchen_receipt", "order_receipt", "label_receipt", the
+        /// printer types the pieces test). With useOptionalPrinter, any printer stands in when none does.
+        /// Written like GetNfcCardReader (AppViewModel.cs).
+        /// </summary>
+        public Peripheral GetReceiptPrinter(bool useOptionalPrinter = false)
+        {
+            if (Peripherals == null)
+                return null;
+            var printers = Peripherals.Values.OfType<Peripheral>().Where(p => p.Type == "printer").ToList();
+            var receiptTypes = new[] { "receipt", "all", "kitchen_receipt", "order_receipt", "label_receipt" };
+            var receiptPrinter = printers.FirstOrDefault(p => p.PropertiesModel != null && receiptTypes.Contains(p.PropertiesModel.PrinterType));
+            if (receiptPrinter == null && useOptionalPrinter)
+                receiptPrinter = printers.FirstOrDefault();
+            return receiptPrinter;
         }
 
         /// <summary>Raises PropertyChanged for a property of the app view model (the screens listen to it).</summary>

@@ -1,6 +1,8 @@
 // Written for the build (h35vm): OrderViewModel.cs declares these backing fields, and the other pieces and the
 // binding providers use the properties, but no first-commit piece holds the properties. Each keeps its field
 // and raises PropertyChanged, like the pieces' own properties (OrderViewModel.5.cs).
+// Also written from their callers: the submit/editing flags the pieces set and test, and the can-execute
+// predicates of the customer and note commands (OrderViewModel.5.cs:146-156): enabled when the order has one.
 using System;
 using System.Collections.Generic;
 using cyleTec.DomainModels.Commerce;
@@ -137,6 +139,21 @@ namespace cyleTec.ViewModels
                 _discountCode = value;
                 OnPropertyChanged("DiscountCode");
             }
+        }
+
+        /// <summary>Set while a submit started from the cart is running (OrderViewModel.11/.12/.Submit).</summary>
+        public bool ExecuteSubmitClicked { get; set; }
+
+        public bool IsEditing { get; set; }
+
+        public bool CanExecuteRemoveCustomer(object parameter)
+        {
+            return Order != null && (Order.Customer != null || Order.CustomerId.HasValue);
+        }
+
+        public bool CanExecuteRemoveNote(object parameter)
+        {
+            return Order != null && !string.IsNullOrEmpty(Order.Notes);
         }
     }
 }

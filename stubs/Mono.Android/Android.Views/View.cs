@@ -57,6 +57,9 @@ namespace Android.Views {
 
 		public virtual T FindViewById<T> (int id) where T : View { return Id == id ? this as T : null; }
 		public View FindViewById (int id) { return FindViewById<View> (id); } // handr3
+		protected virtual void OnFocusChanged (bool gainFocus, FocusSearchDirection direction, Android.Graphics.Rect previouslyFocusedRect) { } // handr3
+		public virtual bool OnKeyDown (Keycode keyCode, KeyEvent e) { return false; } // handr3
+		protected static int[] MergeDrawableStates (int[] baseState, int[] additionalState) { System.Array.Copy (additionalState, 0, baseState, baseState.Length - additionalState.Length, additionalState.Length); return baseState; } // handr3
 
 		public virtual IViewParent Parent { get; internal set; }
 

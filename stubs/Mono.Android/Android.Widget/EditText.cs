@@ -15,6 +15,9 @@ namespace Android.Widget {
 
 		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		// An EditText's text is never null (getText() hands back an empty Editable).
+		public override string Text { get { return base.Text ?? string.Empty; } set { base.Text = value; } }
+
 		public void SetSelection (int index) { SelectionStart = index; }
 		public int SelectionStart { get; private set; }
 	}

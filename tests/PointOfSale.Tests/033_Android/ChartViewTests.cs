@@ -1,7 +1,7 @@
 using System.Linq;
 using Android.App;
 using Intersoft.Fensalix.UI.DataVisualization;
-using Intersoft.Fensalix.UI.DataVisualization.Android;
+using ChartView = Intersoft.Fensalix.UI.DataVisualization.Android.ChartView;
 using Xunit;
 
 namespace PointOfSale.Tests

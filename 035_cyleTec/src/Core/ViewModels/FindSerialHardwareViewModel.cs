@@ -279,7 +279,7 @@ namespace cyleTec.Core.ViewModels
                             List<cyleTec.DomainModels.Commerce.ProductType> productTypes = new List<ProductType>();
                             foreach (var productType in SelectedProductTypes)
                             {
-                                var cloneProductType = productType.Clone();
+                                var cloneProductType = (ProductType)productType.Clone();
                                 productTypes.Add(cloneProductType);
                             }
                             pp.PrinterProductTypes = productTypes;

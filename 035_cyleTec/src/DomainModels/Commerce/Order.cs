@@ -1417,7 +1417,7 @@ namespace cyleTec.DomainModels.Commerce {
         /// Cloning an order always brings its line items along. Each cloned line is pointed at the
         /// new order, so the copy owns its own details and the source order's list is not touched.
         /// </summary>
-        public override EntityBase Clone()
+        public override Order Clone()
         {
             // The order is cloned before the details so that there is a target to attach them to.
             var newOrder = CloneOrder();

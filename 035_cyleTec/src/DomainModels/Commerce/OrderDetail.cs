@@ -25,7 +25,7 @@ namespace cyleTec.DomainModels.Commerce
     /// come first, followed by transient, non-serialised properties that hold display, kitchen,
     /// promotion and refund state.
     /// </summary>
-    public class OrderDetail : EntityBase
+    public partial class OrderDetail : EntityBase
     {
         #region Constructors
 

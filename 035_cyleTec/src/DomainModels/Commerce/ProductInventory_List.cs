@@ -1,6 +1,7 @@
 using System;
 using Intersoft.Fensalix.Data.ComponentModel;
 using Intersoft.Fensalix.Data.EntityModel;
+using Intersoft.Fensalix.Data;
 
 namespace cyleTec.DomainModels.Commerce {
     #region Metadata

@@ -1,5 +1,6 @@
 using Intersoft.Fensalix.Data.ComponentModel;
 using Intersoft.Fensalix.Data.EntityModel;
+using Intersoft.Fensalix.Data;
 using System;
 
 namespace cyleTec.DomainModels.Commerce

@@ -21,6 +21,20 @@ namespace Intersoft.AppFramework.ModelServices
         {
         }
 
+        private bool? _enableDataSynchronization;
+
+        /// <summary>Whether saved changes are meant for the server: the app settings' EnableDataSynchronization unless set here.</summary>
+        public bool EnableDataSynchronization
+        {
+            get
+            {
+                if (_enableDataSynchronization.HasValue)
+                    return _enableDataSynchronization.Value;
+                return !Container.Current.CanResolve<AppSettings>() || Container.Current.Resolve<AppSettings>().EnableDataSynchronization;
+            }
+            set { _enableDataSynchronization = value; }
+        }
+
         /// <summary>The name of the resource on the server that this type synchronizes with.</summary>
         public string ResourceName { get; set; }
 

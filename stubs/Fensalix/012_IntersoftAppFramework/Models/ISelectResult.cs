@@ -6,7 +6,7 @@ namespace Intersoft.AppFramework.Models
     public interface ISelectResult<T>
     {
         /// <summary>The items (a list: the app reads Items.Count).</summary>
-        IList<T> Items { get; }
+        IList<T> Items { get; set; }
 
         /// <summary>The number of items the query matched (before paging).</summary>
         int ItemCount { get; }

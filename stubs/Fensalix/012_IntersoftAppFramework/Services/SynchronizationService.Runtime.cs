@@ -214,8 +214,10 @@ namespace Intersoft.AppFramework.Services
                 case SynchronizationMode.Download:
                     return SynchronizationMode.FromServer;
                 case SynchronizationMode.Upload:
+                case SynchronizationMode.Send:
                     return SynchronizationMode.FromClient;
                 case SynchronizationMode.Sequential:
+                case SynchronizationMode.SendAndReceive:
                     return SynchronizationMode.TwoWay;
                 default:
                     return mode;

@@ -107,12 +107,22 @@ namespace Intersoft.Fensalix.Android.Views
             return (object)Fragment ?? ViewHost;
         }
 
-        string BindingPath(BindingAttribute binding)
+        // The binding attributes ([Binding], [CurrencyEditorMaxValueBinding], ...) all carry Path and SourceType (and maybe Mode).
+        static T Read<T>(Attribute binding, string name)
         {
-            var path = binding != null && !String.IsNullOrEmpty(binding.Path) ? binding.Path : (Property != null ? Property.PropertyPath : null);
+            var property = binding != null ? binding.GetType().GetProperty(name) : null;
+            var value = property != null ? property.GetValue(binding) : null;
+            return value is T ? (T)value : default(T);
+        }
+
+        string BindingPath(Attribute binding)
+        {
+            var path = Read<string>(binding, "Path");
+            if (String.IsNullOrEmpty(path))
+                path = Property != null ? Property.PropertyPath : null;
             if (String.IsNullOrEmpty(path))
                 return null;
-            return binding != null && binding.SourceType == BindingSourceType.ViewModel ? path : "Item." + path;
+            return binding != null && Read<BindingSourceType>(binding, "SourceType") == BindingSourceType.ViewModel ? path : "Item." + path;
         }
 
         public virtual void ApplyBinding()
@@ -143,12 +153,13 @@ namespace Intersoft.Fensalix.Android.Views
             ConfigureBinding(textField, property, GetAttribute<BindingAttribute>());
         }
 
-        protected void ConfigureBinding(TextView textField, BindableProperty property, BindingAttribute binding)
+        protected void ConfigureBinding(TextView textField, BindableProperty property, Attribute binding)
         {
             var path = BindingPath(binding);
             if (path == null)
                 return;
-            var description = new BindingDescription(path, ViewModel, binding != null ? binding.Mode : BindingMode.TwoWay);
+            var mode = binding is BindingAttribute ? ((BindingAttribute)binding).Mode : BindingMode.TwoWay;
+            var description = new BindingDescription(path, ViewModel, mode);
             BindingManager.Register(GetViewContext(), textField.SetBinding(property, description));
         }
 

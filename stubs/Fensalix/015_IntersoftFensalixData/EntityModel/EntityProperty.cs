@@ -15,7 +15,7 @@ namespace Intersoft.Fensalix.Data.EntityModel
         }
 
         public Type EntityType { get; private set; }
-        public string Name { get; private set; }
+        public string Name { get; set; }
         public Type DataType { get; private set; }
         public bool IsNullable { get; private set; }
 

@@ -9,7 +9,11 @@ namespace Intersoft.Fensalix.Mobile
         {
             FullName = fullName;
             Name = System.IO.Path.GetFileName(fullName);
+            if (System.IO.File.Exists(fullName))
+                CreationTime = System.IO.File.GetCreationTime(fullName);
         }
+
+        public System.DateTime CreationTime { get; set; }
 
         public string Name { get; set; }
         public string FullName { get; set; }

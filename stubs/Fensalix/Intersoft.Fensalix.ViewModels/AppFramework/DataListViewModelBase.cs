@@ -39,6 +39,15 @@ namespace Intersoft.AppFramework.ViewModels
             set { _repository = value; }
         }
 
+        /// <summary>When true (the default) the list loads its data when navigated to.</summary>
+        public bool AutoLoadData { get; set; } = true;
+
+        /// <summary>When true the list loads further pages as the view scrolls to its end (LoadDataIncremental).</summary>
+        public bool EnableIncrementalLoading { get; set; }
+
+        /// <summary>When true (the default) the list reloads when a synchronization fetched entities of its type.</summary>
+        public bool EnableDataSynchronization { get; set; } = true;
+
         public bool EnableRefresh { get; set; }
         public bool EnableIncrementalRefresh { get; set; }
 
@@ -67,7 +76,8 @@ namespace Intersoft.AppFramework.ViewModels
         public override void Navigated(NavigatedParameter parameter)
         {
             base.Navigated(parameter);
-            LoadData();
+            if (AutoLoadData)
+                LoadData();
         }
 
         public void LoadData()
@@ -145,7 +155,7 @@ namespace Intersoft.AppFramework.ViewModels
 
         private void OnSynchronized(ISynchronizationResult result)
         {
-            if (result != null && result.FetchedEntities != null && result.FetchedEntities.OfType<T>().Any())
+            if (EnableDataSynchronization && result != null && result.FetchedEntities != null && result.FetchedEntities.OfType<T>().Any())
                 OnDataSynchronized(result);
         }
 

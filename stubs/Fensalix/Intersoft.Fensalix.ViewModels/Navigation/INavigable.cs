@@ -7,5 +7,8 @@ namespace Intersoft.Fensalix
 
         /// <summary>Asked before this view model navigates to the target; false cancels the navigation.</summary>
         bool ShouldNavigate(NavigationTarget target);
+
+        /// <summary>The service this view model navigates with.</summary>
+        INavigationService NavigationService { get; }
     }
 }

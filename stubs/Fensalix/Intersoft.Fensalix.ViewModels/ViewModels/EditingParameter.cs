@@ -16,5 +16,8 @@ namespace Intersoft.Fensalix
 
         public object Item { get; set; }
         public string CustomAction { get; set; }
+
+        /// <summary>Set by the handler when the row should leave its editing (swiped) state.</summary>
+        public bool ShouldEndEditing { get; set; }
     }
 }

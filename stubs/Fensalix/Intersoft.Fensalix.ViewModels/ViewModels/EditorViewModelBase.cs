@@ -45,6 +45,42 @@ namespace Intersoft.Fensalix.ViewModels
         {
         }
 
+        private string _errorMessage;
+
+        /// <summary>True when the last Validate found errors in Item.</summary>
+        public bool HasErrors
+        {
+            get { return !string.IsNullOrEmpty(_errorMessage); }
+        }
+
+        /// <summary>The errors the last Validate found, one per line (null when none).</summary>
+        public string ErrorMessage
+        {
+            get { return _errorMessage; }
+            protected set
+            {
+                _errorMessage = value;
+                OnPropertyChanged("ErrorMessage");
+                OnPropertyChanged("HasErrors");
+            }
+        }
+
+        /// <summary>
+        /// Checks Item's properties against their System.ComponentModel.DataAnnotations attributes (Required, Range,
+        /// StringLength, ...) and keeps the messages in ErrorMessage.
+        /// </summary>
+        public virtual void Validate()
+        {
+            if (Item == null)
+            {
+                ErrorMessage = null;
+                return;
+            }
+            var results = new System.Collections.Generic.List<System.ComponentModel.DataAnnotations.ValidationResult>();
+            System.ComponentModel.DataAnnotations.Validator.TryValidateObject(Item, new System.ComponentModel.DataAnnotations.ValidationContext(Item), results, true);
+            ErrorMessage = results.Count == 0 ? null : string.Join(Environment.NewLine, System.Linq.Enumerable.Select(results, o => o.ErrorMessage));
+        }
+
         public virtual Type FormMetadataType
         {
             get { return null; }

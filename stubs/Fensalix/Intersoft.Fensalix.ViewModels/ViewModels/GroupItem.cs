@@ -1,10 +1,11 @@
 // Stand-in for the Fensalix framework's GroupItem<T> (one group of a grouped list, e.g. from GroupBy): written from its callers.
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace Intersoft.Fensalix
 {
-    public class GroupItem<T> : List<T>
+    public class GroupItem<T> : List<T>, IGroupItem
     {
         public GroupItem()
         {
@@ -20,5 +21,19 @@ namespace Intersoft.Fensalix
 
         /// <summary>The group's key (the GroupBy key when built from a grouping).</summary>
         public object Key { get; set; }
+
+        private string _title;
+
+        /// <summary>The header text: set explicitly, else the key's text.</summary>
+        public virtual string Title
+        {
+            get { return _title ?? (Key != null ? Key.ToString() : null); }
+            set { _title = value; }
+        }
+
+        IList IGroupItem.Items
+        {
+            get { return this; }
+        }
     }
 }

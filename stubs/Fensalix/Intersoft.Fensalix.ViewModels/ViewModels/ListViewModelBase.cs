@@ -1,4 +1,5 @@
 // Stand-in for the Fensalix framework's list view-model base: written from its callers.
+using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
@@ -11,10 +12,11 @@ namespace Intersoft.Fensalix.ViewModels
     /// A list screen: SourceItems hold everything, Items what is shown (SourceItems unless filtered),
     /// SelectedItem/SelectedItems the selection; SelectCommand runs ExecuteSelect.
     /// </summary>
-    public class ListViewModelBase<T> : ViewModelBase
+    public class ListViewModelBase<T> : ViewModelBase, IGroupedSource
     {
         private ICollection<T> _sourceItems;
-        private IEnumerable<T> _items;
+        private ICollection<T> _items;
+        private IEnumerable _groupItems;
         private T _selectedItem;
         private ObservableCollection<T> _selectedItems;
 
@@ -25,6 +27,45 @@ namespace Intersoft.Fensalix.ViewModels
         }
 
         public DelegateCommand SelectCommand { get; set; }
+
+        /// <summary>The command run when an item is picked (the views bind "SelectedCommand"); by default ExecuteSelect, like SelectCommand.</summary>
+        public DelegateCommand SelectedCommand
+        {
+            get { return _selectedCommand ?? SelectCommand; }
+            set { _selectedCommand = value; }
+        }
+
+        private DelegateCommand _selectedCommand;
+        private IEnumerable<T> _filterItems;
+        private bool _isBatchUpdating;
+
+        /// <summary>The items a search picked out of the list (the view shows them while searching).</summary>
+        public IEnumerable<T> FilterItems
+        {
+            get { return _filterItems; }
+            set
+            {
+                if (!ReferenceEquals(_filterItems, value))
+                {
+                    _filterItems = value;
+                    OnPropertyChanged("FilterItems");
+                }
+            }
+        }
+
+        /// <summary>While true the view collects item changes and applies them at once when it turns false.</summary>
+        public bool IsBatchUpdating
+        {
+            get { return _isBatchUpdating; }
+            set
+            {
+                if (_isBatchUpdating != value)
+                {
+                    _isBatchUpdating = value;
+                    OnPropertyChanged("IsBatchUpdating");
+                }
+            }
+        }
         public DelegateCommand RefreshCommand { get; set; }
 
         public ICollection<T> SourceItems
@@ -41,7 +82,8 @@ namespace Intersoft.Fensalix.ViewModels
             }
         }
 
-        public IEnumerable<T> Items
+        /// <summary>What the list shows (an ObservableCollection notifies the view of adds and removes).</summary>
+        public ICollection<T> Items
         {
             get { return _items; }
             set
@@ -57,6 +99,20 @@ namespace Intersoft.Fensalix.ViewModels
                         newCollection.CollectionChanged += OnItemsCollectionChanged;
                     OnItemsChanged(value);
                     OnPropertyChanged("Items");
+                }
+            }
+        }
+
+        /// <summary>The groups shown (GroupItem&lt;T&gt; each), or null for a flat list.</summary>
+        public IEnumerable GroupItems
+        {
+            get { return _groupItems; }
+            set
+            {
+                if (!ReferenceEquals(_groupItems, value))
+                {
+                    _groupItems = value;
+                    OnPropertyChanged("GroupItems");
                 }
             }
         }
@@ -83,10 +139,26 @@ namespace Intersoft.Fensalix.ViewModels
                 if (_selectedItems == null)
                 {
                     _selectedItems = new ObservableCollection<T>();
-                    _selectedItems.CollectionChanged += (s, e) => OnSelectedItemsCollectionChanged(e);
+                    _selectedItems.CollectionChanged += OnSelectedItemsChanged;
                 }
                 return _selectedItems;
             }
+            set
+            {
+                if (ReferenceEquals(_selectedItems, value))
+                    return;
+                if (_selectedItems != null)
+                    _selectedItems.CollectionChanged -= OnSelectedItemsChanged;
+                _selectedItems = value ?? new ObservableCollection<T>();
+                _selectedItems.CollectionChanged += OnSelectedItemsChanged;
+                OnSelectedItemsCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
+                OnPropertyChanged("SelectedItems");
+            }
+        }
+
+        private void OnSelectedItemsChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            OnSelectedItemsCollectionChanged(e);
         }
 
         protected virtual void OnSourceItemsChanged(ICollection<T> items)

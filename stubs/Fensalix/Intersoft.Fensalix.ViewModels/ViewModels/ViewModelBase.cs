@@ -67,7 +67,7 @@ namespace Intersoft.Fensalix.ViewModels
         }
 
         /// <summary>The logger of this view model's type (the registered ILogService's), or one writing to the framework log.</summary>
-        protected ILog Logger
+        public ILog Logger
         {
             get
             {
@@ -102,6 +102,12 @@ namespace Intersoft.Fensalix.ViewModels
             {
                 return name;
             }
+        }
+
+        /// <summary>An instance of T from Intersoft.AppFramework.Container.Current.</summary>
+        protected T Resolve<T>() where T : class
+        {
+            return Intersoft.AppFramework.Container.Current.Resolve<T>();
         }
 
         public virtual void Navigated(NavigatedParameter parameter)

@@ -1,5 +1,5 @@
 // Stand-in for the Fensalix framework's form component view (what a widget builder builds): written from its callers.
-namespace Intersoft.Fensalix.Android.Views
+namespace Intersoft.Fensalix
 {
     public interface IComponentView
     {

@@ -1,5 +1,5 @@
 // Stand-in for the Fensalix framework's SynchronizationMode: written from its callers.
-namespace Intersoft.AppFramework.Models
+namespace Intersoft.AppFramework
 {
     public enum SynchronizationMode
     {
@@ -16,6 +16,10 @@ namespace Intersoft.AppFramework.Models
         /// <summary>Channel setting: runs as FromClient.</summary>
         Upload,
         /// <summary>Channel setting: runs as TwoWay, one type after another.</summary>
-        Sequential
+        Sequential,
+        /// <summary>Channel setting: runs as TwoWay.</summary>
+        SendAndReceive,
+        /// <summary>Channel setting: runs as FromClient.</summary>
+        Send
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the Fensalix framework's SynchronizeAction: written from its callers.
-namespace Intersoft.AppFramework.Models
+namespace Intersoft.AppFramework
 {
     public enum SynchronizeAction
     {

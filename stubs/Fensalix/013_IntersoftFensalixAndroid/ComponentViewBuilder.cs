@@ -1,8 +1,8 @@
 // Stand-in for the Fensalix framework's form widget builder (picks and makes the view for a form property): written from its callers.
-using Intersoft.Fensalix.Android.Views;
 using Intersoft.Fensalix.Forms;
 
-namespace Intersoft.Fensalix.Android.ViewBuilders
+
+namespace Intersoft.Fensalix
 {
     public abstract class ComponentViewBuilder
     {

@@ -1,0 +1,14 @@
+// Stand-in for the Fensalix framework's form-metadata [ResetDefaultValueOnNumericInputBinding] attribute: written from its callers (031's CurrencyEditorWidget binds the editor's property to Path; handr3).
+using System;
+using Intersoft.Fensalix.Forms;
+
+namespace Intersoft.Fensalix.UI.Core
+{
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
+    public class ResetDefaultValueOnNumericInputBindingAttribute : Attribute
+    {
+        public ResetDefaultValueOnNumericInputBindingAttribute() { }
+        public string Path { get; set; }
+        public BindingSourceType SourceType { get; set; }
+    }
+}
