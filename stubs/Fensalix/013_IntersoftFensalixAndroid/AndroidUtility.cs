@@ -117,6 +117,15 @@ namespace Intersoft.Fensalix.Android
         }
 
         /// <summary>Writes the bytes to a file in the app's cache folder and hands the file back.</summary>
+        /// <summary>Writes the bytes to the file (creating its folder). (handr3, for 030's FontLoader)</summary>
+        public static void WriteFile(Java.IO.File file, byte[] data)
+        {
+            var folder = Path.GetDirectoryName(file.AbsolutePath);
+            if (!String.IsNullOrEmpty(folder))
+                Directory.CreateDirectory(folder);
+            File.WriteAllBytes(file.AbsolutePath, data ?? new byte[0]);
+        }
+
         public static Java.IO.File WriteToCache(Context context, string fileName, byte[] data)
         {
             var folder = Path.Combine(Path.GetTempPath(), "fensalix-cache");

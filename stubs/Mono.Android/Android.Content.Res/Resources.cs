@@ -20,6 +20,15 @@ namespace Android.Content.Res {
 
 		public virtual int GetIdentifier (string name, string defType, string defPackage) { return 0; }
 
+		// handr3: no resource tables: a raw resource is not found.
+		public virtual System.IO.Stream OpenRawResource (int id) { throw new NotFoundException ("Resource ID #0x" + id.ToString ("x")); }
+
+		[Register ("android/content/res/Resources$NotFoundException", DoNotGenerateAcw = true)]
+		public partial class NotFoundException : Java.Lang.RuntimeException {
+			public NotFoundException () { }
+			public NotFoundException (string name) : base (name) { }
+		}
+
 		public virtual Configuration Configuration { get; } = new Configuration ();
 
 		public virtual DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics ();

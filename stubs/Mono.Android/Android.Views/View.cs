@@ -27,6 +27,14 @@ namespace Android.Views {
 		public partial interface IOnClickListener : IJavaObject {
 			void OnClick (View v);
 		}
+		// handr3: touch listener (kept; the host's touch goes through DispatchTouchEvent)
+		[Register ("android/view/View$OnTouchListener", "", "Android.Views.View/IOnTouchListenerInvoker")]
+		public partial interface IOnTouchListener : IJavaObject {
+			bool OnTouch (View v, MotionEvent e);
+		}
+		public IOnTouchListener TouchListener { get; private set; }
+		public virtual void SetOnTouchListener (IOnTouchListener l) { TouchListener = l; }
+		public virtual bool DispatchTouchEvent (MotionEvent e) { return (TouchListener != null && TouchListener.OnTouch (this, e)) || OnTouchEvent (e); }
 		// Nothing is drawn: the host calls Draw only when it wants the view's own drawing code to run.
 		protected virtual void OnDraw (Android.Graphics.Canvas canvas) { }
 

@@ -1,4 +1,4 @@
-// Stand-in for the Android host's java.lang.Thread peer (Mono.Android): plain, starts no thread of its own.
+// Stand-in for the Android host's java.lang.Thread peer (Mono.Android): Start runs Run on a background thread.
 using System;
 using Android.Runtime;
 

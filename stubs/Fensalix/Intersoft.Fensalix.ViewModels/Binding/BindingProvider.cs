@@ -6,8 +6,9 @@ namespace Intersoft.Fensalix
     /// <summary>
     /// Describes, per view name, which view property binds to which view-model path (or takes a plain value);
     /// the platform layer reads GetBindings and wires the views.
+    /// The framework's bindable properties (TextProperty, IsVisibleProperty, ...) are inherited, so providers name them unqualified.
     /// </summary>
-    public class BindingProvider : IBindingProvider
+    public class BindingProvider : BindableProperties, IBindingProvider
     {
         private readonly List<BindingDefinition> _bindings = new List<BindingDefinition>();
 
