@@ -38,6 +38,10 @@ namespace cyleTec.DomainModels.Commerce
 	/// </summary>
 	public class CollectionProductRepository : Intersoft.AppFramework.ModelServices.EditableLocalEntityRepository<CollectionProduct, Guid>, ICollectionProductRepository
     {
+		public CollectionProductRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+		{
+		}
+
 		public CollectionProductRepository(Intersoft.Fensalix.Data.EntityModel.IEntityContainer entityContainer)
 			: base(entityContainer)
 		{
@@ -62,6 +66,10 @@ namespace cyleTec.DomainModels.Commerce
 
     public class CollectionRepository : Intersoft.AppFramework.ModelServices.EditableLocalEntityRepository<Collection, Guid>, ICollectionRepository
 	{
+		public CollectionRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+		{
+		}
+
 		public CollectionRepository(Intersoft.Fensalix.Data.EntityModel.IEntityContainer entityContainer)
 			: base(entityContainer)
 		{

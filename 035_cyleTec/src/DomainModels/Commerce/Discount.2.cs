@@ -21,6 +21,10 @@ namespace cyleTec.DomainModels.Commerce
 
     public class DiscountRepository : Intersoft.AppFramework.ModelServices.EditableLocalEntityRepository<Discount, Guid>, IDiscountRepository
     {
+        public DiscountRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public DiscountRepository(Intersoft.Fensalix.Data.EntityModel.IEntityContainer entityContainer)
 			: base(entityContainer)
 		{

@@ -49,6 +49,10 @@ namespace cyleTec.DomainModels.Commerce
 
 	public class FulfillmentRepository : Intersoft.AppFramework.ModelServices.EditableLocalEntityRepository<Fulfillment, Guid>, IFulfillmentRepository
     {
+		public FulfillmentRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+		{
+		}
+
 		public FulfillmentRepository(Intersoft.Fensalix.Data.EntityModel.IEntityContainer entityContainer)
 			: base(entityContainer)
 		{

@@ -18,6 +18,10 @@ namespace cyleTec.DomainModels.Commerce
     /// </summary>
     public class GiftCardRepository : EditableLocalEntityRepository<GiftCard, Guid>, IGiftCardRepository
     {
+        public GiftCardRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public GiftCardRepository(Intersoft.Fensalix.Data.EntityModel.IEntityContainer entityContainer)
             : base(entityContainer)
         {

@@ -6,6 +6,10 @@ namespace cyleTec.DomainModels.Commerce
 {
     public class OrderRepository : EditableLocalEntityRepository<Order, Guid>, IOrderRepository
     {
+        public OrderRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public OrderRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

@@ -48,6 +48,10 @@ namespace cyleTec.DomainModels.Commerce
             }
         }
 
+        public OrderTransactionRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public OrderTransactionRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

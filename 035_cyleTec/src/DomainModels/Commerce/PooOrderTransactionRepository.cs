@@ -54,6 +54,10 @@ namespace cyleTec.DomainModels.Commerce
 
         #region Constructors
 
+        public PooOrderTransactionRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public PooOrderTransactionRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

@@ -13,6 +13,10 @@ namespace cyleTec.DomainModels.Commerce
         /// Price book products stay local, like their price books, so this constructor names no
         /// remote resource.
         /// </summary>
+        public PriceBookProductRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public PriceBookProductRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

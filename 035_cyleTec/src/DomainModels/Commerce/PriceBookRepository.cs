@@ -12,6 +12,10 @@ namespace cyleTec.DomainModels.Commerce
         /// <summary>
         /// Price books are kept in local storage, so they never use a remote resource name.
         /// </summary>
+        public PriceBookRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public PriceBookRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

@@ -6,6 +6,10 @@ namespace cyleTec.DomainModels.Commerce
 {
     public class ProductHeaderRepository : EditableLocalEntityRepository<ProductHeader, Guid>, IProductHeaderRepository
     {
+        public ProductHeaderRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public ProductHeaderRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

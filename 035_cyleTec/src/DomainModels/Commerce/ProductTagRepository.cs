@@ -5,6 +5,10 @@ namespace cyleTec.DomainModels.Commerce
 {
     public class ProductTagRepository : EditableLocalEntityRepository<ProductTag>, IProductTagRepository
     {
+        public ProductTagRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public ProductTagRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

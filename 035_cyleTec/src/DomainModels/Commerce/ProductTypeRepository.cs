@@ -6,6 +6,10 @@ namespace cyleTec.DomainModels.Commerce
 {
     public class ProductTypeRepository : EditableLocalEntityRepository<ProductType, Guid>, IProductTypeRepository
     {
+        public ProductTypeRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public ProductTypeRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

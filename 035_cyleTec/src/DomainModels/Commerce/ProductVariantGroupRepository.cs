@@ -5,6 +5,10 @@ namespace cyleTec.DomainModels.Commerce
 {
     public class ProductVariantGroupRepository : EditableLocalEntityRepository<ProductVariantGroup>, IProductVariantGroupRepository
     {
+        public ProductVariantGroupRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public ProductVariantGroupRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

@@ -10,6 +10,10 @@ namespace cyleTec.DomainModels.Commerce
     /// </summary>
     public class RegisterShiftRepository : EditableLocalEntityRepository<RegisterShift, Guid>, IRegisterShiftRepository
     {
+        public RegisterShiftRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public RegisterShiftRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

@@ -9,6 +9,10 @@ namespace cyleTec.DomainModels.Commerce
     /// </summary>
     public class RegisterShiftTransactionRepository : EditableLocalEntityRepository<RegisterShiftTransaction, Guid>, IRegisterShiftTransactionRepository
     {
+        public RegisterShiftTransactionRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public RegisterShiftTransactionRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

@@ -9,6 +9,10 @@ namespace cyleTec.DomainModels.Commerce
     /// </summary>
     public class RegisterUsageHistoryRepository : EditableLocalEntityRepository<RegisterUsageHistory, Guid>, IRegisterUsageHistoryRepository
     {
+        public RegisterUsageHistoryRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public RegisterUsageHistoryRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

@@ -96,6 +96,10 @@ namespace cyleTec.DomainModels.Commerce
     /// </summary>
     public class OrderPropertyRepository : EditableLocalEntityRepository<OrderProperty, Guid>, IOrderPropertyRepository
     {
+        public OrderPropertyRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public OrderPropertyRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {
@@ -104,6 +108,10 @@ namespace cyleTec.DomainModels.Commerce
     }
     public class OrderDetailRepository : EditableLocalEntityRepository<OrderDetail, Guid>, IOrderDetailRepository
     {
+        public OrderDetailRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public OrderDetailRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {
@@ -112,6 +120,10 @@ namespace cyleTec.DomainModels.Commerce
     }
     public class ProductDescriptionRepository : EditableLocalEntityRepository<ProductDescription, Guid>, IProductDescriptionRepository
     {
+        public ProductDescriptionRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public ProductDescriptionRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {
@@ -120,6 +132,10 @@ namespace cyleTec.DomainModels.Commerce
     }
     public class OrderDetailPropertyRepository : EditableLocalEntityRepository<OrderDetailProperty, Guid>, IOrderDetailPropertyRepository
     {
+        public OrderDetailPropertyRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public OrderDetailPropertyRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {
@@ -150,6 +166,10 @@ namespace cyleTec.DomainModels.Commerce
     /// </summary>
     public class TableLayoutRepository : EditableLocalEntityRepository<TableLayout, Guid>, ITableLayoutRepository
     {
+        public TableLayoutRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public TableLayoutRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {
@@ -158,6 +178,10 @@ namespace cyleTec.DomainModels.Commerce
     }
     public class TableRepository : EditableLocalEntityRepository<Table, Guid>, ITableRepository
     {
+        public TableRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public TableRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

@@ -9,6 +9,10 @@ namespace cyleTec.DomainModels.Commerce
     /// </summary>
     public class TagRepository : EditableLocalEntityRepository<Tag, Guid>, ITagRepository
     {
+        public TagRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public TagRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

@@ -10,6 +10,10 @@ namespace cyleTec.DomainModels.Commerce
     /// </summary>
     public class TransactionRepository : EditableLocalEntityRepository<Transaction, Guid>, ITransactionRepository
     {
+        public TransactionRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public TransactionRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

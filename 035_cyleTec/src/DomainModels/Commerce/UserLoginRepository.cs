@@ -9,6 +9,10 @@ namespace cyleTec.DomainModels.Commerce
     /// </summary>
     public class UserLoginRepository : EditableLocalEntityRepository<UserLogin, Guid>, IUserLoginRepository
     {
+        public UserLoginRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public UserLoginRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

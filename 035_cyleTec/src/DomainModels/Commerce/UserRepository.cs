@@ -10,6 +10,10 @@ namespace cyleTec.DomainModels.Commerce
     /// </summary>
     public class UserRepository : EditableLocalEntityRepository<User, Guid>, IUserRepository
     {
+        public UserRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public UserRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

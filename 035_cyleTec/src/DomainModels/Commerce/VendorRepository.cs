@@ -9,6 +9,10 @@ namespace cyleTec.DomainModels.Commerce
     /// </summary>
     public class VendorRepository : EditableLocalEntityRepository<Vendor, Guid>, IVendorRepository
     {
+        public VendorRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public VendorRepository(IEntityContainer entityContainer)
             : base(entityContainer)
         {

@@ -73,6 +73,10 @@ namespace cyleTec.DomainModels.Commerce
 
     public class StockOpnameRepository : EditableEntityRepository<StockOpname, System.Guid>, IStockOpnameRepository
     {
+        public StockOpnameRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public StockOpnameRepository(IEntityContainer entityContainer) : base(entityContainer) { ResourceName = "StockOpnames"; }
     }
 
@@ -98,6 +102,10 @@ namespace cyleTec.DomainModels.Commerce
     /// </summary>
     public class GiftCardTransactionRepository : EditableLocalEntityRepository<GiftCardTransaction, System.Guid>, IGiftCardTransactionRepository
     {
+        public GiftCardTransactionRepository() : this(new Intersoft.Fensalix.Data.EntityModel.EntityContainer())
+        {
+        }
+
         public GiftCardTransactionRepository(IEntityContainer entityContainer) : base(entityContainer)
         {
         }

@@ -19,5 +19,8 @@ namespace Intersoft.AppFramework.Identity
         IAccount CreateEncryptedAccount(string username, string password);
         Task SignInAsync(IAccount account);
         Task SignOutAsync();
+
+        /// <summary>Checks that the signed-in account is still accepted; throws when it is not.</summary>
+        Task VerifyAsync();
     }
 }

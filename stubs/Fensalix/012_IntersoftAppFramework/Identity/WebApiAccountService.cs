@@ -113,6 +113,19 @@ namespace Intersoft.AppFramework.Identity
             _account = account;
         }
 
+        /// <summary>
+        /// Asks the default authenticator, when it can verify accounts (ISupportVerification), whether the signed-in
+        /// account is still accepted; nothing to check when nobody is signed in.
+        /// </summary>
+        public virtual async Task VerifyAsync()
+        {
+            if (_account == null || AuthenticationService == null)
+                return;
+            ISupportVerification verifier = GetDefaultAuthenticator() as ISupportVerification;
+            if (verifier != null)
+                await verifier.VerifyAsync(_account);
+        }
+
         public virtual Task SignOutAsync()
         {
             _account = null;

@@ -76,9 +76,17 @@ namespace Intersoft.AppFramework.ModelServices
                 EntityContainer.Clear<T>();
         }
 
-        /// <summary>Stamps an entity before it is saved (subclasses adjust sync bookkeeping).</summary>
+        /// <summary>Stamps an entity before it is saved: its modified date becomes now, so the saved row reads as a pending change (subclasses adjust more sync bookkeeping).</summary>
         protected virtual void UpdateSyncTimestamp(IEntity entity)
         {
+            if (entity != null && entity.EntityAspect != null)
+                entity.EntityAspect.ModifiedDate = System.DateTime.Now;
+        }
+
+        /// <summary>Prepares entities for a save: the non-null ones, as a list (subclasses refresh dates first).</summary>
+        public virtual IEnumerable<IEntity> FinalizeEntities(IEnumerable<IEntity> entities)
+        {
+            return (entities ?? Enumerable.Empty<IEntity>()).Where(o => o != null).ToList();
         }
 
         /// <summary>Told when a row could not be written to the local store (the save then reports the error).</summary>

@@ -1,4 +1,5 @@
 // Stand-in for the Fensalix framework's LocalEntityRepository<T> (reads entities of one type from the local store): written from its callers.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -25,6 +26,27 @@ namespace Intersoft.AppFramework.ModelServices
         }
 
         public IEntityContainer EntityContainer { get; protected set; }
+
+        private RepositoryLogger _logger;
+        private LocalServiceEventSource _eventSource;
+
+        /// <summary>The log of this repository (Trace returns a block to dispose).</summary>
+        protected RepositoryLogger Logger
+        {
+            get { return _logger ?? (_logger = new RepositoryLogger(GetType())); }
+        }
+
+        /// <summary>Where the save outcomes are reported.</summary>
+        protected LocalServiceEventSource EventSource
+        {
+            get { return _eventSource ?? (_eventSource = new LocalServiceEventSource(GetType())); }
+        }
+
+        /// <summary>Reports a failed data action: it is logged; the caller decides what follows (nothing is thrown).</summary>
+        protected virtual void OnError(Exception exception, Intersoft.Fensalix.Data.DataAction action)
+        {
+            Logger.Error(action + " failed: " + (exception != null ? exception.Message : string.Empty), exception);
+        }
 
         /// <summary>Whether list views load the entities page by page as the user scrolls.</summary>
         public bool EnableIncrementalLoading { get; set; }

@@ -250,6 +250,12 @@ namespace Intersoft.AppFramework.Services
                 synchronizationInfo.GetChannelSyncInfo(GetCurrentUserId(channel, user), channel.Name);
         }
 
+        /// <summary>The users' sync state (loaded from the local store on first use).</summary>
+        protected SynchronizationUserInfo SynchronizationInfo
+        {
+            get { return GetSynchronizationInfoAsync().GetAwaiter().GetResult(); }
+        }
+
         public async Task<SynchronizationUserInfo> GetSynchronizationInfoAsync()
         {
             if (_synchronizationInfo == null)
@@ -320,6 +326,12 @@ namespace Intersoft.AppFramework.Services
         #endregion
 
         #region Pending changes
+
+        /// <summary>Drops one entity's pending change (it will not be sent).</summary>
+        public Task RemovePendingChangesAsync(IEntity item)
+        {
+            return RemovePendingChangesAsync(new List<IEntity> { item });
+        }
 
         public Task<IEnumerable<IEntity>> GetPendingChangesAsync(SynchronizationChannel synchronizationChannel)
         {

@@ -45,6 +45,25 @@ namespace Intersoft.AppFramework.ViewModels
         /// <summary>When true the list loads further pages as the view scrolls to its end (LoadDataIncremental).</summary>
         public bool EnableIncrementalLoading { get; set; }
 
+        /// <summary>How many items each incremental load asks for.</summary>
+        public int IncrementalLoadingSize { get; set; } = 50;
+
+        private bool _isDataLoaded;
+
+        /// <summary>True once a load has brought the items; setting it false makes the next load start over.</summary>
+        public bool IsDataLoaded
+        {
+            get { return _isDataLoaded; }
+            set
+            {
+                if (_isDataLoaded != value)
+                {
+                    _isDataLoaded = value;
+                    OnPropertyChanged("IsDataLoaded");
+                }
+            }
+        }
+
         /// <summary>When true (the default) the list reloads when a synchronization fetched entities of its type.</summary>
         public bool EnableDataSynchronization { get; set; } = true;
 
@@ -121,6 +140,7 @@ namespace Intersoft.AppFramework.ViewModels
                 if (result != null)
                 {
                     SourceItems = result.Items.ToList();
+                    IsDataLoaded = true;
                     OnDataLoaded(result, loadingMode);
                 }
             }

@@ -12,6 +12,12 @@ namespace Intersoft.Fensalix
     {
         private readonly List<BindingDefinition> _bindings = new List<BindingDefinition>();
 
+        /// <summary>A framework service (the platform's view service, the app service, ...).</summary>
+        protected T GetService<T>() where T : class
+        {
+            return ServiceProvider.GetService<T>();
+        }
+
         public IEnumerable<BindingDefinition> GetBindings()
         {
             return _bindings;

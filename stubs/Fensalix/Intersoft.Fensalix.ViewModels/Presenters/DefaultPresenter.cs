@@ -9,7 +9,7 @@ namespace Intersoft.Fensalix
     /// toasts and busy indicators show nothing; questions answer the cancel (or first) action;
     /// dialogs keep the last one shown so Dismiss can close it.
     /// </summary>
-    public class DefaultPresenter : IMessagePresenter, IActionPresenter, IToastPresenter, IActivityPresenter, IDialogPresenter, Intersoft.Fensalix.UI.Core.IBannerPresenter
+    public class DefaultPresenter : IMessagePresenter, IActionPresenter, IToastPresenter, IActivityPresenter, IDialogPresenter, Intersoft.Fensalix.UI.Core.IBannerPresenter, IActionToastPresenter
     {
         public void Show(string message) { }
         public void Show(string message, string title) { }

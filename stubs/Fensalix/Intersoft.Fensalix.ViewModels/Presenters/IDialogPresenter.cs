@@ -13,6 +13,11 @@ namespace Intersoft.Fensalix
         void Show(NavigationTarget target, DialogOptions options, Action<DialogResult> callback);
         void Dismiss();
 
+        /// <summary>The view model whose screen hosts the dialogs (platform presenters use it; the default ignores it).</summary>
+        void SetOwner(object owner)
+        {
+        }
+
         void Show<TViewModel>(DialogOptions options, Action<DialogResult> callback)
         {
             Show(new NavigationTarget(typeof(TViewModel)), options, callback);

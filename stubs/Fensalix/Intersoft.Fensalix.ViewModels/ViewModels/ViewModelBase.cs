@@ -41,6 +41,17 @@ namespace Intersoft.Fensalix.ViewModels
         public IToastPresenter ToastPresenter { get { return GetPresenter<IToastPresenter>(); } }
         public IActivityPresenter ActivityPresenter { get { return GetPresenter<IActivityPresenter>(); } }
         public IDialogPresenter DialogPresenter { get { return GetPresenter<IDialogPresenter>(); } }
+        public IActionToastPresenter ActionToastPresenter { get { return GetPresenter<IActionToastPresenter>(); } }
+
+        /// <summary>The application context (device, platform, root view model) of the running app service.</summary>
+        protected IApplicationContext Context
+        {
+            get
+            {
+                IApplicationService applicationService = GetService<IApplicationService>();
+                return applicationService != null ? applicationService.GetContext() : null;
+            }
+        }
 
         private static readonly DefaultPresenter NoPresenter = new DefaultPresenter();
 
