@@ -11,7 +11,7 @@ using Intersoft.Fensalix.Android.ViewBuilders;
 using Intersoft.Fensalix.Forms;
 using Intersoft.Fensalix.UI;
 
-// using Void = System.Void; (handr3: CS0673, System.Void cannot be named in C#; the alias is unused)
+// using Void = System.Void; (CS0673, System.Void cannot be named in C#; the alias is unused)
 #endregion
 
 namespace Intersoft.Fensalix.UI.Android

@@ -1,4 +1,4 @@
-// Written for the build (h35vm): members of AppViewModel that its first-commit pieces use or declare but none holds.
+// Written for the build: members of AppViewModel that its first-commit pieces use or declare but none holds.
 // IPeripheralListener and IBluetoothListener (declared on the class, no members anywhere): written from the
 // interfaces; the app view model keeps the last Bluetooth states it was told and raises PropertyChanged for them.
 // CheckOrderResult: the answer of the CHECK_ORDER socket request (AppViewModel.Server, VoidOrderListViewModel).

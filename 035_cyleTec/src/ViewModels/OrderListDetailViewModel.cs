@@ -1,4 +1,4 @@
-// Written for the build (h35vm): the first commit uses OrderListDetailViewModel (OrderListViewModel navigates to
+// Written for the build: the first commit uses OrderListDetailViewModel (OrderListViewModel navigates to
 // it, OnlineOrderDetailViewModel calls SaveRefund and its nested models, CommonBindingProviders and 036's
 // OrderListDetailFragment bind it) but holds no file for it. Written from those callers only: the order
 // lines of the order in OrderViewModel, and SaveRefund, which builds the Refund and its RefundDetails.

@@ -1,4 +1,4 @@
-// Written for the build (h35vm): OrderViewModel.cs declares these backing fields, and the other pieces and the
+// Written for the build: OrderViewModel.cs declares these backing fields, and the other pieces and the
 // binding providers use the properties, but no first-commit piece holds the properties. Each keeps its field
 // and raises PropertyChanged, like the pieces' own properties (OrderViewModel.5.cs).
 // Also written from their callers: the submit/editing flags the pieces set and test, and the can-execute

@@ -1,4 +1,4 @@
-// Written for the build (h35vm): the AppViewModel pieces print headers with
+// Written for the build: the AppViewModel pieces print headers with
 // PrinterService.PrintText(device, text, HorizontalAlignment, TextSize) (72 calls), an overload that the
 // framework's IPrinterService lacks and no first-commit file holds. Written from those callers: the line is
 // printed with the given alignment and a magnifier for the size, and the printer goes back to left alignment.

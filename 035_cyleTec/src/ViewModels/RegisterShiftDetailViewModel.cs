@@ -1,4 +1,4 @@
-// Written for the build (h35vm): the first commit uses RegisterShiftDetailViewModel (RegisterShiftViewModel,
+// Written for the build: the first commit uses RegisterShiftDetailViewModel (RegisterShiftViewModel,
 // CloseShiftViewModel, RegisterShiftActivityViewModel, RegisterShiftDetailBindingProvider, 036's
 // RegisterShiftDetailFragment) but holds no file for it. Written from those callers: the rows are the shift
 // data's TransactionGroups; the totals are their sums.

@@ -30,14 +30,14 @@ namespace Intersoft.Fensalix.Android
 
         static Activity lastActivity;
 
-        /// <summary>The context to work in for an owner (a view model or view): the activity that shows it, else the top activity, else the application. (hsvc2, for 018)</summary>
+        /// <summary>The context to work in for an owner (a view model or view): the activity that shows it, else the top activity, else the application. (for 018)</summary>
         public static Context DispatchContext(object owner)
         {
             var context = owner as Context ?? BindingManager.GetViewContext(owner, typeof(Activity)) as Context;
             return context ?? (Context)GetActiveActivity() ?? GetApplicationContext();
         }
 
-        /// <summary>The intent that starts the app: its launcher activity (the one marked MainLauncher), with action MAIN. (hsvc2, for 027)</summary>
+        /// <summary>The intent that starts the app: its launcher activity (the one marked MainLauncher), with action MAIN. (for 027)</summary>
         public static Intent GetLaunchIntent(Context context)
         {
             var intent = new Intent(Intent.ActionMain);
@@ -57,7 +57,7 @@ namespace Intersoft.Fensalix.Android
             return intent;
         }
 
-        /// <summary>Density-independent pixels to pixels: dp times the display density (1 when there are no metrics). (hper, for 021)</summary>
+        /// <summary>Density-independent pixels to pixels: dp times the display density (1 when there are no metrics). (for 021)</summary>
         public static int ConvertDpToPixel(int dp)
         {
             var context = GetApplicationContext();
@@ -117,7 +117,7 @@ namespace Intersoft.Fensalix.Android
         }
 
         /// <summary>Writes the bytes to a file in the app's cache folder and hands the file back.</summary>
-        /// <summary>Writes the bytes to the file (creating its folder). (handr3, for 030's FontLoader)</summary>
+        /// <summary>Writes the bytes to the file (creating its folder). (for 030's FontLoader)</summary>
         public static void WriteFile(Java.IO.File file, byte[] data)
         {
             var folder = Path.GetDirectoryName(file.AbsolutePath);

@@ -10,5 +10,7 @@ namespace Intersoft.Fensalix
         /// <summary>The app's root view model (typed object: view models live above this assembly).</summary>
         object RootViewModel { get; set; }
         System.Type RootViewModelType { get; set; }
+        /// <summary>The device's language, as a culture (the current UI culture unless an implementation knows better).</summary>
+        System.Globalization.CultureInfo SystemLanguage { get { return System.Globalization.CultureInfo.CurrentUICulture; } }
     }
 }

@@ -10,5 +10,8 @@ namespace Intersoft.Fensalix
 
         /// <summary>Switches the current UI culture (resources then read strings of that culture).</summary>
         void SetUICulture(System.Globalization.CultureInfo culture);
+
+        /// <summary>The registered resource's string for the key (null when no resource is registered or the key is unknown).</summary>
+        string GetString(string name) { IObservableResource resource = GetResource(); return resource != null ? resource.GetString(name) : null; }
     }
 }

@@ -62,7 +62,7 @@ namespace Android.App {
 		public virtual int LayoutResourceId { get; private set; }
 		public virtual View ContentView { get; private set; }
 		public virtual View CurrentFocus { get; set; }
-		public virtual Window Window { get; } = new Window (); // handr3
+		public virtual Window Window { get; } = new Window ();
 		public virtual string Title { get; set; }
 		public virtual Android.App.Application Application { get { return Android.App.Application.Context as Android.App.Application; } }
 		public virtual LayoutInflater LayoutInflater { get { return new PlainLayoutInflater (this); } }

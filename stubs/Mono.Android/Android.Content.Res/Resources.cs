@@ -20,7 +20,7 @@ namespace Android.Content.Res {
 
 		public virtual int GetIdentifier (string name, string defType, string defPackage) { return 0; }
 
-		// handr3: no resource tables: a raw resource is not found.
+		// no resource tables: a raw resource is not found.
 		public virtual System.IO.Stream OpenRawResource (int id) { throw new NotFoundException ("Resource ID #0x" + id.ToString ("x")); }
 
 		[Register ("android/content/res/Resources$NotFoundException", DoNotGenerateAcw = true)]

@@ -16,6 +16,6 @@ namespace Android.Graphics {
 		public static Typeface Create (string familyName, TypefaceStyle style) { return new Typeface (familyName, style); }
 
 		public static Typeface Create (Typeface family, TypefaceStyle style) { return new Typeface (family == null ? null : family.FamilyName, style); }
-		public static Typeface CreateFromFile (string path) { return new Typeface (System.IO.Path.GetFileNameWithoutExtension (path), TypefaceStyle.Normal); } // handr3
+		public static Typeface CreateFromFile (string path) { return new Typeface (System.IO.Path.GetFileNameWithoutExtension (path), TypefaceStyle.Normal); }
 	}
 }

@@ -12,7 +12,7 @@ namespace Android.Views {
 
 		public virtual Context Context { get; private set; }
 
-		// handr3: From/Inflate. No layout XML is read: Inflate hands back an empty FrameLayout that stands for the layout's root
+		// From/Inflate. No layout XML is read: Inflate hands back an empty FrameLayout that stands for the layout's root
 		// (FindViewById on it makes the views code asks for), added to root when attachToRoot.
 		public static LayoutInflater From (Context context) { return new PlainLayoutInflater (context); }
 

@@ -27,7 +27,7 @@ namespace Android.Views {
 		public partial interface IOnClickListener : IJavaObject {
 			void OnClick (View v);
 		}
-		// handr3: touch listener (kept; the host's touch goes through DispatchTouchEvent)
+		// touch listener (kept; the host's touch goes through DispatchTouchEvent)
 		[Register ("android/view/View$OnTouchListener", "", "Android.Views.View/IOnTouchListenerInvoker")]
 		public partial interface IOnTouchListener : IJavaObject {
 			bool OnTouch (View v, MotionEvent e);
@@ -64,10 +64,10 @@ namespace Android.Views {
 		public virtual ViewPropertyAnimator Animate () { return new ViewPropertyAnimator (this); }
 
 		public virtual T FindViewById<T> (int id) where T : View { return Id == id ? this as T : null; }
-		public View FindViewById (int id) { return FindViewById<View> (id); } // handr3
-		protected virtual void OnFocusChanged (bool gainFocus, FocusSearchDirection direction, Android.Graphics.Rect previouslyFocusedRect) { } // handr3
-		public virtual bool OnKeyDown (Keycode keyCode, KeyEvent e) { return false; } // handr3
-		protected static int[] MergeDrawableStates (int[] baseState, int[] additionalState) { System.Array.Copy (additionalState, 0, baseState, baseState.Length - additionalState.Length, additionalState.Length); return baseState; } // handr3
+		public View FindViewById (int id) { return FindViewById<View> (id); }
+		protected virtual void OnFocusChanged (bool gainFocus, FocusSearchDirection direction, Android.Graphics.Rect previouslyFocusedRect) { }
+		public virtual bool OnKeyDown (Keycode keyCode, KeyEvent e) { return false; }
+		protected static int[] MergeDrawableStates (int[] baseState, int[] additionalState) { System.Array.Copy (additionalState, 0, baseState, baseState.Length - additionalState.Length, additionalState.Length); return baseState; }
 
 		public virtual IViewParent Parent { get; internal set; }
 

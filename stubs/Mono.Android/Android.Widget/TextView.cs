@@ -23,12 +23,12 @@ namespace Android.Widget {
 		public Android.Graphics.Color CurrentTextColor { get; private set; }
 		public void SetTextColor (Android.Graphics.Color color) { CurrentTextColor = color; }
 		public virtual float TextSize { get; set; }
-		public virtual Android.Text.InputTypes InputType { get; set; } // handr3
-		protected virtual void OnTextChanged (Java.Lang.ICharSequence text, int start, int lengthBefore, int lengthAfter) { } // handr3
-		public virtual Android.Views.GravityFlags Gravity { get; set; } // handr3
-		public virtual string Hint { get; set; } // handr3
-		public Android.Graphics.Color CurrentHintTextColor { get; private set; } // handr3
-		public void SetHintTextColor (Android.Graphics.Color color) { CurrentHintTextColor = color; } // handr3
+		public virtual Android.Text.InputTypes InputType { get; set; }
+		protected virtual void OnTextChanged (Java.Lang.ICharSequence text, int start, int lengthBefore, int lengthAfter) { }
+		public virtual Android.Views.GravityFlags Gravity { get; set; }
+		public virtual string Hint { get; set; }
+		public Android.Graphics.Color CurrentHintTextColor { get; private set; }
+		public void SetHintTextColor (Android.Graphics.Color color) { CurrentHintTextColor = color; }
 		public virtual void SetTextSize (ComplexUnitType unit, float size) { TextSize = size; }
 	}
 }

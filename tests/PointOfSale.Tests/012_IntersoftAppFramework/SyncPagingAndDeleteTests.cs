@@ -9,6 +9,7 @@ using Intersoft.AppFramework.Identity;
 using Intersoft.AppFramework.Models;
 using Intersoft.AppFramework.ModelServices;
 using Intersoft.AppFramework.Services;
+using Intersoft.Fensalix.Data;
 using Intersoft.Fensalix.Data.EntityModel;
 using Xunit;
 
@@ -39,7 +40,7 @@ namespace PointOfSale.Tests
 
         private class TestService : SynchronizationService
         {
-            public readonly LocalDataRepository Local = new LocalDataRepository { DatabasePath = Path.Combine(Path.GetTempPath(), "hvm3-" + Guid.NewGuid() + ".db3") };
+            public readonly LocalDataRepository Local = new LocalDataRepository { DatabasePath = Path.Combine(Path.GetTempPath(), "sync-" + Guid.NewGuid() + ".db3") };
             public readonly PagingServer Server = new PagingServer();
 
             public TestService() : base(new EntityContainer()) { SynchronizationTypes = new[] { typeof(Role) }; }

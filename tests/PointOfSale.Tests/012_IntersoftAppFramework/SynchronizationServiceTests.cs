@@ -34,7 +34,7 @@ namespace PointOfSale.Tests
 
         private class TestService : SynchronizationService
         {
-            private readonly LocalDataRepository local = new LocalDataRepository { DatabasePath = Path.Combine(Path.GetTempPath(), "hvm2-" + Guid.NewGuid() + ".db3") };
+            private readonly LocalDataRepository local = new LocalDataRepository { DatabasePath = Path.Combine(Path.GetTempPath(), "sync-" + Guid.NewGuid() + ".db3") };
             public readonly FakeServer Server = new FakeServer();
 
             public TestService() : base(new EntityContainer()) { SynchronizationTypes = new[] { typeof(Role) }; }
@@ -54,9 +54,9 @@ namespace PointOfSale.Tests
         public void ContainerCurrentKeepsItsRegistrations()
         {
             IDependencyContainer first = Container.Current;
-            first.RegisterInstance<string>("hvm2-test", "kept");
+            first.RegisterInstance<string>("sync-test", "kept");
             Assert.Same(first, Container.Current);
-            Assert.Equal("kept", Container.Current.Resolve<string>("hvm2-test"));
+            Assert.Equal("kept", Container.Current.Resolve<string>("sync-test"));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using Intersoft.Fensalix.Data;
 using Intersoft.Fensalix.Data.EntityModel;
 using Xunit;
 

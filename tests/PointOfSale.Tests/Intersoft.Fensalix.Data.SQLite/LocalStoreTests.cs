@@ -44,7 +44,7 @@ namespace PointOfSale.Tests
 
         private static ISQLiteAsyncConnection OpenTemporary()
         {
-            return new SQLiteEntityConnection(Path.Combine(Path.GetTempPath(), "h35fw-" + Guid.NewGuid().ToString("N") + ".db3"));
+            return new SQLiteEntityConnection(Path.Combine(Path.GetTempPath(), "store-" + Guid.NewGuid().ToString("N") + ".db3"));
         }
 
         [Fact]

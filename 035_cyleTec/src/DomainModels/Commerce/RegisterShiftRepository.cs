@@ -40,7 +40,7 @@ namespace cyleTec.DomainModels.Commerce
 
             // Only for an unchanged shift that has already synced once.
             if (entity is RegisterShift && 
-                entity.EntityAspect.EntityState == Intersoft.Fensalix.Data.EntityModel.EntityState.Unchanged &&
+                entity.EntityAspect.EntityState == Intersoft.Fensalix.Data.EntityState.Unchanged &&
                 entity.EntityAspect.LastSyncDate.HasValue)
             {
                 // A shift whose modified date is earlier than its last sync is set to one second

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Intersoft.AppFramework.Models;
+using Intersoft.Fensalix.Data;
 using Intersoft.Fensalix.Data.EntityModel;
 using Intersoft.Fensalix.Data.SQLite;
 

@@ -8,5 +8,12 @@ namespace Intersoft.AppFramework.ModelServices
     {
         Task<ISelectResult<T>> GetAllAsync();
         Task<ISelectResult<T>> GetAllAsync(SelectParameter selectParameter);
+
+        /// <summary>The items GetAllAsync selects, waited for (035's view models call it synchronously, e.g. on each barcode change).</summary>
+        System.Collections.Generic.IEnumerable<T> GetAll(SelectParameter selectParameter = null)
+        {
+            ISelectResult<T> result = GetAllAsync(selectParameter ?? new SelectParameter()).GetAwaiter().GetResult();
+            return result != null && result.Items != null ? result.Items : System.Linq.Enumerable.Empty<T>();
+        }
     }
 }

@@ -9,6 +9,7 @@ using Intersoft.AppFramework.Models;
 using Intersoft.AppFramework.Services;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data.ComponentModel;
+using Intersoft.Fensalix.Data;
 using Intersoft.Fensalix.Data.EntityModel;
 using Intersoft.Fensalix.Data.SQLite;
 using Newtonsoft.Json;

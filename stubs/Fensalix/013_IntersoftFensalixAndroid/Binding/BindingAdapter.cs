@@ -57,7 +57,7 @@ namespace Intersoft.Fensalix.Android
     /// <summary>The binding adapter of the controls of type T.</summary>
     public class ControlBindingAdapterBase<T> : BindingAdapter
     {
-        // hsvc2 (for 033's chart and gauge adapters, 036's adapters): a control adapter reads and writes its
+        // (for 033's chart and gauge adapters, 036's adapters): a control adapter reads and writes its
         // own properties in GetValue/SetValue overrides; what they pass to base is a plain view's property.
         private readonly ViewBindingAdapterContext _viewContext = new ViewBindingAdapterContext();
 

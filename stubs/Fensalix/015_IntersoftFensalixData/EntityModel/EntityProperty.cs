@@ -17,7 +17,7 @@ namespace Intersoft.Fensalix.Data.EntityModel
         public Type EntityType { get; private set; }
         public string Name { get; set; }
         public Type DataType { get; private set; }
-        public bool IsNullable { get; private set; }
+        public bool IsNullable { get; protected set; }
 
         public override string ToString()
         {

@@ -17,5 +17,17 @@ namespace Intersoft.Fensalix.Data.EntityModel
         public bool IsScalar { get; private set; }
         public string RelatedPropertyName { get; private set; }
         public QueryDirection QueryDirection { get; private set; }
+
+        /// <summary>Object-initializer names of RelatedPropertyName and QueryDirection.</summary>
+        public string InverseProperty { get { return RelatedPropertyName; } set { RelatedPropertyName = value; } }
+        public QueryDirection Direction { get { return QueryDirection; } set { QueryDirection = value; } }
+
+        protected static string FirstNonEmpty(params string[] values)
+        {
+            foreach (string value in values)
+                if (!string.IsNullOrEmpty(value))
+                    return value;
+            return string.Empty;
+        }
     }
 }

@@ -14,6 +14,6 @@ namespace Intersoft.Fensalix.Mobile
         Task WriteTextFileAsync(string text, string fileName, LocalFolderKind folder, FileWriteMode mode);
 
         /// <summary>The files of the folder whose names match the pattern (a name, or wildcards * and ?).</summary>
-        Task<System.Collections.Generic.IEnumerable<LocalFileInfo>> GetFilesAsync(string searchPattern, LocalFolderKind folder);
+        Task<System.Collections.Generic.IList<LocalFileInfo>> GetFilesAsync(string searchPattern, LocalFolderKind folder);
     }
 }

@@ -83,10 +83,10 @@ namespace Intersoft.Fensalix.Mobile
             return Task.CompletedTask;
         }
 
-        public Task<IEnumerable<LocalFileInfo>> GetFilesAsync(string searchPattern, LocalFolderKind folder)
+        public Task<IList<LocalFileInfo>> GetFilesAsync(string searchPattern, LocalFolderKind folder)
         {
             string directory = Path.GetDirectoryName(GetPath("x", folder));
-            IEnumerable<LocalFileInfo> files = Directory.GetFiles(directory, string.IsNullOrEmpty(searchPattern) ? "*" : searchPattern)
+            IList<LocalFileInfo> files = Directory.GetFiles(directory, string.IsNullOrEmpty(searchPattern) ? "*" : searchPattern)
                 .Select(o => new LocalFileInfo(o)).ToList();
             return Task.FromResult(files);
         }

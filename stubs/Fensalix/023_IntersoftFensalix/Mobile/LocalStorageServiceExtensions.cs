@@ -27,7 +27,7 @@ namespace Intersoft.Fensalix
             return storage.DeleteFileAsync(fileName, LocalFolderKind.Data);
         }
 
-        public static Task<IEnumerable<LocalFileInfo>> GetFilesAsync(this ILocalStorageService storage, string searchPattern)
+        public static Task<IList<LocalFileInfo>> GetFilesAsync(this ILocalStorageService storage, string searchPattern)
         {
             return storage.GetFilesAsync(searchPattern, LocalFolderKind.Data);
         }

@@ -23,33 +23,43 @@ namespace Intersoft.Fensalix
             return _bindings;
         }
 
-        public void AddBinding(string targetName, BindableProperty property, string path)
+        // Each AddBinding returns the provider, so providers may chain them.
+
+        /// <summary>Binds the view's property to a path of the view model.</summary>
+        public BindingProvider AddBinding(string targetName, BindableProperty property, string path)
         {
-            AddBinding(targetName, property, new BindingDescription(path));
+            return AddBinding(targetName, property, new BindingDescription(path));
         }
 
-        public void AddBinding(string targetName, BindableProperty property, string path, BindingMode mode)
+        public BindingProvider AddBinding(string targetName, BindableProperty property, string path, BindingMode mode)
         {
-            AddBinding(targetName, property, new BindingDescription(path, mode));
+            return AddBinding(targetName, property, new BindingDescription(path, mode));
         }
 
-        public void AddBinding(string targetName, BindableProperty property, BindingDescription binding)
+        public BindingProvider AddBinding(string targetName, BindableProperty property, BindingDescription binding)
         {
             _bindings.Add(new BindingDefinition { TargetName = targetName, Property = property, Binding = binding });
+            return this;
         }
 
-        /// <summary>A plain value for the property when isBindingDescriptor is true; a path to bind otherwise.</summary>
-        public void AddBinding(string targetName, BindableProperty property, object value, bool isBindingDescriptor)
+        /// <summary>
+        /// Gives the property a plain value (Source): a constant (a number, a flag, an image name), an item template
+        /// (ItemBindingDescription) and so on. A string is taken as a view-model path unless one of the flags says it is
+        /// a literal: isBindingDescriptor (a template or descriptor), forcedUpdate (a constant the view always takes),
+        /// isLocal (a description local to the provider).
+        /// </summary>
+        public BindingProvider AddBinding(string targetName, BindableProperty property, object value, bool isBindingDescriptor = false, bool forcedUpdate = false, bool isLocal = false)
         {
-            if (!isBindingDescriptor && value is string)
-                AddBinding(targetName, property, (string)value);
-            else
-                _bindings.Add(new BindingDefinition { TargetName = targetName, Property = property, Source = value });
+            if (!isBindingDescriptor && !forcedUpdate && !isLocal && value is string)
+                return AddBinding(targetName, property, (string)value);
+            _bindings.Add(new BindingDefinition { TargetName = targetName, Property = property, Source = value });
+            return this;
         }
 
-        public void AddBinding(object target, BindableProperty property, BindingDescription binding)
+        public BindingProvider AddBinding(object target, BindableProperty property, BindingDescription binding)
         {
             _bindings.Add(new BindingDefinition { Target = target, Property = property, Binding = binding });
+            return this;
         }
     }
 }

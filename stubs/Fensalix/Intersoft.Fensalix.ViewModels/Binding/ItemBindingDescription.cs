@@ -18,43 +18,49 @@ namespace Intersoft.Fensalix
         public string DisplayMemberPath { get; set; }
         public string DetailMemberPath { get; set; }
         public string ImageMemberPath { get; set; }
+        public string ImageModifiedDateMemberPath { get; set; }
         public string NavigateMemberPath { get; set; }
-        public object ImagePlaceholder { get; set; }
+        public string ImagePlaceholder { get; set; }
 
         public List<ItemBindingContext> ItemBindings { get; private set; }
         public List<ItemBindingContext> GroupBindings { get; private set; }
 
+        // Each Add... returns the description, so providers may chain them.
+
         /// <summary>Binds the row view's property to a path of the row's item.</summary>
-        public void AddBinding(string targetName, BindableProperty property, string path)
+        public ItemBindingDescription AddBinding(string targetName, BindableProperty property, string path)
         {
-            AddBinding(targetName, property, new BindingDescription(path));
+            return AddBinding(targetName, property, new BindingDescription(path));
         }
 
-        public void AddBinding(string targetName, BindableProperty property, string path, BindingMode mode)
+        public ItemBindingDescription AddBinding(string targetName, BindableProperty property, string path, BindingMode mode)
         {
-            AddBinding(targetName, property, new BindingDescription(path, mode));
+            return AddBinding(targetName, property, new BindingDescription(path, mode));
         }
 
-        public void AddBinding(string targetName, BindableProperty property, BindingDescription binding)
+        public ItemBindingDescription AddBinding(string targetName, BindableProperty property, BindingDescription binding)
         {
             ItemBindings.Add(new ItemBindingContext { TargetName = targetName, Property = property, Binding = binding });
+            return this;
         }
 
         /// <summary>Binds the row view's property to a path of the list's view model.</summary>
-        public void AddViewModelBinding(string targetName, BindableProperty property, string path)
+        public ItemBindingDescription AddViewModelBinding(string targetName, BindableProperty property, string path)
         {
-            AddViewModelBinding(targetName, property, new BindingDescription(path));
+            return AddViewModelBinding(targetName, property, new BindingDescription(path));
         }
 
-        public void AddViewModelBinding(string targetName, BindableProperty property, BindingDescription binding)
+        public ItemBindingDescription AddViewModelBinding(string targetName, BindableProperty property, BindingDescription binding)
         {
             ItemBindings.Add(new ViewModelBindingContext { TargetName = targetName, Property = property, Binding = binding });
+            return this;
         }
 
         /// <summary>Binds a view of the group header to a path of the group.</summary>
-        public void AddGroupBinding(string targetName, BindableProperty property, string path)
+        public ItemBindingDescription AddGroupBinding(string targetName, BindableProperty property, string path)
         {
             GroupBindings.Add(new ItemBindingContext { TargetName = targetName, Property = property, Binding = new BindingDescription(path) });
+            return this;
         }
     }
 }

@@ -4,7 +4,7 @@ namespace Intersoft.Fensalix
     public enum UpdateSourceTrigger
     {
         Default, PropertyChanged, LostFocus, Explicit,
-        // Names the form-metadata attributes use (added by hvm2 when Forms.UpdateSourceTrigger merged here).
+        // Names the form-metadata attributes use (Forms.UpdateSourceTrigger merged here).
         OnChange, OnLostFocus, OnPropertyChanged, OnTextChange, Change, Instant
     }
 }

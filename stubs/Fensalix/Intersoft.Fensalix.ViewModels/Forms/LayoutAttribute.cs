@@ -8,7 +8,7 @@ namespace Intersoft.Fensalix.Forms
     {
         public LayoutAttribute() { }
         public LayoutStyle Style { get; set; }
-        // handr3: 030's RatingBarWidget and the apps' widgets size the editor from these (dp).
+        // 030's RatingBarWidget and the apps' widgets size the editor from these (dp).
         public int Height { get; set; }
         public int Width { get; set; }
     }

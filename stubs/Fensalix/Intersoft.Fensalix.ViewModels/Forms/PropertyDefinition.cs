@@ -12,7 +12,7 @@ namespace Intersoft.Fensalix.Forms
 
         public IDisposable View { get; set; }
 
-        // handr3: the form widgets (013/030/031, apps) bind "Item." + PropertyPath and read the property's attributes.
+        // the form widgets (013/030/031, apps) bind "Item." + PropertyPath and read the property's attributes.
         public string PropertyPath { get; set; }
 
         public System.Collections.Generic.List<Attribute> Attributes { get; } = new System.Collections.Generic.List<Attribute>();

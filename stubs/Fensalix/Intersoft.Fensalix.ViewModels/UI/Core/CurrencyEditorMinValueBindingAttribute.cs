@@ -1,4 +1,4 @@
-// Stand-in for the Fensalix framework's form-metadata [CurrencyEditorMinValueBinding] attribute: written from its callers (031's CurrencyEditorWidget binds the editor's property to Path; handr3).
+// Stand-in for the Fensalix framework's form-metadata [CurrencyEditorMinValueBinding] attribute: written from its callers (031's CurrencyEditorWidget binds the editor's property to Path).
 using System;
 using Intersoft.Fensalix.Forms;
 
