@@ -10,7 +10,8 @@ namespace Intersoft.Fensalix.Android
 {
     /// <summary>
     /// The application object. Its start (Start, run once, by OnCreate or by the launcher activity): registers the
-    /// Android navigation presenter and view service, finds the app's IApplicationInitializer, lets it initialize
+    /// Android navigation presenter and view service, runs the framework parts' service initializers, finds the
+    /// app's IApplicationInitializer, lets it initialize
     /// services and components, creates the app service for the application context, and starts it; the app
     /// service picks the root view model, which the presenter shows.
     /// </summary>
@@ -80,6 +81,7 @@ namespace Intersoft.Fensalix.Android
             PreserveAssembly(GetType().Assembly);
             Intersoft.AppFramework.Container.Current.RegisterInstance<INavigationPresenter>(new AndroidNavigationPresenter());
             ServiceProvider.AddService<IViewService>(new AndroidViewService());
+            new PlatformInitializer().RunExternalInitializer(this);
 
             Initializer = CreateInitializer();
             if (Initializer == null)
