@@ -15,11 +15,6 @@ namespace Android.Runtime {
 		public static IntPtr ToLocalJniHandle (IList<T> items) { return IntPtr.Zero; }
 	}
 
-	public class JavaList : ArrayList {
-		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) { return null; }
-		public static IntPtr ToLocalJniHandle (IList items) { return IntPtr.Zero; }
-	}
-
 	public class JavaSet<T> : HashSet<T> {
 		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) { return null; }
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) { return IntPtr.Zero; }
@@ -36,7 +31,6 @@ namespace Android.Runtime {
 	}
 
 	public class JavaDictionary : Hashtable {
-		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer) { return null; }
 		public static IntPtr ToLocalJniHandle (IDictionary dictionary) { return IntPtr.Zero; }
 	}
 

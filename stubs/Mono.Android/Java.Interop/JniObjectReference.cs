@@ -4,8 +4,6 @@ using System;
 namespace Java.Interop {
 	public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
 
-	public enum JniObjectReferenceOptions { None = 0, Copy = 1, CopyAndDispose = 3, CopyAndDoNotRegister = 5 }
-
 	public struct JniObjectReference {
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local)
 		{

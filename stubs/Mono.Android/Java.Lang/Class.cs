@@ -9,8 +9,6 @@ namespace Java.Lang {
 
 		public string Name { get { return Type.FullName; } }
 
-		public string SimpleName { get { return Type.Name; } }
-
 		public static Class FromType (Type type) { return new Class (type); }
 		// No Java VM: the C# method of that name (case ignored) with no parameters.
 		public Java.Lang.Reflect.Method GetMethod (string name, params Class[] parameterTypes)
