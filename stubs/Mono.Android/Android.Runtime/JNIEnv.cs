@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 namespace Android.Runtime {
 	public static class JNIEnv {
-		public static IntPtr Handle { get { return IntPtr.Zero; } }
 		public static IntPtr FindClass (string classname) { return IntPtr.Zero; }
 		public static IntPtr FindClass (string className, ref IntPtr cachedJniClassHandle) { return cachedJniClassHandle; }
 		public static IntPtr FindClass (Type type) { return IntPtr.Zero; }
@@ -33,14 +32,10 @@ namespace Android.Runtime {
 		public static string GetJniName (Type type) { return type == null ? null : type.FullName.Replace ('.', '/'); }
 		public static T[] GetArray<T> (IntPtr array_ptr) { return array_ptr == IntPtr.Zero ? null : new T [0]; }
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) { return null; }
-		public static T[] GetArray<T> (Java.Lang.Object[] array) { return null; }
 		public static T[] GetArray<T> (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) { return null; }
 		public static IntPtr NewArray<T> (T[] array) { return IntPtr.Zero; }
-		public static IntPtr NewArray (Array value, Type elementType) { return IntPtr.Zero; }
 		public static void CopyArray<T> (IntPtr src, T[] dest) { }
 		public static void CopyArray<T> (T[] src, IntPtr dest) { }
-		public static void CopyArray (IntPtr src, Array dest, Type elementType) { }
-		public static void CopyArray (Array source, Type elementType, IntPtr dest) { }
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { }
 		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) { }

@@ -28,8 +28,6 @@ namespace Java.Lang {
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { Handle = value; }
 
-		public virtual string LocalizedMessage { get { return Message; } }
-
 		public void Dispose () { }
 	}
 }
