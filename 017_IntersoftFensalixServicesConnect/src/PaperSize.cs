@@ -15,6 +15,6 @@ namespace Intersoft.Fensalix.Services.Connectivity
         Wide = 1,
         // Other spellings that 021 and the app use, with the same values.
         Mm58 = Narrow, Paper58Mm = Narrow, Mm72 = Narrow,
-        Normal = Wide, PS80 = Wide, Width80mm = Wide
+        Normal = Wide, PS80 = Wide, Width80mm = Wide, RollPaper80mm = Wide
     }
 }

@@ -324,10 +324,10 @@ namespace Intersoft.Fensalix.UI.Android
 						    // date range, so binding sees the full span including other-month
 						    // days.
 						    if (row_ == 0 && col == 0)
-							    SetPropertyValue(CalendarProperties.ViewStartDateProperty, item.Date);
+							    this.SetPropertyValue(CalendarProperties.ViewStartDateProperty, item.Date);
 
 						    if (row_ == 5 && col == 6)
-							    SetPropertyValue(CalendarProperties.ViewEndDateProperty, item.Date);
+							    this.SetPropertyValue(CalendarProperties.ViewEndDateProperty, item.Date);
 						
 						    // Cleared first so a reused cell never keeps an event from the
 						    // previously shown month.

@@ -35,7 +35,7 @@ namespace Intersoft.Fensalix.UI.Android
 		{
 			// The global:: qualifier makes the name resolve to the type in the global namespace,
 			// not to a same-named type in the Intersoft namespaces imported above.
-			return new global::MapViewBindingAdapter();
+			return new MapViewBindingAdapter();
 		}	
 	}
 }

@@ -6,6 +6,7 @@ using Android.OS;
 
 using Intersoft.Fensalix.UI.Android;
 using Intersoft.Fensalix.Android.Utilities;
+using Intersoft.Fensalix.Android;
 using Android.Content;
 using Android.Content.PM;
 using Android.App;

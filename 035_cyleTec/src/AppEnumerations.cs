@@ -84,6 +84,8 @@ namespace cyleTec
 
     public enum ViewMode
     {
-        CheckOut,Partial
+        CheckOut,Partial,
+        /// <summary>Written for the build: TransactionViewModel.5 tests ViewMode.Full; the full checkout is CheckOut (the default).</summary>
+        Full = CheckOut
     }
 }

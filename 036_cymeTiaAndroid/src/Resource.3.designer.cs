@@ -87,7 +87,7 @@ namespace cymeTia.Android {
 			}
 		}
 		
-		public class Layout {
+		public partial class Layout {
 			
 			public const int abc_action_bar_title_item = 2131492864;
 			
@@ -1023,7 +1023,7 @@ namespace cymeTia.Android {
 			}
 		}
 		
-		public class Mipmap {
+		public partial class Mipmap {
 			
 			public const int icon = 2131558400;
 
@@ -1035,7 +1035,7 @@ namespace cymeTia.Android {
 			}
 		}
 		
-		public class Raw {
+		public partial class Raw {
 			
 			public const int intercom_failed = 2131623936;
 			

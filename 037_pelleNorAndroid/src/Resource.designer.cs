@@ -6,7 +6,7 @@ namespace pelleNor.Android {
 	public partial class Resource {
 		
 		/// <summary>Drawable resource type</summary>
-		public class Drawable {
+		public partial class Drawable {
 			
 			public const int abc_ab_share_pack_mtrl_alpha = 2131230726;
 			public const int abc_action_bar_item_background_material = 2131230727;
@@ -544,6 +544,143 @@ namespace pelleNor.Android {
 			
 			private Drawable() {
 			}
+		}
+
+		// Ids, layouts and other resources that 037's code uses and that no piece of this class holds (the first commit lacks them): added with new values.
+		public partial class Attribute {
+			public const int TableLayoutStyle = 2130968576;
+		}
+		public partial class Color {
+			public const int normalProductV2Color = 2131099648;
+		}
+		public partial class Dimension {
+			public const int button_height = 2131165184;
+			public const int small_margin = 2131165185;
+		}
+		public partial class Drawable {
+			public const int CyleTecPaySmallIcon = 2131231255;
+			public const int actionbar_selected_item_background_rounded = 2131231256;
+			public const int product_default_image = 2131231257;
+			public const int product_list_icon_view_grid = 2131231258;
+			public const int product_list_icon_view_normal = 2131231259;
+			public const int tab_option = 2131231260;
+			public const int tab_option_selected = 2131231261;
+		}
+		public partial class Id {
+			public const int ParentLayoutId = 2131297466;
+			public const int PaymentIcon = 2131297467;
+			public const int ProductListButton = 2131297468;
+			public const int TableLayoutButton = 2131297469;
+			public const int TableLayoutFragmentContainerId = 2131297470;
+			public const int TextViewLabel = 2131297471;
+			public const int contentPresenter = 2131297472;
+			public const int contentPresenterLeft = 2131297473;
+			public const int contentPresenterLeftTab = 2131297474;
+			public const int contentPresenterRight = 2131297475;
+			public const int modifier_tableLayout = 2131297476;
+			public const int productColorLayout = 2131297477;
+			public const int productCount = 2131297478;
+			public const int productGroup_tabLayout = 2131297479;
+			public const int productImage = 2131297480;
+			public const int productImageButton = 2131297481;
+			public const int productImageLayout = 2131297482;
+			public const int productListItem_detail_categoryLabel = 2131297483;
+			public const int productListItem_detail_priceLabel = 2131297484;
+			public const int productListItem_image_image = 2131297485;
+			public const int productListItem_layout_choiceindicator = 2131297486;
+			public const int productListItem_layout_lowStock = 2131297487;
+			public const int productListItem_layout_lowStockNoImage = 2131297488;
+			public const int productListItem_layout_outOfStock = 2131297489;
+			public const int productListItem_layout_outOfStockNoImage = 2131297490;
+			public const int productListItem_layout_productImage = 2131297491;
+			public const int productListItem_layout_productNoImage = 2131297492;
+			public const int productListItem_layout_productcolor = 2131297493;
+			public const int productListItem_noimage_productNameLabel = 2131297494;
+			public const int productOutofstockLayout = 2131297495;
+			public const int productStockLowLayout = 2131297496;
+			public const int productTitle = 2131297497;
+			public const int productTitleNoImage = 2131297498;
+			public const int productlistview_edittext = 2131297499;
+			public const int productlistview_layout_bundle = 2131297500;
+			public const int productlistview_layout_content = 2131297501;
+			public const int productlistview_layout_modifier = 2131297502;
+			public const int productlistview_layout_tablelayout = 2131297503;
+			public const int productlistview_layout_upcoming = 2131297504;
+			public const int productlistview_productlistsegmented_productlist = 2131297505;
+			public const int productlistview_productlistsegmented_reservation = 2131297506;
+			public const int productlistview_productlistsegmented_tablelayout = 2131297507;
+			public const int r_table_canvas = 2131297508;
+			public const int tabLayout = 2131297509;
+			public const int tab_container = 2131297510;
+			public const int table_layout = 2131297511;
+			public const int titlebar_namebar_tableLabel = 2131297512;
+			public const int titlebar_signalIndicator_image = 2131297513;
+		}
+		public partial class Layout {
+			public const int ActiveOrderRow = 2131492864;
+			public const int CommerceTitlebar = 2131492865;
+			public const int CommerceTitlebarWithoutHideSoftKeyboard = 2131492866;
+			public const int CustomMenuUpcomingReservationFragment = 2131492867;
+			public const int DialogCancelButton = 2131492868;
+			public const int ExpressAddCustomer = 2131492869;
+			public const int Launch = 2131492870;
+			public const int MergeTableFooter = 2131492871;
+			public const int ModifierCell = 2131492872;
+			public const int OrderWithTableCell = 2131492873;
+			public const int OrderWithTableListCell = 2131492874;
+			public const int PaymentItemTemplateView = 2131492875;
+			public const int ProductCell = 2131492876;
+			public const int ProductDetails = 2131492877;
+			public const int ProductListItemGridView = 2131492878;
+			public const int ProductListItemWithImageView = 2131492879;
+			public const int ProductListMasterDetailTabletLayout = 2131492880;
+			public const int ProductListView = 2131492881;
+			public const int ProductTypeRow = 2131492882;
+			public const int RecyclerViewContent = 2131492883;
+			public const int SearchableDialogPlainMenu = 2131492884;
+			public const int SplitByPercentageCell = 2131492885;
+			public const int SplitByPercentageHeader = 2131492886;
+			public const int UserSettingRow = 2131492887;
+			public const int b_table_layout = 2131492888;
+			public const int cell_more_action_listsample = 2131492889;
+			public const int cell_orderlist_standardlist = 2131492890;
+			public const int cell_ordervoidlist_standardlist = 2131492891;
+			public const int cell_product_radio_buttonX = 2131492892;
+			public const int cell_product_table_phone = 2131492893;
+			public const int cell_seatedlist_listsample = 2131492894;
+			public const int cell_tablelist_dinegroup_standardlist = 2131492895;
+			public const int cell_tablelist_standardlist = 2131492896;
+			public const int cell_template_standard = 2131492897;
+			public const int cell_upcoming_order_table = 2131492898;
+			public const int cell_upcominglist_listsample = 2131492899;
+			public const int fragment_change_product_list = 2131492900;
+			public const int fragment_form_separator_table = 2131492901;
+			public const int fragment_pay_cyletecpay = 2131492902;
+			public const int fragment_payinstore = 2131492903;
+			public const int fragment_recyclerlist_default = 2131492904;
+			public const int fragment_recyclerlist_nofooter = 2131492905;
+			public const int fragment_seatedlistrestaurant_layout = 2131492906;
+			public const int fragment_seatedlistrestaurantphone_layout = 2131492907;
+			public const int fragment_separator_hidden = 2131492908;
+			public const int fragment_table_layout = 2131492909;
+			public const int fragment_table_layout_phone = 2131492910;
+			public const int fragment_table_occupied = 2131492911;
+			public const int fragment_upcoming_list = 2131492912;
+			public const int fragment_upcoming_order_detail = 2131492913;
+			public const int itemholder_footer_standard = 2131492914;
+			public const int list_separator = 2131492915;
+			public const int scale_detail_view = 2131492916;
+			public const int search_date_layout = 2131492917;
+			public const int separator_label = 2131492918;
+		}
+		public partial class Raw {
+			public const int Ding = 2131820544;
+		}
+		public partial class Style {
+			public const int TableLayoutStyle = 2132017152;
+		}
+		public partial class Styleable {
+			public static int[] Tablelayout = new int[0];
 		}
 	}
 }

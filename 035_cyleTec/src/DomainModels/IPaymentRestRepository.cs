@@ -15,7 +15,7 @@ namespace cyleTec.DomainModels
 	/// REST calls to the e-wallet and voucher payment gateways. Most calls take a
 	/// CancellationTokenSource so the caller can stop a pending request.
 	/// </summary>
-	public interface IPaymentRestRepository : IRestRepository, ISupportCancellation
+	public partial interface IPaymentRestRepository : IRestRepository, ISupportCancellation
 	{
 		/// <summary>
 		/// The "2" overloads take a parameter object, while the older ones take the same fields one

@@ -17,7 +17,7 @@ namespace cyleTec.DomainModels
     /// non-OK reply after HandleErrorResponse runs. Methods that don't check it return whatever the
     /// body parses to, whatever the status.
     /// </summary>
-    public class PaymentRestRepository : CustomRestRepository, IPaymentRestRepository
+    public partial class PaymentRestRepository : CustomRestRepository, IPaymentRestRepository
     {
         /// <summary>
         /// Resolved from the container on every read, so later changes to the registered settings

@@ -108,6 +108,9 @@ namespace cyleTec.Infrastructure
             }
         }
 
+        /// <summary>The modes that ChangeAppSetting takes.</summary>
+        public static class AppEnvironment { public const int Staging = 0; public const int Production = 1; }
+
         public void ChangeAppSetting(int mode)
         {
             if (CommerceAppSettings.DeploymentMode == DeploymentMode.Development ||

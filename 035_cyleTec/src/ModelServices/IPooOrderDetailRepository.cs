@@ -7,7 +7,7 @@ namespace cyleTec.ModelServices
     /// <summary>
     /// The OrderDetail repository (kept in the device's local store), as the view models resolve it; PooOrderDetailRepository implements it.
     /// </summary>
-    public interface IPooOrderDetailRepository : ILocalEntityRepository, IEditableEntityRepository<OrderDetail, Guid>
+    public interface IPooOrderDetailRepository : IOrderDetailRepository, ILocalEntityRepository, IEditableEntityRepository<OrderDetail, Guid>
     {
     }
 }

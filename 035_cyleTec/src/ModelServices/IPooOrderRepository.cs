@@ -7,7 +7,7 @@ namespace cyleTec.ModelServices
     /// <summary>
     /// The Order repository (kept in the device's local store), as the view models resolve it; PooOrderRepository implements it.
     /// </summary>
-    public interface IPooOrderRepository : ILocalEntityRepository, IEditableEntityRepository<Order, Guid>
+    public interface IPooOrderRepository : IOrderRepository, ILocalEntityRepository, IEditableEntityRepository<Order, Guid>
     {
     }
 }

@@ -339,6 +339,7 @@ namespace cyleTec.ModelServices {
     /// Typed stores that take all their behaviour from PooRepositoryBase keyed by Guid.
     /// </summary>
     public class PooOrderRepository : PooRepositoryBase<Order, Guid>, IPooOrderRepository {
+        public PooOrderRepository() { }
         public PooOrderRepository(IEntityContainer entityContainer) : base(entityContainer) { }
     }
 
@@ -347,6 +348,7 @@ namespace cyleTec.ModelServices {
     }
 
     public class PooOrderDetailRepository : PooRepositoryBase<OrderDetail, Guid>, IPooOrderDetailRepository {
+        public PooOrderDetailRepository() { }
         public PooOrderDetailRepository(IEntityContainer entityContainer) : base(entityContainer) { }
     }
 

@@ -12,7 +12,7 @@ namespace cyleTec.Models
     /// property does not rename its key, and changing a key string leaves values saved under the
     /// old key unread.
     /// </summary>
-    public class GeneralSetting : EntityBase
+    public partial class GeneralSetting : EntityBase
     {
         /// <summary>
         /// Defaults are assigned through the property setters, so they go into the same entity

@@ -8,5 +8,10 @@ namespace cyleTec.ViewModels
         /// None is last here, so it is not the default value; the default is ProductList.
         /// </summary>
         None,
+        /// <summary>
+        /// Written for the build: OrderViewModel.13 (ReloadSettings) tests ActivePage.Home; the cashier's home
+        /// page is the product list, so Home names it.
+        /// </summary>
+        Home = ProductList,
     }
 }

@@ -8,6 +8,8 @@ using Intersoft.Fensalix.Data.ModelServices;
 using Intersoft.Fensalix.Diagnostics;
 using Intersoft.Fensalix.Services.Connectivity;
 using PaperSize = Intersoft.Fensalix.Services.Connectivity.PaperSize;
+using PrinterDevice = Intersoft.Fensalix.Services.Connectivity.PeripheralDevice;
+using OrderReceiptTemplate = cyleTec.DomainModels.Commerce.ReceiptTemplate;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;
 using Intersoft.Fensalix.Services.Payment;
 using Intersoft.Fensalix.Services.Social;

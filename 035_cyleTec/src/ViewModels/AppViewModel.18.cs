@@ -16,7 +16,7 @@ using CTX = cyleTec.DomainModels.Commerce;
 
 namespace cyleTec.ViewModels {
     public partial class AppViewModel : ViewModelBase, IPeripheralListener, IBluetoothListener {
-#if false // repeat: another version of ActivateNfcReader; the one in AppViewModel.cs is built
+#if false // repeat: another version of the NFC reader (ActivateNfcReader, ReInitNfcReader: a PeripheralDeviceManager/PeripheralListener stack by device id that no file holds); the one in AppViewModel.cs on INfcCardReaderService is built, and nothing calls ReInitNfcReader
         public async Task<bool> ActivateNfcReader() {
             if (this.CurrentNfcPeripheral != null) {
                 bool com_connected = false;
@@ -45,7 +45,6 @@ namespace cyleTec.ViewModels {
             }
             return false;
         }
-#endif
 
         public async Task<bool> ReInitNfcReader() {
             if (this.CurrentNfcPeripheral != null) {
@@ -101,5 +100,6 @@ namespace cyleTec.ViewModels {
             }
             return false;
         }
+#endif
     }
 }

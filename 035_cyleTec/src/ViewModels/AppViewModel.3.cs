@@ -214,7 +214,7 @@ namespace cyleTec.ViewModels
                                             // so in practice this skips only open orders; no
                                             // receipt is printed automatically while the order is
                                             // still open.
-                                            if (printData.Order == null || printData.Order.OrderStatus == OrderStatus.Open)
+                                            if (printData.Order == null || printData.Order.Status == OrderStatus.Draft)
                                             {
                                                 isPrint = false;
                                             }

@@ -39,7 +39,8 @@ namespace cyleTec.ViewModels
         #region Properties
 
         public User ActiveUser { get; set; }
-        public CommerceAppSettings CommerceAppSettings { get; private set; }
+        private CommerceAppSettings _commerceAppSettings;
+        public CommerceAppSettings CommerceAppSettings { get { return _commerceAppSettings ?? (_commerceAppSettings = Container.Current.CanResolve<CommerceAppSettings>() ? Container.Current.Resolve<CommerceAppSettings>() : null); } private set { _commerceAppSettings = value; } }
         private GoSwiffPaymentSettings PaymentSettings { get; set; }
         public PooLocalDataRepository PooLocalDataRepository { get; private set; }
 

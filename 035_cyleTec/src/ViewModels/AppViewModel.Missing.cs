@@ -268,18 +268,34 @@ namespace cyleTec.ViewModels
             PrinterService.FeedAndPartialCutPaper(printerDevice);
         }
 
-        public async Task<bool> ConnectPrinterAsync(PeripheralDevice printerDevice, bool autoRetry = false)
+        /// <summary>
+        /// Connects the printer (and tracks it in DeviceConnections). A failure answers false; with
+        /// showNotificationOnConnectingFailed (AppViewModel.14.cs names it) the user is told as well.
+        /// </summary>
+        public async Task<bool> ConnectPrinterAsync(PeripheralDevice printerDevice, bool showNotificationOnConnectingFailed = false)
         {
             if (printerDevice == null)
                 return false;
-            return await PrinterService.ConnectAsync(printerDevice, autoRetry);
+            AddDeviceConnection(printerDevice, DeviceConnectionType.Printer);
+            try
+            {
+                return await PrinterService.ConnectAsync(printerDevice);
+            }
+            catch (Exception ex)
+            {
+                if (showNotificationOnConnectingFailed)
+                    OnBluetoothConnectFailed(printerDevice, "printer", ex);
+                else
+                    Logger.Error(GetConnectFailedErrorMessage(printerDevice, "printer", ex), ex);
+                return false;
+            }
         }
 
         /// <summary>
-        /// Disconnects the printer. The callers pass one or two flags whose meaning no first-commit file shows;
-        /// they are taken and the printer is disconnected in every case.
+        /// Disconnects the printer. forceDisconnect is named by AppViewModel.16.cs; the second flag's meaning
+        /// no first-commit file shows. The printer is disconnected in every case.
         /// </summary>
-        public async Task<bool> DisconnectPrinterAsync(PeripheralDevice printerDevice, bool flag1 = false, bool flag2 = true)
+        public async Task<bool> DisconnectPrinterAsync(PeripheralDevice printerDevice, bool forceDisconnect = false, bool flag2 = true)
         {
             if (printerDevice == null)
                 return false;

@@ -98,7 +98,7 @@ namespace cyleTec.ViewModels
             {
                 Task.Run(async () =>
                 {
-                    var order = await OrderTransactionRepository.GetSingleAsync(orderId);
+                    var order = await OrderTransactionRepository.GetSingleAsync(Guid.Parse(orderId));
                     if (order != null)
                     {
                         result.Result = true;

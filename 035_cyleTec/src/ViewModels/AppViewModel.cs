@@ -11,6 +11,7 @@ using Intersoft.Fensalix.Services.Connectivity;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;
 using Intersoft.Fensalix.Services.PushNotification;
 using Intersoft.Fensalix.ViewModels;
+using Intersoft.Fensalix.UI.Core;
 using cyleTec.DomainModels;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Infrastructure;

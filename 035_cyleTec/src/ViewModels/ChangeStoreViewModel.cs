@@ -4,6 +4,7 @@ using System.Linq;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Containers;
 
+using Container = Intersoft.AppFramework.Container;
 namespace cyleTec.ViewModels
 {
     /// <summary>

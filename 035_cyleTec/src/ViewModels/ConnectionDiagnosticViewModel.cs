@@ -497,7 +497,7 @@ namespace cyleTec.ViewModels
 							await TestConnectPooAsync(portableDevice);
 							continue;
 						}
-						if (device.ConnectionType == DeviceConnectionType.PointOfSale)
+						if (device.ConnectionType == DeviceConnectionType.PointOfSales)
 						{
 							if (WithoutAwait)
 							TestConnectPosAsync(portableDevice);
@@ -515,7 +515,7 @@ namespace cyleTec.ViewModels
 				if (!WithoutAwait)
 					this.GetService<IViewService>().RunOnUIThread(() => TestConnection());
 				else
-					this.GetService<IViewService>().RunOnUIThread(() => TestConnection(), periodInMilliseconds: 500);
+					this.GetService<IViewService>().RunOnUIThread(() => TestConnection(), durationInMiliSecond: 500);
 			}
 		}
 	}

@@ -183,7 +183,7 @@ namespace cyleTec.ViewModels
 				{
 					var adsMode = this.CustomerDisplaySettings.AdsMode;
 					this.AdsMode = adsMode;
-					if (adsMode == AdsMode.ImageAds)
+					if (adsMode == AdsMode.Image)
 						this.ImageAdsViewModel.InvalidateSourceItems();
 					else
 						this.VideoAdsViewModel.InvalidateSourceItems();

@@ -9,6 +9,8 @@ using Intersoft.Fensalix.ViewModels;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Models;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;
+using TransactionStatus = Intersoft.Fensalix.Services.Connectivity.Peripheral.TransactionStatus;
+using TransactionType = Intersoft.Fensalix.Services.Connectivity.Peripheral.TransactionType;
 
 namespace cyleTec.ViewModels
 {

@@ -2,6 +2,8 @@ using Intersoft.Fensalix;
 using Intersoft.Fensalix.Input;
 using Intersoft.Fensalix.Services.Connectivity;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;
+using TransactionStatus = Intersoft.Fensalix.Services.Connectivity.Peripheral.TransactionStatus;
+using TransactionType = Intersoft.Fensalix.Services.Connectivity.Peripheral.TransactionType;
 using Intersoft.Fensalix.Services.Payment;
 using cyleTec.DomainModels.Commerce;
 

@@ -144,7 +144,7 @@ namespace cyleTec.ViewModels
                 // In the restaurant build the right drawer is assumed to hold a
                 // SavedCartViewModel; the cast throws otherwise.
                 var vm = (SavedCartViewModel)RightViewModel;
-                vm.LoadData(isKeepCurrentData: true, keywords: null, skip: 0);
+                vm.LoadData();
             }
 		}
 

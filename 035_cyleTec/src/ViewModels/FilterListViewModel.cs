@@ -99,7 +99,7 @@ namespace cyleTec.ViewModels
 
             SummeryItem = item;
             ItemName = SummeryItem.Name;
-            Items = (IEnumerable<SummeryDetail>)SummeryItem.Details;
+            Items = SummeryItem.Details;
             int tn = SummeryItem.Details.Where(o => o.IsFulfill).Count();
             int tn2 = SummeryItem.Details.Where(o => !o.IsCancelled).Count();
             TotalQuantity = tn.ToString() + "/" + tn2.ToString();

@@ -246,7 +246,7 @@ namespace cyleTec.ViewModels {
             get {
                 // AutoLockScreen is dereferenced without a null check here, while ExecuteSave
                 // checks it for null.
-                if (Item.AutoLockScreen.Value == PINRetryModeDisplay.Off && !Item.LockPooScreenAfterSentToKitchen) {
+                if (Item.AutoLockScreen.Value == AutoLockScreen.Never && !Item.LockPooScreenAfterSentToKitchen) {
                     Item.LockScreenMode = LockScreenModeDisplay.LastUser;
                     return false;
                 }
@@ -550,7 +550,7 @@ namespace cyleTec.ViewModels {
                 }
                 // The lock timer follows the saved setting: it runs only when auto lock is set and
                 // not Off.
-                if (Item.AutoLockScreen != null && Item.AutoLockScreen.Value != PINRetryModeDisplay.Off) {
+                if (Item.AutoLockScreen != null && Item.AutoLockScreen.Value != AutoLockScreen.Never) {
                     AppViewModel.StartTimer();
                 } else {
                     AppViewModel.StopTimer();

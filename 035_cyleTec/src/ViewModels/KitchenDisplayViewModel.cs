@@ -627,7 +627,7 @@ namespace cyleTec.ViewModels
            
             base.OnSourceItemsChanged(items);
 
-            this.Items = this.SourceItems.OrderByDescending(o => o.FulfillmentStatus).ThenBy(a => a.MetaFieldsModel.FireDate);
+            this.Items = this.SourceItems.OrderByDescending(o => o.FulfillmentStatus).ThenBy(a => a.MetaFieldsModel.FireDate).ToList();
         }
 
         /// <summary>

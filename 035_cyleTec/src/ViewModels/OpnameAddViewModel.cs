@@ -9,6 +9,8 @@ using Intersoft.Fensalix.Logging;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using cyleTec.ModelServices;
+using IStockOpnameRepository = cyleTec.ModelServices.IStockOpnameRepository1;
+using StockOpnameRepository = cyleTec.ModelServices.StockOpnameRepository1;
 
 namespace cyleTec.ViewModels
 {

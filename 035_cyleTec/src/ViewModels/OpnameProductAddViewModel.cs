@@ -8,6 +8,8 @@ using Intersoft.Fensalix.ViewModels;
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Models;
 using cyleTec.ModelServices;
+using IStockOpnameRepository = cyleTec.ModelServices.IStockOpnameRepository1;
+using StockOpnameRepository = cyleTec.ModelServices.StockOpnameRepository1;
 
 
 namespace cyleTec.ViewModels

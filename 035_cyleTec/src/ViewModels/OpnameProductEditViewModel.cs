@@ -6,6 +6,8 @@ using Intersoft.Fensalix.Input;
 using Intersoft.Fensalix.ViewModels;
 using Intersoft.AppFramework;
 using cyleTec.ModelServices;
+using IStockOpnameRepository = cyleTec.ModelServices.IStockOpnameRepository1;
+using StockOpnameRepository = cyleTec.ModelServices.StockOpnameRepository1;
 
 namespace cyleTec.ViewModels
 {

@@ -739,7 +739,7 @@ namespace cyleTec.ViewModels
                     Chart.Legend.Visibility = Intersoft.Fensalix.UI.DataVisualization.Visibility.Visible;
 
                 else
-                    Chart.Legend.Visibility = Intersoft.Fensalix.UI.DataVisualization.Visibility.Hidden;
+                    Chart.Legend.Visibility = Intersoft.Fensalix.UI.DataVisualization.Visibility.Collapsed;
 
                 // separate into different data series
                 List<OrderSalesReportItem> items1 = null;

@@ -907,7 +907,7 @@ namespace cyleTec.ViewModels
 
         public OrderReceiptModel GenerateOrderReceiptModel(List<ProductType> productTypes = null)
         {
-            var printData = this.AppViewModel.GeneratePrintData(null, null, null);
+            var printData = this.AppViewModel.GeneratePrintData(null, null, (OrderViewModel)null);
             return GenerateOrderReceiptModel(printData, productTypes);
         }
 

@@ -2,6 +2,7 @@ using Intersoft.Fensalix;
 using Intersoft.Fensalix.ViewModels;
 using Intersoft.AppFramework.Identity;
 
+using Container = Intersoft.AppFramework.Container;
 namespace cyleTec.ViewModels
 {
     public class OwnerDrawerViewModel : DrawerViewModelBase
@@ -35,7 +36,7 @@ namespace cyleTec.ViewModels
 
         public void CheckTargetStore()
         {
-            var appSettings = Container.Current.Resolve<cyleTec.ViewModels.CommerceAppSettings>();
+            var appSettings = Container.Current.Resolve<CommerceAppSettings>();
             var currentStore = appSettings.Store.Id;
             var targetStore = NotificationConfig.StoreId;
             // The target is compared with the current store's Id, but the loop below matches it

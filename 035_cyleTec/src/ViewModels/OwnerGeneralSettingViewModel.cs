@@ -6,6 +6,7 @@ using Intersoft.Fensalix.Data.EntityModel;
 using cyleTec.Infrastructure;
 using cyleTec.Models;
 
+using Container = Intersoft.AppFramework.Container;
 namespace cyleTec.ViewModels
 {
     /// <summary>

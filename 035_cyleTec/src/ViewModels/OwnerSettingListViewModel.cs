@@ -3,6 +3,7 @@ using System.Text;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Containers;
 
+using Container = Intersoft.AppFramework.Container;
 namespace cyleTec.ViewModels
 {
     /// <summary>

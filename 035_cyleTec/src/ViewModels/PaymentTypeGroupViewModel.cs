@@ -146,20 +146,20 @@ namespace cyleTec.ViewModels{
             // so one ID never turns on two groups.
             if (supportedPaymentModel.PaymentTypeId != null){
               if (CommerceAppSettings.StoreSettings.PaymentSettingsModel.PosPaymentSetting.CustomPaymentEnabled && CommerceAppSettings.PaymentSettings.EnableCustomPayment &&
-                  CommerceAppSettings.PaymentSettings.ActivatedCustomPaymentTypes.FirstOrDefault(o => o.PaymentTypeId == (int) supportedPaymentModel.PaymentTypeId) != null){
+                  CommerceAppSettings.PaymentSettings.ActivatedCustomPaymentTypes.FirstOrDefault(o => o.PaymentTypeId == supportedPaymentModel.PaymentTypeId) != null){
                 useCauCustomPayment = true;
                 continue;
               }
               var source = CommerceAppSettings.PaymentTypes.Where(o => o.Gateway == "external_debit").ToList();
               var source2 = CommerceAppSettings.PaymentTypes.Where(o => o.Gateway == "external_credit").ToList();
               if (source != null && source.Any())
-                if (source.FirstOrDefault(o => o.PaymentTypeId == (int) supportedPaymentModel.PaymentTypeId) != null){
+                if (source.FirstOrDefault(o => o.PaymentTypeId == supportedPaymentModel.PaymentTypeId) != null){
                   useChoiceExtDebit = true;
                   continue;
                 }
 
               if (source2 != null && source2.Any())
-                if (source2.FirstOrDefault(o => o.PaymentTypeId == (int) supportedPaymentModel.PaymentTypeId) != null){
+                if (source2.FirstOrDefault(o => o.PaymentTypeId == supportedPaymentModel.PaymentTypeId) != null){
                   useChoiceExtCredit = true;
                   continue;
                 }
@@ -268,7 +268,7 @@ namespace cyleTec.ViewModels{
         // ignored
       }
       var paymentTypeGroup = parameter as PaymentTypeGroup;
-      if (paymentTypeGroup != null && TransactionViewModel != null && TransactionViewModel.ViewMode == EditState.New){
+      if (paymentTypeGroup != null && TransactionViewModel != null && TransactionViewModel.ViewMode == ViewMode.CheckOut){
         // No other method can start while the bill acceptor holds deposited money. That money has
         // to be settled as cash first.
         if (paymentTypeGroup.Name != Resources.GetString("Cash") && AppViewModel.BillAcceptorData != null && AppViewModel.BillAcceptorData.InDeposit > 0.0){

@@ -518,7 +518,7 @@ namespace cyleTec.ViewModels
             {
                 // Locks the shared connection dictionary so a device removed meanwhile is not
                 // matched against a stale entry.
-                lock (AppViewModel.DeviceConnections.SyncRoot)
+                lock (((System.Collections.ICollection)AppViewModel.DeviceConnections).SyncRoot)
                 {
                     // Events for devices that are not in the dictionary, or that arrive before the
                     // list is loaded, are ignored.

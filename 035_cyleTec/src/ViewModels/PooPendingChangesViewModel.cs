@@ -39,7 +39,7 @@ namespace cyleTec.ViewModels
             if (synchronizationService != null)
             {
                 await synchronizationService.GetSynchronizationInfoAsync();
-                foreach (var channel in synchronizationService.SynchronizationChannels.Values)
+                foreach (PooSynchronizationChannel channel in synchronizationService.SynchronizationChannels.Values)
                 {
                     if (channel.SynchronizationMode != SynchronizationMode.None)
                     {

@@ -225,7 +225,7 @@ namespace cyleTec.ViewModels
                 if (synchronizationInfo != null)
                 {
                     var items = new List<SynchronizationDiagnosticData>();
-                    foreach (var channel in synchronizationService.SynchronizationChannels.Values)
+                    foreach (PooSynchronizationChannel channel in synchronizationService.SynchronizationChannels.Values)
                     {
                         var syncInfo = await GetSyncInfo(channel, synchronizationService, synchronizationInfo);
                         items.Add(syncInfo);

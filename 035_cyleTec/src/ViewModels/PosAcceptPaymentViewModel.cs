@@ -381,7 +381,7 @@ namespace cyleTec.ViewModels
 		    if (paymentType != null)
 		    {
                 // Nothing happens outside online view mode.
-                if (TransactionViewModel.ViewMode == TransactionViewMode.Online)
+                if (TransactionViewModel.ViewMode == ViewMode.CheckOut)
 			    {
                     CreateOrder();
 		    		// Any earlier payment rows are cleared so the new order carries only the

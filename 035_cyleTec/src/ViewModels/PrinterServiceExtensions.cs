@@ -17,6 +17,36 @@ namespace cyleTec.ViewModels
             printerService.SetAlignment(device, HorizontalAlignment.Left);
         }
 
+        /// <summary>
+        /// A two-column row (left text, right text) in the given alignment and size, as the card slips print
+        /// their terminal and merchant ids (AppViewModel.4.cs); the printer goes back to left alignment.
+        /// </summary>
+        public static void PrintText(this IPrinterService printerService, PeripheralDevice device, string left, string right, int rowWidth, bool enableElipsis, HorizontalAlignment alignment, TextSize size)
+        {
+            int magnifier = GetMagnifier(size);
+            printerService.SetAlignment(device, alignment);
+            printerService.PrintText(device, left, right, rowWidth, enableElipsis, magnifier, magnifier);
+            printerService.SetAlignment(device, HorizontalAlignment.Left);
+        }
+
+        /// <summary>
+        /// A receipt row (AppViewModel.14.cs): with alignFromBothSide the left text starts the row and the right
+        /// text ends it, padded to rowWidth; without it the two are printed one after the other.
+        /// </summary>
+        public static void PrintText(this IPrinterService printerService, PeripheralDevice device, string left, string right, int rowWidth, bool alignFromBothSide)
+        {
+            if (alignFromBothSide)
+                printerService.PrintText(device, left, right, rowWidth, true, 1, 1);
+            else
+                printerService.PrintText(device, (left ?? string.Empty) + (string.IsNullOrEmpty(right) ? string.Empty : " " + right), 1, 1);
+        }
+
+        /// <summary>PrintBarcode with the argument names AppViewModel.14.cs uses (printerDevice, barcodeType, barcodeData).</summary>
+        public static void PrintBarcode(this IPrinterService printerService, PeripheralDevice printerDevice, BarcodeType barcodeType, string barcodeData)
+        {
+            printerService.PrintBarcode(printerDevice, barcodeType, barcodeData);
+        }
+
         /// <summary>Character magnifier for a text size: Small and Medium print at 1, Large at 2, ExtraLarge at 3.</summary>
         public static int GetMagnifier(TextSize size)
         {

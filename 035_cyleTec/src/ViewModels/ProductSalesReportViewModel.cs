@@ -633,7 +633,7 @@ namespace cyleTec.ViewModels
                 }
                 else
                 {
-                    this.Chart.Legend.Visibility = Visibility.Hidden;
+                    this.Chart.Legend.Visibility = Visibility.Collapsed;
                 }
 
                 List<ProductSalesReportItem> _offlineItems = null;

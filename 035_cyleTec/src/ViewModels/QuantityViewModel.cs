@@ -805,7 +805,7 @@ namespace cyleTec.ViewModels
                                         // Other cart lines hold part of the stock, but this line's
                                         // own quantity is added back, e.g. 20 in stock, 15 in cart
                                         // including this line's 5, gives 20 - 15 + 5 = 10.
-                                        var tempquantity = OrderViewModel.GetTempQuantityDirectory((long)orderdetail.ProductId);
+                                        var tempquantity = OrderViewModel.GetTempQuantityDirectory(orderdetail.ProductId.Value);
                                         MaxQuantity = (int)productinventory.UnitInStock - (int)tempquantity + orderdetail.Quantity;
                                     }
                                 }
@@ -843,7 +843,7 @@ namespace cyleTec.ViewModels
                                                             // product. The result caps the number of add-on
                                                             // units, not line units.
                                                             var modifierquantity = om.Quantity * orderdetail.Quantity * (modifierobj.Quantity.HasValue ? modifierobj.Quantity.Value : 1);
-                                                            var tempquantity = OrderViewModel.GetTempQuantityDirectory((long)modifierProduct.ProductId);
+                                                            var tempquantity = OrderViewModel.GetTempQuantityDirectory(modifierProduct.ProductId);
 
                                                             var _maxVal = (int)productinventory2.UnitInStock - (int)tempquantity + (int)modifierquantity;
 
@@ -883,7 +883,7 @@ namespace cyleTec.ViewModels
                                                                     var cquantity = om.Quantity * (modifierobj.Quantity.HasValue ? modifierobj.Quantity.Value : 1);
                                                                     var mquantity = pb.Quantity * cquantity;
 
-                                                                    var tempquantity = OrderViewModel.GetTempQuantityDirectory((long)PBProduct.ProductId);
+                                                                    var tempquantity = OrderViewModel.GetTempQuantityDirectory(PBProduct.ProductId);
 
                                                                     // Integer division rounds down, so a partial bundle
                                                                     // never counts. A per-line use of zero would make

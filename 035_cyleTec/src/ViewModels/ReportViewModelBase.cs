@@ -160,7 +160,7 @@ namespace cyleTec.ViewModels
                 if (this._channelFilter != value)
                 {
                     this._channelFilter = value;
-                    this.OnPropertyChanged(newPropertyName: "ChannelFilter");
+                    this.OnPropertyChanged("ChannelFilter");
                 }
             }
         }

@@ -101,7 +101,7 @@ namespace cyleTec.ViewModels
             { 
                 HideButtons = true
             });
-            var viewModel = result.ViewModel;
+            var viewModel = (S1StatusViewModel)result.ViewModel;
             if (viewModel.IsSuccess)
             {
                 this.Success = true;

@@ -8,6 +8,7 @@ using Intersoft.Fensalix.ViewModels;
 using cyleTec.DomainModels.Commerce;
 using Intersoft.Fensalix;
 
+using Container = Intersoft.AppFramework.Container;
 namespace cyleTec.ViewModels
 {
     /// <summary>

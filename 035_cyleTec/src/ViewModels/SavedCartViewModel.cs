@@ -757,7 +757,7 @@ namespace cyleTec.ViewModels
                         this.OrderViewModel.IsFromTableLayout = true;
                         this.AppViewModel.ProductListVisible = true;
                         this.AppViewModel.TableLayoutVisible = false;
-                        this.OnPropertyChanged(() => this.Close);
+                        this.OnPropertyChanged("Close");
                     }
                 }
             }

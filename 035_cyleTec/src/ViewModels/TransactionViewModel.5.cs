@@ -508,7 +508,7 @@ namespace cyleTec.ViewModels
 							}
 							else if (model != null && model.PaymentInfo != null && model.PaymentInfo.PaymentGatewayServiceId.ToString() == "1028")
 							{
-								OvoPayment ovo = await AppViewModel.RefundOvo(paymentMethod.PaymentDataModel);
+								OvoResponseModel ovo = await AppViewModel.RefundOvo(paymentMethod.PaymentDataModel);
 								if (ovo.Status == "success")
 								{
 									Items.Remove(paymentMethod);

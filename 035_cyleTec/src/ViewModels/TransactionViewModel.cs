@@ -9,6 +9,7 @@ using Intersoft.Fensalix.Input;
 using cyleTec.Core;
 using System.Collections.ObjectModel;
 using cyleTec.DomainModels.Commerce;
+using UltraVoucherParameter = cyleTec.DomainModels.Models.UltraVoucherParameter;
 using System.Linq;
 using cyleTec.Models;
 using Intersoft.Fensalix.Services.Connectivity;

@@ -13,6 +13,7 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 
+using AppFramework = Intersoft.AppFramework;
 namespace cyleTec.ViewModels
 {
     /// <summary>

@@ -173,7 +173,7 @@ namespace cyleTec.ViewModels
             if (parameter.Data != null && parameter.Data is Order)
             {
                 Order order = parameter.Data as Order;
-                OrderMetaFieldsModel orderMetaFieldsModel = order.MetaFieldsModel;
+                MetaFieldsModel orderMetaFieldsModel = order.MetaFieldsModel;
 
                 ReservationData reservationData = orderMetaFieldsModel.ReservationData;
                 

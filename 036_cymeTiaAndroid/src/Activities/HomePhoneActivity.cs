@@ -5,6 +5,7 @@ using Android.Content.PM;
 using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
 using Android.OS;
+using Environment = System.Environment;
 using Android.Support.V4.View;
 using Android.Support.V4.Widget;
 using Android.Views;

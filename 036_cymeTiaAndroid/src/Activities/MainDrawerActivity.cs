@@ -6,6 +6,7 @@ using Firebase.Iid;
 using IO.Intercom.Android.Sdk.Push;
 using IO.Intercom.Android.Sdk.Identity;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;

@@ -26,6 +26,7 @@ using global::Android.Locations;
 using global::Android.App.Admin;
 using global::Intersoft.Fensalix.Android.v7.XForms.CollectionView;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using cyleTec.ViewModels;
 using cyleTec.Serializers;
 using cyleTec.Models;

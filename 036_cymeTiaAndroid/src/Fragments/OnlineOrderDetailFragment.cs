@@ -6,6 +6,7 @@ using cyleTec.Core.BindingProviders;
 using cyleTec.Core.ViewModels;
 using cyleTec.ViewModels;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;

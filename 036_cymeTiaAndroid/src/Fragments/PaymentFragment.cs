@@ -7,6 +7,7 @@ using Android.Views;
 using Android.Widget;
 using Com.Wang.Avi;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;

@@ -8,6 +8,7 @@ using Intersoft.Fensalix.UI;
 using Basic.Presentation;
 using Intersoft.Fensalix.Services.Commerce;
 using Android.Util;
+using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;
 using cyleTec.ViewModels.CheckOut;

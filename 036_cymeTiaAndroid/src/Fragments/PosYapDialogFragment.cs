@@ -4,6 +4,7 @@ using System.Linq;
 using Android.Content;
 using Android.Graphics;
 using Android.Media;
+using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;
 using ZXing.Common;

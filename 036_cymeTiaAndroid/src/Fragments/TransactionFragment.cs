@@ -9,6 +9,7 @@ using Android.App;
 using Android.Support.V7.App;
 using Android.Support.V7.Widget;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;

@@ -7,6 +7,7 @@ using Android.Views;
 using Android.App;
 using Android.Support.V7.App;
 using Android.Support.V7.Widget;
+using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;
 using cyleTec;
@@ -15,7 +16,7 @@ using cyleTec.Services;
 using BindingProviders= cyleTec.Core.BindingProviders;
 using Intersoft.Fensalix.Android.v7.ComponentModels;
 using Android.Support.V4.App;
-using Fragment = Intersoft.Fensalix.Android.v7.Fragment;
+// using Fragment = Intersoft.Fensalix.Android.v7.Fragment; (unused alias of a v7 Fragment class that does not exist)
 using ZXing.Net.Mobile.Android;
 using Intersoft.AppFramework;
 using Android.Support.V4.View;

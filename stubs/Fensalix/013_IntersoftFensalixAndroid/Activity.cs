@@ -25,6 +25,23 @@ namespace Intersoft.Fensalix.Android
         {
         }
 
+        /// <summary>(030's MapActivity) an activity that shows the given layout.</summary>
+        protected Activity(int contentLayoutId)
+        {
+            this.contentLayoutId = contentLayoutId;
+        }
+
+        /// <summary>(030's MapActivity) an activity that shows the given view model.</summary>
+        protected Activity(TViewModel viewModel)
+        {
+            ViewModel = viewModel;
+        }
+
+        readonly int contentLayoutId;
+
+        /// <summary>True when the activity was made again after a configuration change and took back its retained view state.</summary>
+        public bool IsRotated { get; protected set; }
+
         protected Activity(IntPtr javaReference, JniHandleOwnership transfer)
             : base(javaReference, transfer)
         {
@@ -57,7 +74,7 @@ namespace Intersoft.Fensalix.Android
 
         protected virtual int ContentLayoutId
         {
-            get { return 0; }
+            get { return contentLayoutId; }
         }
 
         public virtual int MenuLayoutId
@@ -86,6 +103,8 @@ namespace Intersoft.Fensalix.Android
             if (ContentLayoutId > 0)
                 SetContentView(ContentLayoutId);
 
+            OnRestoreNonConfigurationInstance();
+
             NavigationTarget target;
             var viewModel = ViewContextHelper.ResolveViewModel(typeof(TViewModel), Intent, out target);
             NavigationTarget = target;
@@ -94,6 +113,7 @@ namespace Intersoft.Fensalix.Android
 
             AndroidUtility.SetLastActivity(this);
             OnViewCreated();
+            InitializeView();
             ViewContextHelper.Attach(ViewContext, this, ViewModel, target, null);
             OnViewInitialized();
         }
@@ -108,9 +128,42 @@ namespace Intersoft.Fensalix.Android
         {
         }
 
+        /// <summary>(030's MapActivity) the activity finds its views; the bindings are registered right after.</summary>
+        protected virtual void InitializeView()
+        {
+        }
+
+        /// <summary>(030's MapActivity) the activity's bindings were released.</summary>
+        protected virtual void OnViewDisposed()
+        {
+        }
+
+        /// <summary>The state kept across a configuration change.</summary>
+        protected virtual ViewState CreateViewState()
+        {
+            return new ViewState();
+        }
+
+        /// <summary>Takes back the view state the previous instance retained (none here: the host does not rotate).</summary>
+        public virtual void OnRestoreNonConfigurationInstance()
+        {
+            var state = LastNonConfigurationInstance as ViewState;
+            IsRotated = state != null;
+            if (state != null && ViewModel == null)
+                ViewModel = state.ViewModel as TViewModel;
+        }
+
+        public override Java.Lang.Object OnRetainNonConfigurationInstance()
+        {
+            var state = CreateViewState();
+            state.ViewModel = ViewModel;
+            return state;
+        }
+
         protected override void OnDestroy()
         {
             ViewContext.ReleaseBindings();
+            OnViewDisposed();
             base.OnDestroy();
         }
 

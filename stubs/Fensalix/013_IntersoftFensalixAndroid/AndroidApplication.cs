@@ -81,6 +81,7 @@ namespace Intersoft.Fensalix.Android
             PreserveAssembly(GetType().Assembly);
             Intersoft.AppFramework.Container.Current.RegisterInstance<INavigationPresenter>(new AndroidNavigationPresenter());
             ServiceProvider.AddService<IViewService>(new AndroidViewService());
+            PlatformInitializer.AddFrameworkServices();
             new PlatformInitializer().RunExternalInitializer(this);
 
             Initializer = CreateInitializer();

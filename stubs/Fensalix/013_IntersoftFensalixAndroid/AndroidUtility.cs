@@ -58,6 +58,17 @@ namespace Intersoft.Fensalix.Android
         }
 
         /// <summary>Density-independent pixels to pixels: dp times the display density (1 when there are no metrics). (for 021)</summary>
+        /// <summary>The screen's orientation: the configuration's, else the shape of the stand-in screen.</summary>
+        public static global::Android.Content.Res.Orientation GetScreenOrientation()
+        {
+            var context = GetApplicationContext();
+            var configured = context != null && context.Resources != null ? context.Resources.Configuration.Orientation : 0;
+            if (configured != 0)
+                return (global::Android.Content.Res.Orientation)configured;
+            var metrics = new global::Android.Util.DisplayMetrics();
+            return metrics.WidthPixels >= metrics.HeightPixels ? global::Android.Content.Res.Orientation.Landscape : global::Android.Content.Res.Orientation.Portrait;
+        }
+
         public static int ConvertDpToPixel(int dp)
         {
             var context = GetApplicationContext();
@@ -85,6 +96,28 @@ namespace Intersoft.Fensalix.Android
         public static BindingContext CreateBindingContext(string targetViewName, BindableProperty property, BindingDescription binding)
         {
             return new BindingContext { TargetName = targetViewName, Property = property, Binding = binding };
+        }
+
+        private static readonly System.Net.Http.HttpClient WebClient = new System.Net.Http.HttpClient { Timeout = TimeSpan.FromSeconds(30) };
+
+        /// <summary>
+        /// (030's MapUtility) GETs the address and reads the JSON reply as a T (a data contract; additionalTypes are its
+        /// known types). Blocks the calling thread; null when the request or the reading fails.
+        /// </summary>
+        public static T PerformRequest<T>(Java.Net.URL url, System.Collections.Generic.IEnumerable<Type> additionalTypes) where T : class
+        {
+            try
+            {
+                using (var stream = WebClient.GetStreamAsync(url.ToString()).GetAwaiter().GetResult())
+                {
+                    var serializer = new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(T), additionalTypes ?? new Type[0]);
+                    return serializer.ReadObject(stream) as T;
+                }
+            }
+            catch (Exception)
+            {
+                return null;
+            }
         }
 
         /// <summary>The id of the named resource of the type ("drawable", "id", ...) in the R classes; 0 when there is none.</summary>

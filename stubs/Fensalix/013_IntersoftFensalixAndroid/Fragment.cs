@@ -11,6 +11,18 @@ namespace Intersoft.Fensalix.Android
         {
         }
 
+        /// <summary>(030's MapFragment) a fragment that shows the given layout.</summary>
+        protected Fragment(int contentLayoutId)
+            : base(contentLayoutId)
+        {
+        }
+
+        /// <summary>(030's MapFragment) a fragment that shows the given view model.</summary>
+        protected Fragment(TViewModel viewModel)
+        {
+            ViewModel = viewModel;
+        }
+
         protected Fragment(IntPtr javaReference, JniHandleOwnership transfer)
             : base(javaReference, transfer)
         {

@@ -22,6 +22,39 @@ namespace Intersoft.Fensalix.Android
         {
         }
 
+        /// <summary>(030's MapFragment) a fragment that shows the given layout.</summary>
+        protected FragmentBase(int contentLayoutId)
+        {
+            this.contentLayoutId = contentLayoutId;
+        }
+
+        readonly int contentLayoutId;
+
+        /// <summary>True when the fragment was made again after a configuration change and took back its retained view state.</summary>
+        public bool IsRotated { get; protected set; }
+
+        /// <summary>The state kept across a configuration change.</summary>
+        protected virtual ViewState CreateViewState()
+        {
+            return new ViewState();
+        }
+
+        /// <summary>Takes back the view state the previous instance retained.</summary>
+        protected virtual void OnRestoreNonConfigurationInstance(ViewState viewState)
+        {
+            IsRotated = viewState != null;
+            if (viewState != null && ViewModelObject == null && viewState.ViewModel != null && ViewModelType.IsInstanceOfType(viewState.ViewModel))
+                ViewModelObject = viewState.ViewModel;
+        }
+
+        /// <summary>The view state to keep across a configuration change.</summary>
+        protected virtual ViewState OnRetainNonConfigurationInstance()
+        {
+            var state = CreateViewState();
+            state.ViewModel = ViewModelObject;
+            return state;
+        }
+
         protected FragmentBase(IntPtr javaReference, JniHandleOwnership transfer)
             : base(javaReference, transfer)
         {
@@ -51,6 +84,15 @@ namespace Intersoft.Fensalix.Android
 
         public NavigationItem NavigationItem { get; set; }
 
+        public ToolbarSettings ToolbarSettings { get; set; } = new ToolbarSettings();
+
+        readonly List<int> sourceSharedElementIds = new List<int>();
+
+        public virtual IList<int> SourceSharedElementIds
+        {
+            get { return sourceSharedElementIds; }
+        }
+
         public bool IsDisposed
         {
             get { return ViewContext.IsDisposed; }
@@ -63,7 +105,7 @@ namespace Intersoft.Fensalix.Android
 
         protected virtual int ContentLayoutId
         {
-            get { return 0; }
+            get { return contentLayoutId; }
         }
 
         /// <summary>The fragment's view: a frame (no layout is inflated; views are made as code asks for them).</summary>
@@ -133,6 +175,12 @@ namespace Intersoft.Fensalix.Android
             // A view in the layout: the R class's id for the name, looked up in the host activity.
             var id = ResourceIds.Find(name, "id", GetType().Assembly);
             return id != 0 && Activity != null ? Activity.FindViewById(id) : null;
+        }
+
+        /// <summary>Registers a view under a name for the bindings (as RegisterView).</summary>
+        public void RegisterViewIdentifier(string name, object view)
+        {
+            RegisterView(name, view);
         }
 
         public void RegisterView(string name, object view)

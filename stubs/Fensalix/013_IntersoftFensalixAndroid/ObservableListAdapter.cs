@@ -17,6 +17,38 @@ namespace Intersoft.Fensalix.Android
 
         IEnumerable itemsSource;
 
+        public ObservableListAdapter()
+        {
+        }
+
+        /// <summary>An adapter that shows the options' items (030's searchable list adapter).</summary>
+        public ObservableListAdapter(global::Android.Content.Context context, AdapterOptions adapterOptions)
+        {
+            Context = context;
+            Options = adapterOptions;
+            if (adapterOptions != null && adapterOptions.DefaultItems != null)
+                ItemsSource = adapterOptions.DefaultItems;
+        }
+
+        public ObservableListAdapter(global::Android.Support.V4.App.Fragment fragment, AdapterOptions adapterOptions)
+            : this(fragment != null ? fragment.Activity : null, adapterOptions)
+        {
+        }
+
+        public global::Android.Content.Context Context { get; private set; }
+
+        public AdapterOptions Options { get; private set; }
+
+        public ItemBindingDescription BindingDescription
+        {
+            get { return Options != null ? Options.ItemBindingDescription : null; }
+        }
+
+        public void SetItems(IEnumerable items)
+        {
+            ItemsSource = items;
+        }
+
         public IEnumerable ItemsSource
         {
             get { return itemsSource; }
@@ -50,7 +82,9 @@ namespace Intersoft.Fensalix.Android
 
         public virtual Java.Lang.Object GetItem(int position)
         {
-            return this[position] as Java.Lang.Object;
+            // A .NET item goes to Android wrapped, as the framework hands items out.
+            var item = this[position];
+            return item as Java.Lang.Object ?? (item != null ? new ObjectWrapper(item) : null);
         }
 
         public virtual long GetItemId(int position)

@@ -14,13 +14,23 @@ namespace Intersoft.Fensalix.Android
     /// </summary>
     public class PlatformInitializer
     {
-        /// <summary>Registers the Android navigation presenter and view service.</summary>
+        /// <summary>Registers the Android navigation presenter, the view service and the framework's own services.</summary>
         public void RunFrameworkInitializer(IApplicationHost host)
         {
             if (AndroidApplication.Current != null)
                 return;
             Intersoft.AppFramework.Container.Current.RegisterInstance<INavigationPresenter>(new AndroidNavigationPresenter());
             ServiceProvider.AddService<IViewService>(new AndroidViewService());
+            AddFrameworkServices();
+        }
+
+        /// <summary>The framework's own services that the app resolves and no initializer of the app registers.</summary>
+        internal static void AddFrameworkServices()
+        {
+            ServiceProvider.AddService<IActivatorService>(new ActivatorService());
+            ServiceProvider.AddService<Intersoft.Fensalix.Services.ITypeResolverService>(new Intersoft.Fensalix.Services.TypeResolverService());
+            ServiceProvider.AddService<Intersoft.Fensalix.Services.IHashCryptographicService>(new Intersoft.Fensalix.Services.HashCryptographicService());
+            ServiceProvider.AddService<IFormBuilderService>(new FormBuilderService());
         }
 
         /// <summary>Runs the app's IApplicationInitializer: through the AndroidApplication's start when there is one.</summary>

@@ -16,6 +16,11 @@ namespace Intersoft.Fensalix.Android.v7
         {
         }
 
+        public AppCompatActivity(TViewModel viewModel)
+        {
+            ViewModel = viewModel;
+        }
+
         public TViewModel ViewModel { get; set; }
 
         protected override Type ViewModelType

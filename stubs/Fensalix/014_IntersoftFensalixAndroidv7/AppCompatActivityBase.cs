@@ -38,7 +38,7 @@ namespace Intersoft.Fensalix.Android.v7
 
         internal virtual FragmentActivityContext CreateContext()
         {
-            return this is IDrawerActivity ? new DrawerActivityContext() : new FragmentActivityContext();
+            return this is IDrawerActivity ? new DrawerActivityContext() : new AppCompatActivityContext();
         }
 
         /// <summary>The view model type the activity shows (the one it holds, when the class doesn't say).</summary>
@@ -72,9 +72,48 @@ namespace Intersoft.Fensalix.Android.v7
             get { return 0; }
         }
 
+        int fragmentContainerId;
+
+        /// <summary>The container the activity shows its fragments in (a dialog host sets it from its settings).</summary>
         public virtual int FragmentContainerId
         {
-            get { return 0; }
+            get { return fragmentContainerId; }
+            set { fragmentContainerId = value; }
+        }
+
+        /// <summary>The view FragmentContainerId names, once the activity found it.</summary>
+        public ViewGroup FragmentContainer { get; protected set; }
+
+        /// <summary>Sets up the fragment container once it is found.</summary>
+        protected virtual void InitializeFragmentContainer(ViewGroup fragmentContainer)
+        {
+        }
+
+        public ToolbarSettings ToolbarSettings { get; set; } = new ToolbarSettings();
+
+        internal T GetViewContext<T>() where T : FragmentActivityContext
+        {
+            return ViewContext as T;
+        }
+
+        protected T GetService<T>() where T : class
+        {
+            return ServiceProvider.GetService<T>();
+        }
+
+        /// <summary>A fragment was put in the container.</summary>
+        protected virtual void OnFragmentAttached(IFragment fragment)
+        {
+        }
+
+        internal void NotifyFragmentAttached(IFragment fragment)
+        {
+            OnFragmentAttached(fragment);
+        }
+
+        /// <summary>The activity was destroyed: its bindings are released.</summary>
+        protected virtual void OnViewDisposed()
+        {
         }
 
         public IFragment Fragment
@@ -157,6 +196,7 @@ namespace Intersoft.Fensalix.Android.v7
             if (ViewModelObject != null)
                 ViewModelObject.PropertyChanged -= OnViewModelPropertyChangedHandler;
             ViewContext.ReleaseBindings();
+            OnViewDisposed();
             base.OnDestroy();
         }
 
@@ -212,6 +252,12 @@ namespace Intersoft.Fensalix.Android.v7
         public virtual void Navigate(INavigable sender, NavigationTarget navigationTarget, NavigationOptions navigationOptions)
         {
             ViewContext.Navigate(sender, navigationTarget, navigationOptions, null);
+        }
+
+        /// <summary>Navigates within the activity, with the navigation context kept for Back.</summary>
+        public virtual void Navigate(INavigable sender, NavigationTarget navigationTarget, NavigationOptions navigationOptions, NavigationContext navigationContext)
+        {
+            ViewContext.Navigate(sender, navigationTarget, navigationOptions, navigationContext);
         }
     }
 }

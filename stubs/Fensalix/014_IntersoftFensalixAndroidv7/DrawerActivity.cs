@@ -21,6 +21,8 @@ namespace Intersoft.Fensalix.Android.v7
 
         public DrawerState DrawerState { get; set; }
 
+        public DrawerSettings DrawerSettings { get; } = new DrawerSettings();
+
         public virtual IFragment LeftFragment { get; protected set; }
 
         public virtual IFragment RightFragment { get; protected set; }

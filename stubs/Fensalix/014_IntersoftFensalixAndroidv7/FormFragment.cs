@@ -23,9 +23,31 @@ namespace Intersoft.Fensalix.Android.v7
 
         public bool ShowSeparator { get; set; }
 
-        protected virtual int SeparatorLayoutId
+        public virtual int SeparatorLayoutId
         {
             get { return 0; }
+        }
+
+        /// <summary>Whether the form keeps its changes when its dialog closes without the positive button.</summary>
+        protected virtual bool AutoSaveChangesOnDismiss
+        {
+            get { return false; }
+        }
+
+        /// <summary>Keeps what the form edited (the view model, as an editable object, ends its edit).</summary>
+        public virtual void SaveForm(object parameter)
+        {
+            var editable = ViewModel as System.ComponentModel.IEditableObject;
+            if (editable != null)
+                editable.EndEdit();
+        }
+
+        /// <summary>Drops what the form edited (the view model, as an editable object, cancels its edit).</summary>
+        public virtual void CancelForm(object parameter)
+        {
+            var editable = ViewModel as System.ComponentModel.IEditableObject;
+            if (editable != null)
+                editable.CancelEdit();
         }
     }
 }

@@ -30,6 +30,9 @@ namespace Intersoft.Fensalix.Android.v7
             get { return 0; }
         }
 
+        /// <summary>Whether the detail keeps its view model while the master's selection changes (it is refreshed in place).</summary>
+        public bool CacheDetailViewModel { get; set; }
+
         public IFragment MasterFragment { get; protected set; }
 
         public IFragment DetailFragment { get; protected set; }
@@ -37,6 +40,26 @@ namespace Intersoft.Fensalix.Android.v7
         public Stack<NavigationContext> NavigationStack
         {
             get { return navigationStack; }
+        }
+    }
+
+    /// <summary>A master-detail fragment whose detail pane shows a TDetailViewModel.</summary>
+    public class MasterDetailFragment<TViewModel, TDetailViewModel> : MasterDetailFragment<TViewModel>
+        where TViewModel : class, IViewModel
+        where TDetailViewModel : class, IViewModel
+    {
+        public MasterDetailFragment()
+        {
+        }
+
+        protected MasterDetailFragment(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+
+        public Type DetailViewModelType
+        {
+            get { return typeof(TDetailViewModel); }
         }
     }
 }

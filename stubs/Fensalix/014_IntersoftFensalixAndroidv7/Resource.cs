@@ -39,6 +39,10 @@ namespace Intersoft.Fensalix.Android.v7
             public const int numeric_box = 0x7f0a0014;
             public const int recycler_view = 0x7f0a0015;
             public const int swipe_refresh = 0x7f0a0016;
+            public const int ContentContainer = 0x7f0a0017;
+            public const int NegativeButton = 0x7f0a0018;
+            public const int NeutralButton = 0x7f0a0019;
+            public const int PositiveButton = 0x7f0a001a;
         }
         public partial class Layout
         {
@@ -59,6 +63,14 @@ namespace Intersoft.Fensalix.Android.v7
             public const int recycler_view_item_placeholder = 0x7f0c000f;
             public const int recycler_view_ripple_placeholder = 0x7f0c0010;
             public const int recycler_view_selection_placeholder = 0x7f0c0011;
+        }
+        public partial class Styleable
+        {
+            public static int[] SegmentedButton = new int[] { 16842754, 2130968752 };
+            public const int SegmentedButton_android_icon = 0;
+            public const int SegmentedButton_cornerRadius = 1;
+            public static int[] SegmentedGroup = new int[] { 2130968752 };
+            public const int SegmentedGroup_cornerRadius = 0;
         }
         public partial class Style
         {

@@ -20,6 +20,14 @@ namespace Intersoft.Fensalix
             return new BindableProperty(name, propertyType);
         }
 
+        /// <summary>The value the property has on an object that never had it set (030's attached map and auto-complete state).</summary>
+        public object DefaultValue { get; private set; }
+
+        public static BindableProperty Register(string name, Type propertyType, object defaultValue)
+        {
+            return new BindableProperty(name, propertyType) { DefaultValue = defaultValue };
+        }
+
         public override string ToString()
         {
             return Name;

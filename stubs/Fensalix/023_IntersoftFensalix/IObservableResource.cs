@@ -5,5 +5,8 @@ namespace Intersoft.Fensalix
     public interface IObservableResource
     {
         string GetString(string name);
+
+        /// <summary>The strings as members (`Resources.Localization.NewOrderDialogTitle` is GetString("NewOrderDialogTitle")).</summary>
+        dynamic Localization { get { return new ResourceLocalization(this); } }
     }
 }

@@ -6,6 +6,8 @@ namespace Intersoft.Fensalix.Services.Social
         Other,
         Unauthorized,
         Forbidden,
-        InvalidResponse
+        InvalidResponse,
+        InvalidCredential,
+        Generic
     }
 }

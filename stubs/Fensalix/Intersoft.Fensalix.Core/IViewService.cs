@@ -16,6 +16,15 @@ namespace Intersoft.Fensalix
 
         object FindName(object context, string name) { return null; }
 
+        // Added for 035's callers (PeripheralStatusListViewModel): run on the thread the option names.
+        void RunOnBackgroundThread(Action action, Intersoft.Fensalix.Threading.ThreadOption option)
+        {
+            if (option == Intersoft.Fensalix.Threading.ThreadOption.UIThread)
+                RunOnUIThread(action);
+            else
+                RunOnBackgroundThread(action);
+        }
+
         // Added for 035's callers: run on the UI thread after a delay in milliseconds.
         void RunOnUIThread(Action action, int durationInMiliSecond) { System.Threading.Tasks.Task.Delay(durationInMiliSecond).ContinueWith(t => RunOnUIThread(action)); }
     }

@@ -87,12 +87,19 @@ namespace Android.App {
 		protected virtual void OnRestoreInstanceState (Android.OS.Bundle savedInstanceState) { }
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data) { }
 		public virtual void OnLowMemory () { }
+		// No configuration change happens here: nothing is retained, and no instance is handed back.
+		public virtual Java.Lang.Object OnRetainNonConfigurationInstance () { return null; }
+		public virtual Java.Lang.Object LastNonConfigurationInstance { get { return null; } }
 		public virtual void OnConfigurationChanged (Android.Content.Res.Configuration newConfig) { }
 		public virtual bool OnCreateOptionsMenu (IMenu menu) { return true; }
 		public virtual bool OnPrepareOptionsMenu (IMenu menu) { return true; }
 		public virtual bool OnOptionsItemSelected (IMenuItem item) { return false; }
 		public virtual bool OnKeyDown (Keycode keyCode, KeyEvent e) { return false; }
 		public virtual void InvalidateOptionsMenu () { }
+		public virtual bool OnTouchEvent (MotionEvent e) { return false; }
+		public bool FinishOnTouchOutside { get; private set; }
+		public virtual void SetFinishOnTouchOutside (bool finish) { FinishOnTouchOutside = finish; }
+		public virtual ActionMode StartActionMode (ActionMode.ICallback callback) { return ActionMode.Start (this, callback); }
 
 		/// <summary>What Back does: finishes the activity.</summary>
 		public virtual void OnBackPressed () { Finish (); }
@@ -103,6 +110,9 @@ namespace Android.App {
 
 		/// <summary>Registers a view under its id, as a layout would; FindViewById hands it back.</summary>
 		public virtual void RegisterView (View view) { if (view != null) views [view.Id] = view; }
+
+		/// <summary>The views registered or looked up by id, for the host program that shows the screen.</summary>
+		public System.Collections.Generic.IEnumerable<View> RegisteredViews { get { return System.Linq.Enumerable.ToList (views.Values); } }
 
 		public virtual View FindViewById (int id) { return FindViewById<View> (id); }
 

@@ -11,5 +11,8 @@ namespace Android.App {
 		public IDictionary<int, Notification> Posted { get; } = new Dictionary<int, Notification> ();
 
 		public virtual void Notify (int id, Notification notification) { lock (Posted) Posted[id] = notification; }
+
+		public IDictionary<string, NotificationChannel> Channels { get; } = new Dictionary<string, NotificationChannel> ();
+		public virtual void CreateNotificationChannel (NotificationChannel channel) { lock (Channels) Channels[channel.Id] = channel; }
 	}
 }

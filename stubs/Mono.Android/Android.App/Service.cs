@@ -12,5 +12,8 @@ namespace Android.App {
 		protected Service (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public abstract IBinder OnBind (Intent intent);
+
+		/// <summary>The application the service runs in.</summary>
+		public Application Application { get { return Android.App.Application.Context as Application; } }
 	}
 }

@@ -5,5 +5,6 @@ namespace Android.Content.PM {
 	[Register ("android/content/pm/ApplicationInfo", DoNotGenerateAcw = true)]
 	public partial class ApplicationInfo : Java.Lang.Object {
 		public string PackageName { get; set; }
+		public Android.OS.Bundle MetaData { get; set; }
 	}
 }

@@ -5,7 +5,7 @@ using Android.Runtime;
 
 namespace Android.Content.PM {
 	[Flags]
-	public enum PackageInfoFlags { Activities = 1, MatchDefaultOnly = 65536 }
+	public enum PackageInfoFlags { Activities = 1, MetaData = 128, MatchDefaultOnly = 65536 }
 
 	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
 	public partial class PackageManager : Java.Lang.Object {
@@ -18,6 +18,12 @@ namespace Android.Content.PM {
 		public virtual PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags)
 		{
 			throw new NameNotFoundException ();
+		}
+
+		/// <summary>The app's own information: its package name and an empty manifest meta-data bundle.</summary>
+		public virtual ApplicationInfo GetApplicationInfo (string packageName, PackageInfoFlags flags)
+		{
+			return new ApplicationInfo { PackageName = packageName, MetaData = new Android.OS.Bundle () };
 		}
 
 		public partial class NameNotFoundException : Java.Lang.Exception {

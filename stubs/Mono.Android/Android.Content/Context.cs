@@ -13,6 +13,8 @@ namespace Android.Content {
 		public const string NsdService = "servicediscovery";
 		public const string NotificationService = "notification";
 		public const string PowerService = "power";
+		public const string LayoutInflaterService = "layout_inflater";
+		public const string InputMethodService = "input_method";
 		// The system services of the stand-in device, one per name, created on first ask (shared by every context).
 		static readonly System.Collections.Generic.Dictionary<string, Java.Lang.Object> systemServices = new System.Collections.Generic.Dictionary<string, Java.Lang.Object> ();
 
@@ -27,6 +29,8 @@ namespace Android.Content {
 					case NsdService: service = new Android.Net.Nsd.NsdManager (); break;
 					case NotificationService: service = new Android.App.NotificationManager (); break;
 					case PowerService: service = new Android.OS.PowerManager (); break;
+					case InputMethodService: service = new Android.Views.InputMethods.InputMethodManager (); break;
+					case LayoutInflaterService: service = Android.Views.LayoutInflater.From (this); break;
 					}
 					if (service != null)
 						systemServices[name] = service;

@@ -11,6 +11,8 @@ namespace Android.Content {
 		// Keeps its action, class, flags and extras.
 		public Intent (string action) { Action = action; }
 
+		public Intent (string action, Android.Net.Uri uri) { Action = action; Data = uri; }
+
 		public Intent (Context packageContext, Type type) { SetClass (packageContext, type); }
 
 		public virtual string Action { get; set; }
@@ -38,6 +40,7 @@ namespace Android.Content {
 		public virtual string GetStringExtra (string name) { return Extras == null ? null : Extras.GetString (name); }
 		public virtual bool GetBooleanExtra (string name, bool defaultValue) { return Extras == null ? defaultValue : Extras.GetBoolean (name, defaultValue); }
 		public virtual Java.Lang.Object GetParcelableExtra (string name) { return Extras == null ? null : Extras.Get (name) as Java.Lang.Object; }
+		public virtual Android.OS.IParcelable[] GetParcelableArrayExtra (string name) { return Extras == null ? null : Extras.Get (name) as Android.OS.IParcelable[]; }
 		public virtual Intent PutExtra (string name, int value) { EnsureExtras ().Put (name, value); return this; }
 
 		public virtual int GetIntExtra (string name, int defaultValue) { object v = Extras == null ? null : Extras.Get (name); return v is int ? (int) v : defaultValue; }

@@ -13,6 +13,8 @@ namespace Android.Graphics.Drawables {
 
 		public Bitmap Bitmap { get; private set; }
 
+		public virtual Android.Views.GravityFlags Gravity { get; set; }
+
 		public override int IntrinsicWidth { get { return Bitmap == null ? -1 : Bitmap.Width; } }
 
 		public override int IntrinsicHeight { get { return Bitmap == null ? -1 : Bitmap.Height; } }

@@ -18,6 +18,28 @@ namespace Android.Graphics {
 			return new Bitmap (width, height, Bitmap.Config.Argb8888, bytes);
 		}
 
+		/// <summary>With InJustDecodeBounds only the size is read (into OutWidth/OutHeight) and no bitmap is returned; InSampleSize divides the size.</summary>
+		public static Bitmap DecodeByteArray (byte[] data, int offset, int length, Options opts)
+		{
+			var bitmap = DecodeByteArray (data, offset, length);
+			if (opts == null || bitmap == null)
+				return bitmap;
+			var sample = opts.InSampleSize > 1 ? opts.InSampleSize : 1;
+			opts.OutWidth = bitmap.Width / sample;
+			opts.OutHeight = bitmap.Height / sample;
+			return opts.InJustDecodeBounds ? null : bitmap;
+		}
+
+		[Register ("android/graphics/BitmapFactory$Options", DoNotGenerateAcw = true)]
+		public partial class Options : Java.Lang.Object {
+			public Options () { }
+
+			public bool InJustDecodeBounds { get; set; }
+			public int InSampleSize { get; set; }
+			public int OutWidth { get; set; }
+			public int OutHeight { get; set; }
+		}
+
 		public static Bitmap DecodeFile (string pathName)
 		{
 			if (!System.IO.File.Exists (pathName))

@@ -28,8 +28,36 @@ namespace Android.Graphics {
 		public static Color Transparent { get { return new Color (0); } }
 		public static Color White { get { return new Color (unchecked ((int) 0xFFFFFFFF)); } }
 		public static Color Black { get { return new Color (unchecked ((int) 0xFF000000)); } }
+		public static Color Red { get { return new Color (unchecked ((int) 0xFFFF0000)); } }
+		public static Color Green { get { return new Color (unchecked ((int) 0xFF00FF00)); } }
+		public static Color Blue { get { return new Color (unchecked ((int) 0xFF0000FF)); } }
+		public static Color LightGray { get { return new Color (unchecked ((int) 0xFFD3D3D3)); } }
+		public static Color Gray { get { return new Color (unchecked ((int) 0xFF808080)); } }
 
 		public static implicit operator int (Color c) { return c.color; }
+
+		/// <summary>Parses "#RRGGBB" or "#AARRGGBB" (and the color names that Android knows); anything else throws, as on Android.</summary>
+		public static Color ParseColor (string colorString)
+		{
+			if (string.IsNullOrEmpty (colorString))
+				throw new Java.Lang.IllegalArgumentException ("Unknown color");
+			if (colorString [0] == '#') {
+				var hex = colorString.Substring (1);
+				long value;
+				if ((hex.Length == 6 || hex.Length == 8) && long.TryParse (hex, System.Globalization.NumberStyles.HexNumber, null, out value))
+					return new Color (unchecked ((int) (hex.Length == 6 ? value | 0xFF000000L : value)));
+				throw new Java.Lang.IllegalArgumentException ("Unknown color");
+			}
+			switch (colorString.ToLowerInvariant ()) {
+			case "black": return Black;
+			case "white": return White;
+			case "red": return Red;
+			case "green": return Green;
+			case "blue": return Blue;
+			case "transparent": return Transparent;
+			default: throw new Java.Lang.IllegalArgumentException ("Unknown color");
+			}
+		}
 
 		public static bool operator == (Color a, Color b) { return a.color == b.color; }
 		public static bool operator != (Color a, Color b) { return a.color != b.color; }

@@ -27,6 +27,12 @@ namespace Android.Graphics {
 
 		// No font is rasterized: the width is estimated at half the text size per character.
 		public virtual float MeasureText (string text) { return string.IsNullOrEmpty (text) ? 0f : text.Length * TextSize * 0.5f; }
+		/// <summary>The bounds of text[start, end) as MeasureText sizes it: its width and one line of TextSize.</summary>
+		public virtual void GetTextBounds (char[] text, int index, int count, Rect bounds) { GetTextBounds (new string (text, index, count), 0, count, bounds); }
+		public virtual void GetTextBounds (string text, int start, int end, Rect bounds)
+		{
+			bounds.Set (0, (int) -TextSize, (int) MeasureText (text == null ? null : text.Substring (start, end - start)), 0);
+		}
 
 		// Estimated from the text size the way a typical sans-serif font is proportioned.
 		public virtual FontMetricsInt GetFontMetricsInt ()

@@ -9,6 +9,8 @@ namespace Android.Net.Wifi {
 
 		public virtual int IpAddress { get; set; }
 
+		public virtual SupplicantState SupplicantState { get; set; } = SupplicantState.Disconnected;
+
 		public virtual string SSID { get; set; }
 
 		public virtual string MacAddress { get; set; }

@@ -6,5 +6,7 @@ namespace Android.Nfc {
 	[Register ("android/nfc/Tag", DoNotGenerateAcw = true)]
 	public sealed partial class Tag : Java.Lang.Object {
 		internal Tag (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public byte[] GetId () { return new byte [0]; }
 	}
 }

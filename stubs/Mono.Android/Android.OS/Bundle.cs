@@ -28,5 +28,9 @@ namespace Android.OS {
 
 		public bool GetBoolean (string key, bool defaultValue) { object v = Get (key); return v is bool ? (bool) v : defaultValue; }
 		public void PutBoolean (string key, bool value) { Put (key, value); }
+		/// <summary>A copy of the bundle's mappings.</summary>
+		public Bundle (Bundle b) { if (b != null) foreach (var pair in b.values) values [pair.Key] = pair.Value; }
+		public Bundle GetBundle (string key) { return Get (key) as Bundle; }
+		public void PutBundle (string key, Bundle value) { Put (key, value); }
 	}
 }

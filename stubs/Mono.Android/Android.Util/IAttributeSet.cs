@@ -4,5 +4,7 @@ using Android.Runtime;
 namespace Android.Util {
 	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
 	public partial interface IAttributeSet : IJavaObject {
+		int GetAttributeIntValue (string namespace_, string attribute, int defaultValue);
+		int GetAttributeResourceValue (string namespace_, string attribute, int defaultValue);
 	}
 }

@@ -11,5 +11,9 @@ namespace Android.Views {
 		public ContextThemeWrapper (Context @base, int themeResId) : base (@base) { }
 
 		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public int ThemeResId { get; private set; }
+
+		public virtual void SetTheme (int resid) { ThemeResId = resid; }
 	}
 }

@@ -8,5 +8,6 @@ namespace Android.Views {
 		IMenuItem GetItem (int index);
 		IMenuItem FindItem (int id);
 		void Clear ();
+		IMenuItem Add (int groupId, int itemId, int order, string title);
 	}
 }

@@ -16,6 +16,8 @@ namespace Android.Views {
 		IMenuItem SetEnabled (bool enabled);
 		IMenuItem SetChecked (bool @checked);
 		IMenuItem SetIcon (int iconRes);
+		IMenuItem SetIcon (Android.Graphics.Drawables.Drawable icon);
+		void SetShowAsAction (ShowAsAction actionEnum);
 		View ActionView { get; }
 	}
 }

@@ -4,5 +4,6 @@ using Android.Runtime;
 namespace Android.Views {
 	[Register ("android/view/WindowManager", "", "Android.Views.IWindowManagerInvoker")]
 	public partial interface IWindowManager : IJavaObject {
+		Display DefaultDisplay { get; }
 	}
 }

@@ -67,6 +67,35 @@ namespace Android.Views {
 		public View FindViewById (int id) { return FindViewById<View> (id); }
 		protected virtual void OnFocusChanged (bool gainFocus, FocusSearchDirection direction, Android.Graphics.Rect previouslyFocusedRect) { }
 		public virtual bool OnKeyDown (Keycode keyCode, KeyEvent e) { return false; }
+		// Attaching to a window: nothing is attached here; code that wants the hooks to run calls them.
+		protected virtual void OnAttachedToWindow () { }
+		protected virtual void OnDetachedFromWindow () { }
+		// layout and size hooks: nothing is laid out, so the host (or code) calls them when it wants them run
+		protected virtual void OnLayout (bool changed, int left, int top, int right, int bottom) { }
+		protected virtual void OnSizeChanged (int w, int h, int oldw, int oldh) { }
+		public virtual bool OnCheckIsTextEditor () { return false; }
+		// click listener: told through the Click event, so PerformClick (the host's tap) reaches it
+		IOnClickListener clickListener;
+		void RaiseClickListener (object sender, EventArgs e) { if (clickListener != null) clickListener.OnClick (this); }
+		public virtual void SetOnClickListener (IOnClickListener l)
+		{
+			Click -= RaiseClickListener;
+			clickListener = l;
+			if (l != null)
+				Click += RaiseClickListener;
+		}
+		public virtual void SetBackgroundDrawable (Android.Graphics.Drawables.Drawable background) { Background = background; }
+		public bool RequestFocus (FocusSearchDirection direction) { return RequestFocus (); }
+		public virtual int BackgroundResource { get; private set; }
+		public virtual Android.Content.Res.ColorStateList BackgroundTintList { get; set; }
+		// The window the view is in: one token for all (there is one screen).
+		public virtual Android.OS.IBinder WindowToken { get { return WindowTokenBinder; } }
+		static readonly Android.OS.IBinder WindowTokenBinder = new Android.OS.Binder ();
+		public virtual void SetBackgroundResource (int resid) { BackgroundResource = resid; }
+		public partial class FocusChangeEventArgs : EventArgs {
+			public FocusChangeEventArgs (bool hasFocus) { HasFocus = hasFocus; }
+			public bool HasFocus { get; private set; }
+		}
 		protected static int[] MergeDrawableStates (int[] baseState, int[] additionalState) { System.Array.Copy (additionalState, 0, baseState, baseState.Length - additionalState.Length, additionalState.Length); return baseState; }
 
 		public virtual IViewParent Parent { get; internal set; }
@@ -79,6 +108,7 @@ namespace Android.Views {
 			var handler = LayoutChange;
 			if (handler != null)
 				handler (this, new LayoutChangeEventArgs (l, t, r, b, 0, 0, 0, 0));
+			NotifyLayoutChangeListeners (l, t, r, b);
 		}
 
 		public partial class LayoutChangeEventArgs : EventArgs {
@@ -104,5 +134,45 @@ namespace Android.Views {
 		public void Measure (int widthMeasureSpec, int heightMeasureSpec) { }
 		public int MeasuredWidth { get { return 0; } }
 		public int MeasuredHeight { get { return 0; } }
+
+		// long click: PerformLongClick raises LongClick (the host's long press)
+		public event EventHandler<LongClickEventArgs> LongClick;
+		public virtual bool PerformLongClick () { var handler = LongClick; if (handler == null) return false; var e = new LongClickEventArgs (true); handler (this, e); return e.Handled; }
+		public partial class LongClickEventArgs : EventArgs {
+			public LongClickEventArgs (bool handled) { Handled = handled; }
+			public bool Handled { get; set; }
+		}
+		// touch as an event (raised by DispatchTouchEvent's listeners' callers; kept for code that subscribes)
+		public event EventHandler<TouchEventArgs> Touch;
+		public partial class TouchEventArgs : EventArgs {
+			public TouchEventArgs (bool handled, MotionEvent e) { Handled = handled; Event = e; }
+			public bool Handled { get; set; }
+			public MotionEvent Event { get; private set; }
+		}
+		// layout-change listeners: told by Layout, as the LayoutChange event is
+		[Register ("android/view/View$OnLayoutChangeListener", "", "Android.Views.View/IOnLayoutChangeListenerInvoker")]
+		public partial interface IOnLayoutChangeListener : IJavaObject {
+			void OnLayoutChange (View v, int left, int top, int right, int bottom, int oldLeft, int oldTop, int oldRight, int oldBottom);
+		}
+		readonly System.Collections.Generic.List<IOnLayoutChangeListener> layoutChangeListeners = new System.Collections.Generic.List<IOnLayoutChangeListener> ();
+		public virtual void AddOnLayoutChangeListener (IOnLayoutChangeListener listener) { if (listener != null) layoutChangeListeners.Add (listener); }
+		public virtual void RemoveOnLayoutChangeListener (IOnLayoutChangeListener listener) { layoutChangeListeners.Remove (listener); }
+		internal void NotifyLayoutChangeListeners (int l, int t, int r, int b) { foreach (var listener in layoutChangeListeners.ToArray ()) listener.OnLayoutChange (this, l, t, r, b, 0, 0, 0, 0); }
+		public virtual float TranslationX { get; set; }
+		public virtual float TranslationY { get; set; }
+		public virtual float Elevation { get; set; }
+		public virtual string TransitionName { get; set; }
+		public virtual Android.Animation.StateListAnimator StateListAnimator { get; set; }
+		public virtual int PaddingLeft { get; private set; }
+		public virtual int PaddingTop { get; private set; }
+		public virtual int PaddingRight { get; private set; }
+		public virtual int PaddingBottom { get; private set; }
+		public virtual void SetPadding (int left, int top, int right, int bottom) { PaddingLeft = left; PaddingTop = top; PaddingRight = right; PaddingBottom = bottom; }
+		public virtual void SetPaddingRelative (int start, int top, int end, int bottom) { SetPadding (start, top, end, bottom); }
+		public virtual Android.Graphics.Drawables.Drawable Background { get; set; }
+		public virtual void SetBackground (Android.Graphics.Drawables.Drawable background) { Background = background; }
+		public virtual void BringToFront () { }
+		/// <summary>The focused view in this one's tree (this view, or a focused descendant).</summary>
+		public virtual View FindFocus () { if (Focused) return this; var group = this as ViewGroup; if (group != null) for (int i = 0; i < group.ChildCount; i++) { var found = group.GetChildAt (i).FindFocus (); if (found != null) return found; } return null; }
 	}
 }

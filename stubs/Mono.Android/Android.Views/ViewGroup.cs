@@ -42,6 +42,8 @@ namespace Android.Views {
 
 		public virtual void RemoveAllViews () { foreach (var child in children.ToArray ()) RemoveView (child); }
 
+		public virtual void RemoveViews (int start, int count) { for (int i = 0; i < count && start < children.Count; i++) RemoveViewAt (start); }
+
 		/// <summary>The view with the id: this one or a descendant.</summary>
 		public override T FindViewById<T> (int id)
 		{

@@ -15,5 +15,14 @@ namespace Android.Webkit {
 		public WebView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		protected WebView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		// no page is loaded: the view keeps the URL it was asked for, its clients and the script objects
+		public virtual WebSettings Settings { get; } = new WebSettings ();
+		public virtual string Url { get; private set; }
+		public virtual void LoadUrl (string url) { Url = url; }
+		public WebChromeClient WebChromeClient { get; private set; }
+		public virtual void SetWebChromeClient (WebChromeClient client) { WebChromeClient = client; }
+		public System.Collections.Generic.IDictionary<string, Java.Lang.Object> JavascriptInterfaces { get; } = new System.Collections.Generic.Dictionary<string, Java.Lang.Object> ();
+		public virtual void AddJavascriptInterface (Java.Lang.Object @object, string name) { JavascriptInterfaces [name] = @object; }
 	}
 }

@@ -32,6 +32,12 @@ namespace Android.Widget {
 
 		public virtual void Toggle () { Checked = !Checked; }
 
+		public Android.Graphics.Drawables.Drawable ButtonDrawable { get; private set; }
+
+		public virtual void SetButtonDrawable (Android.Graphics.Drawables.Drawable drawable) { ButtonDrawable = drawable; }
+
+		public virtual void SetButtonDrawable (int resId) { }
+
 		public override bool PerformClick () { Toggle (); return base.PerformClick (); }
 
 		public event EventHandler<CheckedChangeEventArgs> CheckedChange;

@@ -15,5 +15,11 @@ namespace Android.Widget {
 		public FrameLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		protected FrameLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public new partial class LayoutParams : ViewGroup.MarginLayoutParams {
+			public LayoutParams (int width, int height) : base (width, height) { }
+			public LayoutParams (int width, int height, GravityFlags gravity) : base (width, height) { Gravity = gravity; }
+			public virtual GravityFlags Gravity { get; set; }
+		}
 	}
 }

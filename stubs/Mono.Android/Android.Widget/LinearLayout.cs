@@ -18,9 +18,12 @@ namespace Android.Widget {
 
 		public GravityFlags Gravity { get; private set; }
 		public void SetGravity (GravityFlags gravity) { Gravity = gravity; }
+		public virtual Orientation Orientation { get; set; }
 
 		public new partial class LayoutParams : ViewGroup.MarginLayoutParams {
 			public LayoutParams (int width, int height) : base (width, height) { }
+			public LayoutParams (int width, int height, float weight) : base (width, height) { Weight = weight; }
+			public float Weight { get; set; }
 		}
 	}
 }

@@ -14,5 +14,9 @@ namespace Android.Widget {
 		public ScrollView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public int ScrollX { get; private set; }
+		public int ScrollY { get; private set; }
+		public virtual void ScrollTo (int x, int y) { ScrollX = x; ScrollY = y; }
 	}
 }

@@ -14,6 +14,8 @@ namespace Android.Widget {
 
 		public TextView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
+		public TextView (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr) { }
+
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual string Text { get; set; }
@@ -22,6 +24,10 @@ namespace Android.Widget {
 		public void SetText (string text, BufferType type) { Text = text; }
 		public Android.Graphics.Color CurrentTextColor { get; private set; }
 		public void SetTextColor (Android.Graphics.Color color) { CurrentTextColor = color; }
+		public Android.Content.Res.ColorStateList TextColors { get; private set; }
+		public void SetTextColor (Android.Content.Res.ColorStateList colors) { TextColors = colors; if (colors != null) CurrentTextColor = new Android.Graphics.Color (colors.DefaultColor); }
+		public virtual bool AllCaps { get; private set; }
+		public virtual void SetAllCaps (bool allCaps) { AllCaps = allCaps; }
 		public virtual float TextSize { get; set; }
 		public virtual Android.Text.InputTypes InputType { get; set; }
 		protected virtual void OnTextChanged (Java.Lang.ICharSequence text, int start, int lengthBefore, int lengthAfter) { }
@@ -30,5 +36,15 @@ namespace Android.Widget {
 		public Android.Graphics.Color CurrentHintTextColor { get; private set; }
 		public void SetHintTextColor (Android.Graphics.Color color) { CurrentHintTextColor = color; }
 		public virtual void SetTextSize (ComplexUnitType unit, float size) { TextSize = size; }
+		public virtual Android.Graphics.Typeface Typeface { get; set; }
+		public virtual bool IsSingleLine { get; private set; }
+		public virtual void SetSingleLine (bool singleLine) { IsSingleLine = singleLine; }
+		/// <summary>The paint the text is measured with.</summary>
+		public virtual Android.Text.TextPaint Paint { get { return paint ?? (paint = new Android.Text.TextPaint { TextSize = TextSize > 0 ? TextSize : 12f }); } }
+		Android.Text.TextPaint paint;
+		public virtual void SetTypeface (Android.Graphics.Typeface tf, Android.Graphics.TypefaceStyle style) { Typeface = Android.Graphics.Typeface.Create (tf, style); }
+		public virtual Android.Text.Method.ITransformationMethod TransformationMethod { get; set; }
+		public Android.Graphics.Drawables.Drawable[] CompoundDrawables { get; private set; } = new Android.Graphics.Drawables.Drawable[4];
+		public virtual void SetCompoundDrawablesWithIntrinsicBounds (Android.Graphics.Drawables.Drawable left, Android.Graphics.Drawables.Drawable top, Android.Graphics.Drawables.Drawable right, Android.Graphics.Drawables.Drawable bottom) { CompoundDrawables = new [] { left, top, right, bottom }; }
 	}
 }

@@ -9,6 +9,10 @@ namespace Android {
 			public const int List = 16908298;
 		}
 
+		public sealed partial class Layout {
+			public const int SimpleListItem1 = 17367043;
+		}
+
 		public sealed partial class Attribute {
 			public const int StateChecked = 16842912;
 			public const int StatePressed = 16842919;

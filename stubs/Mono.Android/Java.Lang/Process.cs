@@ -8,5 +8,7 @@ namespace Java.Lang {
 		protected Process () { }
 
 		public abstract int WaitFor ();
+
+		public virtual System.IO.Stream InputStream { get { return null; } }
 	}
 }

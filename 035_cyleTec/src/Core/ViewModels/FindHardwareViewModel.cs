@@ -263,7 +263,7 @@ namespace cyleTec.Core.ViewModels
 
             // Items is replaced by the returned collection. AddPeripheral later appends to it, so
             // LoadDataAsync must return a mutable list for devices to appear.
-            Items = result;
+            Items = (ICollection<Peripheral>)result;
 
             OnDataLoaded(result);
         }

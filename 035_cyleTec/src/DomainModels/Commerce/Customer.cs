@@ -10,7 +10,7 @@ using Intersoft.AppFramework;
 
 namespace cyleTec.DomainModels.Commerce
 {
-    public class Customer : EntityBase
+    public partial class Customer : EntityBase
     {
         #region CustomerIdProperty
 

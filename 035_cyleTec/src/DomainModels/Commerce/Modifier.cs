@@ -18,7 +18,7 @@ namespace cyleTec.DomainModels.Commerce
     /// metadata below; members marked IgnoreDataMember are derived, view-only state and are not
     /// serialized.
     /// </summary>
-    public class Modifier : EntityBase
+    public partial class Modifier : EntityBase
     {
         private ModifierPropertiesModel _modifierPropertiesModel;
 

@@ -217,6 +217,17 @@ namespace cyleTec.DomainModels.Commerce
         }
 
         /// <summary>
+        /// The print state of a printer peripheral (AppViewModel.ExecutePrintCore), made on first use.
+        /// </summary>
+        [IgnoreDataMember]
+        public PrinterDataBase PrinterData
+        {
+            get { return _printerData ?? (_printerData = new PrinterDataBase()); }
+            set { _printerData = value; }
+        }
+        private PrinterDataBase _printerData;
+
+        /// <summary>
         /// The device made by GetDevice, kept so that its connection state can be read later.
         /// </summary>
         [IgnoreDataMember]

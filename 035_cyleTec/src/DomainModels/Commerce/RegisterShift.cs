@@ -18,7 +18,7 @@ namespace cyleTec.DomainModels.Commerce
     /// <summary>
     /// The RegisterShift entity class
     /// </summary>
-    public class RegisterShift : EntityBase
+    public partial class RegisterShift : EntityBase
     {
         #region Propeties Models
         /// <summary>

@@ -8,7 +8,7 @@ using Intersoft.Fensalix.Data.ComponentModel;
 
 namespace cyleTec.DomainModels.Commerce
 {
-    public class Transaction : EntityBase
+    public partial class Transaction : EntityBase
     {
     /// <summary>
     /// Each property's value lives in the entity's value store under this metadata. The string

@@ -6,7 +6,7 @@ namespace cyleTec.DomainModels.Commerce
     /// <summary>
     /// The Order repository (kept in the device's local store), as the view models resolve it; OrderTransactionRepository implements it.
     /// </summary>
-    public interface IOrderTransactionRepository : ILocalEntityRepository, IEditableEntityRepository<Order, Guid>
+    public interface IOrderTransactionRepository : IOrderRepository, ILocalEntityRepository, IEditableEntityRepository<Order, Guid>
     {
     }
 }

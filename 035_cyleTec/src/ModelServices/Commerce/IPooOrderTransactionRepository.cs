@@ -6,7 +6,7 @@ namespace cyleTec.DomainModels.Commerce
     /// <summary>
     /// The Order repository (kept in the device's local store), as the view models resolve it; PooOrderTransactionRepository implements it.
     /// </summary>
-    public interface IPooOrderTransactionRepository : ILocalEntityRepository, IEditableEntityRepository<Order, Guid>
+    public interface IPooOrderTransactionRepository : IOrderRepository, ILocalEntityRepository, IEditableEntityRepository<Order, Guid>
     {
     }
 }

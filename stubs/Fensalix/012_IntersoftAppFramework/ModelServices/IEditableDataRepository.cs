@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 
 namespace Intersoft.AppFramework.ModelServices
 {
-    public interface IEditableDataRepository<T> : IDataRepository<T>
+    public interface IEditableDataRepository<T> : IDataRepository<T>, IAsyncBatchUpdate
     {
         void Insert(T item);
         void Update(T item);

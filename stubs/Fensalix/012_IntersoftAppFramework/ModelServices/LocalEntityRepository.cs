@@ -93,7 +93,7 @@ namespace Intersoft.AppFramework.ModelServices
         {
             if (EntityContainer == null)
                 return entities;
-            return entities.Select(o => EntityContainer.AttachEntity(o) ?? o).ToList();
+            return entities.Select(o => EntityContainer.AttachEntity(o, Intersoft.Fensalix.Data.EntityConflictResolution.Replace) ?? o).ToList();
         }
     }
 

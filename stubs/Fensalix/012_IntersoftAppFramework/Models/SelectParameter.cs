@@ -10,6 +10,11 @@ namespace Intersoft.AppFramework.Models
             QueryDescriptor = new QueryDescriptor();
         }
 
+        public SelectParameter(QueryDescriptor queryDescriptor)
+        {
+            QueryDescriptor = queryDescriptor ?? new QueryDescriptor();
+        }
+
         public QueryDescriptor QueryDescriptor { get; set; }
     }
 }

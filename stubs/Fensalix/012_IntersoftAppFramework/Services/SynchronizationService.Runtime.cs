@@ -230,7 +230,7 @@ namespace Intersoft.AppFramework.Services
 
         protected virtual IUser GetCurrentUser()
         {
-            IUserService userService = ServiceProvider.GetService<IUserService>();
+            Intersoft.AppFramework.Identity.IUserService userService = ServiceProvider.GetService<Intersoft.AppFramework.Identity.IUserService>();
             return userService != null ? userService.GetCurrentUser() : null;
         }
 

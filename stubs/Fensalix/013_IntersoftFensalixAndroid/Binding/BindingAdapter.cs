@@ -36,6 +36,12 @@ namespace Intersoft.Fensalix.Android
             _supportedProperties[property] = updatesSource;
         }
 
+        /// <summary>(030's map adapter) the third flag is not kept: no adapter asks for it.</summary>
+        protected void AddSupportedProperty(BindableProperty property, bool updatesSource, bool isDefault)
+        {
+            AddSupportedProperty(property, updatesSource);
+        }
+
         public bool IsPropertySupported(BindableProperty property, bool updatesSource)
         {
             bool value;

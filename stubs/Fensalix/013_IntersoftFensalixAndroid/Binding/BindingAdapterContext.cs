@@ -12,6 +12,8 @@ namespace Intersoft.Fensalix.Android.BindingAdapters
     {
         private static readonly ConditionalWeakTable<object, Dictionary<BindableProperty, object>> AttachedValues =
             new ConditionalWeakTable<object, Dictionary<BindableProperty, object>>();
+        private static readonly ConditionalWeakTable<object, HashSet<BindableProperty>> AttachedProperties =
+            new ConditionalWeakTable<object, HashSet<BindableProperty>>();
 
         public virtual void Initialize(object obj)
         {
@@ -23,16 +25,27 @@ namespace Intersoft.Fensalix.Android.BindingAdapters
 
         public virtual void Attach(object obj, BindingContext context)
         {
+            if (obj != null && context != null && context.Property != null)
+                AttachedProperties.GetOrCreateValue(obj).Add(context.Property);
         }
 
         public virtual void Detach(object obj, BindingContext context)
         {
+            if (obj != null && context != null && context.Property != null)
+                AttachedProperties.GetOrCreateValue(obj).Remove(context.Property);
+        }
+
+        /// <summary>Whether a binding of the property is attached to the object (030's auto-complete context asks).</summary>
+        protected bool IsAttached(object obj, BindableProperty property)
+        {
+            HashSet<BindableProperty> properties;
+            return obj != null && AttachedProperties.TryGetValue(obj, out properties) && properties.Contains(property);
         }
 
         public virtual object GetValue(object obj, BindableProperty property)
         {
             object value;
-            return obj != null && AttachedValues.GetOrCreateValue(obj).TryGetValue(property, out value) ? value : null;
+            return obj != null && AttachedValues.GetOrCreateValue(obj).TryGetValue(property, out value) ? value : (property != null ? property.DefaultValue : null);
         }
 
         public virtual bool SetValue(object obj, BindableProperty property, object value)

@@ -10,5 +10,11 @@ namespace Intersoft.Fensalix
         public BindingDescription Binding { get; set; }
         internal System.ComponentModel.INotifyPropertyChanged ObservedSource { get; set; }
         internal System.ComponentModel.PropertyChangedEventHandler SourceHandler { get; set; }
+
+        /// <summary>A list row's item binding as a binding of the row's view (014's adapter hands them to its item binding adapters).</summary>
+        public static implicit operator BindingContext(ItemBindingContext binding)
+        {
+            return binding == null ? null : new BindingContext { TargetName = binding.TargetName, Property = binding.Property, Binding = binding.Binding };
+        }
     }
 }

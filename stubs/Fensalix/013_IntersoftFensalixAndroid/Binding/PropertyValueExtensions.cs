@@ -1,5 +1,9 @@
 // Stand-in for the Fensalix framework's attached-property access on views: written from its callers (013, 030, 031).
-namespace Intersoft.Fensalix.Android
+using Intersoft.Fensalix.Android;
+
+// In Intersoft.Fensalix, where the callers find it: 030's MapUIProperties and AutoCompleteStateHelper import no other Fensalix namespace,
+// and 030's AutoCompleteBindingAdapter imports both Intersoft.Fensalix and Intersoft.Fensalix.Android.
+namespace Intersoft.Fensalix
 {
     /// <summary>Gets and sets a bindable property of a view through the binding adapter of its type.</summary>
     public static class PropertyValueExtensions

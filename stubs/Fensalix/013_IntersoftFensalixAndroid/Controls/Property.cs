@@ -21,6 +21,12 @@ namespace Intersoft.Fensalix.Android.Controls
         {
         }
 
+        /// <summary>(037's TableLayout) the bindable property before the read-only flag.</summary>
+        public Property(Type ownerType, string name, Type propertyType, object defaultValue, int styleableIndex, PropertyTypes propertyTypes, BindableProperty bindableProperty, bool isReadOnly)
+            : this(ownerType, name, propertyType, defaultValue, styleableIndex, propertyTypes, isReadOnly, bindableProperty)
+        {
+        }
+
         public Property(Type ownerType, string name, Type propertyType, object defaultValue, int styleableIndex, PropertyTypes propertyTypes, bool isReadOnly, BindableProperty bindableProperty)
         {
             OwnerType = ownerType;

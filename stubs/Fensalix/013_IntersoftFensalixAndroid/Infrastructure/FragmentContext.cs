@@ -15,6 +15,9 @@ namespace Intersoft.Fensalix.Android.Infrastructure
 
         internal bool IsDisposed { get; private set; }
 
+        /// <summary>Whether the view was made again after a configuration change (the stand-in host does not turn).</summary>
+        internal bool IsRotated { get; set; }
+
         /// <summary>Releases the fragment's bindings; the fragment is not shown again.</summary>
         internal virtual void DisposeFragment()
         {

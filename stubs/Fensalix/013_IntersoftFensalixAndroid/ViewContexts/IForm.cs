@@ -7,5 +7,9 @@ namespace Intersoft.Fensalix.Android
     public interface IForm
     {
         FormDefinition Form { get; set; }
+        /// <summary>The form's host closed it with its positive button (014's DialogActivity).</summary>
+        void SaveForm(object parameter);
+        /// <summary>The form's host closed it any other way.</summary>
+        void CancelForm(object parameter);
     }
 }

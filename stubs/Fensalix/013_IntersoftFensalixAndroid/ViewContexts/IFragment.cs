@@ -12,5 +12,7 @@ namespace Intersoft.Fensalix.Android
         bool IsComponentInitialized { get; }
         void Navigate(INavigable sender, NavigationTarget navigationTarget, NavigationOptions navigationOptions);
         void DisposeFragment();
+        /// <summary>The ids of the views that move to the next screen as shared elements (014's list adapter names their transitions).</summary>
+        System.Collections.Generic.IList<int> SourceSharedElementIds { get; }
     }
 }

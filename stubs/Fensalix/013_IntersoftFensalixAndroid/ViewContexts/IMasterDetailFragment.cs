@@ -10,5 +10,7 @@ namespace Intersoft.Fensalix.Android
         IFragment MasterFragment { get; }
         IFragment DetailFragment { get; }
         Stack<NavigationContext> NavigationStack { get; }
+        /// <summary>Whether the detail keeps its view model while the master's selection changes (014's list adapter refreshes it in place).</summary>
+        bool CacheDetailViewModel { get; }
     }
 }

@@ -29,6 +29,11 @@ namespace Intersoft.Fensalix.Android
             context.Context = viewContext;
             context.InitializeBindings(null);
 
+            // The view that InvokeViewMethod calls into (HomeViewModel: "ShowRegisterView").
+            var viewModelBase = viewModel as Intersoft.Fensalix.ViewModels.ViewModelBase;
+            if (viewModelBase != null)
+                viewModelBase.ViewMethodTarget = viewContext;
+
             var navigable = viewModel as INavigable;
             if (navigable != null)
             {
@@ -37,7 +42,7 @@ namespace Intersoft.Fensalix.Android
                 {
                     Data = parameter != null ? parameter.Data : null,
                     NavigationMode = parameter != null ? parameter.NavigationMode : NavigationMode.New,
-                    Sender = sender
+                    Sender = sender as IViewModel
                 });
             }
         }

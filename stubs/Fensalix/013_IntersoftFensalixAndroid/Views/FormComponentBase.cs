@@ -97,6 +97,12 @@ namespace Intersoft.Fensalix.Android.Views
             return LayoutInflater.From(Context).Inflate(layoutId, null);
         }
 
+        /// <summary>(036's and 037's NumericUpDownWidget) the property's [CommandBinding], or null.</summary>
+        protected CommandBindingAttribute CommandBindingAttribute
+        {
+            get { return GetAttribute<CommandBindingAttribute>(); }
+        }
+
         public T GetAttribute<T>() where T : Attribute
         {
             return Property != null ? Property.Attributes.OfType<T>().FirstOrDefault() : null;

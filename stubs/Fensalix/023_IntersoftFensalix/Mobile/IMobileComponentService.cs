@@ -8,5 +8,10 @@ namespace Intersoft.Fensalix.Mobile
     public interface IMobileComponentService : IService
     {
         bool IsSupported();
+
+        /// <summary>The view model the service presents its screen for (035 TransactionViewModel.4 before scanning); MobileComponentServiceBase keeps it as Owner.</summary>
+        void SetOwner(object owner)
+        {
+        }
     }
 }

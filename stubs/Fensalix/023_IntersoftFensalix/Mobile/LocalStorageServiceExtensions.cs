@@ -22,6 +22,11 @@ namespace Intersoft.Fensalix
             return storage.ReadTextFileAsync(fileName, LocalFolderKind.Data);
         }
 
+        public static Task WriteFileAsync(this ILocalStorageService storage, byte[] data, string fileName)
+        {
+            return storage.WriteFileAsync(data, fileName, LocalFolderKind.Data);
+        }
+
         public static Task DeleteFileAsync(this ILocalStorageService storage, string fileName)
         {
             return storage.DeleteFileAsync(fileName, LocalFolderKind.Data);

@@ -11,6 +11,11 @@ namespace Intersoft.Fensalix
             mailService.ComposeMail(mailMessage, null);
         }
 
+        public static void ComposeMail(this IMailService mailService, string to, string subject, string body)
+        {
+            mailService.ComposeMail(to, subject, body, null);
+        }
+
         public static Task<ComposeMailResult> ComposeMailAsync(this IMailService mailService, string to, string subject, string body)
         {
             TaskCompletionSource<ComposeMailResult> completion = new TaskCompletionSource<ComposeMailResult>();

@@ -9,6 +9,11 @@ namespace Intersoft.Fensalix.Mobile
         /// <summary>The view model (or view) the service works for; Android services find their activity from it.</summary>
         public virtual object Owner { get; set; }
 
+        public virtual void SetOwner(object owner)
+        {
+            Owner = owner;
+        }
+
         public virtual bool IsSupported()
         {
             return true;

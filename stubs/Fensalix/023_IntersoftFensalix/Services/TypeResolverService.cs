@@ -1,4 +1,4 @@
-// Stand-in for the Fensalix framework's type resolver service: written from its callers. Nothing registers it by itself: the app start must call ServiceProvider.AddService<ITypeResolverService, TypeResolverService>().
+// Stand-in for the Fensalix framework's type resolver service: written from its callers. The framework's start registers it (013's PlatformInitializer.AddFrameworkServices).
 using System;
 using System.Collections.Generic;
 using System.Linq;

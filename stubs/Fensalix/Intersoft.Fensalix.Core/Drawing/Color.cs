@@ -19,6 +19,12 @@ namespace Intersoft.Fensalix.Drawing
         public byte G { get; private set; }
         public byte B { get; private set; }
 
+        /// <summary>Whether no colour was given (the default value: all components 0; 014's DialogActivity skips such button colours).</summary>
+        public bool IsEmpty
+        {
+            get { return A == 0 && R == 0 && G == 0 && B == 0; }
+        }
+
         public static Color FromArgb(byte a, byte r, byte g, byte b)
         {
             return new Color(a, r, g, b);

@@ -14,7 +14,7 @@ namespace Intersoft.Fensalix.RestClient
     /// </summary>
     public class HttpWebApiRequest : IWebRequest
     {
-        private static readonly HttpClient client = new HttpClient();
+        private static readonly HttpClient client = new HttpClient(NetworkHosts.CreateHandler());
         private readonly List<Parameter> parameters = new List<Parameter>();
         private readonly List<KeyValuePair<string, byte[]>> files = new List<KeyValuePair<string, byte[]>>();
 

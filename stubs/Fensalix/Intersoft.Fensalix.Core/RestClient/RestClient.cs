@@ -13,7 +13,7 @@ namespace Intersoft.Fensalix.RestClient
 {
     public class RestClient : IRestClient
     {
-        private static readonly HttpClient httpClient = new HttpClient();
+        private static readonly HttpClient httpClient = new HttpClient(NetworkHosts.CreateHandler());
         private readonly List<IRestRequestFilter> requestFilters = new List<IRestRequestFilter>();
         private readonly List<IRestResponseFilter> responseFilters = new List<IRestResponseFilter>();
 

@@ -17,6 +17,8 @@ namespace Intersoft.Fensalix
 
         public string DisplayMemberPath { get; set; }
         public string DetailMemberPath { get; set; }
+        /// <summary>(030's auto-complete) the member path of an item's value.</summary>
+        public string ValueMemberPath { get; set; }
         public string ImageMemberPath { get; set; }
         public string ImageModifiedDateMemberPath { get; set; }
         public string NavigateMemberPath { get; set; }

@@ -12,5 +12,11 @@ namespace Intersoft.Fensalix.Forms
         public string Path { get; set; }
         public BindingSourceType SourceType { get; set; }
         public UpdateSourceTrigger UpdateSourceTrigger { get; set; }
+
+        /// <summary>(036's and 037's NumericUpDownWidget) the binding the attribute describes, on the given source.</summary>
+        public BindingDescription ToBindingDescription(object source = null)
+        {
+            return new BindingDescription(Path, source, Mode) { UpdateSourceTrigger = UpdateSourceTrigger };
+        }
     }
 }

@@ -24,6 +24,14 @@ namespace Intersoft.Fensalix
             return Navigate(new NavigationTarget(typeof(TViewModel), parameter));
         }
 
+        /// <summary>Navigates like NavigateAsync and hands the result to resultCallback when the target closes (013's NavigationService has its own).</summary>
+        bool Navigate<TViewModel>(NavigationParameter parameter, System.Action<NavigationResult> resultCallback)
+            where TViewModel : class, IViewModel
+        {
+            NavigateAsync<TViewModel>(parameter).ContinueWith(t => { if (resultCallback != null) resultCallback(t.Result); }, TaskContinuationOptions.OnlyOnRanToCompletion);
+            return true;
+        }
+
         Task<NavigationResult> NavigateAsync<TViewModel>()
             where TViewModel : class, IViewModel
         {

@@ -15,9 +15,15 @@ namespace Intersoft.Fensalix
                 NavigationTargetKind = parameter.NavigationTargetKind;
                 Flags = parameter.Flags;
             }
-            Sender = sender;
+            Sender = sender as IViewModel;
         }
 
-        public object Sender { get; set; }
+        /// <summary>Navigated with plain data (035 TransactionViewModel.4 hands an OrderData to TransactionStatusViewModel).</summary>
+        public NavigatedParameter(object data, object sender) : this(new NavigationParameter(data), sender)
+        {
+        }
+
+        /// <summary>The view model that navigated here (035 keeps it in IViewModel properties); null when it is no view model.</summary>
+        public IViewModel Sender { get; set; }
     }
 }

@@ -11,5 +11,8 @@ namespace Intersoft.Fensalix
 
         public INavigable Source { get; private set; }
         public NavigationTarget Target { get; private set; }
+
+        /// <summary>The fragment already made for the target (a dialog hands its content fragment), if any.</summary>
+        public object Fragment { get; set; }
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Intersoft.Fensalix
 {
-    public class NavigationParameter
+    public class NavigationParameter : System.Collections.IEnumerable
     {
         public NavigationParameter()
         {
@@ -26,6 +26,17 @@ namespace Intersoft.Fensalix
         public void AddPlatformFlag(string key, object value)
         {
             Flags[key] = value;
+        }
+
+        /// <summary>Collection-initializer form (new NavigationParameter { { "Key", value } }): the pair is kept as a flag.</summary>
+        public void Add(string key, object value)
+        {
+            Flags[key] = value;
+        }
+
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return Flags.GetEnumerator();
         }
 
         /// <summary>The flag's value, or null when it was not set.</summary>

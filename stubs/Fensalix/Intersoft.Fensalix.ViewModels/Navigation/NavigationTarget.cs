@@ -45,5 +45,21 @@ namespace Intersoft.Fensalix
             get { return _parameter; }
             set { _parameter = value ?? new NavigationParameter(); }
         }
+
+        /// <summary>(030's MarkerAdapter) a copy with its own parameter, so setting the copy's data leaves this one alone.</summary>
+        public NavigationTarget Clone()
+        {
+            var parameter = new NavigationParameter(Parameter.Data)
+            {
+                NavigationMode = Parameter.NavigationMode,
+                ModalTransitionStyle = Parameter.ModalTransitionStyle,
+                NavigationTargetKind = Parameter.NavigationTargetKind,
+                EnsureNavigationContext = Parameter.EnsureNavigationContext,
+            };
+            if (Parameter.Flags != null)
+                foreach (var flag in Parameter.Flags)
+                    parameter.Flags[flag.Key] = flag.Value;
+            return new NavigationTarget(ViewModelType, parameter) { TargetName = TargetName };
+        }
     }
 }

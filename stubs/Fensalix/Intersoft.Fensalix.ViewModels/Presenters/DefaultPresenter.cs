@@ -13,7 +13,7 @@ namespace Intersoft.Fensalix
     {
         public void Show(string message) { }
         public void Show(string message, string title) { }
-        public void Show(string message, string title, string[] actions, Action<int> callback) { }
+        public MessageBox Show(string message, string title, string[] actions, Action<int> callback) { return new MessageBox(); }
         public Task<int> ShowAsync(string message, string title, params string[] actions) { return Task.FromResult(0); }
         public Task<int> ShowAsync(string title, string[] actions, int destructiveIndex = -1, int cancelIndex = -1)
         {

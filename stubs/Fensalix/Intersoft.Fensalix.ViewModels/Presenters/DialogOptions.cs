@@ -5,7 +5,7 @@ namespace Intersoft.Fensalix
     {
         public DialogOptions() : this(string.Empty) { }
         public DialogOptions(string title) : this(title, DialogButton.OK | DialogButton.Cancel) { }
-        public DialogOptions(string title, DialogButton buttons) { Title = title; Buttons = buttons; }
+        public DialogOptions(string title, DialogButton button) { Title = title; Buttons = button; }
 
         public string Title { get; set; }
         public DialogButton Buttons { get; set; }
@@ -30,7 +30,7 @@ namespace Intersoft.Fensalix
     public enum DialogButton
     {
         None = 0, OK = 1, Ok = OK, Cancel = 2, Yes = 4, No = 8, Save = 16, Positive = 32, Negative = 64,
-        Neutral = 128, Close = 256, Confirm = 512, Custom = 1024,
+        Neutral = 128, Close = 256, Confirm = 512, Custom = 1024, Custom1 = 2048,
         OKCancel = OK | Cancel, OkCancel = OKCancel, PositiveAndNegative = Positive | Negative
     }
 }

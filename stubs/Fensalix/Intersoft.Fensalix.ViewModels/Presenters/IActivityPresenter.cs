@@ -6,9 +6,11 @@ namespace Intersoft.Fensalix
         void Show();
         void Show(string text);
         void Show(string text, ActivityStyle style);
+        void Show(ActivityStyle style) { Show(null, style); }
         void Hide();
         void SetOwner(object owner);
     }
 
-    public enum ActivityStyle { SmallIndicator, SmallIndicatorWithText, LargeIndicator, LargeIndicatorWithText }
+    public enum ActivityStyle { SmallIndicator, SmallIndicatorWithText, LargeIndicator, LargeIndicatorWithText,
+        Busy, DefaultWithBlockedInteractions, DelayedIndeterminate, Large, Light, ActivityAndText, Spinner, Wait }
 }

@@ -23,6 +23,12 @@ namespace Intersoft.Fensalix
             Show(new NavigationTarget(typeof(TViewModel)), options, callback);
         }
 
+        /// <summary>Shows the dialog without waiting for its result.</summary>
+        void Show<TViewModel>(NavigationParameter parameter, DialogOptions options)
+        {
+            Show(new NavigationTarget(typeof(TViewModel), parameter), options, null);
+        }
+
         void Show<TViewModel>(NavigationParameter parameter, DialogOptions options, Action<DialogResult> callback)
         {
             Show(new NavigationTarget(typeof(TViewModel), parameter), options, callback);

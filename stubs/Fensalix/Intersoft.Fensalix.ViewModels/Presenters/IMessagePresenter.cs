@@ -9,7 +9,7 @@ namespace Intersoft.Fensalix
     {
         void Show(string message);
         void Show(string message, string title);
-        void Show(string message, string title, string[] actions, Action<int> callback);
+        MessageBox Show(string message, string title, string[] actions, Action<int> callback);
         Task<int> ShowAsync(string message, string title, params string[] actions);
         void SetOwner(object owner);
     }

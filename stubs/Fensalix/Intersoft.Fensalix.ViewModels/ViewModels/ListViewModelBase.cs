@@ -12,13 +12,13 @@ namespace Intersoft.Fensalix.ViewModels
     /// A list screen: SourceItems hold everything, Items what is shown (SourceItems unless filtered),
     /// SelectedItem/SelectedItems the selection; SelectCommand runs ExecuteSelect.
     /// </summary>
-    public class ListViewModelBase<T> : ViewModelBase, IGroupedSource
+    public class ListViewModelBase<T> : ViewModelBase, IGroupedSource, IFilteredSource, IListViewModel
     {
         private ICollection<T> _sourceItems;
         private ICollection<T> _items;
         private IEnumerable _groupItems;
         private T _selectedItem;
-        private ObservableCollection<T> _selectedItems;
+        private IList<T> _selectedItems;
 
         public ListViewModelBase()
         {
@@ -51,6 +51,18 @@ namespace Intersoft.Fensalix.ViewModels
                     OnPropertyChanged("FilterItems");
                 }
             }
+        }
+
+        /// <summary>The selection as the list views see it (014's recycler fragments need their view model to be an IListViewModel).</summary>
+        object IListViewModel.SelectedItem
+        {
+            get { return SelectedItem; }
+            set { SelectedItem = value is T ? (T)value : default(T); }
+        }
+
+        IEnumerable IFilteredSource.FilterItems
+        {
+            get { return FilterItems; }
         }
 
         /// <summary>While true the view collects item changes and applies them at once when it turns false.</summary>
@@ -132,14 +144,15 @@ namespace Intersoft.Fensalix.ViewModels
             }
         }
 
-        public ObservableCollection<T> SelectedItems
+        /// <summary>Any list (035 hands in List and ObservableCollection); changes inside it are followed when it notifies them.</summary>
+        public IList<T> SelectedItems
         {
             get
             {
                 if (_selectedItems == null)
                 {
                     _selectedItems = new ObservableCollection<T>();
-                    _selectedItems.CollectionChanged += OnSelectedItemsChanged;
+                    ((INotifyCollectionChanged)_selectedItems).CollectionChanged += OnSelectedItemsChanged;
                 }
                 return _selectedItems;
             }
@@ -147,10 +160,13 @@ namespace Intersoft.Fensalix.ViewModels
             {
                 if (ReferenceEquals(_selectedItems, value))
                     return;
-                if (_selectedItems != null)
-                    _selectedItems.CollectionChanged -= OnSelectedItemsChanged;
+                var oldCollection = _selectedItems as INotifyCollectionChanged;
+                if (oldCollection != null)
+                    oldCollection.CollectionChanged -= OnSelectedItemsChanged;
                 _selectedItems = value ?? new ObservableCollection<T>();
-                _selectedItems.CollectionChanged += OnSelectedItemsChanged;
+                var newCollection = _selectedItems as INotifyCollectionChanged;
+                if (newCollection != null)
+                    newCollection.CollectionChanged += OnSelectedItemsChanged;
                 OnSelectedItemsCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
                 OnPropertyChanged("SelectedItems");
             }

@@ -105,6 +105,18 @@ namespace Intersoft.Fensalix.ViewModels
             OnPropertyChanged(propertyName);
         }
 
+        /// <summary>The view that shows this view model, when the platform tells it (else null); InvokeViewMethod calls into it.</summary>
+        public object ViewMethodTarget { get; set; }
+
+        /// <summary>Runs the view's public method of that name (e.g. "ShowRegisterView"); nothing runs when no view is known or it has no such method.</summary>
+        protected void InvokeViewMethod(string methodName, params object[] parameters)
+        {
+            var target = ViewMethodTarget;
+            var method = target != null ? target.GetType().GetMethod(methodName) : null;
+            if (method != null)
+                method.Invoke(target, parameters);
+        }
+
         private class KeyResource : IObservableResource
         {
             public static readonly KeyResource Instance = new KeyResource();
@@ -141,6 +153,24 @@ namespace Intersoft.Fensalix.ViewModels
             var handler = PropertyChanged;
             if (handler != null)
                 handler(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        /// <summary>Raises PropertyChanged for the property that the expression reads (`() => Name`).</summary>
+        protected void OnPropertyChanged<T>(System.Linq.Expressions.Expression<Func<T>> property)
+        {
+            OnPropertyChanged(GetPropertyName(property.Body));
+        }
+
+        /// <summary>The name of the property or field that an expression body reads (through a conversion, if any).</summary>
+        public static string GetPropertyName(System.Linq.Expressions.Expression body)
+        {
+            var unary = body as System.Linq.Expressions.UnaryExpression;
+            if (unary != null)
+                body = unary.Operand;
+            var member = body as System.Linq.Expressions.MemberExpression;
+            if (member == null)
+                throw new ArgumentException("The expression must read a property.");
+            return member.Member.Name;
         }
 
         /// <summary>Sets the named property of this view model (overrides switch on the name instead of reflecting).</summary>

@@ -1,7 +1,7 @@
 // Stand-in for the Fensalix framework's IUserService (the signed-in user): written from its callers.
 using System.Threading.Tasks;
 
-namespace Intersoft.AppFramework
+namespace Intersoft.AppFramework.Identity
 {
     public interface IUserService
     {

@@ -1,5 +1,5 @@
 // Stand-in for the Fensalix framework's EntityConflictResolution: written from its callers.
-namespace Intersoft.Fensalix.Data.EntityModel
+namespace Intersoft.Fensalix.Data
 {
     public enum EntityConflictResolution
     {

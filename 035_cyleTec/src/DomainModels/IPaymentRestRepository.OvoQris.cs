@@ -1,0 +1,13 @@
+using System.Threading;
+using System.Threading.Tasks;
+using cyleTec.DomainModels.Commerce;
+
+namespace cyleTec.DomainModels
+{
+	// Written for the build: the OVO QRIS dialog (PosOvoQrisDialogViewModel) charges and polls through these.
+	public partial interface IPaymentRestRepository
+	{
+		Task<OvoQrisChargeResult> GetOvoQrisChargeUrl(OvoQrisParameter parameter, CancellationTokenSource cts);
+		Task<OvoQrisInquryResult> GetOvoQrisInquiry(OvoQrisParameter parameter, CancellationTokenSource cts);
+	}
+}

@@ -1,0 +1,25 @@
+// Written for the build: AppViewModel.11.cs (ExecutePrintRegisterShift) finds the shift's user as
+// `(await UserRepository.SelectAsync(o => o.UserName == name)).Results`, a query form that IUserRepository
+// lacks. Written from that caller: the users are read and those that match are the results, as
+// AppViewModel.12.cs matches them by UserName.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace cyleTec.DomainModels.Commerce
+{
+    public static class UserRepositoryExtensions
+    {
+        public class UserSelectResult
+        {
+            public List<User> Results { get; set; }
+        }
+
+        public static async Task<UserSelectResult> SelectAsync(this IUserRepository repository, Func<User, bool> predicate)
+        {
+            var result = await repository.GetAllAsync();
+            return new UserSelectResult { Results = result.Items.Where(predicate).ToList() };
+        }
+    }
+}

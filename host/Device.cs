@@ -1,0 +1,198 @@
+// The host's device: starts an app as Android would (the application object, then the launcher activity), shows the
+// views of the screen on top with the values bound to them, and turns typed commands into taps, typing and back.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using Android.App;
+using Android.Content;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+using Intersoft.Fensalix;
+using Intersoft.Fensalix.Android;
+
+namespace PointOfSale.Host
+{
+    public class Device
+    {
+        /// <summary>The apps: name -> their AndroidApp class.</summary>
+        public static readonly Dictionary<string, string> Apps = new Dictionary<string, string>
+        {
+            { "express", "norroRen.Android.Infrastructure.AndroidApp, cymeTia.Android" },
+            { "fnb", "norroRen.Android.Infrastructure.AndroidApp, pelleNor.Android" },
+            { "reporting", "cyleTec.Android.Infrastructure.AndroidApp, cyleTec.Android" },
+        };
+
+        readonly Dictionary<int, string> idNames = new Dictionary<int, string>();
+
+        Device()
+        {
+        }
+
+        public AndroidApplication Application { get; private set; }
+
+        /// <summary>Reads the hosts setting: lines "origin target"; '#' starts a comment.</summary>
+        public static void LoadHosts(string path)
+        {
+            if (!File.Exists(path))
+                return;
+            foreach (string raw in File.ReadAllLines(path))
+            {
+                string[] parts = raw.Split('#')[0].Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+                if (parts.Length == 2)
+                    Intersoft.Fensalix.RestClient.NetworkHosts.Add(parts[0], parts[1]);
+            }
+        }
+
+        /// <summary>Creates the app's application object, runs its start and opens its launcher activity.</summary>
+        public static Device Start(string app)
+        {
+            Type type = Type.GetType(Apps[app], true);
+            var device = new Device();
+            device.Application = (AndroidApplication)Activator.CreateInstance(type, IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+            device.ReadIdNames(type.Assembly);
+            device.Application.OnCreate();
+
+            Type launcher = type.Assembly.GetTypes().FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t)
+                && t.GetCustomAttributes<ActivityAttribute>().Any(a => a.MainLauncher)) ?? typeof(StartActivity);
+            device.Application.StartActivity(new Intent(device.Application, launcher));
+            return device;
+        }
+
+        /// <summary>Runs one typed command; null for quit.</summary>
+        public string Run(string line)
+        {
+            string[] words = line.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+            if (words.Length == 0)
+                return "";
+            try
+            {
+                switch (words[0])
+                {
+                    case "quit":
+                        return null;
+                    case "show":
+                        return Screen();
+                    case "back":
+                        Activity.Current?.OnBackPressed();
+                        return Screen();
+                    case "tap":
+                        if (words.Length < 2)
+                            return "usage: tap VIEW";
+                        var target = Find(string.Join(" ", words.Skip(1)));
+                        if (target == null)
+                            return "no view " + string.Join(" ", words.Skip(1));
+                        target.PerformClick();
+                        return Screen();
+                    case "type":
+                        if (words.Length < 3)
+                            return "usage: type VIEW TEXT";
+                        var field = Find(words[1]) as TextView;
+                        if (field == null)
+                            return "no text view " + words[1];
+                        field.Text = words[2];
+                        BindingAdapter.UpdateSource(field, BindableProperties.TextProperty);
+                        return Screen();
+                    default:
+                        return "commands: show | tap VIEW | type VIEW TEXT | back | quit";
+                }
+            }
+            catch (Exception e)
+            {
+                return "error: " + e.GetBaseException().Message;
+            }
+        }
+
+        /// <summary>The screen on top: the activity, then each view it shows with its value.</summary>
+        public string Screen()
+        {
+            var activity = Activity.Current;
+            if (activity == null)
+                return "(no screen)";
+            var text = new StringBuilder();
+            text.Append("== ").Append(activity.GetType().Name);
+            if (!string.IsNullOrEmpty(activity.Title))
+                text.Append(" \"").Append(activity.Title).Append('"');
+            text.AppendLine();
+            foreach (var view in Views(activity))
+                text.AppendLine("  " + Describe(view));
+            return text.ToString().TrimEnd();
+        }
+
+        View Find(string name)
+        {
+            var activity = Activity.Current;
+            if (activity == null)
+                return null;
+            var views = Views(activity).Where(v => v.Visibility == ViewStates.Visible).ToList();
+            return views.FirstOrDefault(v => IdName(v.Id) == name)
+                ?? views.FirstOrDefault(v => v is TextView && string.Equals(((TextView)v).Text, name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        IEnumerable<View> Views(Activity activity)
+        {
+            var seen = new HashSet<View>();
+            var roots = new List<View>(activity.RegisteredViews);
+            if (activity.ContentView != null)
+                roots.Insert(0, activity.ContentView);
+            var fragmentActivity = activity as Android.Support.V4.App.FragmentActivity;
+            if (fragmentActivity != null)
+                roots.AddRange(fragmentActivity.SupportFragmentManager.Fragments.Where(f => f.View != null && !f.IsHidden).Select(f => f.View));
+            foreach (var root in roots)
+                foreach (var view in Tree(root))
+                    if (seen.Add(view))
+                        yield return view;
+        }
+
+        static IEnumerable<View> Tree(View view)
+        {
+            yield return view;
+            var group = view as ViewGroup;
+            if (group == null)
+                yield break;
+            for (int i = 0; i < group.ChildCount; i++)
+                foreach (var child in Tree(group.GetChildAt(i)))
+                    yield return child;
+        }
+
+        string Describe(View view)
+        {
+            var text = new StringBuilder(IdName(view.Id) ?? "-").Append(" (").Append(view.GetType().Name).Append(')');
+            var compound = view as CompoundButton;
+            if (compound != null)
+                text.Append(compound.Checked ? " [x]" : " [ ]");
+            var textView = view as TextView;
+            if (textView != null && textView.Text != null)
+                text.Append(": ").Append(textView.Text);
+            if (view.Visibility != ViewStates.Visible)
+                text.Append("  (").Append(view.Visibility.ToString().ToLowerInvariant()).Append(')');
+            return text.ToString();
+        }
+
+        string IdName(int id)
+        {
+            string name;
+            return id != 0 && idNames.TryGetValue(id, out name) ? name : null;
+        }
+
+        /// <summary>The names of the app's view ids, from its Resource.Id class.</summary>
+        void ReadIdNames(Assembly assembly)
+        {
+            Type[] types;
+            try
+            {
+                types = assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                types = e.Types.Where(t => t != null).ToArray();
+            }
+            foreach (var ids in types.Where(t => t.Name == "Id" && t.DeclaringType != null && t.DeclaringType.Name == "Resource"))
+                foreach (var field in ids.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(int)))
+                    idNames[(int)field.GetValue(null)] = field.Name;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+// The host program: does Android's part for the POS apps (../DESIGN.md, "The start"). It creates the chosen app's
+// AndroidApp, runs the framework's start through it to the launcher activity and the first screen, prints that
+// screen, and reads typed commands that stand for the touchscreen.
+//
+//   dotnet run --project host -- express|fnb|reporting
+//   commands: show | tap VIEW | type VIEW TEXT | back | quit      (VIEW: a view's id name, or a button's text)
+using System;
+using System.IO;
+
+namespace PointOfSale.Host
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            if (args.Length == 0 || !Device.Apps.ContainsKey(args[0]))
+            {
+                Console.Error.WriteLine("usage: host <app>   apps: " + string.Join(", ", Device.Apps.Keys));
+                return 2;
+            }
+
+            Device.LoadHosts(Path.Combine(AppContext.BaseDirectory, "hosts"));
+            var device = Device.Start(args[0]);
+            Console.WriteLine(device.Screen());
+
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                string output = device.Run(line);
+                if (output == null)
+                    break;
+                Console.WriteLine(output);
+            }
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+// Stand-in for the Fensalix framework's v7 choice input mode (how a list row is picked): written from its callers.
+namespace Intersoft.Fensalix.Android.v7
+{
+    /// <summary>How rows are chosen. Controls.RecyclerView turns it into the list's ChoiceMode: the names the apps use for
+    /// picking several rows give Multiple, None and Default give none, every other name gives Single.</summary>
+    public enum ChoiceInputMode
+    {
+        Default,
+        None,
+        Selector,
+        Tap,
+        Single,
+        SingleChoice,
+        SingleComplex,
+        SingleOrNone,
+        Selection,
+        InstantSelect,
+        KeepItemSelected,
+        DismissOnSelect,
+        SplitTouch,
+        Overlay,
+        Multiple,
+        MultipleChoice,
+        MultipleComplex,
+        MultipleSelection,
+        Extended,
+        Toggle
+    }
+}

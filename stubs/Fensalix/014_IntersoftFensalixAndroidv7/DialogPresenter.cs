@@ -1,0 +1,62 @@
+// Stand-in for the Fensalix framework's v7 dialog presenter (shows a view model's screen inside DialogActivity): written from its callers (DialogActivity takes the current dialog's data from it).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+
+namespace Intersoft.Fensalix.Android.v7
+{
+    /// <summary>
+    /// Show keeps the dialog's data and starts DialogActivity from the current activity; the activity takes the data
+    /// (GetCurrentDialogData), shows the target's fragment and calls back with the button that closed it.
+    /// </summary>
+    public class DialogPresenter : IDialogPresenter
+    {
+        readonly List<DialogData> dialogs = new List<DialogData>();
+        object owner;
+
+        public void SetOwner(object owner)
+        {
+            this.owner = owner;
+        }
+
+        public void Show(NavigationTarget target, DialogOptions options, Action<DialogResult> callback)
+        {
+            if (target == null)
+                throw new ArgumentNullException("target");
+
+            var data = new DialogData
+            {
+                NavigationTarget = target,
+                Sender = owner as INavigable,
+                DialogOptions = options ?? new DialogOptions(),
+                DialogSettings = new DialogPresenterSettings(),
+                DialogViewModel = global::Intersoft.Fensalix.NavigationService.ResolveViewModel(target.Type) as IViewModel
+            };
+            data.DismissCallback = result =>
+            {
+                dialogs.Remove(data);
+                if (callback != null)
+                    callback(result);
+            };
+            dialogs.Add(data);
+
+            var activity = AndroidUtility.GetActiveActivity();
+            if (activity != null)
+                activity.StartActivity(new Intent(activity, typeof(DialogActivity)));
+        }
+
+        public void Dismiss()
+        {
+            var data = dialogs.LastOrDefault(d => !d.IsDismissed);
+            if (data != null && data.ContentPresenter != null)
+                data.ContentPresenter.Dismiss();
+        }
+
+        /// <summary>The data of the latest dialog not yet shown by an activity.</summary>
+        public DialogData GetCurrentDialogData()
+        {
+            return dialogs.LastOrDefault(d => d.ContentPresenter == null && !d.IsDismissed);
+        }
+    }
+}

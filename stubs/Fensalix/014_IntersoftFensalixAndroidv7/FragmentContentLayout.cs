@@ -1,0 +1,39 @@
+// Stand-in for a v7 fragment's inflated layout (no layout XML is inflated here): a frame that hands back, for an id the fragment asks for, the view made for it the first time (as the design's FindViewById does for activities).
+using System;
+using Android.Content;
+using Android.Views;
+using Android.Widget;
+
+namespace Intersoft.Fensalix.Android.v7
+{
+    /// <summary>
+    /// The content view of a v7 fragment. FindViewById&lt;T&gt;(id) finds a descendant with the id, else makes a view of the
+    /// asked type (a frame layout for an abstract group) with that id and keeps it as a child, so that the fragment's
+    /// code finds its list, containers and labels as its layout would have given them.
+    /// </summary>
+    internal class FragmentContentLayout : FrameLayout
+    {
+        public FragmentContentLayout(Context context)
+            : base(context)
+        {
+        }
+
+        public override T FindViewById<T>(int id)
+        {
+            var found = base.FindViewById<T>(id);
+            if (found != null || id == 0 || id == Id)
+                return found;
+
+            var type = typeof(T);
+            if (type.IsAbstract)
+                type = typeof(ViewGroup).IsAssignableFrom(type) ? typeof(FrameLayout) : (type == typeof(View) ? typeof(FrameLayout) : null);
+            if (type == null || !typeof(T).IsAssignableFrom(type) || type.GetConstructor(new[] { typeof(Context) }) == null)
+                return null;
+
+            var made = (T)Activator.CreateInstance(type, Context);
+            made.Id = id;
+            AddView(made);
+            return made;
+        }
+    }
+}

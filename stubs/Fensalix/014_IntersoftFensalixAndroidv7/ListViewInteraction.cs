@@ -1,0 +1,44 @@
+// Stand-in for the Fensalix framework's v7 list interaction mode: written from its callers (Default selects on tap; OnlyWithTarget navigates to the row's target).
+namespace Intersoft.Fensalix.Android.v7
+{
+    /// <summary>What a tap on a row does. The adapter knows two behaviours: Default (the tap selects the row) and
+    /// OnlyWithTarget (the tap selects and navigates to the row's target, running the list's SelectedCommand); the
+    /// apps' names are aliases of one of them (tap, navigation and command names navigate; the others select).</summary>
+    public enum ListViewInteraction
+    {
+        Default = 0,
+        OnlyWithTarget = 1,
+        None = Default,
+        Select = Default,
+        Selection = Default,
+        SelectSingle = Default,
+        SelectMultiple = Default,
+        SelectionMultiple = Default,
+        Selectable = Default,
+        SimpleSelection = Default,
+        Single = Default,
+        SingleChoice = Default,
+        SingleSelect = Default,
+        SingleTapSelect = Default,
+        MultiSelect = Default,
+        MultiToggleSelect = Default,
+        MultipleSelection = Default,
+        MultipleSelectionOnClick = Default,
+        ChoiceInput = Default,
+        Choose = Default,
+        HighlightCheck = Default,
+        HoldSelectHighlightClear = Default,
+        TouchSelectHighlightClear = Default,
+        Edit = Default,
+        Swipe = Default,
+        Scrolling = Default,
+        Customizable = Default,
+        Manual = Default,
+        Navigation = OnlyWithTarget,
+        Tap = OnlyWithTarget,
+        ItemTap = OnlyWithTarget,
+        TapOnly = OnlyWithTarget,
+        Touch = OnlyWithTarget,
+        Command = OnlyWithTarget
+    }
+}

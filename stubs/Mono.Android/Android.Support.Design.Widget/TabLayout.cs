@@ -1,0 +1,83 @@
+// Stand-in for the design library's android.support.design.widget.TabLayout (Xamarin.Android.Support.Design): plain, keeps its tabs and the selected one; selecting a tab tells the listener, as a tap would.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+
+namespace Android.Support.Design.Widget {
+	[Register ("android/support/design/widget/TabLayout", DoNotGenerateAcw = true)]
+	public partial class TabLayout : Android.Widget.HorizontalScrollView {
+		readonly List<Tab> tabs = new List<Tab> ();
+		IOnTabSelectedListener listener;
+		Tab selectedTab;
+
+		public TabLayout (Context context) : base (context) { }
+
+		public TabLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
+
+		protected TabLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public const int ModeScrollable = 0;
+		public const int ModeFixed = 1;
+		public virtual int TabMode { get; set; } = ModeFixed;
+
+		public virtual int TabCount { get { return tabs.Count; } }
+
+		public virtual Tab NewTab () { return new Tab { Parent = this }; }
+
+		public virtual void AddTab (Tab tab, bool setSelected)
+		{
+			tab.Parent = this;
+			tabs.Add (tab);
+			if (setSelected)
+				SelectTab (tab);
+		}
+
+		public virtual Tab GetTabAt (int index) { return index >= 0 && index < tabs.Count ? tabs [index] : null; }
+
+		public virtual void RemoveAllTabs ()
+		{
+			tabs.Clear ();
+			selectedTab = null;
+		}
+
+		public virtual void SetOnTabSelectedListener (IOnTabSelectedListener listener) { this.listener = listener; }
+
+		/// <summary>What a tap on a tab does: reselects it, or unselects the old one and selects it, telling the listener.</summary>
+		internal void SelectTab (Tab tab)
+		{
+			if (tab == selectedTab) {
+				if (tab != null && listener != null)
+					listener.OnTabReselected (tab);
+				return;
+			}
+			var old = selectedTab;
+			selectedTab = tab;
+			if (old != null && listener != null)
+				listener.OnTabUnselected (old);
+			if (tab != null && listener != null)
+				listener.OnTabSelected (tab);
+		}
+
+		[Register ("android/support/design/widget/TabLayout$Tab", DoNotGenerateAcw = true)]
+		public sealed partial class Tab : Java.Lang.Object {
+			internal TabLayout Parent { get; set; }
+
+			public string Text { get; private set; }
+
+			public int Position { get { return Parent == null ? -1 : Parent.tabs.IndexOf (this); } }
+
+			public Tab SetText (string text) { Text = text; return this; }
+
+			public void Select () { if (Parent != null) Parent.SelectTab (this); }
+		}
+
+		[Register ("android/support/design/widget/TabLayout$OnTabSelectedListener", "", "Android.Support.Design.Widget.TabLayout/IOnTabSelectedListenerInvoker")]
+		public partial interface IOnTabSelectedListener : IJavaObject {
+			void OnTabReselected (Tab tab);
+			void OnTabSelected (Tab tab);
+			void OnTabUnselected (Tab tab);
+		}
+	}
+}

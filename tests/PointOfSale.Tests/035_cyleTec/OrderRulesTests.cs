@@ -1,0 +1,193 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using cyleTec;
+using cyleTec.DomainModels.Commerce;
+using cyleTec.Models;
+using cyleTec.ViewModels;
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.Services;
+using Intersoft.Fensalix;
+using Intersoft.Fensalix.Data.EntityModel;
+using Intersoft.Fensalix.Data.SQLite;
+using Xunit;
+
+namespace PointOfSale.Tests
+{
+    /// <summary>
+    /// Rules of the app view model's order members (AppViewModel.Orders) that the till rests on: a gift card
+    /// movement records its balance change, a register has at most one open shift, a voucher is used once, and
+    /// online orders fall in the list of their state and time. They share the app container, so they run one
+    /// after another in this class.
+    /// </summary>
+    public class OrderRulesTests
+    {
+        /// <summary>The databases of one test in their own folder.</summary>
+        private class TempSQLiteService : SQLiteService
+        {
+            private readonly string _folder = Path.Combine(Path.GetTempPath(), "order-rules-" + Guid.NewGuid());
+
+            public TempSQLiteService()
+            {
+                Directory.CreateDirectory(_folder);
+            }
+
+            public override ISQLiteAsyncConnection OpenConnection(string databaseName)
+            {
+                return new SQLiteEntityConnection(Path.Combine(_folder, databaseName));
+            }
+
+            public override ISQLiteAsyncConnection OpenDefaultConnection()
+            {
+                return OpenConnection("main.db3");
+            }
+        }
+
+        private readonly CommerceAppSettings _settings;
+        private readonly Guid _outletId = Guid.NewGuid();
+        private readonly Guid _registerId = Guid.NewGuid();
+
+        public OrderRulesTests()
+        {
+            _settings = new CommerceAppSettings();
+            _settings.AppKind = "retail_pos";
+            _settings.GeneralSettings = new GeneralSetting();
+            _settings.OutletId = _outletId.ToString();
+            _settings.RegisterId = _registerId.ToString();
+            Container.Current.RegisterInstance(_settings);
+            ServiceProvider.AddService<ISQLiteService>(new TempSQLiteService());
+        }
+
+        [Fact]
+        public void AGiftCardMovementRecordsItsBalanceChangeAtThisRegister()
+        {
+            var app = new AppViewModel { ActiveUser = new User { UserId = Guid.NewGuid(), UserLogin = new UserLogin { Username = "cashier" } } };
+
+            var transaction = app.GenerateGiftCardTransaction(Guid.NewGuid(), null, 10000m, 25000m, "void");
+
+            Assert.Equal(10000m, transaction.StartBalance);
+            Assert.Equal(25000m, transaction.EndBalance);
+            Assert.Equal("cashier", transaction.CreatedBy);
+            var properties = SimpleJson.DeserializeObject<GiftCardTransactionPropertiesModel>(transaction.Properties);
+            Assert.Equal(15000m, properties.AdjustmentValue);
+            Assert.Equal(_outletId, properties.OutletId);
+            Assert.Equal(_registerId, properties.RegisterId);
+        }
+
+        private static RegisterShift Shift(Guid registerId, DateTime openDate, DateTime? closedDate)
+        {
+            var shift = new RegisterShift();
+            shift.RegisterShiftId = Guid.NewGuid();
+            shift.RegisterId = registerId;
+            shift.OpenDate = openDate;
+            shift.ClosedDate = closedDate;
+            shift.CreatedDate = openDate;
+            shift.ModifiedDate = openDate;
+            return shift;
+        }
+
+        [Fact]
+        public async Task ARegisterHasAnOpenShiftOnlyWhileOneOfItsShiftsIsNotClosed()
+        {
+            var repository = new RegisterShiftRepository(new EntityContainer());
+            Container.Current.RegisterInstance<IRegisterShiftRepository>(repository);
+            var app = new AppViewModel();
+            repository.Insert(Shift(Guid.NewGuid(), DateTime.Now.AddHours(-1), null));
+            repository.Insert(Shift(_registerId, DateTime.Now.AddHours(-5), DateTime.Now.AddHours(-2)));
+            await repository.SaveChangesAsync();
+
+            Assert.False(await app.IsAnyRegisterShiftOpen(false));
+
+            var open = Shift(_registerId, DateTime.Now.AddMinutes(-30), null);
+            repository.Insert(open);
+            await repository.SaveChangesAsync();
+
+            Assert.True(await app.IsAnyRegisterShiftOpen(false));
+            Assert.Equal(open.RegisterShiftId, _settings.OpenRegisterShift.RegisterShiftId);
+        }
+
+        [Fact]
+        public async Task OfTwoOpenShiftsTheOlderIsClosedWhenTheNewerOpened()
+        {
+            var repository = new RegisterShiftRepository(new EntityContainer());
+            Container.Current.RegisterInstance<IRegisterShiftRepository>(repository);
+            var app = new AppViewModel();
+            var older = Shift(_registerId, DateTime.Now.AddHours(-8), null);
+            var newer = Shift(_registerId, DateTime.Now.AddHours(-1), null);
+
+            Assert.False(await app.EnsureAndFixRegisterShiftCloseAnomaly(new List<RegisterShift> { newer }));
+            Assert.True(await app.EnsureAndFixRegisterShiftCloseAnomaly(new List<RegisterShift> { newer, older }));
+
+            Assert.Equal(newer.OpenDate, older.ClosedDate);
+            Assert.Null(newer.ClosedDate);
+        }
+
+        [Fact]
+        public async Task AVoucherCodeIsRefusedOnceAPaymentOfItsTypeCarriesIt()
+        {
+            var repository = new TransactionRepository(new EntityContainer());
+            Container.Current.RegisterInstance<ITransactionRepository>(repository);
+            var app = new AppViewModel();
+            var voucherType = Guid.NewGuid();
+            var payment = new Transaction();
+            payment.TransactionId = Guid.NewGuid();
+            payment.OrderId = Guid.NewGuid();
+            payment.PaymentTypeId = voucherType;
+            payment.Type = "sale";
+            payment.Status = "success";
+            payment.Message = "VC-1001";
+            payment.Amount = 50000m;
+            payment.CreatedDate = DateTime.Now;
+            payment.ModifiedDate = DateTime.Now;
+            repository.Insert(payment);
+            await repository.SaveChangesAsync();
+
+            Assert.False(await app.CheckVoucherLocally("VC-1001", voucherType));
+            Assert.True(await app.CheckVoucherLocally("VC-1002", voucherType));
+            Assert.True(await app.CheckVoucherLocally("VC-1001", Guid.NewGuid()));
+        }
+
+        private static Order OnlineOrder(Guid outletId, string state, DateTime? processedDate)
+        {
+            var order = new Order();
+            order.OrderId = Guid.NewGuid();
+            order.OutletId = outletId;
+            order.Channel = "web";
+            order.Status = "draft";
+            order.ProcessedDate = processedDate;
+            order.CreatedDate = DateTime.Now;
+            order.ModifiedDate = DateTime.Now;
+            order.MetaFieldsModel.OnlineOrderState = new OnlineOrderState { Type = "delivery", CurrentState = state };
+            order.MetaFieldsModel.Update(order, "MetaFields");
+            return order;
+        }
+
+        [Fact]
+        public async Task OnlineOrdersFallInTheListOfTheirStateAndTime()
+        {
+            var repository = new OrderRepository(new EntityContainer());
+            Container.Current.RegisterInstance<IOrderRepository>(repository);
+            var app = new AppViewModel();
+            var now = OnlineOrder(_outletId, "new", DateTime.Now.AddMinutes(30));
+            var later = OnlineOrder(_outletId, "new", DateTime.Now.AddHours(3));
+            var ready = OnlineOrder(_outletId, "ready", null);
+            var done = OnlineOrder(_outletId, "completed", null);
+            var otherOutlet = OnlineOrder(Guid.NewGuid(), "new", null);
+            foreach (var order in new[] { now, later, ready, done, otherOutlet })
+            {
+                repository.Insert(order);
+            }
+            await repository.SaveChangesAsync();
+
+            var ongoing = (await app.GetOnlineOrder()).Select(o => o.OrderId).ToList();
+            var scheduled = (await app.GetScheduledOrder()).Select(o => o.OrderId).ToList();
+            var history = (await app.GetHistoryOrder()).Select(o => o.OrderId).ToList();
+
+            Assert.Equal(new[] { now.OrderId, ready.OrderId }.OrderBy(o => o), ongoing.OrderBy(o => o));
+            Assert.Equal(new[] { later.OrderId }, scheduled);
+            Assert.Equal(new[] { done.OrderId }, history);
+        }
+    }
+}

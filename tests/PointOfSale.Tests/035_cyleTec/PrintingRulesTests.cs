@@ -1,0 +1,179 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using cyleTec;
+using cyleTec.Core;
+using cyleTec.DomainModels;
+using cyleTec.DomainModels.Commerce;
+using cyleTec.Models;
+using cyleTec.ViewModels;
+using Intersoft.AppFramework;
+using Intersoft.Fensalix;
+using Intersoft.Fensalix.Services.Connectivity;
+using Intersoft.Fensalix.Services.Connectivity.Peripheral;
+using Intersoft.Fensalix.Services.Payment;
+using Xunit;
+using PaperSize = Intersoft.Fensalix.Services.Connectivity.PaperSize;
+
+namespace PointOfSale.Tests
+{
+    /// <summary>
+    /// Rules of the app view model's printing and device members (AppViewModel.Devices): how a receipt row is laid
+    /// out for the paper, which payments print where and open the drawer, which printers get kitchen tickets, and
+    /// what an EDC void answers. The printer and the EDC are the service provider's, recorded here.
+    /// </summary>
+    [Collection("035 app container")]
+    public class PrintingRulesTests
+    {
+        /// <summary>Records the calls made on a service and answers them (a finished task with the default result).</summary>
+        public class Recorder : DispatchProxy
+        {
+            public readonly List<KeyValuePair<string, object[]>> Calls = new List<KeyValuePair<string, object[]>>();
+            public Func<MethodInfo, object[], object> Answer;
+
+            protected override object Invoke(MethodInfo method, object[] args)
+            {
+                Calls.Add(new KeyValuePair<string, object[]>(method.Name, args));
+                if (Answer != null)
+                {
+                    var answer = Answer(method, args);
+                    if (answer != null)
+                        return answer;
+                }
+                var type = method.ReturnType;
+                if (type == typeof(void))
+                    return null;
+                if (type == typeof(Task))
+                    return Task.CompletedTask;
+                if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Task<>))
+                {
+                    var result = type.GetGenericArguments()[0];
+                    return typeof(Task).GetMethod("FromResult").MakeGenericMethod(result).Invoke(null, new[] { result.IsValueType ? Activator.CreateInstance(result) : null });
+                }
+                return type.IsValueType ? Activator.CreateInstance(type) : null;
+            }
+
+            /// <summary>The rows printed: (left, right, row width) of each two-column PrintText.</summary>
+            public List<Tuple<string, string, int>> Rows
+            {
+                get
+                {
+                    return Calls.Where(c => c.Key == "PrintText" && c.Value.Length == 7 && c.Value[2] is string)
+                        .Select(c => Tuple.Create((string)c.Value[1], (string)c.Value[2], (int)c.Value[3])).ToList();
+                }
+            }
+        }
+
+        private readonly CommerceAppSettings _settings;
+        private readonly Recorder _printer;
+
+        public PrintingRulesTests()
+        {
+            _settings = new CommerceAppSettings();
+            _settings.GeneralSettings = new GeneralSetting();
+            Container.Current.RegisterInstance(_settings);
+
+            var printer = DispatchProxy.Create<IPrinterService, Recorder>();
+            _printer = (Recorder)(object)printer;
+            ServiceProvider.AddService<IPrinterService>(printer);
+        }
+
+        private static PeripheralDevice Printer(PaperSize paperSize)
+        {
+            return new PeripheralDevice("Receipt", "192.0.2.10", "printer", 9100) { PaperSize = paperSize };
+        }
+
+        [Fact]
+        public void AReceiptRowFillsThePaperWidthAndItsModifierIsIndentedUnderIt()
+        {
+            var app = new AppViewModel();
+            var item = new OrderReceiptTemplateRow { Title = "Latte", Value = "4.50", Subtitle = "Large" };
+            var modifier = new OrderReceiptTemplateRow { Title = "Extra shot", Value = "0.50", Type = "modifier" };
+
+            app.PrintItems(Printer(PaperSize.Wide), item, false, "", false, false);
+            app.PrintItems(Printer(PaperSize.Narrow), modifier, false, "", false, false);
+
+            var rows = _printer.Rows;
+            Assert.Equal(Tuple.Create("Latte", "4.50", 48), rows[0]);
+            // The subtitle follows on its own line, indented, with nothing at the right.
+            Assert.Equal(Tuple.Create("  Large", "", 48), rows[1]);
+            Assert.Equal(Tuple.Create("  Extra shot", "0.50", 32), rows[2]);
+        }
+
+        [Fact]
+        public void AZeroValueIsLeftBlankWhenAskedAndTheCurrencySymbolFollowsTheSetting()
+        {
+            var app = new AppViewModel();
+            // The app view model reads the settings registered in the app container.
+            app.CommerceAppSettings.GeneralSettings.PrintCurrencySymbolInAmount = true;
+            var free = new OrderReceiptTemplateRow { Title = "No sugar", Value = "0", CurrencySymbol = "$", Type = "modifier" };
+            var paid = new OrderReceiptTemplateRow { Title = "Latte", Value = "4.50", CurrencySymbol = "$" };
+
+            app.PrintItems(Printer(PaperSize.Wide), free, false, "", true, false);
+            app.PrintItems(Printer(PaperSize.Wide), free, false, "", false, true);
+            app.PrintItems(Printer(PaperSize.Wide), paid, false, "", false, true);
+
+            var values = _printer.Rows.Select(r => r.Item2).ToList();
+            Assert.Equal(new[] { "", "0", "$4.50" }, values);
+        }
+
+        [Fact]
+        public void OnlyACashPaymentOpensTheDrawerAndPendingPaymentsPrintApart()
+        {
+            var app = new AppViewModel();
+            var device = Printer(PaperSize.Wide);
+            var card = new PaymentMethod(null, new PaymentType { Name = "Visa", Gateway = "card" }, 30m);
+            var cash = new PaymentMethod(null, new PaymentType { Name = "Cash", Gateway = "cash" }, 20m);
+            var voucher = new PaymentMethod(null, new PaymentType { Name = "Voucher", Gateway = "voucher" }, 5m) { IsPending = true };
+
+            Assert.False(app.PrintCashPayment(device, new OrderData { TransactionItems = new[] { card, voucher } }, false));
+            Assert.True(app.PrintCashPayment(device, new OrderData { TransactionItems = new[] { card, cash } }, false));
+            Assert.Equal(new[] { "Cash" }, _printer.Rows.Select(r => r.Item1));
+
+            _printer.Calls.Clear();
+            var sale = new OrderData { TransactionItems = new[] { card, cash, voucher } };
+            app.PrintPaidPayment(device, sale);
+            app.PrintOtherPayment(sale, device, false);
+            Assert.Equal(new[] { "Visa", "Voucher (pending)" }, _printer.Rows.Select(r => r.Item1));
+        }
+
+        [Fact]
+        public void KitchenTicketsGoToThePrintersWhoseTypeIncludesTheKitchen()
+        {
+            var app = new AppViewModel();
+            var peripherals = new Dictionary<string, Intersoft.Fensalix.Data.EntityModel.IEntity>();
+            foreach (var printerType in new[] { "receipt", "kitchen", "kitchen_receipt", "all", "label", "order" })
+            {
+                var peripheral = new Peripheral { PeripheralId = Guid.NewGuid(), Name = printerType, Type = "printer", InterfaceType = "ethernet", PropertiesModel = new PeripheralProperties { PrinterType = printerType } };
+                peripherals[peripheral.PeripheralId.ToString()] = peripheral;
+            }
+            app.Peripherals = peripherals;
+
+            Assert.Equal(new[] { "kitchen", "kitchen_receipt", "all" }, app.GetKitchenPrinter().Select(p => p.Name).OrderBy(n => n == "kitchen" ? 0 : n == "kitchen_receipt" ? 1 : 2));
+            Assert.Equal("label", app.GetLabelPrinter().Name);
+        }
+
+        [Fact]
+        public async Task AnEdcVoidAnswersNothingWhenDoneAndTheTerminalsErrorOtherwise()
+        {
+            var edc = DispatchProxy.Create<IEdcService, Recorder>();
+            var recorder = (Recorder)(object)edc;
+            bool approve = true;
+            recorder.Answer = (method, args) => method.Name == "StartTransaction"
+                ? Task.FromResult(approve ? new TransactionResult { Success = true } : new TransactionResult { Success = false, ErrorMessage = "Invalid trace number." })
+                : null;
+            ServiceProvider.AddService<IEdcService>(edc);
+            var app = new AppViewModel { EdcMandiriDevice = new PeripheralDevice("EDC", "serial") };
+
+            Assert.Equal(string.Empty, await app.VoidEdcMandiri("000123"));
+            var voidCall = recorder.Calls.Last(c => c.Key == "StartTransaction");
+            Assert.Equal("void", voidCall.Value[1]);
+            Assert.Equal("000123", ((TransactionData)voidCall.Value[2]).Data);
+
+            approve = false;
+            Assert.Equal("Invalid trace number.", await app.VoidEdcMandiri("000124"));
+        }
+    }
+}
