@@ -10,7 +10,7 @@ namespace cyleTec.Android.Fragments
     /// Popup for naming and saving the current filter. The class name differs from the file and
     /// ViewModel names.
     /// </summary>
-    [ImportBinding(typeof(cyleTec.Bindings.AddSavedReportBindingProvider))]
+    [ImportBinding(typeof(cyleTec.AddSavedReportBindingProvider))]
     public class AddSavedFilterFragment : Intersoft.Fensalix.Android.v7.Fragment<cyleTec.ViewModels.AddSavedReportViewModel>
     {
         public AddSavedFilterFragment() : base()

@@ -8,7 +8,7 @@ namespace cyleTec.Android.Fragments
     /// <summary>
     /// Multi-select filter list shown as a popup, with a footer for the filter actions.
     /// </summary>
-    [ImportBinding(typeof(cyleTec.Bindings.DashboardFilterBindingProvider))]
+    [ImportBinding(typeof(cyleTec.DashboardFilterBindingProvider))]
     public class DashboardFilterFragment : RecyclerViewFragment<cyleTec.ViewModels.DashboardFilterViewModel>
     {
         #region Constructor

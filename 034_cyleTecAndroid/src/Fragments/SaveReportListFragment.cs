@@ -10,7 +10,7 @@ namespace cyleTec.Android.Fragments
     /// <summary>
     /// Popup list of saved report filters. Tapping outside the popup closes it.
     /// </summary>
-    [ImportBinding(typeof(cyleTec.Bindings.SaveReportListBindingProvider))]
+    [ImportBinding(typeof(cyleTec.SaveReportListBindingProvider))]
     public class SaveReportListFragment : RecyclerViewFragment<SaveReportListViewModel>
     {
         #region Constructor

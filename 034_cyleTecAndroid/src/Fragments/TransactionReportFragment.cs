@@ -14,7 +14,7 @@ namespace cyleTec.Android.Fragments
     /// Grid/chart report screen for transactions. Tab position, CurrentTabIndex and the ChangeView
     /// argument all use 0 for grid and 1 for chart.
     /// </summary>
-    [ImportBinding(typeof(cyleTec.Bindings.TransactionReportBindingProvider))]
+    [ImportBinding(typeof(cyleTec.TransactionReportBindingProvider))]
     public class TransactionReportFragment : RecyclerViewFragment<TransactionReportViewModel>
     {
         public TransactionReportFragment ()

@@ -14,7 +14,7 @@ namespace cyleTec.Android.Fragments
     /// Grid/chart report screen for users. It works the same way as the transaction report but has
     /// no footer. Tab 0 is grid and tab 1 is chart.
     /// </summary>
-    [ImportBinding(typeof(cyleTec.Bindings.UserReportBindingProvider))]
+    [ImportBinding(typeof(cyleTec.UserReportBindingProvider))]
     public class UserReportFragment : RecyclerViewFragment<UserReportViewModel>
     {
         public UserReportFragment ()

@@ -608,7 +608,9 @@ namespace cyleTec.ViewModels
                 if (!device.IsConnected && !await BillAcceptorService.ConnectAsync(device))
                     return false;
                 var response = await BillAcceptorService.InitAsync(device);
-                return device.IsConnected;
+                if (response != null && !response.Success && response.Exception != null)
+                    throw response.Exception;
+                return device.IsConnected && (response == null || response.Success);
             }
             catch (Exception ex)
             {

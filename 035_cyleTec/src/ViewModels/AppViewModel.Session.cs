@@ -2095,8 +2095,8 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// Sends the app's databases (main, point of order, logs, activity logs), gzipped, to support through the
-        /// S3 service, filed under the store and register. False when a file could not be sent or there is no
-        /// S3 service; the corrupt-data dialog then offers the mail.
+        /// S3 service, filed under the store and register. False when a file could not be sent, none was found or
+        /// there is no S3 service; the corrupt-data dialog then offers the mail.
         /// </summary>
         public async Task<bool> ExecuteSendAllData(string reason)
         {
@@ -2118,6 +2118,7 @@ namespace cyleTec.ViewModels
             try
             {
                 var gzip = new GZipRequestFilter();
+                var sent = 0;
                 foreach (var database in databases)
                 {
                     if (!storage.IsFileExisted(database, LocalFolderKind.Data))
@@ -2130,7 +2131,10 @@ namespace cyleTec.ViewModels
                         return false;
                     await s3Service.UploadFile(SUPPORT_DATA_BUCKET, folder + "/" + zipName, zipFile.FullName, "application/gzip");
                     await storage.DeleteFileAsync(zipName, LocalFolderKind.Data);
+                    sent++;
                 }
+                if (sent == 0)
+                    return false;
                 var info = await GetInfo();
                 var infoName = "info.html";
                 await storage.WriteTextFileAsync(reason + "<br/>" + info, infoName, LocalFolderKind.Data, FileWriteMode.Override);

@@ -11,6 +11,9 @@ namespace Intersoft.Fensalix.Android
         /// <summary>A thin separator under the toolbar instead of its shadow.</summary>
         public bool UseSeparator { get; set; }
 
+        /// <summary>Whether the toolbar animates as it shows and hides (nothing animates in the stand-in host).</summary>
+        public bool EnableAnimation { get; set; }
+
         public global::Android.Graphics.Color? BackgroundColor { get; set; }
 
         public global::Android.Graphics.Color? ItemColor { get; set; }

@@ -26,6 +26,12 @@ namespace Intersoft.Fensalix.Android.v7
 
         public bool DismissOnTap { get; set; }
 
+        /// <summary>Whether the hosted fragment shows its toolbar inside the dialog.</summary>
+        public bool ShowToolbar { get; set; }
+
+        /// <summary>How the dialog comes on the screen.</summary>
+        public TransitionMode EnterTransition { get; set; }
+
         public TransitionMode ExitTransition { get; set; }
 
         public int CustomExitTransition { get; set; }

@@ -20,6 +20,21 @@ namespace Intersoft.Fensalix.Android.v7
         /// <summary>Sets up the tab layout, after the view is created.</summary>
         protected virtual void InitializeTabLayout()
         {
+            var id = TabLayoutId;
+            var tabLayout = id > 0 && View != null ? View.FindViewById<global::Android.Support.Design.Widget.TabLayout>(id) : null;
+            if (tabLayout != null)
+                InitializeTabLayout(tabLayout);
+        }
+
+        /// <summary>The id of the tab layout in the fragment's view (0: none).</summary>
+        protected virtual int TabLayoutId
+        {
+            get { return 0; }
+        }
+
+        /// <summary>Sets up the tab layout found for TabLayoutId.</summary>
+        protected virtual void InitializeTabLayout(global::Android.Support.Design.Widget.TabLayout tabLayout)
+        {
         }
 
         protected override void OnViewInitialized()

@@ -133,6 +133,11 @@ namespace Intersoft.Fensalix.Android.v7
             return AndroidUtility.ConvertDpToPixel(dp);
         }
 
+        public static int ConvertDpToPixel(this Context context, float dp)
+        {
+            return AndroidUtility.ConvertDpToPixel((int)System.Math.Round(dp));
+        }
+
         /// <summary>The check mark drawable for the icon resource, tinted with the color when one is given.</summary>
         public static Drawable GetCheckMarkDrawable(this Context context, int iconId, AndroidColor? color)
         {

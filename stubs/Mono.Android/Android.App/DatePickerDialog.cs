@@ -16,6 +16,38 @@ namespace Android.App {
 			DayOfMonth = dayOfMonth;
 		}
 
+		public DatePickerDialog (Context context, EventHandler<DateSetEventArgs> callBack, int year, int monthOfYear, int dayOfMonth)
+			: this (context, (IOnDateSetListener) null, year, monthOfYear, dayOfMonth)
+		{
+			DateSet += callBack;
+		}
+
+		/// <summary>Raised with the picked date when the host sets one (SetDate).</summary>
+		public event EventHandler<DateSetEventArgs> DateSet;
+
+		/// <summary>The user picked a date: tells the listener and the DateSet handlers.</summary>
+		public void SetDate (int year, int month, int dayOfMonth)
+		{
+			UpdateDate (year, month, dayOfMonth);
+			if (Listener != null)
+				Listener.OnDateSet (DatePicker, year, month, dayOfMonth);
+			DateSet?.Invoke (this, new DateSetEventArgs (DatePicker, year, month, dayOfMonth));
+		}
+
+		public DatePicker DatePicker { get { return datePicker ??= new DatePicker (Context); } }
+		DatePicker datePicker;
+
+		public partial class DateSetEventArgs : EventArgs {
+			public DateSetEventArgs (DatePicker view, int year, int monthOfYear, int dayOfMonth) { View = view; Year = year; MonthOfYear = monthOfYear; DayOfMonth = dayOfMonth; }
+
+			public DatePicker View { get; private set; }
+			public int Year { get; private set; }
+			/// <summary>Zero-based, as Java's Calendar.</summary>
+			public int MonthOfYear { get; private set; }
+			public int DayOfMonth { get; private set; }
+			public DateTime Date { get { return new DateTime (Year, MonthOfYear + 1, DayOfMonth); } }
+		}
+
 		public Context Context { get; private set; }
 		public IOnDateSetListener Listener { get; private set; }
 		public int Year { get; private set; }

@@ -13,6 +13,9 @@ namespace Android.Content.Res {
 		// No resource tables: a string resource reads as its id, an entry name as "id_<id>".
 		public virtual string GetString (int id) { return id.ToString (); }
 
+		// No color resources are loaded here: every color id reads as the default color.
+		public virtual Android.Graphics.Color GetColor (int id) { return default (Android.Graphics.Color); }
+
 		public virtual string GetResourceEntryName (int resid) { return "id_" + resid; }
 
 		// No resource tables: a drawable resource has no image.

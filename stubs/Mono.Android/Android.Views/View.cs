@@ -172,6 +172,8 @@ namespace Android.Views {
 		public virtual Android.Graphics.Drawables.Drawable Background { get; set; }
 		public virtual void SetBackground (Android.Graphics.Drawables.Drawable background) { Background = background; }
 		public virtual void BringToFront () { }
+		/// <summary>The view's place on the screen (nothing is laid out: its Left and Top).</summary>
+		public virtual void GetLocationOnScreen (int[] outLocation) { if (outLocation != null && outLocation.Length >= 2) { outLocation [0] = Left; outLocation [1] = Top; } }
 		/// <summary>The focused view in this one's tree (this view, or a focused descendant).</summary>
 		public virtual View FindFocus () { if (Focused) return this; var group = this as ViewGroup; if (group != null) for (int i = 0; i < group.ChildCount; i++) { var found = group.GetChildAt (i).FindFocus (); if (found != null) return found; } return null; }
 	}

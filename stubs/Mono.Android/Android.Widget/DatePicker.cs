@@ -22,6 +22,9 @@ namespace Android.Widget {
 		public virtual int Month { get; private set; } = DateTime.Today.Month - 1;
 		public virtual int DayOfMonth { get; private set; } = DateTime.Today.Day;
 
+		/// <summary>The earliest date offered, in milliseconds since 1970.</summary>
+		public virtual long MinDate { get; set; }
+
 		public virtual void Init (int year, int monthOfYear, int dayOfMonth, IOnDateChangedListener onDateChangedListener)
 		{
 			Year = year; Month = monthOfYear; DayOfMonth = dayOfMonth;

@@ -19,9 +19,13 @@ namespace Android.Widget {
 		public GravityFlags Gravity { get; private set; }
 		public void SetGravity (GravityFlags gravity) { Gravity = gravity; }
 		public virtual Orientation Orientation { get; set; }
+		public GravityFlags VerticalGravity { get; private set; }
+		public virtual void SetVerticalGravity (GravityFlags verticalGravity) { VerticalGravity = verticalGravity; }
 
 		public new partial class LayoutParams : ViewGroup.MarginLayoutParams {
 			public LayoutParams (int width, int height) : base (width, height) { }
+
+			public GravityFlags Gravity { get; set; }
 			public LayoutParams (int width, int height, float weight) : base (width, height) { Weight = weight; }
 			public float Weight { get; set; }
 		}

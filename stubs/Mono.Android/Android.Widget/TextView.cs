@@ -24,6 +24,7 @@ namespace Android.Widget {
 		public void SetText (string text, BufferType type) { Text = text; }
 		public Android.Graphics.Color CurrentTextColor { get; private set; }
 		public void SetTextColor (Android.Graphics.Color color) { CurrentTextColor = color; }
+		public virtual Android.Graphics.PaintFlags PaintFlags { get; set; }
 		public Android.Content.Res.ColorStateList TextColors { get; private set; }
 		public void SetTextColor (Android.Content.Res.ColorStateList colors) { TextColors = colors; if (colors != null) CurrentTextColor = new Android.Graphics.Color (colors.DefaultColor); }
 		public virtual bool AllCaps { get; private set; }

@@ -5,7 +5,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using cyleTec;
 using cyleTec.DomainModels.Commerce;
+using cyleTec.DomainModels.Models;
 using cyleTec.Models;
+using cyleTec.ModelServices;
 using cyleTec.ViewModels;
 using Intersoft.AppFramework;
 using Intersoft.AppFramework.Services;
@@ -18,10 +20,12 @@ namespace PointOfSale.Tests
 {
     /// <summary>
     /// Rules of the app view model's order members (AppViewModel.Orders) that the till rests on: a gift card
-    /// movement records its balance change, a register has at most one open shift, a voucher is used once, and
-    /// online orders fall in the list of their state and time. They share the app container, so they run one
-    /// after another in this class.
+    /// movement records its balance change, a register has at most one open shift, a voucher is used once,
+    /// online orders fall in the list of their state and time, and an online order change the cloud missed waits
+    /// as a task to retry. They share the app container, so they run one
+    /// after another (with the other classes of the "035 app container" collection).
     /// </summary>
+    [Collection("035 app container")]
     public class OrderRulesTests
     {
         /// <summary>The databases of one test in their own folder.</summary>
@@ -188,6 +192,24 @@ namespace PointOfSale.Tests
             Assert.Equal(new[] { now.OrderId, ready.OrderId }.OrderBy(o => o), ongoing.OrderBy(o => o));
             Assert.Equal(new[] { later.OrderId }, scheduled);
             Assert.Equal(new[] { done.OrderId }, history);
+        }
+        [Fact]
+        public async Task AnOnlineOrderChangeTheCloudMissedWaitsOnceAsATaskToRetry()
+        {
+            Container.Current.RegisterInstance<ITaskNotificationRepository>(new TaskNotificationRepository(new EntityContainer()));
+            var app = new AppViewModel();
+            var orderDto = new OrderDTO { OrderId = Guid.NewGuid(), OrderReference = "WEB-7" };
+
+            // No cloud answers in this test: the change waits as an "OnlineOrder" task.
+            Assert.Null(await app.UpdateOnlineOrderFromPosCore(orderDto, false));
+            var tasks = await app.LoadSyncNotification(0);
+            Assert.Single(tasks);
+            Assert.Equal(orderDto.OrderId, SimpleJson.DeserializeObject<OrderDTO>(tasks[0].Data).OrderId);
+
+            // A send that is itself a retry from the task list queues nothing when it fails again.
+            var retried = new OrderDTO { OrderId = orderDto.OrderId, OrderReference = "WEB-7", Notes = "no onion" };
+            Assert.Null(await app.UpdateOnlineOrderFromPosCore(retried, true));
+            Assert.Single(await app.LoadSyncNotification(0));
         }
     }
 }

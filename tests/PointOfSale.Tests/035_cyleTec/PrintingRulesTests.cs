@@ -156,6 +156,25 @@ namespace PointOfSale.Tests
         }
 
         [Fact]
+        public void ADeviceIsTrackedOnceForTheStatusListAndAServerByItsPort()
+        {
+            var app = new AppViewModel();
+            var scanner = new PeripheralDevice("Scanner", "00:11:22:33:44:55", "uuid");
+
+            var first = app.AddDeviceConnection(scanner, DeviceConnectionType.BarcodeScanner);
+            Assert.Same(first, app.AddDeviceConnection(scanner, DeviceConnectionType.BarcodeScanner));
+            Assert.Equal(ConnectionState.Disconnected, first.ConnectionState);
+
+            app.AddDeviceConnection(8081, DeviceConnectionType.PointOfSales, true);
+            Assert.True(app.IsServerRun(8081));
+            Assert.False(app.IsServerRun(8082));
+            Assert.Equal(2, app.DeviceConnections.Count);
+
+            app.RemoveDeviceConnection(scanner);
+            Assert.Single(app.DeviceConnections);
+        }
+
+        [Fact]
         public async Task AnEdcVoidAnswersNothingWhenDoneAndTheTerminalsErrorOtherwise()
         {
             var edc = DispatchProxy.Create<IEdcService, Recorder>();

@@ -21,23 +21,24 @@ namespace PointOfSale.Tests
     /// <summary>
     /// Rules of the app view model's session and sync members (AppViewModel.Session): who may grant an elevation,
     /// when a login clears the data of the store the device held, and how failed transfers wait for a retry.
-    /// They share the app container, so they run one after another in this class.
+    /// They share the app container with the other 035 tests, so they run in that collection.
     /// </summary>
-    public class SessionRulesTests
+    [Collection("035 app container")]
+    public class SessionRulesTests : IDisposable
     {
         /// <summary>The databases of one test in their own folder.</summary>
         private class TempSQLiteService : SQLiteService
         {
-            public readonly string _folder = Path.Combine(Path.GetTempPath(), "session-rules-" + Guid.NewGuid());
+            public readonly string Folder = Path.Combine(Path.GetTempPath(), "session-rules-" + Guid.NewGuid());
 
             public TempSQLiteService()
             {
-                Directory.CreateDirectory(_folder);
+                Directory.CreateDirectory(Folder);
             }
 
             public override ISQLiteAsyncConnection OpenConnection(string databaseName)
             {
-                return new SQLiteEntityConnection(Path.Combine(_folder, databaseName));
+                return new SQLiteEntityConnection(Path.Combine(Folder, databaseName));
             }
 
             public override ISQLiteAsyncConnection OpenDefaultConnection()
@@ -54,6 +55,14 @@ namespace PointOfSale.Tests
             _settings.AppKind = "retail_pos";
             _settings.GeneralSettings = new GeneralSetting();
             Container.Current.RegisterInstance(_settings);
+        }
+
+        public void Dispose()
+        {
+            if (ServiceProvider.GetService<ISQLiteService>() is TempSQLiteService)
+            {
+                ServiceProvider.RemoveService<ISQLiteService>();
+            }
         }
 
         [Fact]
@@ -133,7 +142,7 @@ namespace PointOfSale.Tests
             Assert.False(await new AppViewModel().CheckCorrupt(false));
 
             var damaged = new TempSQLiteService();
-            File.WriteAllBytes(Path.Combine(damaged._folder, "main.db3"), Enumerable.Range(0, 4096).Select(i => (byte)(i * 7)).ToArray());
+            File.WriteAllBytes(Path.Combine(damaged.Folder, "main.db3"), Enumerable.Range(0, 4096).Select(i => (byte)(i * 7)).ToArray());
             ServiceProvider.AddService<ISQLiteService>(damaged);
             Assert.True(await new AppViewModel().CheckCorrupt(false));
         }

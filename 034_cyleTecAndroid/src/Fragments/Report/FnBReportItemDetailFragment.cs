@@ -18,7 +18,7 @@ namespace cyleTec.Android.Fragments.Report
     /// To send an argument to the fragment using the <see cref="Intersoft.Fensalix.CoreServices.IDisplayService"/>, you can add it to the <see cref="IDictionary"/> instance representing the context. 
     /// Furthermore, You should specify what property of this Fragment's <see cref="Intersoft.Fensalix.ViewModels.DetailViewModelBase"/> you want linked to that argument by means of a CrossBinding added to this fragment's <see cref="System.ComponentModel.BindingProvider"/>.
 	/// </remarks>
-    [ImportBinding(typeof(cyleTec.Bindings.FnbReportItemDetailBindingProvider))]
+    [ImportBinding(typeof(cyleTec.FnbReportItemDetailBindingProvider))]
     public class FnBReportItemDetailFragment : DetailFragment<cyleTec.ViewModels.FnBReportItemDetailViewModel>
     {
         #region Constructor

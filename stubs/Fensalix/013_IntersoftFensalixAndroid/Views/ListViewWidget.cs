@@ -3,10 +3,11 @@ using System;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
+using Intersoft.Fensalix.Android.Views;
 using Intersoft.Fensalix.Forms;
 using Fragment = Android.Support.V4.App.Fragment;
 
-namespace Intersoft.Fensalix.Android.Views
+namespace Intersoft.Fensalix.Android
 {
     /// <summary>A form row whose editor is a ListView showing (ItemsSource) the collection property of the form's item.</summary>
     public class ListViewWidget : FormComponentBase

@@ -3,6 +3,11 @@ namespace Intersoft.Fensalix.Android.v7.ComponentModels
 {
     public struct Thickness
     {
+        public Thickness(int uniform)
+            : this(uniform, uniform, uniform, uniform)
+        {
+        }
+
         public Thickness(int left, int top, int right, int bottom)
         {
             Left = left;

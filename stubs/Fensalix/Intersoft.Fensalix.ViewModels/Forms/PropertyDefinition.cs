@@ -8,6 +8,13 @@ namespace Intersoft.Fensalix.Forms
     {
         public string Name { get; set; }
 
+        /// <summary>(037's AppFragments) the property's name (same as Name).</summary>
+        public string PropertyName
+        {
+            get { return Name; }
+            set { Name = value; }
+        }
+
         public Type PropertyType { get; set; }
 
         public IDisposable View { get; set; }

@@ -1,4 +1,4 @@
-// Stand-in for the Fensalix framework's Android fragment base that shows a typed view model: written from its callers.
+// Stand-in for the Fensalix framework's fragment base that shows a typed view model, as 030's MapFragment (its only caller) derives from it: written from its callers. It sits in 030 so that the apps, which import both Intersoft.Fensalix.Android and .v7 and mean v7's Fragment<T>, see one.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,5 @@
-// Stand-in for the Fensalix framework's v7 list interaction mode: written from its callers (Default selects on tap; OnlyWithTarget navigates to the row's target).
-namespace Intersoft.Fensalix.Android.v7
+// Stand-in for the Fensalix framework's list interaction mode: written from its callers (Default selects on tap; OnlyWithTarget navigates to the row's target).
+namespace Intersoft.Fensalix.Android
 {
     /// <summary>What a tap on a row does. The adapter knows two behaviours: Default (the tap selects the row) and
     /// OnlyWithTarget (the tap selects and navigates to the row's target, running the list's SelectedCommand); the

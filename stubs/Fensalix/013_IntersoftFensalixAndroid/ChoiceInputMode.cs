@@ -1,5 +1,5 @@
-// Stand-in for the Fensalix framework's v7 choice input mode (how a list row is picked): written from its callers.
-namespace Intersoft.Fensalix.Android.v7
+// Stand-in for the Fensalix framework's choice input mode (how a list row is picked): written from its callers.
+namespace Intersoft.Fensalix.Android
 {
     /// <summary>How rows are chosen. Controls.RecyclerView turns it into the list's ChoiceMode: the names the apps use for
     /// picking several rows give Multiple, None and Default give none, every other name gives Single.</summary>
