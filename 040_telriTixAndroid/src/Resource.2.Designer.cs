@@ -747,5 +747,140 @@ namespace telriTix.Android {
 			}
 		}
 	}
+	
+	// Ids and layouts the code uses that neither designer file holds (added, new values).
+	public partial class Resource  {
+		public partial class Color {
+			
+			public const int fensalix_blue = 2131099648;
+		}
+		
+		public partial class Id {
+			
+			public const int ActionLayout = 2131427328;
+			
+			public const int AddButton = 2131427329;
+			
+			public const int CheckButton = 2131427330;
+			
+			public const int CombosetLabel = 2131427331;
+			
+			public const int CustomerLayout = 2131427332;
+			
+			public const int CustomerName = 2131427333;
+			
+			public const int DetailButton = 2131427334;
+			
+			public const int DoneLabel = 2131427335;
+			
+			public const int HeaderLayout = 2131427336;
+			
+			public const int ItemLayout = 2131427337;
+			
+			public const int ModifierLabel = 2131427338;
+			
+			public const int NameLabel = 2131427339;
+			
+			public const int NotesLabel = 2131427340;
+			
+			public const int OrderDateLabel = 2131427341;
+			
+			public const int OrderNotesLabel = 2131427342;
+			
+			public const int OrderNotesLayout = 2131427343;
+			
+			public const int OrderReferenceLabel = 2131427344;
+			
+			public const int OrderStatusImage = 2131427345;
+			
+			public const int ProductTypeLabel = 2131427346;
+			
+			public const int QuantityLabel = 2131427347;
+			
+			public const int StatusButton = 2131427348;
+			
+			public const int StatusImage = 2131427349;
+			
+			public const int StatusImageButton = 2131427350;
+			
+			public const int StoreUsernameTextBox = 2131427351;
+			
+			public const int TableNameLabel = 2131427352;
+			
+			public const int TitleBar = 2131427353;
+			
+			public const int UndoButton = 2131427354;
+			
+			public const int VariantLabel = 2131427355;
+			
+			public const int createDateText = 2131427356;
+			
+			public const int sOpnameGroup = 2131427357;
+			
+			public const int timeEditText = 2131427358;
+		}
+		
+		public partial class Layout {
+			
+			public const int CELL_KITCHENORDERITEMVIEW = 2131493117;
+			
+			public const int CUSTOM_ALIGNEDITEMDETAIL_TOOLBAR = 2131493118;
+			
+			public const int FensalixContentListViewLayout = 2131493119;
+			
+			public const int HomeLayout = 2131493120;
+			
+			public const int ImportLayout = 2131493121;
+			
+			public const int OpnameAdd = 2131493122;
+			
+			public const int OpnameDetail = 2131493123;
+			
+			public const int OpnameGroupAdd = 2131493124;
+			
+			public const int OpnameListItem = 2131493125;
+			
+			public const int OpnameProduct = 2131493126;
+			
+			public const int OpnameProductAdd = 2131493127;
+			
+			public const int OpnameProductListItem = 2131493128;
+			
+			public const int RIPPLEPLACEHOLDERITEMVIEW_WITHIMAGEWITHONLYHEADER = 2131493129;
+			
+			public const int SWIPE_KITCHENORDERITEMVIEW = 2131493130;
+			
+			public const int TaskFooter = 2131493131;
+			
+			public const int TaskList = 2131493132;
+			
+			public const int TaskListItem = 2131493133;
+			
+			public const int WorkspaceToolbarLayout = 2131493134;
+			
+			public const int WorkspaceToolbarLayoutWithCreate = 2131493135;
+			
+			public const int WorkspaceToolbarLayoutWithSearchForm = 2131493136;
+			
+			public const int cs_spinner_textview = 2131493137;
+		}
+		
+		public partial class Mipmap {
+			
+			public const int status_for_cancel = 2131558401;
+			
+			public const int status_for_fire = 2131558402;
+			
+			public const int status_for_fulfill = 2131558403;
+			
+			public const int status_for_refire = 2131558404;
+		}
+		
+		public partial class Raw {
+			
+			public const int notice26 = 2131623938;
+		}
+		
+	}
 }
 #pragma warning restore 1591

@@ -4,6 +4,7 @@ namespace cyleTec.Android.Fragments
     using Intersoft.Fensalix;
     using Intersoft.Fensalix.Android;
     using Intersoft.Fensalix.Android.v7;
+    using Resource = cyleTec.Android.Resource;
     using cyleTec.ViewModels;
     using IO.Intercom.Android.Sdk;
     using System;

@@ -28,6 +28,12 @@ namespace Intersoft.Fensalix.Android
             return Activity.Current ?? lastActivity;
         }
 
+        /// <summary>The activity the app's screens run in (the one on top, or the last started).</summary>
+        public static Activity GetRootActivity()
+        {
+            return GetLastActivity();
+        }
+
         static Activity lastActivity;
 
         /// <summary>The context to work in for an owner (a view model or view): the activity that shows it, else the top activity, else the application. (for 018)</summary>

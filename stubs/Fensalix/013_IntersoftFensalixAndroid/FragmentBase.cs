@@ -22,6 +22,12 @@ namespace Intersoft.Fensalix.Android
         {
         }
 
+        /// <summary>The registered service of the given type (ServiceProvider's).</summary>
+        protected T GetService<T>() where T : class
+        {
+            return global::Intersoft.Fensalix.ServiceProvider.GetService<T>();
+        }
+
         /// <summary>(030's MapFragment) a fragment that shows the given layout.</summary>
         protected FragmentBase(int contentLayoutId)
         {

@@ -156,6 +156,16 @@ namespace Intersoft.Fensalix.Android.v7
         {
         }
 
+        /// <summary>Hook: the view model was disposed (034's DashboardFragment overrides it).</summary>
+        protected virtual void OnViewModelDisposed()
+        {
+        }
+
+        /// <summary>Hook: the screen was rotated (034's DashboardFragment overrides it).</summary>
+        protected virtual void OnRotate()
+        {
+        }
+
         /// <summary>The view model's resources changed.</summary>
         protected virtual void OnViewModelResourcesChanged()
         {

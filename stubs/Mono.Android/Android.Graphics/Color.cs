@@ -34,6 +34,7 @@ namespace Android.Graphics {
 		public static Color LightGray { get { return new Color (unchecked ((int) 0xFFD3D3D3)); } }
 		public static Color LightGreen { get { return new Color (unchecked ((int) 0xFF90EE90)); } }
 		public static Color Gray { get { return new Color (unchecked ((int) 0xFF808080)); } }
+		public static Color DarkGray { get { return new Color (unchecked ((int) 0xFFA9A9A9)); } }
 
 		public static implicit operator int (Color c) { return c.color; }
 

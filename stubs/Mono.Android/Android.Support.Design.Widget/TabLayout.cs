@@ -22,9 +22,19 @@ namespace Android.Support.Design.Widget {
 		public const int ModeFixed = 1;
 		public virtual int TabMode { get; set; } = ModeFixed;
 
+		public const int GravityFill = 0;
+		public const int GravityCenter = 1;
+		public virtual int TabGravity { get; set; } = GravityFill;
+
+		public virtual int SelectedTabIndicatorColor { get; private set; }
+
+		public virtual void SetSelectedTabIndicatorColor (int color) { SelectedTabIndicatorColor = color; }
+
 		public virtual int TabCount { get { return tabs.Count; } }
 
 		public virtual Tab NewTab () { return new Tab { Parent = this }; }
+
+		public virtual void AddTab (Tab tab) { AddTab (tab, tabs.Count == 0); }
 
 		public virtual void AddTab (Tab tab, bool setSelected)
 		{

@@ -7,6 +7,8 @@ namespace Android.Util {
 		public float Density { get; set; } = 1f;
 		public float ScaledDensity { get; set; } = 1f;
 		public int DensityDpi { get; set; } = 160;
+		public float Xdpi { get; set; } = 160f;
+		public float Ydpi { get; set; } = 160f;
 		public int WidthPixels { get; set; } = 1280;
 		public int HeightPixels { get; set; } = 800;
 	}

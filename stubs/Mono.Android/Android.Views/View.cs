@@ -72,6 +72,7 @@ namespace Android.Views {
 		protected virtual void OnDetachedFromWindow () { }
 		// layout and size hooks: nothing is laid out, so the host (or code) calls them when it wants them run
 		protected virtual void OnLayout (bool changed, int left, int top, int right, int bottom) { }
+		protected virtual void OnMeasure (int widthMeasureSpec, int heightMeasureSpec) { }
 		protected virtual void OnSizeChanged (int w, int h, int oldw, int oldh) { }
 		public virtual bool OnCheckIsTextEditor () { return false; }
 		// click listener: told through the Click event, so PerformClick (the host's tap) reaches it
@@ -161,6 +162,7 @@ namespace Android.Views {
 		public virtual float TranslationX { get; set; }
 		public virtual float TranslationY { get; set; }
 		public virtual float Elevation { get; set; }
+		public virtual ViewOutlineProvider OutlineProvider { get; set; }
 		public virtual string TransitionName { get; set; }
 		public virtual Android.Animation.StateListAnimator StateListAnimator { get; set; }
 		public virtual int PaddingLeft { get; private set; }

@@ -19,5 +19,9 @@ namespace Android.Widget {
 		public virtual int SelectedItemPosition { get; private set; } = -1;
 
 		public virtual void SetSelection (int position) { SelectedItemPosition = position; }
+
+		public virtual ISpinnerAdapter Adapter { get; set; }
+
+		public event EventHandler<AdapterView.ItemSelectedEventArgs> ItemSelected;
 	}
 }

@@ -42,6 +42,12 @@ namespace Intersoft.Fensalix.Android
             AddSupportedProperty(property, updatesSource);
         }
 
+        /// <summary>(036's adapters) the source is updated when the view's value changes, whatever trigger is named.</summary>
+        protected void AddSupportedProperty(BindableProperty property, bool updatesSource, bool isDefault, UpdateSourceTrigger updateSourceTrigger)
+        {
+            AddSupportedProperty(property, updatesSource);
+        }
+
         public bool IsPropertySupported(BindableProperty property, bool updatesSource)
         {
             bool value;

@@ -2,6 +2,7 @@
 using System;
 using Android.Content;
 using Intersoft.Fensalix.Mobile;
+using Intersoft.Fensalix.Services;
 
 namespace Intersoft.Fensalix.Android.MobileServices
 {

@@ -1,5 +1,6 @@
-// Stand-in for the Fensalix framework's MobileComponentServiceBase: written from its callers.
-namespace Intersoft.Fensalix.Mobile
+// Stand-in for the Fensalix framework's MobileComponentServiceBase: written from its callers (namespace Intersoft.Fensalix.Services: 021's PeripheralService and 027's provider reach it from their own namespaces, 034's and 036's services import only Intersoft.Fensalix.Services).
+using Intersoft.Fensalix.Mobile;
+namespace Intersoft.Fensalix.Services
 {
     /// <summary>
     /// Base of the device-bound services; a service is supported unless it overrides IsSupported.

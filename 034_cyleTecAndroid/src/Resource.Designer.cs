@@ -1,0 +1,111 @@
+// 034's R class (the app's Resource.Designer.cs, which the first commit lacks): the ids, layouts and drawables that 034's files name, with new values.
+// The stand-in inflates no layout XML; the values only tell the resources apart.
+
+namespace cyleTec.Android
+{
+    public partial class Resource
+    {
+        public partial class Drawable
+        {
+            public const int Chart = 0x7f020000;
+            public const int Grid = 0x7f020001;
+            public const int bar_chart = 0x7f020002;
+            public const int ic_graph_white = 0x7f020003;
+            public const int ic_table_white_48dp = 0x7f020004;
+            public const int push_icon_android = 0x7f020005;
+            public const int view = 0x7f020006;
+        }
+
+        public partial class Id
+        {
+            public const int containerLayout = 0x7f080000;
+            public const int employeeNameLabel = 0x7f080001;
+            public const int emptyLayout = 0x7f080002;
+            public const int fragment_container = 0x7f080003;
+            public const int frameLayout = 0x7f080004;
+            public const int menuItemText = 0x7f080005;
+            public const int name_edittext = 0x7f080006;
+            public const int tabLayout = 0x7f080007;
+            public const int tabs = 0x7f080008;
+            public const int transCountValue = 0x7f080009;
+            public const int txtNote = 0x7f08000a;
+        }
+
+        public partial class Layout
+        {
+            public const int AddSavedReportContent = 0x7f0b0000;
+            public const int DashboardContent = 0x7f0b0001;
+            public const int DateFilter = 0x7f0b0002;
+            public const int DateListFilterItem = 0x7f0b0003;
+            public const int Empty = 0x7f0b0004;
+            public const int EmptyMessageLayout = 0x7f0b0005;
+            public const int FilterFooterItem = 0x7f0b0006;
+            public const int FilterFragment = 0x7f0b0007;
+            public const int FilterItem = 0x7f0b0008;
+            public const int FnBReportItemDetail = 0x7f0b0009;
+            public const int FnbReportPage = 0x7f0b000a;
+            public const int ImportOperationListFooter = 0x7f0b000b;
+            public const int ImportOperationListItem = 0x7f0b000c;
+            public const int InventoryItemDetail = 0x7f0b000d;
+            public const int OrderByDayListGroupItem = 0x7f0b000e;
+            public const int OrderListMasterDetail = 0x7f0b000f;
+            public const int OrderSalesReportItemDetail = 0x7f0b0010;
+            public const int OwnerAddStore = 0x7f0b0011;
+            public const int OwnerStoresFragment = 0x7f0b0012;
+            public const int OwnerStoresItem = 0x7f0b0013;
+            public const int PaymentReportItemDetail = 0x7f0b0014;
+            public const int ProductSalesReportItemDetail = 0x7f0b0015;
+            public const int ReportHeader = 0x7f0b0016;
+            public const int ReportListFooter = 0x7f0b0017;
+            public const int ReportListHeader = 0x7f0b0018;
+            public const int ReportListItem = 0x7f0b0019;
+            public const int ReportPaymentFooter = 0x7f0b001a;
+            public const int ReportPaymentItem = 0x7f0b001b;
+            public const int ReportProductSalesFooter = 0x7f0b001c;
+            public const int ReportProductSalesItem = 0x7f0b001d;
+            public const int ReportRegisterFooter = 0x7f0b001e;
+            public const int ReportRegisterItem = 0x7f0b001f;
+            public const int ReportSalesListFooter = 0x7f0b0020;
+            public const int ReportSalesListItem = 0x7f0b0021;
+            public const int ReportTabContainer = 0x7f0b0022;
+            public const int ReportTabHeader = 0x7f0b0023;
+            public const int ReportTabHeaderRegister = 0x7f0b0024;
+            public const int ReportTaxFooter = 0x7f0b0025;
+            public const int ReportTaxItem = 0x7f0b0026;
+            public const int ReportViewMode = 0x7f0b0027;
+            public const int SaleOrderListItem = 0x7f0b0028;
+            public const int SaveReportListHeader = 0x7f0b0029;
+            public const int SaveReportListItem = 0x7f0b002a;
+            public const int SeparatorHorizontal = 0x7f0b002b;
+            public const int TrackableEntityItemSeparator = 0x7f0b002c;
+            public const int TransactionReportFooterItem = 0x7f0b002d;
+            public const int TransactionReportItem = 0x7f0b002e;
+            public const int UserReportHeader = 0x7f0b002f;
+            public const int UserReportItem = 0x7f0b0030;
+            public const int content_home = 0x7f0b0031;
+            public const int dashboard = 0x7f0b0032;
+            public const int listitem_diagnostic = 0x7f0b0033;
+            public const int listitem_filter = 0x7f0b0034;
+            public const int listitem_log = 0x7f0b0035;
+            public const int listitem_synchronization_info = 0x7f0b0036;
+            public const int navigationItem = 0x7f0b0037;
+            public const int navigationListHeader = 0x7f0b0038;
+            public const int outletList = 0x7f0b0039;
+            public const int outletListHeader = 0x7f0b003a;
+            public const int outletListItem = 0x7f0b003b;
+            public const int pageRegisterReportItemDetail = 0x7f0b003c;
+            public const int pageTaxReportItemDetail = 0x7f0b003d;
+            public const int pageTransactionReportItemDetail = 0x7f0b003e;
+            public const int pageUserReportItemDetail = 0x7f0b003f;
+            public const int seperator_form = 0x7f0b0040;
+            public const int splitslide_container = 0x7f0b0041;
+            public const int userNotificationsItem = 0x7f0b0042;
+        }
+
+        public partial class Styleable
+        {
+            public static int[] FlowLayout = new int[] { 0x7f010000 };
+            public const int FlowLayout_columnSize = 0;
+        }
+    }
+}
