@@ -2199,5 +2199,22 @@ namespace norroRen.Android {
 			public const int YesButton = 2131296850;
 		}
 	}
+	
+	// Ids and layouts the code uses that neither designer file holds (added, new values).
+	public partial class Resource {
+		public partial class Id {
+			
+			public const int imgStoreImage = 2131297351;
+			
+			public const int imgStoreLogo = 2131297352;
+		}
+		
+		public partial class Layout {
+			
+			public const int fragment_pos_load_settings = 2131427328;
+			
+			public const int fragment_register_closed = 2131427329;
+		}
+	}
 }
 #pragma warning restore 1591
