@@ -186,7 +186,7 @@ namespace Intersoft.Fensalix.Android
 
             // A view in the layout: the R class's id for the name (FindViewById hands back the view code made for it).
             var id = ResourceIds.Find(name, "id", GetType().Assembly);
-            return id != 0 ? FindViewById(id) : null;
+            return id != 0 ? LayoutViews.Find(this, id, name) : null;
         }
 
         /// <summary>Registers a view under a name, as a layout would; bindings find it by that name.</summary>
