@@ -1,4 +1,4 @@
-// Stand-in for the Fensalix framework's FindName view extension (036's form widgets look up their parts by name): written from its callers.
+// Stand-in for the Fensalix framework's FindName view extension (036's form widgets and 014's rows look up their parts by name): written from its callers.
 using Android.Views;
 
 namespace Intersoft.Fensalix.Android

@@ -71,14 +71,6 @@ namespace Intersoft.Fensalix.Android.v7
             return made;
         }
 
-        public static T FindName<T>(this View view, string name) where T : class
-        {
-            if (view == null || string.IsNullOrEmpty(name))
-                return null;
-            var id = ResourceIds.Find(name, "id");
-            return id == 0 ? null : view.FindViewById<View>(id) as T;
-        }
-
         public static void RemoveFromParent(this View view)
         {
             var parent = view != null ? view.Parent as ViewGroup : null;

@@ -22,17 +22,7 @@ namespace Android.App {
 			DateSet += callBack;
 		}
 
-		/// <summary>Raised with the picked date when the host sets one (SetDate).</summary>
 		public event EventHandler<DateSetEventArgs> DateSet;
-
-		/// <summary>The user picked a date: tells the listener and the DateSet handlers.</summary>
-		public void SetDate (int year, int month, int dayOfMonth)
-		{
-			UpdateDate (year, month, dayOfMonth);
-			if (Listener != null)
-				Listener.OnDateSet (DatePicker, year, month, dayOfMonth);
-			DateSet?.Invoke (this, new DateSetEventArgs (DatePicker, year, month, dayOfMonth));
-		}
 
 		public DatePicker DatePicker { get { return datePicker ??= new DatePicker (Context); } }
 		DatePicker datePicker;

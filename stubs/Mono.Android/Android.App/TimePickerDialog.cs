@@ -1,4 +1,4 @@
-// Stand-in for the Android host's android.app.TimePickerDialog (Mono.Android): plain, keeps the time; Show shows nothing (the host may call SetTime, which tells the handlers).
+// Stand-in for the Android host's android.app.TimePickerDialog (Mono.Android): plain, keeps the time; Show shows nothing.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -21,19 +21,8 @@ namespace Android.App {
 		public int HourOfDay { get; private set; }
 		public int Minute { get; private set; }
 		public bool Is24HourView { get; private set; }
-		public bool IsShowing { get; private set; }
 
-		public virtual void Show () { IsShowing = true; }
-
-		public virtual void Dismiss () { IsShowing = false; }
-
-		/// <summary>The user picked a time.</summary>
-		public void SetTime (int hourOfDay, int minute)
-		{
-			HourOfDay = hourOfDay;
-			Minute = minute;
-			TimeSet?.Invoke (this, new TimeSetEventArgs (hourOfDay, minute));
-		}
+		public virtual void Show () { }
 
 		public partial class TimeSetEventArgs : EventArgs {
 			public TimeSetEventArgs (int hourOfDay, int minute) { HourOfDay = hourOfDay; Minute = minute; }
