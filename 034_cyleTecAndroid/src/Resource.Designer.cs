@@ -29,6 +29,14 @@ namespace cyleTec.Android
             public const int tabs = 0x7f080008;
             public const int transCountValue = 0x7f080009;
             public const int txtNote = 0x7f08000a;
+            // the login screen's views (content_home), which LoginBindingProvider binds by name
+            public const int LoginButton = 0x7f08000b;
+            public const int LoginLayout = 0x7f08000c;
+            public const int PasswordTextField = 0x7f08000d;
+            public const int RegisterButton = 0x7f08000e;
+            public const int StoreLayout = 0x7f08000f;
+            public const int StoreTextField = 0x7f080010;
+            public const int UsernameTextField = 0x7f080011;
         }
 
         public partial class Layout

@@ -63,7 +63,11 @@ namespace cyleTec
 	/// </summary>
 	public enum ProductView
 	{
-		MediumGrid, List, SmallGrid, LargeGrid
+		MediumGrid, List, SmallGrid, LargeGrid,
+		/// <summary>Written for the build: 036's ProductListFragment lays out Grid2, Grid3 and GridCart (4, 3 and 5 columns on tablets); nothing in 035 sets them (its views are the four above).</summary>
+		Grid2 = 4,
+		Grid3 = 5,
+		GridCart = 6
 	}
 
 	public enum SubtotalPositionView
@@ -86,6 +90,11 @@ namespace cyleTec
     {
         CheckOut,Partial,
         /// <summary>Written for the build: TransactionViewModel.5 tests ViewMode.Full; the full checkout is CheckOut (the default).</summary>
-        Full = CheckOut
+        Full = CheckOut,
+        /// <summary>Written for the build: 036 compares TransactionViewModel.ViewMode with Select (PaymentTypeGroupFragment) and Popup (TransactionFragment); nothing in the build sets them.</summary>
+        Select = 2,
+        Popup = 3,
+        /// <summary>Written for the build: 037's PaymentTypeGroupFragment sizes its grid to the item count in Gridless mode; nothing in the build sets it.</summary>
+        Gridless = 4
     }
 }

@@ -670,6 +670,10 @@ namespace pelleNor.Android {
 			public const int itemholder_footer_standard = 2131492914;
 			public const int list_separator = 2131492915;
 			public const int scale_detail_view = 2131492916;
+			// ScaleOrderDetailView inflates it (the view is written for the build; the id is new)
+			public const int ScaleOrderDetailView = 2131492919;
+			// the home (login) screen's layout, as POS Express names it (HomeActivity is written for the build; the id is new)
+			public const int activity_main_drawer = 2131492920;
 			public const int search_date_layout = 2131492917;
 			public const int separator_label = 2131492918;
 		}

@@ -10,6 +10,7 @@ using Android.Runtime;
 using Intersoft.Fensalix.Android;
 using Intersoft.AppFramework.Droid;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Java.Util;
 using System.Linq;
@@ -20,6 +21,7 @@ using cyleTec.DomainModels.Commerce;
 using System.ComponentModel;
 using System.Globalization;
 using Color = Android.Graphics.Color;
+using Orientation = Android.Widget.Orientation;
 
 namespace pelleNor.Android
 {

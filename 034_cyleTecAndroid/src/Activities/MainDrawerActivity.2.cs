@@ -14,6 +14,7 @@ using Android.Widget;
 using Firebase.Iid;
 using cyleTec.ViewModels;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android.v7;
 using Intersoft.Fensalix.Containers;

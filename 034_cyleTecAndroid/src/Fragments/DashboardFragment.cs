@@ -13,6 +13,7 @@ namespace cyleTec.Android.Fragments
     using global::Android.Views;
     using global::Android.Widget;
     using global::Android.Hardware;
+    using Resource = cyleTec.Android.Resource;
 
     /// <summary>
     /// Dashboard with four report tabs whose titles come from the selected dashboard modes. It

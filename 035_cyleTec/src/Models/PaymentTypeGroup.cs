@@ -45,6 +45,13 @@ namespace cyleTec.Models
             }
         }
 
+        /// <summary>The image's file name under the name the apps' payment fragments read (036/037 PaymentTypeGroupFragment).</summary>
+        public string ImageSource
+        {
+            get { return Image; }
+            set { Image = value; }
+        }
+
         private bool _selected;
         public bool Selected
         {

@@ -77,6 +77,13 @@ namespace cyleTec.ViewModels
             OnPropertyChanged("IsDataLoaded");
         }
 
+        /// <summary>Lists the lines of the current order again (036's OrderListDetailFragment, after the edits were discarded).</summary>
+        public void Refresh()
+        {
+            if (Order != null)
+                LoadOrder(Order);
+        }
+
         /// <summary>
         /// Builds the refund of the given lines of the current order: one Refund for the amount and one
         /// RefundDetail per line, for its quantity. Nothing is saved here; the caller inserts or sends them.

@@ -368,7 +368,7 @@ namespace cymeTia.Android.Fragments
 
                     // 16 x 16 pixels with 8 on each side, so each dot takes 32 pixels of width.
                     View.LayoutParameters = new LinearLayout.LayoutParams(16, 16) { LeftMargin = 8, RightMargin = 8 };
-                    View.SetBackgroundResource (Resource.Drawable.pxFilled);
+                    View.SetBackgroundResource (global::cymeTia.Android.Resource.Drawable.pxFilled);
 
                     this.PinContainer.AddView(View);
                 }
@@ -379,7 +379,7 @@ namespace cymeTia.Android.Fragments
                     var View = new LinearLayout(this.Activity);
 
                     View.LayoutParameters = new LinearLayout.LayoutParams(16, 16) { LeftMargin = 8, RightMargin = 8 };
-                    View.SetBackgroundResource(Resource.Drawable.pxNotFilled);
+                    View.SetBackgroundResource(global::cymeTia.Android.Resource.Drawable.pxNotFilled);
 
                     this.PinContainer.AddView(View);
                 }

@@ -155,7 +155,7 @@ namespace cymeTia.Android.Fragments
                 Activity.Finish();
             }
 
-            else if (e.PropertyName == nameof(ViewModel.Back))
+            else if (e.PropertyName == "Back")
             {
                 Activity.OnBackPressed();
             }

@@ -15,6 +15,7 @@ using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;
 using Intersoft.Fensalix.Android.v7.Controls;
 using Intersoft.Fensalix.Android.v7.Services;
+using ImageLoader = Intersoft.Fensalix.Android.v7.Services.ImageLoader;
 using cyleTec;
 using cyleTec.Core.ViewModels.ItemViewModels;
 using cyleTec.Services;

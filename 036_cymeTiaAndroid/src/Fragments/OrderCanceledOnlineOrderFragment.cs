@@ -1,7 +1,10 @@
 using System;
 using Intersoft.Fensalix;
+using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;
+using Intersoft.Fensalix.Android.v7.ComponentModels;
 using cyleTec.Core.Models;
+using cyleTec.Models;
 using cyleTec.ViewModels;
 using System.Collections.Generic;
 using Intersoft.Fensalix.Android.v7.XForms.CollectionView;

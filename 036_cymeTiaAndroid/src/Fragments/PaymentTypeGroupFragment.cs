@@ -146,7 +146,7 @@ namespace cymeTia.Android.Fragments
         /// </summary>
         void SetColumnSize(int span)
         {
-            var gridlayout = new GridLayoutManager(Activity, span, (int)Orientation.Vertical, reverseLayout: false);
+            var gridlayout = new GridLayoutManager(Activity, span, (int)global::Android.Widget.Orientation.Vertical, reverseLayout: false);
             gridlayout.SetSpanSizeLookup(new GridSpanSizeLookup(RecyclerView, span));
 
             RecyclerView.SetLayoutManager(gridlayout, replace: false);

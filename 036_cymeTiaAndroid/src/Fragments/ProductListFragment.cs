@@ -13,6 +13,7 @@ using Intersoft.AppFramework;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;
 using Intersoft.Fensalix.Android.v7.Services;
+using ImageLoader = Intersoft.Fensalix.Android.v7.Services.ImageLoader;
 using Intersoft.Fensalix.Containers;
 using System.ComponentModel;
 using cyleTec;

@@ -11,6 +11,7 @@ using Intersoft.AppFramework;
 using Android.Runtime;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;
+using Intersoft.Fensalix.Android.v7.ComponentModels;
 using cyleTec;
 
 namespace cymeTia.Android.Fragments

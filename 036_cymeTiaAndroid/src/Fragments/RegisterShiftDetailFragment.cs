@@ -12,6 +12,7 @@ using Intersoft.AppFramework;
 using Android.Runtime;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;
+using Intersoft.Fensalix.Android.v7.ComponentModels;
 using Android.Support.V7.Widget;
 using cyleTec;
 using cyleTec.Core.BindingProviders;

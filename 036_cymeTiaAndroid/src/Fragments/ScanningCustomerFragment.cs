@@ -45,7 +45,7 @@ namespace cymeTia.Android.Fragments
 			IPermissionActivity activity = Intersoft.Fensalix.Android.AndroidUtility.GetRootActivity() as IPermissionActivity;
 			if (activity != null)
 			{
-				Hashtable permissionResult = await activity.CheckPermission(new string[]{
+				var permissionResult = await activity.CheckPermission(new string[]{
 				Manifest.Permission.Camera
 				});
 

@@ -8,6 +8,7 @@ using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;
 using Intersoft.Fensalix.Android.v7.ComponentModels;
 using Intersoft.Fensalix.Android.v7.Services;
+using ImageLoader = Intersoft.Fensalix.Android.v7.Services.ImageLoader;
 using cyleTec;
 using cyleTec.Converters;
 using cyleTec.Core.BindingProviders;

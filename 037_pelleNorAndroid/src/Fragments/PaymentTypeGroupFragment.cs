@@ -1,6 +1,7 @@
 namespace pelleNor.Android.Fragments
 {
     using Intersoft.Fensalix.Android.v7;
+    using Resource = pelleNor.Android.Resource;
     using Intersoft.Fensalix.Data;
     using Intersoft.Fensalix.Android;
     using Intersoft.Fensalix.ViewModels;

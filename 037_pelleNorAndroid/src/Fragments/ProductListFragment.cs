@@ -17,6 +17,7 @@ using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;
 using Intersoft.Fensalix.Android.v7.Services;
+using ImageLoader = Intersoft.Fensalix.Android.v7.Services.ImageLoader;
 using cyleTec;
 using cyleTec.ViewModels;
 using Com.Wang.Avi;

@@ -3,6 +3,7 @@ namespace pelleNor.Android.Fragments
 	using System;
 
 	using Intersoft.Fensalix.Android.v7;
+	using Resource = pelleNor.Android.Resource;
 	using Intersoft.Fensalix.Data;
 	using Intersoft.Fensalix.ViewModels;
 	using global::Android.Views;

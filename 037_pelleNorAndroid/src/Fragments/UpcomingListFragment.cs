@@ -11,6 +11,7 @@ using Android.Widget;
 
 using Intersoft.Android.Extensions;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;

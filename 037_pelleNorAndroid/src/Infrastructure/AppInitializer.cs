@@ -12,6 +12,7 @@ namespace pelleNor.Android.Infrastructure
     using cyleTec.Utilities;
     using cyleTec.Infrastructure;
     using cyleTec;
+    using IBarcodeScannerService = Intersoft.Fensalix.Services.Connectivity.Peripheral.IBarcodeScannerService;
 
     public sealed class AppInitializer : IApplicationInitializer
     {

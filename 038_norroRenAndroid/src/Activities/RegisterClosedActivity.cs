@@ -15,7 +15,7 @@ using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;
 using Intersoft.Fensalix.Logging;
-using ICommand = Intersoft.Fensalix.ICommand;
+// unused alias to a type that does not exist: using ICommand = Intersoft.Fensalix.ICommand;
 
 namespace norroRen.Android.Activities
 {

@@ -9,8 +9,8 @@ namespace Intersoft.Fensalix.Android
         public AndroidApplicationContext(AndroidApplication application)
         {
             Context = application;
-            Device = new DeviceInfo { Kind = application.DeviceKind };
-            Platform = new PlatformInfo();
+            Device = new DeviceInfo { Kind = application.DeviceKind, Name = global::Android.OS.Build.Model, Model = global::Android.OS.Build.Model, Manufacturer = global::Android.OS.Build.Manufacturer };
+            Platform = new PlatformInfo { OperatingSystem = OSKind.Android, Version = global::Android.OS.Build.VERSION.SdkInt.ToString() };
         }
     }
 }

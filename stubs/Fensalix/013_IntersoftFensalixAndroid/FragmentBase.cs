@@ -92,6 +92,9 @@ namespace Intersoft.Fensalix.Android
 
         public ToolbarSettings ToolbarSettings { get; set; } = new ToolbarSettings();
 
+        /// <summary>The binding provider set in code (036's TransactionFragment); when null the ImportBinding attribute's is used.</summary>
+        public global::Intersoft.Fensalix.IBindingProvider BindingProvider { get; set; }
+
         readonly List<int> sourceSharedElementIds = new List<int>();
 
         public virtual IList<int> SourceSharedElementIds

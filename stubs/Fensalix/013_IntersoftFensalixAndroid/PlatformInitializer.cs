@@ -31,6 +31,9 @@ namespace Intersoft.Fensalix.Android
             ServiceProvider.AddService<Intersoft.Fensalix.Services.ITypeResolverService>(new Intersoft.Fensalix.Services.TypeResolverService());
             ServiceProvider.AddService<Intersoft.Fensalix.Services.IHashCryptographicService>(new Intersoft.Fensalix.Services.HashCryptographicService());
             ServiceProvider.AddService<IFormBuilderService>(new FormBuilderService());
+            var reachability = new Intersoft.Fensalix.Mobile.ReachabilityService();
+            ServiceProvider.AddService<Intersoft.Fensalix.Mobile.IReachabilityService>(reachability);
+            ServiceProvider.AddService<IMobileService>(new MobileService(reachability, new Intersoft.Fensalix.Mobile.LocalStorageService()));
         }
 
         /// <summary>Runs the app's IApplicationInitializer: through the AndroidApplication's start when there is one.</summary>

@@ -14,6 +14,7 @@ namespace Intersoft.Fensalix.Android.v7
     {
         readonly List<DialogData> dialogs = new List<DialogData>();
         object owner;
+        global::Android.App.Activity showingActivity;
 
         public void SetOwner(object owner)
         {
@@ -41,9 +42,23 @@ namespace Intersoft.Fensalix.Android.v7
             };
             dialogs.Add(data);
 
-            var activity = AndroidUtility.GetActiveActivity();
+            var activity = showingActivity ?? AndroidUtility.GetActiveActivity();
             if (activity != null)
                 activity.StartActivity(new Intent(activity, typeof(DialogActivity)));
+        }
+
+        /// <summary>Shows the dialog from the given activity rather than the active one.</summary>
+        public void Show(global::Android.App.Activity activity, NavigationTarget target, DialogOptions options, Action<DialogResult> callback)
+        {
+            showingActivity = activity;
+            try
+            {
+                Show(target, options, callback);
+            }
+            finally
+            {
+                showingActivity = null;
+            }
         }
 
         public void Dismiss()

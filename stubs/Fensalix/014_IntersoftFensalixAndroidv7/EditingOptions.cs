@@ -1,7 +1,7 @@
-// Stand-in for the Fensalix framework's v7 list editing options: written from its callers.
+// Stand-in for the Fensalix framework's list editing options: written from its callers (namespace Intersoft.Fensalix.Android, as 034 and 036 write it in full; every bare caller imports that namespace).
 using System;
 
-namespace Intersoft.Fensalix.Android.v7
+namespace Intersoft.Fensalix.Android
 {
     [Flags]
     public enum EditingOptions

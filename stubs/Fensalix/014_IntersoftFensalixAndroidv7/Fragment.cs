@@ -91,11 +91,30 @@ namespace Intersoft.Fensalix.Android.v7
 
         public bool IsDestroyingView { get; private set; }
 
+        ChildFragmentCollection fragments;
+
+        /// <summary>The fragments shown inside this one's view, by container view id.</summary>
+        public ChildFragmentCollection Fragments
+        {
+            get { return fragments ?? (fragments = new ChildFragmentCollection(this)); }
+        }
+
+        /// <summary>True once the view is made and OnViewCreated has run, until the view is destroyed (034/036 OrderListDetailFragment wait for it).</summary>
+        public bool IsCreated { get; private set; }
+
         /// <summary>Whether the screen is dimmed under an overlay (the detail of a master in multi-select).</summary>
         public bool IsOverlayVisible { get; private set; }
 
         /// <summary>Set while the fragment navigates away (its view is destroyed for the next screen).</summary>
         public bool IsNavigating { get; set; }
+
+        /// <summary>
+        /// (036's HardwareListFragment) whether the components are set up right after the view is made, and after how many
+        /// milliseconds. The stand-in always sets them up in OnViewCreated, at once; the settings are kept.
+        /// </summary>
+        public bool InitializeComponentsAfterViewCreated { get; set; }
+
+        public int InitializeComponentsDelayTimeout { get; set; }
 
         public new bool HasOptionsMenu
         {
@@ -144,6 +163,7 @@ namespace Intersoft.Fensalix.Android.v7
                 observedViewModel.PropertyChanged += OnObservedViewModelPropertyChanged;
             OnViewInitialized();
             OnViewCreated();
+            IsCreated = true;
         }
 
         /// <summary>Changes made on the view model once it is there (before the views are found).</summary>
@@ -181,6 +201,7 @@ namespace Intersoft.Fensalix.Android.v7
         public override void OnDestroyView()
         {
             IsDestroyingView = true;
+            IsCreated = false;
             if (observedViewModel != null)
                 observedViewModel.PropertyChanged -= OnObservedViewModelPropertyChanged;
             observedViewModel = null;
@@ -200,6 +221,14 @@ namespace Intersoft.Fensalix.Android.v7
         public IList<BarItem> BarItems
         {
             get { return barItems; }
+        }
+
+        ComponentModels.FloatingActionButtonCollection floatingActionButtons;
+
+        /// <summary>The fragment's floating action buttons (one in the action bar is a bar item).</summary>
+        public ComponentModels.FloatingActionButtonCollection FloatingActionButtons
+        {
+            get { return floatingActionButtons ?? (floatingActionButtons = new ComponentModels.FloatingActionButtonCollection(AddBarItem)); }
         }
 
         /// <summary>Adds a toolbar item; bindings find it by its name (a Command binding runs when it is picked).</summary>
@@ -249,7 +278,7 @@ namespace Intersoft.Fensalix.Android.v7
                 var isChecked = barItem.IsChecked;
                 barItem.MenuItem = item;
                 if (barItem.IsCheckable)
-                    item.SetChecked(isChecked);
+                    item.SetCheckable(true).SetChecked(isChecked);
             }
         }
 

@@ -21,6 +21,9 @@ namespace Intersoft.Fensalix.Android.v7
         /// <summary>The number of columns (rows, in a horizontal grid).</summary>
         public int ColumnSize { get; set; } = 2;
 
+        /// <summary>The number of rows of a horizontal grid (0: ColumnSize gives them).</summary>
+        public int RowSize { get; set; }
+
         /// <summary>The space between cells, in dp.</summary>
         public int ItemOffset { get; set; }
 
@@ -29,7 +32,7 @@ namespace Intersoft.Fensalix.Android.v7
 
         protected override void InitializeRecylerView(Controls.RecyclerView recyclerView)
         {
-            recyclerView.SetLayoutManager(new GridLayoutManager(Activity, Math.Max(1, ColumnSize), Orientation, false));
+            recyclerView.SetLayoutManager(new GridLayoutManager(Activity, Math.Max(1, Orientation == LinearLayoutManager.Horizontal && RowSize > 0 ? RowSize : ColumnSize), Orientation, false));
             base.InitializeRecylerView(recyclerView);
         }
     }

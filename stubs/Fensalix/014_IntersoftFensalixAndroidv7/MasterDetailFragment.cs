@@ -48,6 +48,9 @@ namespace Intersoft.Fensalix.Android.v7
         where TViewModel : class, IViewModel
         where TDetailViewModel : class, IViewModel
     {
+        /// <summary>(037's ProductListMasterDetailFragment sets it, as split fragments do) whether the detail pane stays without a view model until an item is picked.</summary>
+        public bool DontUseEmptyViewModel { get; set; }
+
         public MasterDetailFragment()
         {
         }

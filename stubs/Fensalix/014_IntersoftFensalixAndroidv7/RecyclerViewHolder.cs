@@ -12,7 +12,10 @@ namespace Intersoft.Fensalix.Android.v7
         public enum ContentState
         {
             ContentView,
-            EditingView
+            EditingView,
+            // The names older callers (the kitchen display) use for the same two states.
+            Item = ContentView,
+            Editing = EditingView
         }
 
         List<ActionButton> actionButtons;
@@ -93,6 +96,12 @@ namespace Intersoft.Fensalix.Android.v7
                 if (state == ContentState.EditingView)
                     EditingView.Visibility = ViewStates.Visible;
             }
+        }
+
+        /// <summary>Shows the content or the edit actions at once (no slide).</summary>
+        public void SwipeTo(ContentState state)
+        {
+            SwipeTo(state, 0);
         }
 
         /// <summary>Shows the row's check mark (multi-select).</summary>

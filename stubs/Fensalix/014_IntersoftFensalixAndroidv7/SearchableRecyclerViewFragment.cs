@@ -24,7 +24,16 @@ namespace Intersoft.Fensalix.Android.v7
         {
         }
 
+        /// <summary>A fragment that shows the given view model (036's SavedCartFragment).</summary>
+        public SearchableRecyclerViewFragment(TViewModel viewModel)
+            : base(viewModel)
+        {
+        }
+
         public SearchMode SearchMode { get; set; }
+
+        /// <summary>Whether more items load as the list scrolls to its end (036's OrderListFragment sets it; the adapter loads more when the view model supports incremental loading).</summary>
+        public bool AutoLoadingMode { get; set; }
 
         public string Query { get; private set; }
 

@@ -130,6 +130,12 @@ namespace Intersoft.Fensalix.Android.v7
             return AndroidUtility.ConvertDpToPixel((int)System.Math.Round(dp));
         }
 
+        /// <summary>The dimension resource in pixels (036/037 PaymentTypeGroupFragment: activity.GetDimension(Resource.Dimension.x)).</summary>
+        public static float GetDimension(this Context context, int resourceId)
+        {
+            return context != null && context.Resources != null ? context.Resources.GetDimension(resourceId) : 0f;
+        }
+
         /// <summary>The check mark drawable for the icon resource, tinted with the color when one is given.</summary>
         public static Drawable GetCheckMarkDrawable(this Context context, int iconId, AndroidColor? color)
         {

@@ -10,6 +10,13 @@ namespace Intersoft.Fensalix.Android.v7
             CellTemplates = new Dictionary<string, int>();
         }
 
+        /// <summary>The item layout ids by template key, and the callback that picks a row's key (position, item).</summary>
+        public ViewTemplateSelector(Dictionary<string, int> cellTemplates, System.Func<int, object, string> callBack)
+        {
+            CellTemplates = cellTemplates ?? new Dictionary<string, int>();
+            CallBack = callBack;
+        }
+
         /// <summary>The item layout id for each template key.</summary>
         public Dictionary<string, int> CellTemplates { get; set; }
 

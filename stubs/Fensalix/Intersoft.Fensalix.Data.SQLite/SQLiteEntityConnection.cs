@@ -410,7 +410,9 @@ namespace Intersoft.Fensalix.Data.SQLite
             return Task.Run(() =>
             {
                 var connection = shared.Async.GetConnection();
-                using (connection.Lock())
+                // The connection is opened full-mutex, so its own Lock() takes no lock: calls from other threads would
+                // interleave their transactions.
+                lock (shared)
                 {
                     // One transaction per call: a failing save leaves none of its rows behind.
                     T result = default(T);

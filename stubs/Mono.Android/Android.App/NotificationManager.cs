@@ -12,6 +12,8 @@ namespace Android.App {
 
 		public virtual void Notify (int id, Notification notification) { lock (Posted) Posted[id] = notification; }
 
+		public virtual void CancelAll () { lock (Posted) Posted.Clear (); }
+
 		public IDictionary<string, NotificationChannel> Channels { get; } = new Dictionary<string, NotificationChannel> ();
 		public virtual void CreateNotificationChannel (NotificationChannel channel) { lock (Channels) Channels[channel.Id] = channel; }
 	}

@@ -21,6 +21,9 @@ namespace Android.Content.Res {
 		// No resource tables: a drawable resource has no image.
 		public virtual Android.Graphics.Drawables.Drawable GetDrawable (int id) { return null; }
 
+		// No dimension resources are loaded here: every dimension reads as 0 pixels.
+		public virtual float GetDimension (int id) { return 0f; }
+
 		public virtual int GetIdentifier (string name, string defType, string defPackage) { return 0; }
 
 		// no resource tables: a raw resource is not found.

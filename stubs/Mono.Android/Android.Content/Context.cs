@@ -65,6 +65,8 @@ namespace Android.Content {
 		public virtual string PackageName { get { return "com.pointofsale.app"; } }
 		public virtual Android.Content.Res.Resources Resources { get { return resources; } }
 		public virtual string GetString (int resId) { return Resources.GetString (resId); }
+		// No layout XML is read: the styled attributes all have their defaults.
+		public Android.Content.Res.TypedArray ObtainStyledAttributes (Android.Util.IAttributeSet set, int[] attrs, int defStyleAttr, int defStyleRes) { return new Android.Content.Res.TypedArray (); }
 		public virtual void GrantUriPermission (string toPackage, Android.Net.Uri uri, ActivityFlags modeFlags) { }
 		public virtual Java.IO.File CacheDir { get { var f = new Java.IO.File (System.IO.Path.Combine (System.IO.Path.GetTempPath (), "android-cache")); f.Mkdirs (); return f; } }
 		public virtual Java.IO.File ExternalCacheDir { get { var f = new Java.IO.File (System.IO.Path.Combine (System.IO.Path.GetTempPath (), "android-external-cache")); f.Mkdirs (); return f; } }

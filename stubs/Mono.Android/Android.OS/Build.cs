@@ -6,6 +6,7 @@ namespace Android.OS {
 	[Register ("android/os/Build", DoNotGenerateAcw = true)]
 	public partial class Build : Java.Lang.Object {
 		public static string Model { get; set; } = "Android";
+		public static string Manufacturer { get; set; } = "unknown";
 
 		[Register ("android/os/Build$VERSION", DoNotGenerateAcw = true)]
 		public partial class VERSION : Java.Lang.Object {

@@ -32,6 +32,8 @@ namespace Android.Support.Design.Widget {
 
 		public virtual int TabCount { get { return tabs.Count; } }
 
+		public virtual int SelectedTabPosition { get { return selectedTab == null ? -1 : tabs.IndexOf (selectedTab); } }
+
 		public virtual Tab NewTab () { return new Tab { Parent = this }; }
 
 		public virtual void AddTab (Tab tab) { AddTab (tab, tabs.Count == 0); }

@@ -8,6 +8,9 @@ using Android.Runtime;
 using Android.Views;
 
 namespace Android.Support.V4.App {
+	// The View type, not the namespace Android.Support.V4.View (MenuItemCompat's) that V4 code would see first.
+	using View = global::Android.Views.View;
+
 	[Register ("android/support/v4/app/Fragment", DoNotGenerateAcw = true)]
 	public partial class Fragment : Java.Lang.Object {
 		public Fragment () { }

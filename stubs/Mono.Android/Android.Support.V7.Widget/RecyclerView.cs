@@ -14,6 +14,9 @@ namespace Android.Support.V7.Widget {
 		ItemAnimator itemAnimator = new DefaultItemAnimator ();
 		readonly List<ViewHolder> holders = new List<ViewHolder> ();
 
+		public const int Horizontal = 0;
+		public const int Vertical = 1;
+
 		public RecyclerView (Context context) : base (context) { }
 
 		public RecyclerView (Context context, IAttributeSet attrs) : base (context, attrs) { }

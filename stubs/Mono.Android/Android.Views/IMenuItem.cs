@@ -10,11 +10,13 @@ namespace Android.Views {
 		bool IsVisible { get; }
 		bool IsEnabled { get; }
 		bool IsChecked { get; }
+		bool IsCheckable { get; }
 		string TitleFormatted { get; }
 		IMenuItem SetTitle (string title);
 		IMenuItem SetVisible (bool visible);
 		IMenuItem SetEnabled (bool enabled);
 		IMenuItem SetChecked (bool @checked);
+		IMenuItem SetCheckable (bool checkable);
 		IMenuItem SetIcon (int iconRes);
 		IMenuItem SetIcon (Android.Graphics.Drawables.Drawable icon);
 		void SetShowAsAction (ShowAsAction actionEnum);

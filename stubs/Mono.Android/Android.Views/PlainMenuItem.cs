@@ -11,6 +11,7 @@ namespace Android.Views {
 		public bool IsVisible { get; private set; } = true;
 		public bool IsEnabled { get; private set; } = true;
 		public bool IsChecked { get; private set; }
+		public bool IsCheckable { get; private set; }
 		public string TitleFormatted { get; private set; }
 		public int IconResource { get; private set; }
 		public Android.Graphics.Drawables.Drawable Icon { get; private set; }
@@ -21,6 +22,7 @@ namespace Android.Views {
 		public IMenuItem SetVisible (bool visible) { IsVisible = visible; return this; }
 		public IMenuItem SetEnabled (bool enabled) { IsEnabled = enabled; return this; }
 		public IMenuItem SetChecked (bool @checked) { IsChecked = @checked; return this; }
+		public IMenuItem SetCheckable (bool checkable) { IsCheckable = checkable; return this; }
 		public IMenuItem SetIcon (int iconRes) { IconResource = iconRes; return this; }
 		public IMenuItem SetIcon (Android.Graphics.Drawables.Drawable icon) { Icon = icon; return this; }
 		public void SetShowAsAction (ShowAsAction actionEnum) { ShowAsAction = actionEnum; }

@@ -93,6 +93,8 @@ namespace Android.Views {
 		public virtual Android.OS.IBinder WindowToken { get { return WindowTokenBinder; } }
 		static readonly Android.OS.IBinder WindowTokenBinder = new Android.OS.Binder ();
 		public virtual void SetBackgroundResource (int resid) { BackgroundResource = resid; }
+		// focus listeners: nothing moves the focus here, so the event is raised only by code that does so
+		public event EventHandler<FocusChangeEventArgs> FocusChange;
 		public partial class FocusChangeEventArgs : EventArgs {
 			public FocusChangeEventArgs (bool hasFocus) { HasFocus = hasFocus; }
 			public bool HasFocus { get; private set; }
@@ -131,10 +133,21 @@ namespace Android.Views {
 		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
 		public virtual void SetBackgroundColor (Android.Graphics.Color color) { BackgroundColor = color; }
 		public Android.Graphics.Color BackgroundColor { get; private set; }
-		// Nothing is laid out: a measured view reports no size.
+		// Nothing is laid out: a measured view reports no size unless its OnMeasure recorded one.
 		public void Measure (int widthMeasureSpec, int heightMeasureSpec) { }
-		public int MeasuredWidth { get { return 0; } }
-		public int MeasuredHeight { get { return 0; } }
+		public int MeasuredWidth { get { return measuredDimensionWidth; } }
+		public int MeasuredHeight { get { return measuredDimensionHeight; } }
+		// What OnMeasure records (nothing calls OnMeasure here but code that wants it run).
+		int measuredDimensionWidth, measuredDimensionHeight;
+		protected void SetMeasuredDimension (int measuredWidth, int measuredHeight) { measuredDimensionWidth = measuredWidth; measuredDimensionHeight = measuredHeight; }
+
+		[Register ("android/view/View$MeasureSpec", DoNotGenerateAcw = true)]
+		public partial class MeasureSpec : Java.Lang.Object {
+			const int ModeMask = unchecked ((int) 0xC0000000);
+			public static int GetSize (int measureSpec) { return measureSpec & ~ModeMask; }
+			public static MeasureSpecMode GetMode (int measureSpec) { return (MeasureSpecMode) (measureSpec & ModeMask); }
+			public static int MakeMeasureSpec (int size, MeasureSpecMode mode) { return (size & ~ModeMask) | ((int) mode & ModeMask); }
+		}
 
 		// long click: PerformLongClick raises LongClick (the host's long press)
 		public event EventHandler<LongClickEventArgs> LongClick;

@@ -13,6 +13,8 @@ namespace Android.Views {
 
 		protected ViewGroup (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
+		protected ViewGroup (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr) { }
+
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		protected virtual void OnLayout (bool changed, int l, int t, int r, int b) { }
 		public virtual bool OnInterceptTouchEvent (MotionEvent ev) { return false; }
@@ -26,6 +28,10 @@ namespace Android.Views {
 		public virtual View GetChildAt (int index) { return index >= 0 && index < children.Count ? children [index] : null; }
 
 		public virtual int IndexOfChild (View child) { return children.IndexOf (child); }
+
+		// Measuring a child asks the child to measure itself against the parent's specs (its margins and the space used are not taken off).
+		protected virtual void MeasureChild (View child, int parentWidthMeasureSpec, int parentHeightMeasureSpec) { child.Measure (parentWidthMeasureSpec, parentHeightMeasureSpec); }
+		protected virtual void MeasureChildWithMargins (View child, int parentWidthMeasureSpec, int widthUsed, int parentHeightMeasureSpec, int heightUsed) { child.Measure (parentWidthMeasureSpec, parentHeightMeasureSpec); }
 
 		public virtual void AddView (View child) { AddView (child, -1); }
 

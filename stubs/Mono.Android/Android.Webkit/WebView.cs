@@ -24,5 +24,8 @@ namespace Android.Webkit {
 		public virtual void SetWebChromeClient (WebChromeClient client) { WebChromeClient = client; }
 		public System.Collections.Generic.IDictionary<string, Java.Lang.Object> JavascriptInterfaces { get; } = new System.Collections.Generic.Dictionary<string, Java.Lang.Object> ();
 		public virtual void AddJavascriptInterface (Java.Lang.Object @object, string name) { JavascriptInterfaces [name] = @object; }
+		// no script runs: the view keeps the scripts it was asked to run, in order, and no value comes back
+		public System.Collections.Generic.IList<string> EvaluatedScripts { get; } = new System.Collections.Generic.List<string> ();
+		public virtual void EvaluateJavascript (string script, IValueCallback resultCallback) { EvaluatedScripts.Add (script); }
 	}
 }

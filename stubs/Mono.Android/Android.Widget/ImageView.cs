@@ -27,6 +27,11 @@ namespace Android.Widget {
 		public virtual void SetImageBitmap (Android.Graphics.Bitmap bm) { Drawable = bm == null ? null : new Android.Graphics.Drawables.BitmapDrawable (bm); }
 
 		public virtual void SetImageResource (int resId) { ImageResourceId = resId; }
+
+		public virtual Android.Graphics.Color? ColorFilterColor { get; private set; }
+
+		public void SetColorFilter (Android.Graphics.Color color) { ColorFilterColor = color; }
+
 		public virtual int[] ImageState { get; private set; }
 
 		public virtual void SetImageState (int[] state, bool merge) { ImageState = state; }

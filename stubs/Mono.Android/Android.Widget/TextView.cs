@@ -22,6 +22,7 @@ namespace Android.Widget {
 
 		public enum BufferType { Normal, Spannable, Editable }
 		public void SetText (string text, BufferType type) { Text = text; }
+		public void SetText (Java.Lang.ICharSequence text, BufferType type) { Text = text == null ? null : text.ToString (); }
 		public Android.Graphics.Color CurrentTextColor { get; private set; }
 		public void SetTextColor (Android.Graphics.Color color) { CurrentTextColor = color; }
 		public virtual Android.Graphics.PaintFlags PaintFlags { get; set; }
@@ -40,6 +41,8 @@ namespace Android.Widget {
 		public virtual Android.Graphics.Typeface Typeface { get; set; }
 		public virtual bool IsSingleLine { get; private set; }
 		public virtual void SetSingleLine (bool singleLine) { IsSingleLine = singleLine; }
+		public virtual int MaxWidth { get; private set; } = int.MaxValue;
+		public virtual void SetMaxWidth (int maxPixels) { MaxWidth = maxPixels; }
 		/// <summary>The paint the text is measured with.</summary>
 		public virtual Android.Text.TextPaint Paint { get { return paint ?? (paint = new Android.Text.TextPaint { TextSize = TextSize > 0 ? TextSize : 12f }); } }
 		Android.Text.TextPaint paint;

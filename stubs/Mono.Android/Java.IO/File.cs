@@ -21,6 +21,8 @@ namespace Java.IO {
 
 		public bool Exists () { return System.IO.File.Exists (Path) || System.IO.Directory.Exists (Path); }
 
+		public bool Mkdir () { var parent = System.IO.Path.GetDirectoryName (System.IO.Path.GetFullPath (Path)); if (System.IO.Directory.Exists (Path) || (parent != null && !System.IO.Directory.Exists (parent))) return false; System.IO.Directory.CreateDirectory (Path); return true; }
+
 		public bool Mkdirs () { if (System.IO.Directory.Exists (Path)) return false; System.IO.Directory.CreateDirectory (Path); return true; }
 
 		public bool Delete ()

@@ -1,4 +1,4 @@
-// Stand-in for the Android host's Java.Interop member tables (Mono.Android): plain, JNI calls do nothing and return defaults.
+// Stand-in for the Android host's Java.Interop member tables (Mono.Android): plain, JNI calls do nothing and return defaults, but a static accessor of its own class hands back the class's one instance.
 using System;
 
 namespace Java.Interop {
@@ -11,7 +11,7 @@ namespace Java.Interop {
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods ();
-			StaticMethods = new JniStaticMethods ();
+			StaticMethods = new JniStaticMethods (this);
 			InstanceFields = new JniInstanceFields ();
 			StaticFields = new JniStaticFields ();
 		}
@@ -60,8 +60,18 @@ namespace Java.Interop {
 		}
 
 		public sealed class JniStaticMethods {
+			readonly JniPeerMembers members;
+
+			internal JniStaticMethods (JniPeerMembers members) { this.members = members; }
+
 			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { }
-			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) { return default(JniObjectReference); }
+			// A static method that returns its own class (a singleton or factory accessor) hands back the class's one instance.
+			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
+			{
+				if (members.ManagedPeerType != null && !members.ManagedPeerType.IsAbstract && encodedMember.EndsWith (")L" + members.JniPeerTypeName + ";"))
+					return new JniObjectReference (Java.Lang.Object.InstanceHandle (members.ManagedPeerType));
+				return default(JniObjectReference);
+			}
 			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) { return default(bool); }
 			public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) { return default(sbyte); }
 			public unsafe char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) { return default(char); }

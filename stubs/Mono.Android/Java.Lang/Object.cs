@@ -27,12 +27,33 @@ namespace Java.Lang {
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { Handle = value; }
 
-		// No Java VM hands out handles, so a handle never names a live peer.
-		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject { return null; }
+		// No Java VM hands out handles: the only handles are those of the class instances that static accessors return
+		// (a binding's Client(), getInstance(), ...: see JniPeerMembers.JniStaticMethods.InvokeObjectMethod).
+		static readonly System.Collections.Generic.Dictionary<IntPtr, Object> instances = new System.Collections.Generic.Dictionary<IntPtr, Object> ();
 
-		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject { return null; }
+		/// <summary>The handle of the one instance of a peer class, made the first time it is asked for.</summary>
+		internal static IntPtr InstanceHandle (Type type)
+		{
+			lock (instances) {
+				foreach (var pair in instances)
+					if (pair.Value.GetType () == type)
+						return pair.Key;
+				var handle = new IntPtr (instances.Count + 1);
+				instances [handle] = (Object) Activator.CreateInstance (type, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+				return handle;
+			}
+		}
 
-		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer) { return null; }
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject { return GetObject (handle, transfer) as T; }
+
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject { return GetObject (handle, transfer) as T; }
+
+		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			Object instance;
+			lock (instances)
+				return instances.TryGetValue (handle, out instance) ? instance : null;
+		}
 
 		public Java.Lang.Class Class { get { return new Java.Lang.Class (GetType ()); } }
 

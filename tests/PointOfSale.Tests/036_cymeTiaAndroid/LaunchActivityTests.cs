@@ -5,6 +5,7 @@ using Xunit;
 
 namespace PointOfSale.Tests
 {
+    [Collection("Android application context")]
     public class LaunchActivityTests
     {
         class Launch : cymeTia.Android.LaunchActivity

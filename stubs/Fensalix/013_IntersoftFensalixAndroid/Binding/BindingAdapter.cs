@@ -48,6 +48,12 @@ namespace Intersoft.Fensalix.Android
             AddSupportedProperty(property, updatesSource);
         }
 
+        /// <summary>(037's scale order adapter, which passes null last) as the form above; the last argument is not kept.</summary>
+        protected void AddSupportedProperty(BindableProperty property, bool updatesSource, bool isDefault, UpdateSourceTrigger updateSourceTrigger, object parameter)
+        {
+            AddSupportedProperty(property, updatesSource);
+        }
+
         public bool IsPropertySupported(BindableProperty property, bool updatesSource)
         {
             bool value;

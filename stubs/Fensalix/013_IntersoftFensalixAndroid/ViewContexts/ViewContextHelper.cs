@@ -27,7 +27,8 @@ namespace Intersoft.Fensalix.Android
         internal static void Attach(ViewContext context, IViewContext viewContext, IViewModel viewModel, NavigationTarget target, object sender)
         {
             context.Context = viewContext;
-            context.InitializeBindings(null);
+            var fragment = viewContext as FragmentBase;
+            context.InitializeBindings(fragment != null ? fragment.BindingProvider : null);
 
             // The view that InvokeViewMethod calls into (HomeViewModel: "ShowRegisterView").
             var viewModelBase = viewModel as Intersoft.Fensalix.ViewModels.ViewModelBase;

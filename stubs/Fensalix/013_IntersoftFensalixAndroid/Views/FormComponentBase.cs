@@ -76,6 +76,19 @@ namespace Intersoft.Fensalix.Android.Views
         /// <summary>The view the row shows (the editor once bound).</summary>
         public View View { get; set; }
 
+        TextView titleText;
+
+        /// <summary>(036's CustomPaymentInputFragment, AdditionalChargeListFragment) the row's title label, made on first use.</summary>
+        public TextView TitleText
+        {
+            get
+            {
+                if (titleText == null)
+                    titleText = new TextView(Context);
+                return titleText;
+            }
+        }
+
         public virtual bool IsTextFieldBasedEditor()
         {
             return false;

@@ -8,6 +8,12 @@ namespace Intersoft.Fensalix.Android.v7.ComponentModels
         {
         }
 
+        /// <summary>The same padding on every side, given as a float (036's ChangeUserFragment: 0f).</summary>
+        public Thickness(float uniform)
+            : this((int)uniform)
+        {
+        }
+
         public Thickness(int left, int top, int right, int bottom)
         {
             Left = left;

@@ -1,10 +1,10 @@
-// Stand-in for the device's reachability service (the platform one is not part of the first commit): the state is whatever was last set, WiFi by default; setting it tells the monitoring handlers.
+// Stand-in for the device's reachability service (the platform one is not part of the first commit): the framework's start registers it (013's PlatformInitializer.AddFrameworkServices); the state is whatever was last set, WiFi by default; setting it tells the monitoring handlers.
 using System;
 using System.Collections.Generic;
 
 namespace Intersoft.Fensalix.Mobile
 {
-    public class ReachabilityService : IReachabilityService
+    public class ReachabilityService : IReachability
     {
         private readonly List<EventHandler<ReachabilityEventArgs>> handlers = new List<EventHandler<ReachabilityEventArgs>>();
         private NetworkConnectionStatus status = NetworkConnectionStatus.ReachableViaWiFi;
@@ -33,6 +33,15 @@ namespace Intersoft.Fensalix.Mobile
             if (handler != null)
                 lock (handlers)
                     handlers.Add(handler);
+        }
+
+        // The network activity indicator is the device's status bar: nothing to show on this host.
+        public void ShowNetworkActivityIndicator()
+        {
+        }
+
+        public void HideNetworkActivityIndicator()
+        {
         }
 
         public void StopMonitoringReachabilityChanges(EventHandler<ReachabilityEventArgs> handler)

@@ -1,0 +1,64 @@
+// Stand-in for the Fensalix framework's v7 child fragment list (a fragment's Fragments: the fragments it shows inside its own view, by the id of the container view each goes in): written from its callers (034-040 fragments: ContainsKey, Add).
+using System.Collections.Generic;
+using SupportFragment = Android.Support.V4.App.Fragment;
+
+namespace Intersoft.Fensalix.Android.v7
+{
+    /// <summary>
+    /// The child fragments of a fragment, by container view id. Add puts the child in its container through the owner's
+    /// child fragment manager (at once when the owner is attached to an activity).
+    /// </summary>
+    public class ChildFragmentCollection
+    {
+        readonly SupportFragment owner;
+        readonly Dictionary<int, SupportFragment> fragments = new Dictionary<int, SupportFragment>();
+
+        public ChildFragmentCollection(SupportFragment owner)
+        {
+            this.owner = owner;
+        }
+
+        public int Count
+        {
+            get { return fragments.Count; }
+        }
+
+        public IEnumerable<int> Keys
+        {
+            get { return fragments.Keys; }
+        }
+
+        public IEnumerable<SupportFragment> Values
+        {
+            get { return fragments.Values; }
+        }
+
+        public SupportFragment this[int containerId]
+        {
+            get { return fragments[containerId]; }
+        }
+
+        public bool ContainsKey(int containerId)
+        {
+            return fragments.ContainsKey(containerId);
+        }
+
+        public void Add(int containerId, SupportFragment fragment)
+        {
+            fragments.Add(containerId, fragment);
+            if (fragment != null && owner != null && owner.Activity != null)
+                owner.ChildFragmentManager.BeginTransaction().Replace(containerId, fragment).Commit();
+        }
+
+        public bool Remove(int containerId)
+        {
+            SupportFragment fragment;
+            if (!fragments.TryGetValue(containerId, out fragment))
+                return false;
+            fragments.Remove(containerId);
+            if (fragment != null && owner != null && owner.Activity != null)
+                owner.ChildFragmentManager.BeginTransaction().Remove(fragment).Commit();
+            return true;
+        }
+    }
+}
