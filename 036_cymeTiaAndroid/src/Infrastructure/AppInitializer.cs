@@ -5,6 +5,8 @@ namespace cymeTia.Android.Infrastructure
     using norroRen.Android.Infrastructure;
     using cyleTec.Utilities;
     using cyleTec.Infrastructure;
+    using Intersoft.Fensalix.Services.Connectivity.Peripheral;
+    using Intersoft.Fensalix.Services.Connectivity.Peripheral.NanoHttpd.Android;
 
     /// <summary>
     /// The POS Express app's start: AndroidApp finds this initializer in its assembly, lets it
@@ -32,6 +34,10 @@ namespace cymeTia.Android.Infrastructure
         {
             ServiceProvider.GetService<IFormBuilderService>().Register<NumericUpDownWidgetBuilder>();
             ServiceProvider.GetService<IFormBuilderService>().Register<ListViewWidgetBuilder>();
+
+            // The point-of-sale socket server the app's view models listen on (AppViewModel.SocketService), as in F&B.
+            ServiceProvider.AddService<ISocketService, NanoHttpdSocketService>();
+            ((NanoHttpdSocketService)ServiceProvider.GetService<ISocketService>()).TypeResolver = new cyleTec.CyleTecEntityTypeResolver();
         }
         #endregion
 

@@ -33,7 +33,9 @@ namespace Intersoft.Fensalix.Android
             ServiceProvider.AddService<IFormBuilderService>(new FormBuilderService());
             var reachability = new Intersoft.Fensalix.Mobile.ReachabilityService();
             ServiceProvider.AddService<Intersoft.Fensalix.Mobile.IReachabilityService>(reachability);
-            ServiceProvider.AddService<IMobileService>(new MobileService(reachability, new Intersoft.Fensalix.Mobile.LocalStorageService()));
+            var localStorage = new Intersoft.Fensalix.Mobile.LocalStorageService();
+            ServiceProvider.AddService<Intersoft.Fensalix.Mobile.ILocalStorageService>(localStorage);
+            ServiceProvider.AddService<IMobileService>(new MobileService(reachability, localStorage));
         }
 
         /// <summary>Runs the app's IApplicationInitializer: through the AndroidApplication's start when there is one.</summary>

@@ -25,6 +25,9 @@ namespace Intersoft.Fensalix.Android.v7
                 return found;
 
             var type = typeof(T);
+            // A lookup that names no kind (FindViewById(id), then a cast) can't be told which view the layout holds there.
+            if (type == typeof(View))
+                return null;
             if (type.IsAbstract)
                 type = typeof(ViewGroup).IsAssignableFrom(type) ? typeof(FrameLayout) : (type == typeof(View) ? typeof(FrameLayout) : null);
             if (type == null || !typeof(T).IsAssignableFrom(type) || type.GetConstructor(new[] { typeof(Context) }) == null)

@@ -15,6 +15,7 @@ namespace Intersoft.Fensalix
         private static readonly IocContainer container = new IocContainer();
         private static readonly Dictionary<Type, Func<object>> factories = new Dictionary<Type, Func<object>>();
         private static readonly Dictionary<Type, object> instances = new Dictionary<Type, object>();
+        private static readonly Dictionary<Type, Type> implementations = new Dictionary<Type, Type>();
         private static readonly object sync = new object();
 
         /// <summary>The resolver handed to service factories.</summary>
@@ -23,12 +24,13 @@ namespace Intersoft.Fensalix
             get { return container; }
         }
 
-        private static void Add(Type type, Func<object> factory)
+        private static void Add(Type type, Func<object> factory, Type implementation = null)
         {
             lock (sync)
             {
                 factories[type] = factory;
                 instances.Remove(type);
+                implementations[type] = implementation;
             }
         }
 
@@ -37,7 +39,7 @@ namespace Intersoft.Fensalix
             where TImplementation : class, TService
         {
             container.Register<TImplementation>();
-            Add(typeof(TService), () => container.Resolve<TImplementation>());
+            Add(typeof(TService), () => container.Resolve<TImplementation>(), typeof(TImplementation));
         }
 
         public static void AddService<TService>(Func<IDependencyResolver, TService> factory)
@@ -53,6 +55,7 @@ namespace Intersoft.Fensalix
             {
                 factories[typeof(TService)] = () => instance;
                 instances[typeof(TService)] = instance;
+                implementations[typeof(TService)] = instance != null ? instance.GetType() : null;
             }
         }
 
@@ -100,6 +103,34 @@ namespace Intersoft.Fensalix
                 instances[serviceType] = created;
             }
             return created;
+        }
+
+        /// <summary>
+        /// The services that hear of the application's state (INotifyApplicationStateChanged): those made already and
+        /// those registered with such an implementation (made now).
+        /// </summary>
+        public static IList<INotifyApplicationStateChanged> GetStateListeners()
+        {
+            List<Type> types = new List<Type>();
+            lock (sync)
+            {
+                foreach (KeyValuePair<Type, Func<object>> pair in factories)
+                {
+                    object instance;
+                    Type implementation;
+                    if ((instances.TryGetValue(pair.Key, out instance) && instance is INotifyApplicationStateChanged)
+                        || (implementations.TryGetValue(pair.Key, out implementation) && implementation != null && typeof(INotifyApplicationStateChanged).IsAssignableFrom(implementation)))
+                        types.Add(pair.Key);
+                }
+            }
+            List<INotifyApplicationStateChanged> listeners = new List<INotifyApplicationStateChanged>();
+            foreach (Type type in types)
+            {
+                INotifyApplicationStateChanged listener = GetService(type) as INotifyApplicationStateChanged;
+                if (listener != null && !listeners.Contains(listener))
+                    listeners.Add(listener);
+            }
+            return listeners;
         }
 
         public static bool HasService<TService>()

@@ -77,7 +77,8 @@ namespace Intersoft.AppFramework.ModelServices
         public virtual async Task<ISelectResult<T>> GetAllAsync(SelectParameter selectParameter)
         {
             IEnumerable<T> source;
-            if (LoadFromContainerWhenAvailable && EntityContainer != null && EntityContainer.GetEntities<T>().Any())
+            // The container answers null for a type it holds no entities of.
+            if (LoadFromContainerWhenAvailable && EntityContainer != null && EntityContainer.GetEntities<T>() != null && EntityContainer.GetEntities<T>().Any())
                 source = EntityContainer.GetEntities<T>();
             else
                 source = await LocalDataRepository.GetLocalEntitiesAsync<T>();

@@ -58,7 +58,7 @@ namespace Intersoft.AppFramework.ModelServices
 
         /// <summary>
         /// Makes the client: one for BaseUrl when the repository was given one, else the registered
-        /// IRestClient (container, then service provider), else one for the registered AppSettings' BaseAppUrl.
+        /// IRestClient (container, then service provider, then the activator's factory), else one for the registered AppSettings' BaseAppUrl.
         /// </summary>
         protected virtual void InitializeRestClient()
         {
@@ -76,6 +76,15 @@ namespace Intersoft.AppFramework.ModelServices
             }
             else
             {
+                // The app's client factory (IActivatorService.Register<IRestClient>) when it makes one for a url.
+                IActivatorService activator = ServiceProvider.GetService<IActivatorService>();
+                IRestClient client = activator != null ? activator.CreateInstance<IRestClient>() : null;
+                if (client != null && !string.IsNullOrEmpty(client.BaseUrl))
+                {
+                    RestClient = client;
+                    return;
+                }
+
                 string baseUrl = Container.Current.CanResolve<AppSettings>() ? Container.Current.Resolve<AppSettings>().BaseAppUrl : null;
                 RestClient = new Intersoft.Fensalix.RestClient.RestClient(baseUrl);
             }

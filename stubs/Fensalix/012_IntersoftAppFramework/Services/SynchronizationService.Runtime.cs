@@ -98,7 +98,10 @@ namespace Intersoft.AppFramework.Services
 
         #region Running channels
 
-        /// <summary>Queues the channel (once) and returns the task that completes when the queue has run it.</summary>
+        /// <summary>
+        /// Queues the channel (once); the queue runs it in the background, so the returned task completes once it is queued
+        /// (SyncAll queues its channels one after another, and the import screen reads an empty queue as every channel done).
+        /// </summary>
         public Task Start(SynchronizationChannel synchronizationChannel, SynchronizeAction action = SynchronizeAction.SyncData)
         {
             lock (_queueLock)
@@ -110,7 +113,7 @@ namespace Intersoft.AppFramework.Services
                     PendingChannels.Add(synchronizationChannel);
                 }
                 _queueTask = _queueTask.ContinueWith(_ => RunQueuedAsync()).Unwrap();
-                return _queueTask;
+                return Task.CompletedTask;
             }
         }
 

@@ -41,13 +41,16 @@ namespace Intersoft.Fensalix
             return new TimerToken(callback, timeout, state);
         }
 
-        /// <summary>Starts the app once: runs OnStart.</summary>
+        /// <summary>Starts the app once: tells the state listeners, then runs OnStart.</summary>
         public void Start(StartParameter parameter)
         {
             if (IsStarted)
                 return;
             IsStarted = true;
             State = ApplicationState.Running;
+            // The services that follow the application's state (the image loader opens its cache session) hear of the start.
+            foreach (INotifyApplicationStateChanged listener in ServiceProvider.GetStateListeners())
+                listener.OnStateChanged(this, ApplicationState.Uninitialized, State);
             OnStart(parameter ?? new StartParameter());
         }
 
