@@ -181,9 +181,9 @@ namespace Intersoft.Fensalix.Android
             if (namedViews.TryGetValue(name, out view))
                 return view;
 
-            // A view in the layout: the R class's id for the name, looked up in the host activity.
+            // A view in the layout: the R class's id for the name, looked up in the host activity (of the kind its name tells).
             var id = ResourceIds.Find(name, "id", GetType().Assembly);
-            return id != 0 && Activity != null ? Activity.FindViewById(id) : null;
+            return id != 0 && Activity != null ? LayoutViews.Find(Activity, id, name) : null;
         }
 
         /// <summary>Registers a view under a name for the bindings (as RegisterView).</summary>

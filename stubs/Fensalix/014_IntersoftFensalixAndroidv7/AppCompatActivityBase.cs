@@ -143,9 +143,15 @@ namespace Intersoft.Fensalix.Android.v7
             OnViewCreated();
         }
 
-        /// <summary>Shows the activity's first fragment, if it hosts one (SearchActivity: the one for its view model type).</summary>
+        /// <summary>
+        /// Shows the activity's first fragment, if it hosts one (SearchActivity: the one for its view model type). An
+        /// activity with no layout of its own shows the fragment of its view model type, where the app has one.
+        /// </summary>
         protected virtual void InitializeFragment()
         {
+            if (ContentLayoutId == 0 && ViewModelType != null
+                && ViewContextManager.ResolveViewContextType(NavigationTarget ?? new NavigationTarget(ViewModelType), typeof(global::Android.App.Activity)) != null)
+                InitializeFragment(ViewModelType);
         }
 
         /// <summary>Shows the fragment registered for a view model type in FragmentContainerId.</summary>

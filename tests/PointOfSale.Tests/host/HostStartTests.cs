@@ -26,12 +26,16 @@ namespace PointOfSale.Tests
             }
         }
 
-        [Fact]
-        public void ExpressStartsThroughItsLauncherToTheLoginScreen()
+        // POS Express and F&B through their launchers, the reporting app through the framework's StartActivity.
+        [Theory]
+        [InlineData("express", "== HomeActivity")]
+        [InlineData("fnb", "== HomeActivity")]
+        [InlineData("reporting", "== HomeActivityTablet")]
+        public void AppStartsToItsLoginScreen(string app, string firstScreen)
         {
-            string screen = Run("express", "quit\n");
+            string screen = Run(app, "quit\n");
 
-            Assert.StartsWith("== HomeActivity", screen);
+            Assert.StartsWith(firstScreen, screen);
             Assert.Contains("LoginButton", screen);
             Assert.Contains("UsernameTextField", screen);
         }
