@@ -67,7 +67,12 @@ namespace cyleTec
 		/// <summary>Written for the build: 036's ProductListFragment lays out Grid2, Grid3 and GridCart (4, 3 and 5 columns on tablets); nothing in 035 sets them (its views are the four above).</summary>
 		Grid2 = 4,
 		Grid3 = 5,
-		GridCart = 6
+		GridCart = 6,
+		/// <summary>Written for the build: 037's ProductListFragment lays out NormalViewByLine (one column), NormalViewByGrid, PanoramaView and PXL_GalleryView (4, 3 and 5 columns on tablets); nothing in 035 sets them.</summary>
+		NormalViewByLine = 7,
+		NormalViewByGrid = 8,
+		PanoramaView = 9,
+		PXL_GalleryView = 10
 	}
 
 	public enum SubtotalPositionView

@@ -165,6 +165,12 @@ namespace cyleTec.ViewModels
             AddActivityLog(name, category, entityType, Guid.Empty);
         }
 
+        /// <summary>An activity log entry about no entity, its category given as a value (037's product list logs so).</summary>
+        public void AddActivityLog(string name, ActivityLogItemType category)
+        {
+            AddActivityLog(name, category.ToString(), "", Guid.Empty);
+        }
+
         #endregion
 
         #region App kind and flags

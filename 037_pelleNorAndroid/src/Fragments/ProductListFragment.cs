@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
+using Android.Content;
 using Android.Graphics;
 using Android.Media;
 using Android.OS;
@@ -13,6 +14,7 @@ using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
 using Intersoft.AppFramework;
+using Container = Intersoft.AppFramework.Container;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.Android.v7;

@@ -28,6 +28,9 @@ namespace Intersoft.Fensalix.Android
 
         public string Title { get; set; }
 
+        /// <summary>The toolbar shows no title (a custom layout takes its place).</summary>
+        public bool HideTitle { get; set; }
+
         public CollapsingToolbarSettings CollapsingToolbarSettings { get; set; } = new CollapsingToolbarSettings();
     }
 

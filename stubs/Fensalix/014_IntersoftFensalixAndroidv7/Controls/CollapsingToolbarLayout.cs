@@ -56,6 +56,8 @@ namespace Intersoft.Fensalix.Android.v7.Controls
         internal void SetTitle(IViewContext viewContext, ToolbarSettings toolbarSettings)
         {
             TitleEnabled = false;
+            if (toolbarSettings.HideTitle)
+                return;
             var title = ToolbarTitle.Of(viewContext) ?? toolbarSettings.Title;
             if (title != null)
                 Title = title;
