@@ -8,7 +8,8 @@ namespace PointOfSale.Tests
     public class HostStartTests
     {
         // The host runs in its own process, as `dotnet run --project host` does: the app's start fills process-wide state.
-        static string Run(string app, string commands)
+        // Its local data goes to a folder of its own; later commands wait until the earlier ones have run in the background.
+        static string Run(string app, string commands, string laterCommands = "", int secondsBetween = 0)
         {
             var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, "PointOfSale.Host.dll") + "\" " + app)
             {
@@ -16,9 +17,13 @@ namespace PointOfSale.Tests
                 RedirectStandardOutput = true,
                 UseShellExecute = false,
             };
+            start.Environment["XDG_DATA_HOME"] = Directory.CreateTempSubdirectory("host-data-").FullName;
             using (var process = Process.Start(start))
             {
                 process.StandardInput.Write(commands);
+                process.StandardInput.Flush();
+                System.Threading.Thread.Sleep(secondsBetween * 1000);
+                process.StandardInput.Write(laterCommands);
                 process.StandardInput.Close();
                 string output = process.StandardOutput.ReadToEnd();
                 process.WaitForExit(60000);
@@ -38,6 +43,34 @@ namespace PointOfSale.Tests
             Assert.StartsWith(firstScreen, screen);
             Assert.Contains("LoginButton", screen);
             Assert.Contains("UsernameTextField", screen);
+        }
+
+        // The seed's login through typed commands: the cloud stand-in answers on the port host/hosts names.
+        [Fact]
+        public void ReportingLogsInWithTheSeedToItsMainScreen()
+        {
+            var cloud = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, "CloudServer.dll") + "\" --urls http://127.0.0.1:5080 --data \""
+                + Directory.CreateTempSubdirectory("cloud-data-").FullName + "\"")
+            {
+                RedirectStandardOutput = true,
+                UseShellExecute = false,
+            };
+            using (var server = Process.Start(cloud))
+            {
+                try
+                {
+                    while (!server.StandardOutput.ReadLine().Contains("Now listening"))
+                    {
+                    }
+                    string screens = Run("reporting", "type UsernameTextField owner@demo.example\ntype PasswordTextField demo1234\ntap LoginButton\n", "show\nquit\n", 20);
+
+                    Assert.Contains("== MainDrawerActivityTablet", screens.Substring(screens.LastIndexOf("== ")));
+                }
+                finally
+                {
+                    server.Kill();
+                }
+            }
         }
     }
 }
