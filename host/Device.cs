@@ -129,7 +129,8 @@ namespace PointOfSale.Host
                 return null;
             var views = Views(activity).Where(v => v.Visibility == ViewStates.Visible).ToList();
             return views.FirstOrDefault(v => IdName(v.Id) == name)
-                ?? views.FirstOrDefault(v => v is TextView && string.Equals(((TextView)v).Text, name, StringComparison.OrdinalIgnoreCase));
+                ?? views.FirstOrDefault(v => v is TextView && string.Equals(((TextView)v).Text, name, StringComparison.OrdinalIgnoreCase))
+                ?? views.FirstOrDefault(v => string.Equals(RowText(v), name, StringComparison.OrdinalIgnoreCase));
         }
 
         IEnumerable<View> Views(Activity activity)
@@ -167,9 +168,23 @@ namespace PointOfSale.Host
             var textView = view as TextView;
             if (textView != null && textView.Text != null)
                 text.Append(": ").Append(textView.Text);
+            string row = RowText(view);
+            if (row != null)
+                text.Append(" row: ").Append(row);
             if (view.Visibility != ViewStates.Visible)
                 text.Append("  (").Append(view.Visibility.ToString().ToLowerInvariant()).Append(')');
             return text.ToString();
+        }
+
+        /// <summary>A list row (no layout draws its cells here): the name of the item it is bound to.</summary>
+        static string RowText(View view)
+        {
+            var list = view.Parent as Android.Support.V7.Widget.RecyclerView;
+            var holder = list == null ? null : list.FindContainingViewHolder(view) as Intersoft.Fensalix.Android.v7.RecyclerViewHolder;
+            if (holder == null || holder.Item == null)
+                return null;
+            var name = holder.Item.GetType().GetProperty("FullName") ?? holder.Item.GetType().GetProperty("Name");
+            return Convert.ToString(name != null ? name.GetValue(holder.Item) : holder.Item);
         }
 
         string IdName(int id)

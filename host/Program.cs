@@ -3,7 +3,7 @@
 // screen, and reads typed commands that stand for the touchscreen.
 //
 //   dotnet run --project host -- express|fnb|reporting
-//   commands: show | tap VIEW | type VIEW TEXT | back | quit      (VIEW: a view's id name, or a button's text)
+//   commands: show | tap VIEW | type VIEW TEXT | back | quit      (VIEW: a view's id name, a button's text, or a list row's item)
 using System;
 using System.IO;
 

@@ -37,6 +37,16 @@ namespace Android.Support.V7.Widget {
 			Populate ();
 		}
 
+		/// <summary>The row's view holder, for its item view or a view inside it; null for a view that is no row's.</summary>
+		public virtual ViewHolder FindContainingViewHolder (View view)
+		{
+			for (; view != null; view = view.Parent as View)
+				foreach (var holder in holders)
+					if (holder.ItemView == view)
+						return holder;
+			return null;
+		}
+
 		public virtual LayoutManager GetLayoutManager () { return layoutManager; }
 
 		public virtual void SetLayoutManager (LayoutManager layout) { layoutManager = layout; }
