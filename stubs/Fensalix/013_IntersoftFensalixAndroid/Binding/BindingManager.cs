@@ -20,6 +20,8 @@ namespace Intersoft.Fensalix
         private static readonly BindingAdapter DefaultAdapter = new BindingAdapter();
         private static readonly Dictionary<object, List<BindingContext>> Bindings = new Dictionary<object, List<BindingContext>>();
         private static readonly List<object> ViewContexts = new List<object>();
+        // The host has no UI thread: screens come and go from the app's background work too, so the registry takes turns.
+        private static readonly object Sync = new object();
 
         public static void AddBindingAdapter<TView, TAdapter>() where TAdapter : BindingAdapter, new()
         {
@@ -39,91 +41,112 @@ namespace Intersoft.Fensalix
 
         public static IViewContext GetViewContext(int hashCode)
         {
-            return ViewContexts.FirstOrDefault(c => c.GetHashCode() == hashCode) as IViewContext;
+            lock (Sync)
+            {
+                return ViewContexts.FirstOrDefault(c => c.GetHashCode() == hashCode) as IViewContext;
+            }
         }
 
         /// <summary>The latest registered view context of the given kind (Activity, Fragment) that shows the view model.</summary>
         public static object GetViewContext(object viewModel, Type contextType)
         {
-            return ViewContexts.LastOrDefault(c => contextType.IsInstanceOfType(c) && c is ISupportViewModel && ((ISupportViewModel)c).ViewModel == viewModel);
+            lock (Sync)
+            {
+                return ViewContexts.LastOrDefault(c => contextType.IsInstanceOfType(c) && c is ISupportViewModel && ((ISupportViewModel)c).ViewModel == viewModel);
+            }
         }
 
         public static void Register(object viewContext)
         {
-            if (!ViewContexts.Contains(viewContext))
-                ViewContexts.Add(viewContext);
+            lock (Sync)
+            {
+                if (!ViewContexts.Contains(viewContext))
+                    ViewContexts.Add(viewContext);
+            }
         }
 
         public static void Register(object viewContext, BindingContext binding)
         {
-            Register(viewContext);
-            if (binding.Target == null && !string.IsNullOrEmpty(binding.TargetName))
+            lock (Sync)
             {
-                var context = viewContext as IViewContext;
-                binding.Target = context != null ? context.FindName(binding.TargetName) : null;
-            }
-            if (binding.Target == null || binding.Binding == null)
-                return;
-
-            List<BindingContext> list;
-            if (!Bindings.TryGetValue(viewContext, out list))
-                Bindings[viewContext] = list = new List<BindingContext>();
-            list.Add(binding);
-
-            var adapter = GetBindingAdapter(binding.Target.GetType()).Context;
-            adapter.Initialize(binding.Target);
-            adapter.Attach(binding.Target, binding);
-
-            if (binding.Binding.Mode != BindingMode.OneWayToSource)
-                UpdateTarget(binding);
-            else
-                WriteSource(binding);
-
-            var observed = binding.Binding.Source as INotifyPropertyChanged;
-            if (observed != null && binding.Binding.Mode != BindingMode.OneWayToSource && binding.Binding.Mode != BindingMode.OneTime)
-            {
-                var root = FirstSegment(binding.Binding.Path);
-                binding.SourceHandler = (sender, e) =>
+                Register(viewContext);
+                if (binding.Target == null && !string.IsNullOrEmpty(binding.TargetName))
                 {
-                    if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == root)
-                        UpdateTarget(binding);
-                };
-                binding.ObservedSource = observed;
-                observed.PropertyChanged += binding.SourceHandler;
+                    var context = viewContext as IViewContext;
+                    binding.Target = context != null ? context.FindName(binding.TargetName) : null;
+                }
+                if (binding.Target == null || binding.Binding == null)
+                    return;
+
+                List<BindingContext> list;
+                if (!Bindings.TryGetValue(viewContext, out list))
+                    Bindings[viewContext] = list = new List<BindingContext>();
+                list.Add(binding);
+
+                var adapter = GetBindingAdapter(binding.Target.GetType()).Context;
+                adapter.Initialize(binding.Target);
+                adapter.Attach(binding.Target, binding);
+
+                if (binding.Binding.Mode != BindingMode.OneWayToSource)
+                    UpdateTarget(binding);
+                else
+                    WriteSource(binding);
+
+                var observed = binding.Binding.Source as INotifyPropertyChanged;
+                if (observed != null && binding.Binding.Mode != BindingMode.OneWayToSource && binding.Binding.Mode != BindingMode.OneTime)
+                {
+                    var root = FirstSegment(binding.Binding.Path);
+                    binding.SourceHandler = (sender, e) =>
+                    {
+                        if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == root)
+                            UpdateTarget(binding);
+                    };
+                    binding.ObservedSource = observed;
+                    observed.PropertyChanged += binding.SourceHandler;
+                }
             }
         }
 
         public static void Unregister(object viewContext)
         {
-            List<BindingContext> list;
-            if (Bindings.TryGetValue(viewContext, out list))
+            lock (Sync)
             {
-                foreach (var binding in list.ToList())
-                    Unregister(viewContext, binding);
-                Bindings.Remove(viewContext);
+                List<BindingContext> list;
+                if (Bindings.TryGetValue(viewContext, out list))
+                {
+                    foreach (var binding in list.ToList())
+                        Unregister(viewContext, binding);
+                    Bindings.Remove(viewContext);
+                }
+                ViewContexts.Remove(viewContext);
             }
-            ViewContexts.Remove(viewContext);
         }
 
         public static void Unregister(object viewContext, BindingContext binding)
         {
-            if (binding.ObservedSource != null)
-                binding.ObservedSource.PropertyChanged -= binding.SourceHandler;
-            binding.ObservedSource = null;
-            if (binding.Target != null)
-                GetBindingAdapter(binding.Target.GetType()).Context.Detach(binding.Target, binding);
-            List<BindingContext> list;
-            if (Bindings.TryGetValue(viewContext, out list))
-                list.Remove(binding);
+            lock (Sync)
+            {
+                if (binding.ObservedSource != null)
+                    binding.ObservedSource.PropertyChanged -= binding.SourceHandler;
+                binding.ObservedSource = null;
+                if (binding.Target != null)
+                    GetBindingAdapter(binding.Target.GetType()).Context.Detach(binding.Target, binding);
+                List<BindingContext> list;
+                if (Bindings.TryGetValue(viewContext, out list))
+                    list.Remove(binding);
+            }
         }
 
         /// <summary>Writes the view's current value of the property to every TwoWay or OneWayToSource binding of it.</summary>
         public static void UpdateSource(object target, BindableProperty property)
         {
-            foreach (var binding in Bindings.Values.SelectMany(l => l).Where(b => b.Target == target && b.Property == property).ToList())
+            lock (Sync)
             {
-                if (binding.Binding.Mode == BindingMode.TwoWay || binding.Binding.Mode == BindingMode.OneWayToSource)
-                    WriteSource(binding);
+                foreach (var binding in Bindings.Values.SelectMany(l => l).Where(b => b.Target == target && b.Property == property).ToList())
+                {
+                    if (binding.Binding.Mode == BindingMode.TwoWay || binding.Binding.Mode == BindingMode.OneWayToSource)
+                        WriteSource(binding);
+                }
             }
         }
 
