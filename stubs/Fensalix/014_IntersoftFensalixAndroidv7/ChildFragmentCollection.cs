@@ -18,26 +18,6 @@ namespace Intersoft.Fensalix.Android.v7
             this.owner = owner;
         }
 
-        public int Count
-        {
-            get { return fragments.Count; }
-        }
-
-        public IEnumerable<int> Keys
-        {
-            get { return fragments.Keys; }
-        }
-
-        public IEnumerable<SupportFragment> Values
-        {
-            get { return fragments.Values; }
-        }
-
-        public SupportFragment this[int containerId]
-        {
-            get { return fragments[containerId]; }
-        }
-
         public bool ContainsKey(int containerId)
         {
             return fragments.ContainsKey(containerId);
@@ -48,17 +28,6 @@ namespace Intersoft.Fensalix.Android.v7
             fragments.Add(containerId, fragment);
             if (fragment != null && owner != null && owner.Activity != null)
                 owner.ChildFragmentManager.BeginTransaction().Replace(containerId, fragment).Commit();
-        }
-
-        public bool Remove(int containerId)
-        {
-            SupportFragment fragment;
-            if (!fragments.TryGetValue(containerId, out fragment))
-                return false;
-            fragments.Remove(containerId);
-            if (fragment != null && owner != null && owner.Activity != null)
-                owner.ChildFragmentManager.BeginTransaction().Remove(fragment).Commit();
-            return true;
         }
     }
 }
