@@ -24,6 +24,7 @@ namespace PointOfSale.Host
             { "express", "norroRen.Android.Infrastructure.AndroidApp, cymeTia.Android" },
             { "fnb", "norroRen.Android.Infrastructure.AndroidApp, pelleNor.Android" },
             { "reporting", "cyleTec.Android.Infrastructure.AndroidApp, cyleTec.Android" },
+            { "kitchen", "telriTix.Android.Infrastructure.AndroidApp, telriTix.Android" },
         };
 
         readonly Dictionary<int, string> idNames = new Dictionary<int, string>();

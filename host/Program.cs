@@ -20,13 +20,15 @@ namespace PointOfSale.Host
             }
 
             Device.LoadHosts(Path.Combine(AppContext.BaseDirectory, "hosts"));
-            var device = Device.Start(args[0]);
-            Console.WriteLine(device.Screen());
+            var main = new MainThread();
+            Android.App.Application.SynchronizationContext = main;
+            var device = main.Run(() => Device.Start(args[0]));
+            Console.WriteLine(main.Run(device.Screen));
 
             string line;
             while ((line = Console.ReadLine()) != null)
             {
-                string output = device.Run(line);
+                string output = main.Run(() => device.Run(line));
                 if (output == null)
                     break;
                 Console.WriteLine(output);

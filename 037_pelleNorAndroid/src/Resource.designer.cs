@@ -674,6 +674,10 @@ namespace pelleNor.Android {
 			public const int ScaleOrderDetailView = 2131492919;
 			// the home (login) screen's layout, as POS Express names it (HomeActivity is written for the build; the id is new)
 			public const int activity_main_drawer = 2131492920;
+			// the import screen's layout, as POS Express names it (ImportActivity is written for the build; the id is new)
+			public const int activity_main = 2131492921;
+			// the change-user screen's layout, as POS Express names it (ChangeUserFragment is written for the build; the id is new)
+			public const int ChangeUserView = 2131492922;
 			public const int search_date_layout = 2131492917;
 			public const int separator_label = 2131492918;
 		}

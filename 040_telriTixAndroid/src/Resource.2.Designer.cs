@@ -818,6 +818,21 @@ namespace telriTix.Android {
 			public const int sOpnameGroup = 2131427357;
 			
 			public const int timeEditText = 2131427358;
+			
+			// the login screen's views (HomeLayout), which LoginBindingProvider binds by name
+			public const int LoginButton = 2131427359;
+			
+			public const int LoginLayout = 2131427360;
+			
+			public const int PasswordTextField = 2131427361;
+			
+			public const int RegisterButton = 2131427362;
+			
+			public const int StoreLayout = 2131427363;
+			
+			public const int StoreTextField = 2131427364;
+			
+			public const int UsernameTextField = 2131427365;
 		}
 		
 		public partial class Layout {

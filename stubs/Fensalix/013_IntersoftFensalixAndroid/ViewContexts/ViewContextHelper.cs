@@ -43,7 +43,7 @@ namespace Intersoft.Fensalix.Android
                 {
                     Data = parameter != null ? parameter.Data : null,
                     NavigationMode = parameter != null ? parameter.NavigationMode : NavigationMode.New,
-                    Sender = sender as IViewModel
+                    Sender = (sender ?? global::Intersoft.Fensalix.NavigationService.TakeSender(viewModel)) as IViewModel
                 });
             }
         }

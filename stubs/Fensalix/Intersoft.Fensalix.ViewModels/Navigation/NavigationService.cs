@@ -8,11 +8,12 @@ namespace Intersoft.Fensalix
 {
     /// <summary>
     /// Navigation on behalf of one view model (its owner): Navigate resolves the target view model from
-    /// Intersoft.AppFramework.Container.Current, hands it its NavigatedParameter and asks the registered INavigationPresenter
-    /// to show it; Close closes the owner and completes the NavigateAsync that opened it.
+    /// Intersoft.AppFramework.Container.Current and asks the registered INavigationPresenter to show it (the view context
+    /// that shows it hands it its NavigatedParameter; with no presenter, Navigate does); Close closes the owner and completes the NavigateAsync that opened it.
     /// </summary>
     public class NavigationService : INavigationService
     {
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, object> Senders = new System.Runtime.CompilerServices.ConditionalWeakTable<object, object>();
         private static readonly Dictionary<object, TaskCompletionSource<NavigationResult>> PendingResults = new Dictionary<object, TaskCompletionSource<NavigationResult>>();
 
         public NavigationService(object owner)
@@ -81,13 +82,29 @@ namespace Intersoft.Fensalix
         {
             var viewModel = ResolveViewModel(target.ViewModelType);
             var navigable = viewModel as INavigable;
-            if (navigable != null)
+            var presenter = Presenter;
+            if (navigable != null && presenter != null)
+                lock (Senders)
+                    Senders.AddOrUpdate(viewModel, Owner);
+            else if (navigable != null)
                 navigable.Navigated(new NavigatedParameter(target.Parameter, Owner));
 
-            var presenter = Presenter;
             if (presenter != null)
                 presenter.Show(viewModel, target.Parameter);
             return viewModel;
+        }
+
+        /// <summary>
+        /// The view model that navigated to the given one, taken once: a shown view model is told of its navigation by the
+        /// view context that shows it (once), and this is the sender it names.
+        /// </summary>
+        public static object TakeSender(object viewModel)
+        {
+            object sender;
+            lock (Senders)
+                if (Senders.TryGetValue(viewModel, out sender))
+                    Senders.Remove(viewModel);
+            return sender;
         }
 
         /// <summary>Resolves a view model of the given type from Intersoft.AppFramework.Container.Current (built if not registered).</summary>

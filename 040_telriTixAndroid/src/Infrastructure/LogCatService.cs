@@ -1,0 +1,19 @@
+// Written for the build: the kitchen display app's logcat service (each app registers its own; 040 has none in the first commit), shortest form: Log writes to the log, Execute keeps no file.
+using Intersoft.Fensalix.Services;
+using cyleTec.Utilities;
+
+namespace telriTix.Android.Infrastructure
+{
+    public class LogCatService : MobileComponentServiceBase, ILogCatService
+    {
+        public void Log(string message)
+        {
+            global::Android.Util.Log.Info("cyleTec_Info", message);
+        }
+
+        public string Execute(LogCatParameter parameter)
+        {
+            return string.Empty;
+        }
+    }
+}
