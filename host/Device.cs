@@ -83,6 +83,13 @@ namespace PointOfSale.Host
                     case "tap":
                         if (words.Length < 2)
                             return "usage: tap VIEW";
+                        var alert = Alerts().LastOrDefault();
+                        int action = alert == null ? -1 : Array.FindIndex(alert.Actions, a => string.Equals(a, string.Join(" ", words.Skip(1)), StringComparison.OrdinalIgnoreCase));
+                        if (action >= 0)
+                        {
+                            ((MessagePresenter)Intersoft.AppFramework.Container.Current.Resolve<IMessagePresenter>()).Choose(alert, action);
+                            return Screen();
+                        }
                         var target = Find(string.Join(" ", words.Skip(1)));
                         if (target == null)
                             return "no view " + string.Join(" ", words.Skip(1));
@@ -120,7 +127,16 @@ namespace PointOfSale.Host
             text.AppendLine();
             foreach (var view in Views(activity))
                 text.AppendLine("  " + Describe(view));
+            foreach (var alert in Alerts())
+                text.AppendLine("  ! " + (string.IsNullOrEmpty(alert.Title) ? "" : alert.Title + ": ") + alert.Message + "  [" + string.Join("] [", alert.Actions) + "]");
             return text.ToString().TrimEnd();
+        }
+
+        /// <summary>The messages shown over the screen (the platform's message presenter's alerts), latest last.</summary>
+        static IList<MessagePresenter.Alert> Alerts()
+        {
+            var presenter = Intersoft.AppFramework.Container.Current.CanResolve<IMessagePresenter>() ? Intersoft.AppFramework.Container.Current.Resolve<IMessagePresenter>() as MessagePresenter : null;
+            return presenter != null ? presenter.Alerts : new List<MessagePresenter.Alert>();
         }
 
         View Find(string name)

@@ -67,6 +67,7 @@ namespace Intersoft.Fensalix.Android
                 handedParameters[key] = parameter;
             }
 
+            var below = Activity.Task.ToList();
             var context = (Context)current ?? global::Android.App.Application.Context;
             var intent = new Intent(context, activityType);
             intent.PutExtra(ViewModelKey, key);
@@ -80,8 +81,8 @@ namespace Intersoft.Fensalix.Android
             else
                 context.StartActivity(intent);
 
-            // A launcher (StartActivity) leaves no history; a new root replaces the screens below it.
-            foreach (var activity in Activity.Task.ToList())
+            // A launcher (StartActivity) leaves no history; a new root replaces the screens below it (not those it opened).
+            foreach (var activity in below)
             {
                 if (activity.GetType() == activityType && activity == Activity.Current)
                     continue;

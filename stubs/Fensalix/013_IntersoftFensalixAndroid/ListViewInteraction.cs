@@ -31,7 +31,7 @@ namespace Intersoft.Fensalix.Android
         TouchSelectHighlightClear = Default,
         Edit = Default,
         Swipe = Default,
-        Scrolling = Default,
+        Scrolling = OnlyWithTarget,
         Customizable = Default,
         Manual = Default,
         Navigation = OnlyWithTarget,

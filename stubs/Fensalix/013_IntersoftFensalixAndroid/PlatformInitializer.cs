@@ -36,6 +36,9 @@ namespace Intersoft.Fensalix.Android
             var localStorage = new Intersoft.Fensalix.Mobile.LocalStorageService();
             ServiceProvider.AddService<Intersoft.Fensalix.Mobile.ILocalStorageService>(localStorage);
             ServiceProvider.AddService<IMobileService>(new MobileService(reachability, localStorage));
+            var messages = new MessagePresenter();
+            Intersoft.AppFramework.Container.Current.RegisterInstance<IMessagePresenter>(messages);
+            Intersoft.AppFramework.Container.Current.RegisterInstance<IActionPresenter>(messages);
         }
 
         /// <summary>Runs the app's IApplicationInitializer: through the AndroidApplication's start when there is one.</summary>

@@ -47,6 +47,7 @@ namespace Android.App {
 			activity.OnPostCreate (null);
 			activity.IsResumed = true;
 			activity.OnResume ();
+			activity.OnPostResume ();
 		}
 
 		Activity caller;
@@ -179,6 +180,7 @@ namespace Android.App {
 				below.OnStart ();
 				below.IsResumed = true;
 				below.OnResume ();
+				below.OnPostResume ();
 			}
 		}
 

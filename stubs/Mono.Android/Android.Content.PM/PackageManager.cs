@@ -1,4 +1,4 @@
-// Stand-in for the Android host's android.content.pm.PackageManager (Mono.Android): no packages installed, no features.
+// Stand-in for the Android host's android.content.pm.PackageManager (Mono.Android): the app's own package only, no features.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -15,8 +15,11 @@ namespace Android.Content.PM {
 
 		public virtual IList<ResolveInfo> QueryIntentActivities (Intent intent, PackageInfoFlags flags) { return new List<ResolveInfo> (); }
 
+		/// <summary>The app's own package (the host's one app, version 1.0); no other package is installed.</summary>
 		public virtual PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags)
 		{
+			if (packageName == Android.App.Application.Context.PackageName)
+				return new PackageInfo { PackageName = packageName, VersionName = "1.0", VersionCode = 1 };
 			throw new NameNotFoundException ();
 		}
 

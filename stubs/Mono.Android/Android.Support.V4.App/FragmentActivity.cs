@@ -18,5 +18,10 @@ namespace Android.Support.V4.App {
 		public virtual Java.Lang.Object OnRetainCustomNonConfigurationInstance () { return null; }
 
 		public virtual void SupportInvalidateOptionsMenu () { InvalidateOptionsMenu (); }
+
+		// The added fragments pause and resume with the activity (those resumed when added stay as they are).
+		protected override void OnPause () { base.OnPause (); foreach (var fragment in SupportFragmentManager.Fragments) if (fragment.IsResumed) { fragment.OnPause (); fragment.IsResumed = false; } }
+
+		protected override void OnPostResume () { base.OnPostResume (); foreach (var fragment in SupportFragmentManager.Fragments) if (fragment.IsAdded && !fragment.IsResumed) { fragment.OnResume (); fragment.IsResumed = true; } }
 	}
 }

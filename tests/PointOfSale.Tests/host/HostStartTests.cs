@@ -36,6 +36,7 @@ namespace PointOfSale.Tests
         [InlineData("express", "== HomeActivity")]
         [InlineData("fnb", "== HomeActivity")]
         [InlineData("reporting", "== HomeActivityTablet")]
+        [InlineData("kitchen", "== HomeActivity")]
         public void AppStartsToItsLoginScreen(string app, string firstScreen)
         {
             string screen = Run(app, "quit\n");
@@ -46,8 +47,10 @@ namespace PointOfSale.Tests
         }
 
         // The seed's login through typed commands: the cloud stand-in answers on the port host/hosts names.
-        [Fact]
-        public void ReportingLogsInWithTheSeedToItsMainScreen()
+        [Theory]
+        [InlineData("reporting", "== MainDrawerActivityTablet")]
+        [InlineData("kitchen", "== MainDrawerActivity")]
+        public void AppLogsInWithTheSeedToItsMainScreen(string app, string mainScreen)
         {
             var cloud = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, "CloudServer.dll") + "\" --urls http://127.0.0.1:5080 --data \""
                 + Directory.CreateTempSubdirectory("cloud-data-").FullName + "\"")
@@ -62,9 +65,9 @@ namespace PointOfSale.Tests
                     while (!server.StandardOutput.ReadLine().Contains("Now listening"))
                     {
                     }
-                    string screens = Run("reporting", "type UsernameTextField owner@demo.example\ntype PasswordTextField demo1234\ntap LoginButton\n", "show\nquit\n", 20);
+                    string screens = Run(app, "type UsernameTextField owner@demo.example\ntype PasswordTextField demo1234\ntap LoginButton\n", "show\nquit\n", 20);
 
-                    Assert.Contains("== MainDrawerActivityTablet", screens.Substring(screens.LastIndexOf("== ")));
+                    Assert.Equal(mainScreen, screens.Substring(screens.LastIndexOf("== ")).Split('\n')[0].Trim());
                 }
                 finally
                 {

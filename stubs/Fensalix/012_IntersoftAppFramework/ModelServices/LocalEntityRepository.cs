@@ -86,7 +86,53 @@ namespace Intersoft.AppFramework.ModelServices
             QueryDescriptor descriptor = selectParameter != null ? selectParameter.QueryDescriptor : null;
             List<T> items = (descriptor != null ? source.AsQueryable().Parse(descriptor) : source.AsQueryable()).ToList();
             items = FinalizeEntities(items.Cast<IEntity>()).OfType<T>().ToList();
+            if (descriptor != null && descriptor.Includes != null)
+                foreach (string include in descriptor.Includes)
+                    await IncludeAsync(items.Cast<IEntity>().ToList(), include.Split('.'), 0);
             return new SelectResult<T>(items);
+        }
+
+        /// <summary>
+        /// Fills a navigation property named by an include path ("Order.Outlet") of the loaded entities: the local store keeps
+        /// related entities in their own tables, and the relation's keys match them to their owners.
+        /// </summary>
+        private async Task IncludeAsync(List<IEntity> entities, string[] path, int depth)
+        {
+            if (entities.Count == 0 || depth >= path.Length)
+                return;
+            Type type = entities[0].GetType();
+            EntityMetadata metadata = EntityMetadataStore.GetEntityMetadata(type);
+            NavigationEntityProperty property = metadata == null ? null : metadata.NavigationProperties.FirstOrDefault(p => p.Name == path[depth]);
+            EntityRelation relation = null;
+            Dictionary<NavigationEntityProperty, EntityRelation> relations;
+            bool principal = property != null && EntityMetadataStore.Instance.PrincipalNavigationRelationMap.TryGetValue(type, out relations) && relations.TryGetValue(property, out relation);
+            if (!principal && property != null && EntityMetadataStore.Instance.DependentNavigationRelationMap.TryGetValue(type, out relations))
+                relations.TryGetValue(property, out relation);
+            if (relation == null)
+                return;
+
+            Type relatedType = principal ? relation.DependentType : relation.PrincipalType;
+            var read = (Task)typeof(ILocalDataRepository).GetMethod("GetLocalEntitiesAsync").MakeGenericMethod(relatedType).Invoke(LocalDataRepository, null);
+            await read;
+            var related = FinalizeEntities(((System.Collections.IEnumerable)read.GetType().GetProperty("Result").GetValue(read)).Cast<IEntity>()).ToList();
+            DataEntityProperty[] ownKeys = principal ? relation.PrincipalKeyProperties : relation.DependentKeyProperties;
+            DataEntityProperty[] relatedKeys = principal ? relation.DependentKeyProperties : relation.PrincipalKeyProperties;
+
+            var reached = new List<IEntity>();
+            foreach (IEntity entity in entities)
+            {
+                var matches = related.Where(r => ownKeys.Select((k, i) => Equals(entity.GetValue(k), r.GetValue(relatedKeys[i]))).All(b => b)).ToList();
+                var list = property.IsScalar ? null : entity.GetValue(property) as System.Collections.IList;
+                if (list != null)
+                {
+                    foreach (IEntity match in matches.Where(m => !list.Contains(m)))
+                        list.Add(match);
+                }
+                else if (property.IsScalar && matches.Count > 0)
+                    entity.SetValue(property, matches[0]);
+                reached.AddRange(matches);
+            }
+            await IncludeAsync(reached.Distinct().ToList(), path, depth + 1);
         }
 
         /// <summary>Gives the loaded entities to the entity container (its instances win for entities it already holds).</summary>
