@@ -134,6 +134,7 @@ namespace Intersoft.Fensalix.Android.v7
 
             AndroidUtility.SetLastActivity(this);
             InitializeViewModel();
+            ViewContext.Context = this; // the view may navigate to its content at once (DialogActivity)
             InitializeView();
             Initialize();
             ViewContextHelper.Attach(ViewContext, this, ViewModelObject, NavigationTarget, null);
@@ -160,7 +161,7 @@ namespace Intersoft.Fensalix.Android.v7
             if (viewModelType == null || ViewModelObject == null)
                 return;
             var target = NavigationTarget ?? new NavigationTarget(viewModelType);
-            ViewContext.Navigate(ViewModelObject as INavigable, target, new NavigationOptions { ViewModel = ViewModelObject, FragmentContainerId = FragmentContainerId }, null);
+            ViewContext.Navigate(ViewModelObject as INavigable, target, new NavigationOptions { ViewModel = ViewModelObject, DirectlySetViewModel = true, FragmentContainerId = FragmentContainerId }, null);
         }
 
         /// <summary>Called once the view, the view model and the bindings are in place.</summary>

@@ -41,13 +41,14 @@ namespace Android.App {
 			lock (task)
 				task.Add (activity);
 			activity.OnCreate (null);
-			if (activity.IsFinishing)
+			if (activity.IsFinishing || Current != activity) // finished, or covered by a screen it opened at once
 				return;
 			activity.OnStart ();
 			activity.OnPostCreate (null);
 			activity.IsResumed = true;
 			activity.OnResume ();
-			activity.OnPostResume ();
+			if (activity.IsResumed)
+				activity.OnPostResume ();
 		}
 
 		Activity caller;
@@ -180,7 +181,8 @@ namespace Android.App {
 				below.OnStart ();
 				below.IsResumed = true;
 				below.OnResume ();
-				below.OnPostResume ();
+				if (below.IsResumed)
+					below.OnPostResume ();
 			}
 		}
 

@@ -87,8 +87,10 @@ namespace Android.Support.V4.App {
 				OnViewCreated (View, null);
 			OnActivityCreated (null);
 			OnStart ();
-			OnResume ();
-			IsResumed = true;
+			if (activity == null || activity.IsResumed) { // else it resumes with the activity
+				IsResumed = true;
+				OnResume ();
+			}
 		}
 
 		/// <summary>Runs the lifecycle down to detached, as the fragment manager does when the fragment is removed or replaced.</summary>

@@ -83,12 +83,13 @@ namespace Intersoft.AppFramework.ModelServices
             else
                 source = await LocalDataRepository.GetLocalEntitiesAsync<T>();
 
+            // The includes are filled first: the filters may read through them (ProductHeader.VisiblePos).
             QueryDescriptor descriptor = selectParameter != null ? selectParameter.QueryDescriptor : null;
-            List<T> items = (descriptor != null ? source.AsQueryable().Parse(descriptor) : source.AsQueryable()).ToList();
-            items = FinalizeEntities(items.Cast<IEntity>()).OfType<T>().ToList();
+            List<T> all = FinalizeEntities(source.Cast<IEntity>()).OfType<T>().ToList();
             if (descriptor != null && descriptor.Includes != null)
                 foreach (string include in descriptor.Includes)
-                    await IncludeAsync(items.Cast<IEntity>().ToList(), include.Split('.'), 0);
+                    await IncludeAsync(all.Cast<IEntity>().ToList(), include.Split('.'), 0);
+            List<T> items = (descriptor != null ? all.AsQueryable().Parse(descriptor) : all.AsQueryable()).ToList();
             return new SelectResult<T>(items);
         }
 
@@ -118,10 +119,12 @@ namespace Intersoft.AppFramework.ModelServices
             DataEntityProperty[] ownKeys = principal ? relation.PrincipalKeyProperties : relation.DependentKeyProperties;
             DataEntityProperty[] relatedKeys = principal ? relation.DependentKeyProperties : relation.PrincipalKeyProperties;
 
+            Func<IEntity, DataEntityProperty[], string> keyOf = (e, keys) => string.Join(",", keys.Select(k => Convert.ToString(e.GetValue(k))));
+            ILookup<string, IEntity> byKey = related.ToLookup(r => keyOf(r, relatedKeys));
             var reached = new List<IEntity>();
             foreach (IEntity entity in entities)
             {
-                var matches = related.Where(r => ownKeys.Select((k, i) => Equals(entity.GetValue(k), r.GetValue(relatedKeys[i]))).All(b => b)).ToList();
+                var matches = byKey[keyOf(entity, ownKeys)].ToList();
                 var list = property.IsScalar ? null : entity.GetValue(property) as System.Collections.IList;
                 if (list != null)
                 {
