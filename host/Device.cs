@@ -145,7 +145,7 @@ namespace PointOfSale.Host
             if (activity == null)
                 return null;
             var views = Views(activity).Where(v => v.Visibility == ViewStates.Visible).ToList();
-            return views.FirstOrDefault(v => IdName(v.Id) == name)
+            return views.FirstOrDefault(v => Name(activity, v) == name)
                 ?? views.FirstOrDefault(v => v is TextView && string.Equals(((TextView)v).Text, name, StringComparison.OrdinalIgnoreCase))
                 ?? views.FirstOrDefault(v => string.Equals(RowText(v), name, StringComparison.OrdinalIgnoreCase));
         }
@@ -178,7 +178,7 @@ namespace PointOfSale.Host
 
         string Describe(View view)
         {
-            var text = new StringBuilder(IdName(view.Id) ?? "-").Append(" (").Append(view.GetType().Name).Append(')');
+            var text = new StringBuilder(Name(Activity.Current, view) ?? "-").Append(" (").Append(view.GetType().Name).Append(')');
             var compound = view as CompoundButton;
             if (compound != null)
                 text.Append(compound.Checked ? " [x]" : " [ ]");
@@ -202,6 +202,17 @@ namespace PointOfSale.Host
                 return null;
             var name = holder.Item.GetType().GetProperty("FullName") ?? holder.Item.GetType().GetProperty("Name");
             return Convert.ToString(name != null ? name.GetValue(holder.Item) : holder.Item);
+        }
+
+        /// <summary>
+        /// A view's name: the activity's property that holds it (a framework screen such as DialogActivity keeps its buttons
+        /// so; its ids are not the app's), else the name of its id.
+        /// </summary>
+        string Name(Activity activity, View view)
+        {
+            var holder = activity == null ? null : activity.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .FirstOrDefault(p => typeof(View).IsAssignableFrom(p.PropertyType) && p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetValue(activity) == view);
+            return holder != null ? holder.Name : IdName(view.Id);
         }
 
         string IdName(int id)

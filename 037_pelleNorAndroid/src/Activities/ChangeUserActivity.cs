@@ -11,7 +11,7 @@ using cyleTec.ViewModels;
 namespace pelleNor.Android.Activities
 {
     /// <summary>
-    /// The POS F&amp;B user picker; Back does nothing until a user is chosen, nor when it was opened as the lock screen.
+    /// The POS F&amp;B user picker: its ChangeUserFragment shows the users; it keeps the screen on.
     /// </summary>
     [Activity(ScreenOrientation = ScreenOrientation.SensorLandscape)]
     [RegisterNavigation(DeviceKind.Tablet)]
@@ -23,12 +23,6 @@ namespace pelleNor.Android.Activities
 
         public ChangeUserActivity(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
         {
-        }
-
-        public override void OnBackPressed()
-        {
-            if (ViewModel.CurrentUser != null && !ViewModel.IsFromLockScreen)
-                base.OnBackPressed();
         }
 
         protected override void OnCreate(global::Android.OS.Bundle bundle)

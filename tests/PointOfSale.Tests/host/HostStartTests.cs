@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using Xunit;
@@ -9,7 +10,7 @@ namespace PointOfSale.Tests
     {
         // The host runs in its own process, as `dotnet run --project host` does: the app's start fills process-wide state.
         // Its local data goes to a folder of its own; later commands wait until the earlier ones have run in the background.
-        static string Run(string app, string commands, string laterCommands = "", int secondsBetween = 0)
+        static string Run(string app, params (string Commands, int SecondsAfter)[] steps)
         {
             var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, "PointOfSale.Host.dll") + "\" " + app)
             {
@@ -20,10 +21,12 @@ namespace PointOfSale.Tests
             start.Environment["XDG_DATA_HOME"] = Directory.CreateTempSubdirectory("host-data-").FullName;
             using (var process = Process.Start(start))
             {
-                process.StandardInput.Write(commands);
-                process.StandardInput.Flush();
-                System.Threading.Thread.Sleep(secondsBetween * 1000);
-                process.StandardInput.Write(laterCommands);
+                foreach (var step in steps)
+                {
+                    process.StandardInput.Write(step.Commands);
+                    process.StandardInput.Flush();
+                    System.Threading.Thread.Sleep(step.SecondsAfter * 1000);
+                }
                 process.StandardInput.Close();
                 string output = process.StandardOutput.ReadToEnd();
                 process.WaitForExit(60000);
@@ -39,18 +42,20 @@ namespace PointOfSale.Tests
         [InlineData("kitchen", "== HomeActivity")]
         public void AppStartsToItsLoginScreen(string app, string firstScreen)
         {
-            string screen = Run(app, "quit\n");
+            string screen = Run(app, ("quit\n", 0));
 
             Assert.StartsWith(firstScreen, screen);
             Assert.Contains("LoginButton", screen);
             Assert.Contains("UsernameTextField", screen);
         }
 
-        // The seed's login through typed commands: the cloud stand-in answers on the port host/hosts names.
+        // The seed's login through typed commands: the cloud stand-in answers on the port host/hosts names. The POS apps
+        // then ask who sells: the seed's user is picked and the picker closed.
         [Theory]
-        [InlineData("reporting", "== MainDrawerActivityTablet")]
-        [InlineData("kitchen", "== MainDrawerActivity")]
-        public void AppLogsInWithTheSeedToItsMainScreen(string app, string mainScreen)
+        [InlineData("reporting", "", "== MainDrawerActivityTablet")]
+        [InlineData("kitchen", "", "== MainDrawerActivity")]
+        [InlineData("fnb", "tap Demo Owner|tap CloseButton", "== MainDrawerActivity")]
+        public void AppLogsInWithTheSeedToItsMainScreen(string app, string picks, string mainScreen)
         {
             var cloud = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, "CloudServer.dll") + "\" --urls http://127.0.0.1:5080 --data \""
                 + Directory.CreateTempSubdirectory("cloud-data-").FullName + "\"")
@@ -65,7 +70,11 @@ namespace PointOfSale.Tests
                     while (!server.StandardOutput.ReadLine().Contains("Now listening"))
                     {
                     }
-                    string screens = Run(app, "type UsernameTextField owner@demo.example\ntype PasswordTextField demo1234\ntap LoginButton\n", "show\nquit\n", 20);
+                    var steps = new List<(string, int)> { ("type UsernameTextField owner@demo.example\ntype PasswordTextField demo1234\ntap LoginButton\n", 20) };
+                    foreach (string pick in picks.Split('|', StringSplitOptions.RemoveEmptyEntries))
+                        steps.Add((pick + "\n", 5));
+                    steps.Add(("show\nquit\n", 0));
+                    string screens = Run(app, steps.ToArray());
 
                     Assert.Equal(mainScreen, screens.Substring(screens.LastIndexOf("== ")).Split('\n')[0].Trim());
                 }
