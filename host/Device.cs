@@ -200,7 +200,8 @@ namespace PointOfSale.Host
             var holder = list == null ? null : list.FindContainingViewHolder(view) as Intersoft.Fensalix.Android.v7.RecyclerViewHolder;
             if (holder == null || holder.Item == null)
                 return null;
-            var name = holder.Item.GetType().GetProperty("FullName") ?? holder.Item.GetType().GetProperty("Name");
+            var name = holder.Item.GetType().GetProperty("FullName") ?? holder.Item.GetType().GetProperty("Name")
+                ?? holder.Item.GetType().GetProperties().FirstOrDefault(p => p.PropertyType == typeof(string) && p.Name.Contains("Name") && p.GetIndexParameters().Length == 0);
             return Convert.ToString(name != null ? name.GetValue(holder.Item) : holder.Item);
         }
 

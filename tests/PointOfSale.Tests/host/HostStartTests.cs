@@ -50,11 +50,12 @@ namespace PointOfSale.Tests
         }
 
         // The seed's login through typed commands: the cloud stand-in answers on the port host/hosts names. The POS apps
-        // then ask who sells: the seed's user is picked and the picker closed.
+        // then ask who sells: the seed's user is picked and the picker closed (POS Express then shows what is new: skipped).
         [Theory]
         [InlineData("reporting", "", "== MainDrawerActivityTablet")]
         [InlineData("kitchen", "", "== MainDrawerActivity")]
         [InlineData("fnb", "tap Demo Owner|tap CloseButton", "== MainDrawerActivity")]
+        [InlineData("express", "tap Demo Owner|tap CloseButton|tap Skip|tap Yes", "== MainDrawerActivity")]
         public void AppLogsInWithTheSeedToItsMainScreen(string app, string picks, string mainScreen)
         {
             var cloud = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, "CloudServer.dll") + "\" --urls http://127.0.0.1:5080 --data \""
