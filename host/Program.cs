@@ -2,7 +2,7 @@
 // AndroidApp, runs the framework's start through it to the launcher activity and the first screen, prints that
 // screen, and reads typed commands that stand for the touchscreen.
 //
-//   dotnet run --project host -- express|fnb|reporting
+//   dotnet run --project host -- express|fnb|reporting|kitchen
 //   commands: show | tap VIEW | type VIEW TEXT | back | quit      (VIEW: a view's id name, a button's text, or a list row's item)
 using System;
 using System.IO;
@@ -21,7 +21,6 @@ namespace PointOfSale.Host
 
             Device.LoadHosts(Path.Combine(AppContext.BaseDirectory, "hosts"));
             var main = new MainThread();
-            Android.App.Application.SynchronizationContext = main;
             var device = main.Run(() => Device.Start(args[0]));
             Console.WriteLine(main.Run(device.Screen));
 

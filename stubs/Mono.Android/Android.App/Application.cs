@@ -16,8 +16,5 @@ namespace Android.App {
 		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { current = this; }
 
 		public virtual void OnCreate () { }
-
-		// The main (UI) thread's context: the host program sets it; null runs UI work on the calling thread.
-		public static System.Threading.SynchronizationContext SynchronizationContext { get; set; }
 	}
 }
