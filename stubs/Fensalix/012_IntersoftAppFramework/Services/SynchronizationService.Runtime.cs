@@ -469,7 +469,7 @@ namespace Intersoft.AppFramework.Services
             {
                 IEntity[] fetched = (result.FetchedEntities ?? new List<object>()).OfType<IEntity>().ToArray();
                 if (fetched.Length > 0 && EntityContainer != null)
-                    EntityContainer.AttachEntities(fetched);
+                    EntityContainer.AttachEntities(fetched, Intersoft.Fensalix.Data.EntityConflictResolution.Replace);
             }
             catch (Exception ex)
             {
