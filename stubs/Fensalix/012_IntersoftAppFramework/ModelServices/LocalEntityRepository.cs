@@ -97,7 +97,7 @@ namespace Intersoft.AppFramework.ModelServices
         /// Fills a navigation property named by an include path ("Order.Outlet") of the loaded entities: the local store keeps
         /// related entities in their own tables, and the relation's keys match them to their owners.
         /// </summary>
-        private async Task IncludeAsync(List<IEntity> entities, string[] path, int depth)
+        protected async Task IncludeAsync(List<IEntity> entities, string[] path, int depth)
         {
             if (entities.Count == 0 || depth >= path.Length)
                 return;
@@ -158,13 +158,17 @@ namespace Intersoft.AppFramework.ModelServices
         {
         }
 
-        /// <summary>The stored entity whose (first) key equals key, or null.</summary>
-        /// <summary>The stored entity with that key; the local store keeps related entities in their own tables, so includes add nothing.</summary>
-        public virtual Task<T> GetSingleAsync(TKey key, params string[] includes)
+        /// <summary>The stored entity with that key, its includes ("UserLogin", "OrderDetails.Product") filled, or null.</summary>
+        public virtual async Task<T> GetSingleAsync(TKey key, params string[] includes)
         {
-            return GetSingleAsync(key);
+            T entity = await GetSingleAsync(key);
+            if (entity != null && includes != null)
+                foreach (string include in includes)
+                    await IncludeAsync(new List<IEntity> { entity }, include.Split('.'), 0);
+            return entity;
         }
 
+        /// <summary>The stored entity whose (first) key equals key, or null.</summary>
         public virtual async Task<T> GetSingleAsync(TKey key)
         {
             ISelectResult<T> all = await GetAllAsync();
