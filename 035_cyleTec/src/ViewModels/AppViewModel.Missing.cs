@@ -135,8 +135,11 @@ namespace cyleTec.ViewModels
             get { return _upcomingListVisible; }
             set
             {
-                _upcomingListVisible = value;
-                OnPropertyChanged("UpcomingListVisible");
+                if (_upcomingListVisible != value)
+                {
+                    _upcomingListVisible = value;
+                    OnPropertyChanged("UpcomingListVisible");
+                }
             }
         }
 
@@ -145,8 +148,11 @@ namespace cyleTec.ViewModels
             get { return _tableLayoutVisible; }
             set
             {
-                _tableLayoutVisible = value;
-                OnPropertyChanged("TableLayoutVisible");
+                if (_tableLayoutVisible != value)
+                {
+                    _tableLayoutVisible = value;
+                    OnPropertyChanged("TableLayoutVisible");
+                }
             }
         }
 
@@ -155,8 +161,11 @@ namespace cyleTec.ViewModels
             get { return _seatedListVisible; }
             set
             {
-                _seatedListVisible = value;
-                OnPropertyChanged("SeatedListVisible");
+                if (_seatedListVisible != value)
+                {
+                    _seatedListVisible = value;
+                    OnPropertyChanged("SeatedListVisible");
+                }
             }
         }
 
@@ -165,8 +174,11 @@ namespace cyleTec.ViewModels
             get { return _productListVisible; }
             set
             {
-                _productListVisible = value;
-                OnPropertyChanged("ProductListVisible");
+                if (_productListVisible != value)
+                {
+                    _productListVisible = value;
+                    OnPropertyChanged("ProductListVisible");
+                }
             }
         }
 
