@@ -498,9 +498,11 @@ namespace cyleTec.ViewModels
             }
 
             OrderViewModel.TotalPayed = totalPayed;
+            this.OrderViewModel.Change = this.OrderViewModel.TotalPayed - this.OrderViewModel.TotalPrice;
+            this.OrderViewModel.Remaining = this.OrderViewModel.TotalPrice - this.OrderViewModel.TotalPayed;
 
-            // A single item carrying TadaDataModel forces Change to zero. Any other mix of items
-            // leaves Change untouched here.
+            // The change and the remaining amount follow the payments (as Navigated computes them);
+            // a single item carrying TadaDataModel forces Change to zero.
             if (Items.Count() == 1 && Items.FirstOrDefault().TadaDataModel != null)
             {
                 this.OrderViewModel.Change = 0;
