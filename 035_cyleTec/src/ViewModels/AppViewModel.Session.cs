@@ -1634,6 +1634,53 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
+        /// The sale's payments not stored yet (no TransactionId; a payment made earlier on the order carries
+        /// its transaction's id, OrderViewModel.ViewOrder) become the order's transactions, queued with it.
+        /// The first new cash payment is kept less the change given, as CheckNewCashFromMakePayment counts it.
+        /// </summary>
+        private void AddTransactions(OrderData orderData)
+        {
+            if (orderData.TransactionItems == null)
+                return;
+            var order = orderData.Order;
+            var change = orderData.Change;
+            foreach (var payment in orderData.TransactionItems.Where(o => o.TransactionId == Guid.Empty && o.PaymentType != null).ToList())
+            {
+                var transaction = new Transaction();
+                transaction.TransactionId = Guid.NewGuid();
+                transaction.OrderId = order.OrderId;
+                transaction.OutletId = order.OutletId;
+                transaction.RegisterId = order.RegisterId;
+                if (order.CashierId.HasValue)
+                    transaction.UserId = order.CashierId.Value;
+                transaction.Channel = order.Channel;
+                transaction.Type = "sale";
+                transaction.Status = payment.IsPending ? "pending" : "success";
+                transaction.Gateway = payment.PaymentType.Gateway;
+                transaction.PaymentTypeId = payment.PaymentType.PaymentTypeId;
+                transaction.Message = payment.CustomPaymentInput ?? payment.PaymentType.Name;
+                transaction.AuthorizationCode = payment.AuthorizationCode;
+                transaction.Currency = order.Currency;
+                transaction.Amount = payment.PaymentAmount;
+                if (transaction.Gateway == "cash" && change > 0)
+                {
+                    transaction.Amount -= change;
+                    change = 0;
+                }
+                if (payment.CyleTecPayInfo != null)
+                    transaction.PaymentInfo = SimpleJson.SerializeObject(payment.CyleTecPayInfo);
+                else if (payment.PaymentDataModel != null)
+                    transaction.PaymentInfo = SimpleJson.SerializeObject(payment.PaymentDataModel);
+                transaction.CreatedBy = ActiveUser != null ? ActiveUser.UserName : null;
+                transaction.CreatedDate = DateTime.Now;
+                transaction.ModifiedBy = transaction.CreatedBy;
+                transaction.ModifiedDate = DateTime.Now;
+                order.Transactions.Add(transaction);
+                AddScope(transaction);
+            }
+        }
+
+        /// <summary>
         /// Saves a finished sale: SaveOrder updates the order and queues its entities, which are then saved
         /// locally and sent to the cloud as an order DTO (kept in a pending file when the cloud can't take it).
         /// A payment made on an order already saved (FromMakePayment) needs the cloud: false when it is not reached.
@@ -1642,6 +1689,7 @@ namespace cyleTec.ViewModels
         {
             _entitiesInScope = new List<IEntity>();
             await SaveOrder(orderData, markAsPartial);
+            AddTransactions(orderData);
             var entities = _entitiesInScope.ToList();
             _entitiesInScope = new List<IEntity>();
 

@@ -657,13 +657,11 @@ namespace cyleTec.ViewModels
             DontUpdateCalculationWhenCollectionChanged = true;
             try
             {
-                // Like the other lines put in the cart (SplitItem, accept payment), the line joins the
-                // order here and is stored when the order is saved.
+                // The line joined the order's lines when its Order was set, and each child joined its
+                // parent's through OrderDetail1 (ToOrderDetail); they are stored when the order is saved.
                 AddNewCart(orderDetail, true);
-                Order.OrderDetails.Add(orderDetail);
                 foreach (var child in children)
                 {
-                    orderDetail.OrderDetails1.Add(child);
                     Items.Add(child);
                     Order.OrderDetails.Add(child);
                 }
