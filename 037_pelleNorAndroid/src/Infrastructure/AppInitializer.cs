@@ -85,6 +85,7 @@ namespace pelleNor.Android.Infrastructure
             AndroidApplication.PreserveAssembly(typeof(Intersoft.Fensalix.Services.Payment.Android.ServiceInitializer).Assembly);
             AndroidApplication.PreserveAssembly(typeof(Intersoft.Fensalix.Logging.Android.ServiceInitializer).Assembly);
             AndroidApplication.PreserveAssembly(typeof(Intersoft.Fensalix.Services.Connectivity.Peripheral.NanoHttpd.Android.ServiceInitializer).Assembly);
+            AndroidApplication.PreserveAssembly(typeof(cymeTia.Android.Resource).Assembly);
             
             BindingManager.AddBindingAdapter<ProductDetailsView, ProductDetailsViewBindingAdapter>();
             BindingManager.AddBindingAdapter<ScaleOrderDetailView, ScaleOrderDetailViewBindingAdapter>();

@@ -66,7 +66,8 @@ namespace Intersoft.Fensalix.Android
 
         /// <summary>
         /// The view context whose view-model type is the target's, leaving out those that derive from an excluded type;
-        /// among several, the one registered (RegisterNavigation) for this device kind, then one registered for none.
+        /// the app's own before those of an assembly it keeps; among several, the one registered (RegisterNavigation) for
+        /// this device kind, then one registered for none.
         /// </summary>
         public static Type FindViewContextType(NavigationTarget navigationTarget, Type[] excludedTypes, bool ignoreDeviceKind)
         {
@@ -77,6 +78,9 @@ namespace Intersoft.Fensalix.Android
                 .Where(t => GetViewModelType(t) == navigationTarget.Type)
                 .Where(t => excludedTypes == null || !excludedTypes.Any(x => x != null && x.IsAssignableFrom(t)))
                 .ToList();
+            var app = AndroidApplication.Current;
+            if (app != null && candidates.Any(t => t.Assembly == app.GetType().Assembly))
+                candidates = candidates.Where(t => t.Assembly == app.GetType().Assembly).ToList();
 
             if (candidates.Count <= 1 || ignoreDeviceKind)
                 return candidates.FirstOrDefault();
