@@ -137,7 +137,8 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.NanoHttpd.Android
 			// reach back.
 			socketRequest.Sender = GetIpAddress();
 			var request = new RestRequest(HttpMethod.POST) { RequestFormat = RequestDataFormat.Json };
-			request.AddBody(socketRequest);
+			// The payload is sent with its type's name ("$type"), which the peer's TypeResolver reads.
+			request.AddParameter("application/json", Newtonsoft.Json.JsonConvert.SerializeObject(socketRequest, NanoHttpdSocketService.TypedJson), RequestParameterType.RequestBody);
 
 			try
 			{

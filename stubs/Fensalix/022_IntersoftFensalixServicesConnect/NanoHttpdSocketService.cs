@@ -22,6 +22,13 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.NanoHttpd.Android
     {
         private readonly Dictionary<int, HttpListener> servers = new Dictionary<int, HttpListener>();
 
+        /// <summary>How requests and responses are written: an untyped payload carries its type's name ("$type"), which the reading TypeResolver picks.</summary>
+        internal static readonly JsonSerializerSettings TypedJson = new JsonSerializerSettings
+        {
+            TypeNameHandling = TypeNameHandling.Auto,
+            ReferenceLoopHandling = ReferenceLoopHandling.Ignore
+        };
+
         /// <summary>Picks the concrete types of the objects in requests and responses.</summary>
         public EntityTypeResolver TypeResolver { get; set; }
 
@@ -52,6 +59,8 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.NanoHttpd.Android
                 if (!servers.ContainsKey(port))
                 {
                     var listener = new HttpListener();
+                    // A device pairs with this one by its address (127.0.0.1 on this machine) or by name.
+                    listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
                     listener.Prefixes.Add(string.Format("http://localhost:{0}/", port));
                     try
                     {
@@ -159,7 +168,7 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.NanoHttpd.Android
 
             try
             {
-                byte[] bytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(response));
+                byte[] bytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(response, TypedJson));
                 context.Response.ContentType = "application/json";
                 context.Response.ContentLength64 = bytes.Length;
                 await context.Response.OutputStream.WriteAsync(bytes, 0, bytes.Length);

@@ -3,6 +3,7 @@ using Intersoft.Fensalix;
 using Intersoft.Fensalix.Services.Connectivity;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral.NanoHttpd.Android;
+using cyleTec.ViewModels;
 using Xunit;
 
 namespace PointOfSale.Tests
@@ -51,6 +52,28 @@ namespace PointOfSale.Tests
                 EventAggregator.Default.Unsubscribe<PeripheralConnectingEvent, PeripheralConnectingEventArgs>(onConnecting);
                 EventAggregator.Default.Unsubscribe<PeripheralConnectedEvent, PeripheralConnectedEventArgs>(onConnected);
                 EventAggregator.Default.Unsubscribe<PeripheralDisconnectedEvent, PeripheralDisconnectedEventArgs>(onDisconnected);
+            }
+        }
+    
+
+        // A POS sends its kitchen display an order at 127.0.0.1: the payload reaches the server's handler as the type it
+        // was sent as, and the handler's typed answer comes back.
+        [Fact]
+        public async System.Threading.Tasks.Task ARequestToAServerAtTheLoopbackAddressReachesItsHandlerTypedAndItsAnswerComesBackTyped()
+        {
+            var service = new NanoHttpdSocketService { TypeResolver = new Intersoft.Fensalix.RestClient.EntityTypeResolver() };
+            ServiceProvider.AddService<ISocketService>(service);
+            await service.StartAsync(56899, request => new SendOrderResponse { ErrorMessage = ((SendOrderResponse)request.Data).ErrorMessage + " taken" });
+            try
+            {
+                var kitchen = new PeripheralDevice("Kitchen display", "127.0.0.1", "", 56899);
+                var answer = await service.SendAsync(kitchen, new SendOrderResponse { ErrorMessage = "order" }, "SEND_ORDER") as SendOrderResponse;
+
+                Assert.Equal("order taken", answer.ErrorMessage);
+            }
+            finally
+            {
+                await service.StopAsync(56899);
             }
         }
     }
