@@ -378,9 +378,8 @@ namespace cyleTec.Infrastructure
                 // for a retry.
                 syncService.InvalidPendingChangesStrategy = InvalidPendingChangesStrategy.Remove;
                 syncService.SynchronizationTypes = SynchronizationTypes;
-                // Master data and outlets are sent and received, while orders, transactions and
-                // saved filters are only sent. Received orders therefore do not come back through
-                // these channels.
+                // Master data, outlets, orders and transactions are sent and received (the owner's
+                // order list shows the orders the registers sent); saved filters are only sent.
                 syncService.RegisterSynchronizationChannel(new SynchronizationChannel("MasterData", 0)
                 {
                     Types = masterDataTypes,
@@ -388,8 +387,8 @@ namespace cyleTec.Infrastructure
                     AutoRetry = true,
                     UserSpecific = false
                 });
-                // Outlet also appears in the send-only OrderAndTransaction channel, so it is sent
-                // by both channels and received only through this one.
+                // Outlet also appears in the OrderAndTransaction channel, so both channels send and
+                // receive it.
                 syncService.RegisterSynchronizationChannel(new SynchronizationChannel("Outlet", 0)
                 {
                     Types = outletTypes,
@@ -400,7 +399,7 @@ namespace cyleTec.Infrastructure
                 syncService.RegisterSynchronizationChannel(new SynchronizationChannel("OrderAndTransaction", 0)
                 {
                     Types = syncTypes,
-                    SynchronizationMode = Intersoft.AppFramework.SynchronizationMode.Send,
+                    SynchronizationMode = Intersoft.AppFramework.SynchronizationMode.SendAndReceive,
                     AutoRetry = true,
                     UserSpecific = false
                 });
