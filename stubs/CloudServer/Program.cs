@@ -10,8 +10,10 @@
 //   GET  …/{Resource}/{key}                    one entity
 //   POST …/{Resource}/SaveChanges              { Entities, SaveOptions, DeletedEntities } in, SaveResult out
 //   POST …/PushNotification/{action}           device registration: kept in push.json
+//   POST …/SendOrderDTO                        an order DTO in, kept as the order's entities (Orders.cs)
 //   any other …/{Action}                       a few answered from the store (Ping, GetServerDate, GetRegister, GetRegisterInOutlet,
 //                                              GetOutlets, GetStoreSetting), else the seed's "Actions" answer, else {}
+// The signed-in device is known by the "LoginInfo" header that the app's authenticator adds (UserId, StoreId, OutletId, RegisterId).
 // Every request body that is not an entity save is appended to <data>/requests/<Action>.jsonl.
 using System;
 using System.Collections.Generic;
@@ -258,13 +260,13 @@ namespace CloudServer
             return result;
         }
 
-        private static string Text(JsonNode node, string name)
+        internal static string Text(JsonNode node, string name)
         {
             JsonNode value = node is JsonObject o ? o[name] : null;
             return value == null ? null : value.ToString();
         }
 
-        private static Guid Id(string text)
+        internal static Guid Id(string text)
         {
             return Guid.TryParse(text, out Guid id) ? id : Guid.Empty;
         }
@@ -501,6 +503,7 @@ namespace CloudServer
             {
                 Method = request.Method, Path = request.Path.Value, Query = request.QueryString.Value, Received = DateTime.UtcNow, Body = body
             }));
+            JsonObject session = Session(request);
 
             switch (name)
             {
@@ -517,6 +520,8 @@ namespace CloudServer
                     return new JsonArray(Find("Outlet", o => true).ToArray());
                 case "GetStoreSetting":
                     return Find("StoreSetting", o => true).FirstOrDefault() ?? (JsonNode)new JsonObject();
+                case "SendOrderDTO":
+                    return new Orders(store).Receive(JsonNode.Parse(Text(input, "Value") ?? "{}") as JsonObject ?? new JsonObject(), session);
             }
 
             if (store.Seed["Actions"] is JsonObject actions && actions[name] != null)
@@ -524,6 +529,13 @@ namespace CloudServer
             if (!post && !IsAction(name))
                 return List(name);
             return new JsonObject();
+        }
+
+        /// <summary>The signed-in device's LoginInfo header (UserId, StoreId, OutletId, RegisterId), else an empty object.</summary>
+        private static JsonObject Session(HttpRequest request)
+        {
+            try { return JsonNode.Parse(request.Headers["LoginInfo"].ToString()) as JsonObject ?? new JsonObject(); }
+            catch (JsonException) { return new JsonObject(); }
         }
 
         private IEnumerable<JsonNode> Find(string type, Func<JsonObject, bool> match)
