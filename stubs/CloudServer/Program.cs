@@ -11,6 +11,7 @@
 //   POST …/{Resource}/SaveChanges              { Entities, SaveOptions, DeletedEntities } in, SaveResult out
 //   POST …/PushNotification/{action}           device registration: kept in push.json
 //   POST …/SendOrderDTO                        an order DTO in, kept as the order's entities (Orders.cs)
+//   GET  …/DashboardReport/Get…                the dashboard and reports, computed from the stored orders (Reports.cs)
 //   any other …/{Action}                       a few answered from the store (Ping, GetServerDate, GetRegister, GetRegisterInOutlet,
 //                                              GetOutlets, GetStoreSetting), else the seed's "Actions" answer, else {}
 // The signed-in device is known by the "LoginInfo" header that the app's authenticator adds (UserId, StoreId, OutletId, RegisterId).
@@ -523,6 +524,8 @@ namespace CloudServer
                 case "SendOrderDTO":
                     return new Orders(store).Receive(JsonNode.Parse(Text(input, "Value") ?? "{}") as JsonObject ?? new JsonObject(), session);
             }
+            if (Reports.Names.Contains(name))
+                return new Reports(store, request).Answer(name);
 
             if (store.Seed["Actions"] is JsonObject actions && actions[name] != null)
                 return actions[name].DeepClone();
