@@ -12,8 +12,9 @@
 //   POST …/PushNotification/{action}           device registration: kept in push.json
 //   POST …/SendOrderDTO                        an order DTO in, kept as the order's entities (Orders.cs)
 //   GET  …/DashboardReport/Get…                the dashboard and reports, computed from the stored orders (Reports.cs)
-//   any other …/{Action}                       a few answered from the store (Ping, GetServerDate, GetRegister, GetRegisterInOutlet,
-//                                              GetOutlets, GetStoreSetting), else the seed's "Actions" answer, else {}
+//   any other …/{Action}                       answered from the store (Ping, GetServerDate, GetRegister, GetRegisterInOutlet, GetOutlets,
+//                                              GetStoreSetting, GetSettings, GetOutletGroup, GetInstalledAppData, GetUserNotifications,
+//                                              GetProductForInventoryModule, GetInventoryWebviewSource), else a GET lists a stored type, else {}
 // The signed-in device is known by the "LoginInfo" header that the app's authenticator adds (UserId, StoreId, OutletId, RegisterId).
 // Every request body that is not an entity save is appended to <data>/requests/<Action>.jsonl.
 using System;
@@ -472,7 +473,7 @@ namespace CloudServer
             };
         }
 
-        private static DateTime? DateOf(string text)
+        internal static DateTime? DateOf(string text)
         {
             if (string.IsNullOrEmpty(text))
                 return null;
@@ -523,15 +524,61 @@ namespace CloudServer
                     return Find("StoreSetting", o => true).FirstOrDefault() ?? (JsonNode)new JsonObject();
                 case "SendOrderDTO":
                     return new Orders(store).Receive(JsonNode.Parse(Text(input, "Value") ?? "{}") as JsonObject ?? new JsonObject(), session);
+                case "GetSettings":
+                    // The server's own settings; the payment gateways' merchant settings are the store's stored ones.
+                    return new JsonObject
+                    {
+                        ["ApiAddress"] = "", ["StoreBaseUrl"] = "", ["WebAppUrl"] = "", ["TrialDuration"] = TrialDays, ["IsCyleTecCloud"] = true,
+                        ["StoreMerchantSettings"] = new JsonArray(Find("StoreMerchantSetting", o => Same(o, "StoreId", session)).ToArray())
+                    };
+                case "GetOutletGroup":
+                    return new JsonObject { ["OutletId"] = new JsonArray(Find("Outlet", o => Same(o, "StoreId", session)).Select(o => (JsonNode)Text(o, "OutletId")).ToArray()) };
+                case "GetInstalledAppData":
+                    return InstalledApps(Id(parameter("storeId")));
+                case "GetUserNotifications":
+                    Guid user = Id(parameter("userId")) != Guid.Empty ? Id(parameter("userId")) : Id(Text(session, "UserId"));
+                    return new JsonArray(Find("UserNotification", o => Id(Text(o, "UserId")) == user)
+                        .OrderByDescending(o => DateOf(Text(o, "CreatedDate"))).ToArray());
+                case "GetProductForInventoryModule":
+                    return new Reports(store, request).InventoryProducts(input as JsonObject ?? new JsonObject());
+                case "GetInventoryWebviewSource":
+                    // The inventory screen's page comes as a bundle to download; the store holds none, so there is none newer than Since.
+                    return new JsonObject { ["Data"] = null };
             }
             if (Reports.Names.Contains(name))
                 return new Reports(store, request).Answer(name);
 
-            if (store.Seed["Actions"] is JsonObject actions && actions[name] != null)
-                return actions[name].DeepClone();
             if (!post && !IsAction(name))
                 return List(name);
             return new JsonObject();
+        }
+
+        /// <summary>Days an add-on runs before it is bought (the server settings' TrialDuration).</summary>
+        private const int TrialDays = 30;
+
+        /// <summary>
+        /// The store's add-ons (StoreApp rows with their App), active as stored. This stand-in sells nothing: every add-on is
+        /// unpaid, on a trial of TrialDays from its ActiveDate (else from when the row was stored), expired after that.
+        /// </summary>
+        private JsonNode InstalledApps(Guid storeId)
+        {
+            string appType = store.FindType("App"), storeAppType = store.FindType("StoreApp");
+            JsonArray result = new JsonArray();
+            if (appType == null || storeAppType == null)
+                return result;
+            foreach (Store.Row row in store.All(storeAppType).Where(o => Id(Text(o.Entity, "StoreId")) == storeId && Text(o.Entity, "IsDeleted") != "true"))
+            {
+                JsonObject app = store.Get(appType, Text(row.Entity, "AppId"))?.Entity;
+                if (app == null)
+                    continue;
+                DateTime active = DateOf(Text(row.Entity, "ActiveDate")) ?? row.Modified;
+                result.Add(new JsonObject
+                {
+                    ["AppId"] = Text(app, "Id"), ["IsActive"] = Text(row.Entity, "IsActive") == "true",
+                    ["IsTrialExpired"] = active.AddDays(TrialDays) < DateTime.UtcNow, ["Properties"] = Text(row.Entity, "Properties")
+                });
+            }
+            return result;
         }
 
         /// <summary>The signed-in device's LoginInfo header (UserId, StoreId, OutletId, RegisterId), else an empty object.</summary>
@@ -539,6 +586,12 @@ namespace CloudServer
         {
             try { return JsonNode.Parse(request.Headers["LoginInfo"].ToString()) as JsonObject ?? new JsonObject(); }
             catch (JsonException) { return new JsonObject(); }
+        }
+
+        /// <summary>Whether the entity's id property names the session's one (true when the session has none).</summary>
+        private static bool Same(JsonObject entity, string property, JsonObject session)
+        {
+            return Id(Text(session, property)) == Guid.Empty || Id(Text(entity, property)) == Id(Text(session, property));
         }
 
         private IEnumerable<JsonNode> Find(string type, Func<JsonObject, bool> match)

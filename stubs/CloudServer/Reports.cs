@@ -1,8 +1,8 @@
 // Part of the stand-in for the app's cloud back end (see Program.cs): the owner's dashboard and reports (…/DashboardReport/Get…)
-// computed on each request from what the store holds: the orders with their lines,
+// and the inventory screen's product list, computed on each request from what the store holds: the orders with their lines,
 // payments, properties and refunds, the products and their stock, the register shifts and the register use.
 // Answers take the shapes of 035's OrderChartData, TopProductBySalesData, BestSellingProductData, the *ReportData classes
-// (Items of the *ReportItem fields, the Dimensions and Metrics the report's pickers offer).
+// (Items of the *ReportItem fields, the Dimensions and Metrics the report's pickers offer) and GetProductForInventoryModuleResponse.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -755,6 +755,38 @@ namespace CloudServer
                     });
                 }
             return Report(facts, o => Text(o, "_title"), new[] { "QuantitySold", "GrossSales", "OrdersServed", "RightAmount" }, new[] { "OrderType" }, new string[0]);
+        }
+
+        // ---- the inventory screen ----
+
+        /// <summary>
+        /// GetProductForInventoryModule: the products of the store (variants with their variant's name) whose name, SKU or barcode
+        /// holds the query, with their stock at the outlet; page Page (from 1) of PageSize.
+        /// </summary>
+        public JsonNode InventoryProducts(JsonObject ask)
+        {
+            string outlet = Key(ask, "OutletId"), query = (Text(ask, "Query") ?? "").ToLowerInvariant();
+            int size = (int)Dec(ask, "PageSize"), page = Math.Max(1, (int)Dec(ask, "Page"));
+            JsonObject setting = Entities("StoreSetting").FirstOrDefault();
+            JsonObject format = Text(setting, "CurrencyFormat") == null ? null : JsonNode.Parse(Text(setting, "CurrencyFormat")) as JsonObject;
+            CultureInfo culture = CultureInfo.GetCultureInfo(Text(setting, "Culture") ?? "en-US");
+            JsonArray products = new JsonArray();
+            IEnumerable<JsonObject> found = Entities("Product").Select(o => (Product: o, Name: Name("ProductHeader", Text(o, "ProductHeaderId")),
+                    Variant: string.Join(" / ", Entities("ProductVariantGroup").Where(g => Key(g, "ProductId") == Key(o, "ProductId")).Select(g => Text(g, "Value")))))
+                .Where(o => (o.Name + " " + o.Variant + " " + Text(o.Product, "SKU") + " " + Text(o.Product, "BarCode")).ToLowerInvariant().Contains(query))
+                .OrderBy(o => o.Name).ThenBy(o => o.Variant)
+                .Skip(size > 0 ? (page - 1) * size : 0).Take(size > 0 ? size : int.MaxValue)
+                .Select(o => new JsonObject
+                {
+                    ["ProductId"] = Text(o.Product, "ProductId"), ["ResolvedImageUrl"] = null, ["ProductName"] = o.Name, ["VariantName"] = o.Variant,
+                    ["UnitInStock"] = Entities("ProductInventory").Where(i => Key(i, "ProductId") == Key(o.Product, "ProductId") && (outlet == "" || Key(i, "OutletId") == outlet))
+                        .Sum(i => Dec(i, "UnitInStock")),
+                    ["Price"] = Dec(o.Product, "Price"),
+                    ["PriceFormatted"] = (Text(format, "CurrencySymbol") ?? "") + " " + Dec(o.Product, "Price").ToString(Text(format, "Format") ?? "#,0", culture)
+                });
+            foreach (JsonObject product in found)
+                products.Add(product);
+            return new JsonObject { ["Products"] = products, ["ErrorMessage"] = null };
         }
     }
 }
