@@ -291,7 +291,8 @@ namespace CloudServer
                 return new JsonObject
                 {
                     ["IsSuccess"] = false, ["Status"] = "Failed", ["Action"] = "Login",
-                    ["Message"] = "Invalid user name, store or password.", ["MessageKey"] = "InvalidLogin"
+                    ["Message"] = "Invalid user name, store or password.", ["LocalizableMessage"] = "Invalid user name, store or password.",
+                    ["MessageKey"] = "InvalidLogin"
                 };
             }
 
