@@ -1,6 +1,8 @@
 // Part of the stand-in for the app's cloud back end (see Program.cs): an order the POS sends as an order DTO (…/SendOrderDTO,
 // 035's OrderDTO as JSON in a StringParameter) is kept as the entities the apps sync and the reports read, as 035's
 // DTOService.ConvertDTOToOrder builds them: Order, OrderDetail, Transaction, OrderProperty, Refund, RefundDetail, and a new Customer.
+// Online orders (orders of another channel whose MetaFields carry an OnlineOrderState) go to the outlet's POS as order DTOs
+// (GetOnlineOrders, GetNewOnlineOrders, GetOnlineOrdersCount, GetOnlineOrderFromOrderId), which moves them on (UpdateOnlineOrderStatus).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -124,6 +126,113 @@ namespace CloudServer
                 }, now);
 
             return new JsonObject { ["Exception"] = null, ["Errors"] = new JsonArray(), ["IsCompleted"] = true };
+        }
+
+        // ---- online orders ----
+
+        /// <summary>The online orders of the outlet (all outlets when none is named), changed after Since when it is given.</summary>
+        private List<Store.Row> Online(JsonObject ask)
+        {
+            string typeName = store.FindType("Order");
+            Guid outlet = Api.Id(Text(ask, "OutletId"));
+            DateTime? since = Api.DateOf(Text(ask, "Since"));
+            return (typeName == null ? new List<Store.Row>() : store.All(typeName)).Where(o => Text(o.Entity, "Channel") != "pos"
+                && Text(o.Entity, "IsDeleted") != "true" && State(o.Entity) != null && (outlet == Guid.Empty || Api.Id(Text(o.Entity, "OutletId")) == outlet)
+                && (since == null || o.Modified > since.Value)).ToList();
+        }
+
+        private static JsonObject State(JsonObject order)
+        {
+            string meta = Text(order, "MetaFields");
+            return string.IsNullOrEmpty(meta) ? null : (JsonNode.Parse(meta) as JsonObject)?["OnlineOrderState"] as JsonObject;
+        }
+
+        public JsonNode Answer(string name, JsonObject ask)
+        {
+            switch (name)
+            {
+                case "GetOnlineOrders":
+                    return new JsonObject { ["Orders"] = new JsonArray(Online(ask).Select(o => (JsonNode)Dto(o.Entity)).ToArray()), ["DateTime"] = DateTime.UtcNow };
+                case "GetNewOnlineOrders":
+                    return new JsonArray(Online(ask).Where(o => Text(State(o.Entity), "CurrentState") == "new").Select(o => (JsonNode)Dto(o.Entity)).ToArray());
+                case "GetOnlineOrdersCount":
+                    return new JsonObject { ["Count"] = Online(ask).Count(o => Text(State(o.Entity), "CurrentState") == "new") };
+                case "GetOnlineOrderFromOrderId":
+                    JsonObject order = Get("Order", Text(ask, "OrderId"));
+                    return order == null ? new JsonObject() : Dto(order);
+                case "GetDeliveryData":
+                    return new JsonObject { ["ErrorMessage"] = null, ["OnlineOrderState"] = State(Get("Order", Text(ask, "OrderId")))?.DeepClone() };
+                default:
+                    return Move(ask);
+            }
+        }
+
+        /// <summary>
+        /// UpdateOnlineOrderStatus: the order's state goes from OldStatus to Status at Date (its time kept as ProcessTime, ReadyTime,
+        /// InTransitTime, CompletedTime or RejectTime); when its state is no longer OldStatus, the answer is "Changed" with that state.
+        /// </summary>
+        private JsonNode Move(JsonObject ask)
+        {
+            JsonObject order = Get("Order", Text(ask, "OrderId"));
+            JsonObject state = order == null ? null : State(order);
+            if (state == null)
+                return new JsonObject { ["ErrorMessage"] = "Online order not found", ["OnlineOrderState"] = null };
+            if (Text(state, "CurrentState") != Text(ask, "OldStatus"))
+                return new JsonObject { ["ErrorMessage"] = "Changed", ["OnlineOrderState"] = state.DeepClone() };
+            string status = Text(ask, "Status");
+            state["CurrentState"] = status;
+            string time = status == "process" ? "ProcessTime" : status == "ready" ? "ReadyTime" : status == "reject" ? "RejectTime"
+                : status == "completed" ? "CompletedTime" : status == "in_transit" ? "InTransitTime" : null;
+            if (time != null)
+                state[time] = ask["Date"]?.DeepClone();
+            JsonObject meta = JsonNode.Parse(Text(order, "MetaFields")).AsObject();
+            meta["OnlineOrderState"] = state.DeepClone();
+            JsonObject changed = order.DeepClone().AsObject();
+            changed["MetaFields"] = meta.ToJsonString();
+            changed["ModifiedDate"] = DateTime.UtcNow;
+            Put("Order", changed, DateTime.UtcNow);
+            return new JsonObject { ["ErrorMessage"] = null, ["OnlineOrderState"] = state.DeepClone() };
+        }
+
+        /// <summary>A stored order as 035's OrderDTO (DTOService.ConvertToDTO's names), with its lines, payments and order properties.</summary>
+        private JsonObject Dto(JsonObject order)
+        {
+            string id = (Text(order, "OrderId") ?? "").ToLowerInvariant();
+            Func<string, IEnumerable<JsonObject>> rows = type => store.FindType(type) == null ? Enumerable.Empty<JsonObject>()
+                : store.All(store.FindType(type)).Select(o => o.Entity).Where(o => (Text(o, "OrderId") ?? "").ToLowerInvariant() == id && Text(o, "IsDeleted") != "true");
+            JsonObject dto = Copy(order, "SubTotal", "MetaFields", "TotalShippingAmount", "OutletId");
+            dto["Subtotal"] = order["SubTotal"]?.DeepClone();
+            dto["Metafields"] = order["MetaFields"]?.DeepClone();
+            dto["ShippingAmount"] = order["TotalShippingAmount"]?.DeepClone() ?? 0;
+            dto["OrderDetails"] = new JsonArray(rows("OrderDetail").Select(o =>
+            {
+                JsonObject line = Copy(o, "MetaFields", "OrderId");
+                line["Metafields"] = o["MetaFields"]?.DeepClone();
+                return (JsonNode)line;
+            }).ToArray());
+            dto["Transactions"] = new JsonArray(rows("Transaction").Select(o =>
+            {
+                JsonObject payment = Copy(o, "AuthorizationCode", "OrderId", "OutletId", "RegisterId", "Channel");
+                payment["AuthCode"] = o["AuthorizationCode"]?.DeepClone();
+                return (JsonNode)payment;
+            }).ToArray());
+            JsonObject tax = rows("OrderProperty").FirstOrDefault(o => Text(o, "Type") == "tax");
+            if (tax != null)
+            {
+                dto["TaxId"] = tax["TaxId"]?.DeepClone();
+                dto["TaxPropertyId"] = tax["OrderPropertyId"]?.DeepClone();
+                dto["TaxName"] = tax["Name"]?.DeepClone();
+                dto["TaxAmount"] = tax["Amount"]?.DeepClone();
+            }
+            JsonObject customer = Get("Customer", Text(order, "CustomerId"));
+            if (customer != null)
+            {
+                dto["CustomerFirstName"] = customer["FirstName"]?.DeepClone();
+                dto["CustomerLastName"] = customer["LastName"]?.DeepClone();
+                dto["CustomerEmail"] = customer["Email"]?.DeepClone();
+                dto["CustomerPhone"] = customer["Phone"]?.DeepClone();
+            }
+            return dto;
         }
 
         private static IEnumerable<JsonObject> Items(JsonNode node, string name)

@@ -11,6 +11,7 @@
 //   POST …/{Resource}/SaveChanges              { Entities, SaveOptions, DeletedEntities } in, SaveResult out
 //   POST …/PushNotification/{action}           device registration: kept in push.json
 //   POST …/SendOrderDTO                        an order DTO in, kept as the order's entities (Orders.cs)
+//   POST …/GetOnlineOrders, …                  the outlet's online orders as order DTOs, and their state moved on (Orders.cs)
 //   GET  …/DashboardReport/Get…                the dashboard and reports, computed from the stored orders (Reports.cs)
 //   any other …/{Action}                       answered from the store (Ping, GetServerDate, GetRegister, GetRegisterInOutlet, GetOutlets,
 //                                              GetStoreSetting, GetSettings, GetOutletGroup, GetInstalledAppData, GetUserNotifications,
@@ -525,6 +526,13 @@ namespace CloudServer
                     return Find("StoreSetting", o => true).FirstOrDefault() ?? (JsonNode)new JsonObject();
                 case "SendOrderDTO":
                     return new Orders(store).Receive(JsonNode.Parse(Text(input, "Value") ?? "{}") as JsonObject ?? new JsonObject(), session);
+                case "GetOnlineOrders":
+                case "GetNewOnlineOrders":
+                case "GetOnlineOrdersCount":
+                case "GetOnlineOrderFromOrderId":
+                case "GetDeliveryData":
+                case "UpdateOnlineOrderStatus":
+                    return new Orders(store).Answer(name, input as JsonObject ?? new JsonObject());
                 case "GetSettings":
                     // The server's own settings; the payment gateways' merchant settings are the store's stored ones.
                     return new JsonObject
