@@ -10,8 +10,13 @@
 //   GET  …/{Resource}/{key}                    one entity
 //   POST …/{Resource}/SaveChanges              { Entities, SaveOptions, DeletedEntities } in, SaveResult out
 //   POST …/PushNotification/{action}           device registration: kept in push.json
-//   any other …/{Action}                       a few answered from the store (Ping, GetServerDate, GetRegister, GetRegisterInOutlet,
-//                                              GetOutlets, GetStoreSetting), else the seed's "Actions" answer, else {}
+//   POST …/SendOrderDTO                        an order DTO in, kept as the order's entities (Orders.cs)
+//   POST …/GetOnlineOrders, …                  the outlet's online orders as order DTOs, and their state moved on (Orders.cs)
+//   GET  …/DashboardReport/Get…                the dashboard and reports, computed from the stored orders (Reports.cs)
+//   any other …/{Action}                       answered from the store (Ping, GetServerDate, GetRegister, GetRegisterInOutlet, GetOutlets,
+//                                              GetStoreSetting, GetSettings, GetOutletGroup, GetInstalledAppData, GetUserNotifications,
+//                                              GetProductForInventoryModule, GetInventoryWebviewSource), else a GET lists a stored type, else {}
+// The signed-in device is known by the "LoginInfo" header that the app's authenticator adds (UserId, StoreId, OutletId, RegisterId).
 // Every request body that is not an entity save is appended to <data>/requests/<Action>.jsonl.
 using System;
 using System.Collections.Generic;
@@ -258,13 +263,13 @@ namespace CloudServer
             return result;
         }
 
-        private static string Text(JsonNode node, string name)
+        internal static string Text(JsonNode node, string name)
         {
             JsonNode value = node is JsonObject o ? o[name] : null;
             return value == null ? null : value.ToString();
         }
 
-        private static Guid Id(string text)
+        internal static Guid Id(string text)
         {
             return Guid.TryParse(text, out Guid id) ? id : Guid.Empty;
         }
@@ -287,7 +292,8 @@ namespace CloudServer
                 return new JsonObject
                 {
                     ["IsSuccess"] = false, ["Status"] = "Failed", ["Action"] = "Login",
-                    ["Message"] = "Invalid user name, store or password.", ["MessageKey"] = "InvalidLogin"
+                    ["Message"] = "Invalid user name, store or password.", ["LocalizableMessage"] = "Invalid user name, store or password.",
+                    ["MessageKey"] = "InvalidLogin"
                 };
             }
 
@@ -469,7 +475,7 @@ namespace CloudServer
             };
         }
 
-        private static DateTime? DateOf(string text)
+        internal static DateTime? DateOf(string text)
         {
             if (string.IsNullOrEmpty(text))
                 return null;
@@ -501,6 +507,7 @@ namespace CloudServer
             {
                 Method = request.Method, Path = request.Path.Value, Query = request.QueryString.Value, Received = DateTime.UtcNow, Body = body
             }));
+            JsonObject session = Session(request);
 
             switch (name)
             {
@@ -517,13 +524,83 @@ namespace CloudServer
                     return new JsonArray(Find("Outlet", o => true).ToArray());
                 case "GetStoreSetting":
                     return Find("StoreSetting", o => true).FirstOrDefault() ?? (JsonNode)new JsonObject();
+                case "SendOrderDTO":
+                    return new Orders(store).Receive(JsonNode.Parse(Text(input, "Value") ?? "{}") as JsonObject ?? new JsonObject(), session);
+                case "GetOnlineOrders":
+                case "GetNewOnlineOrders":
+                case "GetOnlineOrdersCount":
+                case "GetOnlineOrderFromOrderId":
+                case "GetDeliveryData":
+                case "UpdateOnlineOrderStatus":
+                    return new Orders(store).Answer(name, input as JsonObject ?? new JsonObject());
+                case "GetSettings":
+                    // The server's own settings; the payment gateways' merchant settings are the store's stored ones.
+                    return new JsonObject
+                    {
+                        ["ApiAddress"] = "", ["StoreBaseUrl"] = "", ["WebAppUrl"] = "", ["TrialDuration"] = TrialDays, ["IsCyleTecCloud"] = true,
+                        ["StoreMerchantSettings"] = new JsonArray(Find("StoreMerchantSetting", o => Same(o, "StoreId", session)).ToArray())
+                    };
+                case "GetOutletGroup":
+                    return new JsonObject { ["OutletId"] = new JsonArray(Find("Outlet", o => Same(o, "StoreId", session)).Select(o => (JsonNode)Text(o, "OutletId")).ToArray()) };
+                case "GetInstalledAppData":
+                    return InstalledApps(Id(parameter("storeId")));
+                case "GetUserNotifications":
+                    Guid user = Id(parameter("userId")) != Guid.Empty ? Id(parameter("userId")) : Id(Text(session, "UserId"));
+                    return new JsonArray(Find("UserNotification", o => Id(Text(o, "UserId")) == user)
+                        .OrderByDescending(o => DateOf(Text(o, "CreatedDate"))).ToArray());
+                case "GetProductForInventoryModule":
+                    return new Reports(store, request).InventoryProducts(input as JsonObject ?? new JsonObject());
+                case "GetInventoryWebviewSource":
+                    // The inventory screen's page comes as a bundle to download; the store holds none, so there is none newer than Since.
+                    return new JsonObject { ["Data"] = null };
             }
+            if (Reports.Names.Contains(name))
+                return new Reports(store, request).Answer(name);
 
-            if (store.Seed["Actions"] is JsonObject actions && actions[name] != null)
-                return actions[name].DeepClone();
             if (!post && !IsAction(name))
                 return List(name);
             return new JsonObject();
+        }
+
+        /// <summary>Days an add-on runs before it is bought (the server settings' TrialDuration).</summary>
+        private const int TrialDays = 30;
+
+        /// <summary>
+        /// The store's add-ons (StoreApp rows with their App), active as stored. This stand-in sells nothing: every add-on is
+        /// unpaid, on a trial of TrialDays from its ActiveDate (else from when the row was stored), expired after that.
+        /// </summary>
+        private JsonNode InstalledApps(Guid storeId)
+        {
+            string appType = store.FindType("App"), storeAppType = store.FindType("StoreApp");
+            JsonArray result = new JsonArray();
+            if (appType == null || storeAppType == null)
+                return result;
+            foreach (Store.Row row in store.All(storeAppType).Where(o => Id(Text(o.Entity, "StoreId")) == storeId && Text(o.Entity, "IsDeleted") != "true"))
+            {
+                JsonObject app = store.Get(appType, Text(row.Entity, "AppId"))?.Entity;
+                if (app == null)
+                    continue;
+                DateTime active = DateOf(Text(row.Entity, "ActiveDate")) ?? row.Modified;
+                result.Add(new JsonObject
+                {
+                    ["AppId"] = Text(app, "Id"), ["IsActive"] = Text(row.Entity, "IsActive") == "true",
+                    ["IsTrialExpired"] = active.AddDays(TrialDays) < DateTime.UtcNow, ["Properties"] = Text(row.Entity, "Properties")
+                });
+            }
+            return result;
+        }
+
+        /// <summary>The signed-in device's LoginInfo header (UserId, StoreId, OutletId, RegisterId), else an empty object.</summary>
+        private static JsonObject Session(HttpRequest request)
+        {
+            try { return JsonNode.Parse(request.Headers["LoginInfo"].ToString()) as JsonObject ?? new JsonObject(); }
+            catch (JsonException) { return new JsonObject(); }
+        }
+
+        /// <summary>Whether the entity's id property names the session's one (true when the session has none).</summary>
+        private static bool Same(JsonObject entity, string property, JsonObject session)
+        {
+            return Id(Text(session, property)) == Guid.Empty || Id(Text(entity, property)) == Id(Text(session, property));
         }
 
         private IEnumerable<JsonNode> Find(string type, Func<JsonObject, bool> match)
