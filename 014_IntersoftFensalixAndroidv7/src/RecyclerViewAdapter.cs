@@ -1899,10 +1899,10 @@ namespace Intersoft.Fensalix.Android.v7
                                     isManualSelection = navigationItem.Target.Parameter.NavigationMode == NavigationMode.Manual;
 
                         // In single choice, tapping the same item again does nothing unless its
-                        // navigation mode is Manual or the choice mode is None.
+                        // navigation mode is Manual, the choice mode is None or the list enables reselect.
                         if (!isManualSelection)
                             if (oldSelectedItem == SelectedItem)
-                                if (RecyclerView.ChoiceMode != ChoiceMode.None)
+                                if (RecyclerView.ChoiceMode != ChoiceMode.None && !RecyclerView.EnableReselect)
                                     return; // reselect call
                     }
                     // A master list navigates from here only during auto-select of the first item.

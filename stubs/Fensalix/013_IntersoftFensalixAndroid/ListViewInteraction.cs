@@ -1,15 +1,16 @@
-// Stand-in for the Fensalix framework's list interaction mode: written from its callers (Default selects on tap; OnlyWithTarget navigates to the row's target).
+// Stand-in for the Fensalix framework's list interaction mode: written from its callers (Default selects on tap; OnlyWithTarget navigates to the row's target and runs the list's SelectedCommand).
 namespace Intersoft.Fensalix.Android
 {
     /// <summary>What a tap on a row does. The adapter knows two behaviours: Default (the tap selects the row) and
     /// OnlyWithTarget (the tap selects and navigates to the row's target, running the list's SelectedCommand); the
-    /// apps' names are aliases of one of them (tap, navigation and command names navigate; the others select).</summary>
+    /// apps' names are aliases of one of them (tap, navigation, command and Select names navigate: the lists that set
+    /// Select bind the SelectedCommand that a tap runs; the others select).</summary>
     public enum ListViewInteraction
     {
         Default = 0,
         OnlyWithTarget = 1,
         None = Default,
-        Select = Default,
+        Select = OnlyWithTarget,
         Selection = Default,
         SelectSingle = Default,
         SelectMultiple = Default,
