@@ -11,8 +11,8 @@ namespace Intersoft.Fensalix
 {
     /// <summary>
     /// Keeps the live bindings of each view context: Register(context, binding) finds the target view by name,
-    /// writes the source value into it and follows the source's PropertyChanged; UpdateSource writes a view's
-    /// value back for TwoWay and OneWayToSource bindings. Adapters are looked up by the view's type or its bases.
+    /// writes the source value into it (a command in any mode) and follows the source's PropertyChanged; UpdateSource
+    /// writes a view's value back for TwoWay and OneWayToSource bindings. Adapters are looked up by the view's type or its bases.
     /// </summary>
     public static class BindingManager
     {
@@ -87,13 +87,17 @@ namespace Intersoft.Fensalix
                 adapter.Initialize(binding.Target);
                 adapter.Attach(binding.Target, binding);
 
-                if (binding.Binding.Mode != BindingMode.OneWayToSource)
+                // A command goes to the view whatever the mode: the view runs it and has none to hand back (the lists bind
+                // their SelectedCommand OneWayToSource).
+                var toTarget = binding.Binding.Mode != BindingMode.OneWayToSource
+                    || BindingPath.GetValue(binding.Binding.Source, binding.Binding.Path) is System.Windows.Input.ICommand;
+                if (toTarget)
                     UpdateTarget(binding);
                 else
                     WriteSource(binding);
 
                 var observed = binding.Binding.Source as INotifyPropertyChanged;
-                if (observed != null && binding.Binding.Mode != BindingMode.OneWayToSource && binding.Binding.Mode != BindingMode.OneTime)
+                if (observed != null && toTarget && binding.Binding.Mode != BindingMode.OneTime)
                 {
                     var root = FirstSegment(binding.Binding.Path);
                     binding.SourceHandler = (sender, e) =>
