@@ -8,8 +8,9 @@ namespace Intersoft.Fensalix
         public object Target { get; set; }
         public BindableProperty Property { get; set; }
         public BindingDescription Binding { get; set; }
-        internal System.ComponentModel.INotifyPropertyChanged ObservedSource { get; set; }
-        internal System.ComponentModel.PropertyChangedEventHandler SourceHandler { get; set; }
+        /// <summary>The objects along the source path that the binding listens to, with its handler on each.</summary>
+        internal System.Collections.Generic.List<System.Tuple<System.ComponentModel.INotifyPropertyChanged, System.ComponentModel.PropertyChangedEventHandler>> Observed { get; }
+            = new System.Collections.Generic.List<System.Tuple<System.ComponentModel.INotifyPropertyChanged, System.ComponentModel.PropertyChangedEventHandler>>();
 
         /// <summary>A list row's item binding as a binding of the row's view (014's adapter hands them to its item binding adapters).</summary>
         public static implicit operator BindingContext(ItemBindingContext binding)

@@ -96,19 +96,47 @@ namespace Intersoft.Fensalix
                 else
                     WriteSource(binding);
 
-                var observed = binding.Binding.Source as INotifyPropertyChanged;
-                if (observed != null && toTarget && binding.Binding.Mode != BindingMode.OneTime)
-                {
-                    var root = FirstSegment(binding.Binding.Path);
-                    binding.SourceHandler = (sender, e) =>
-                    {
-                        if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == root)
-                            UpdateTarget(binding);
-                    };
-                    binding.ObservedSource = observed;
-                    observed.PropertyChanged += binding.SourceHandler;
-                }
+                if (toTarget && binding.Binding.Mode != BindingMode.OneTime)
+                    Observe(binding);
             }
+        }
+
+        /// <summary>Listens to each object along the source path ("AppViewModel.TableLayoutVisible": the view model, then its
+        /// AppViewModel): a change of any segment updates the target, and one before the last listens anew further on.</summary>
+        private static void Observe(BindingContext binding)
+        {
+            Unobserve(binding);
+            var path = binding.Binding.Path;
+            var segments = string.IsNullOrEmpty(path) || path == "." ? new[] { "" } : path.Split('.');
+            object current = binding.Binding.Source;
+            for (int i = 0; i < segments.Length && current != null; i++)
+            {
+                var observed = current as INotifyPropertyChanged;
+                if (observed != null)
+                {
+                    string name = segments[i];
+                    bool last = i == segments.Length - 1;
+                    PropertyChangedEventHandler handler = (sender, e) =>
+                    {
+                        if (!string.IsNullOrEmpty(e.PropertyName) && e.PropertyName != name)
+                            return;
+                        if (!last)
+                            lock (Sync)
+                                Observe(binding);
+                        UpdateTarget(binding);
+                    };
+                    observed.PropertyChanged += handler;
+                    binding.Observed.Add(Tuple.Create(observed, handler));
+                }
+                current = BindingPath.GetValue(current, segments[i]);
+            }
+        }
+
+        private static void Unobserve(BindingContext binding)
+        {
+            foreach (var observed in binding.Observed)
+                observed.Item1.PropertyChanged -= observed.Item2;
+            binding.Observed.Clear();
         }
 
         public static void Unregister(object viewContext)
@@ -130,9 +158,7 @@ namespace Intersoft.Fensalix
         {
             lock (Sync)
             {
-                if (binding.ObservedSource != null)
-                    binding.ObservedSource.PropertyChanged -= binding.SourceHandler;
-                binding.ObservedSource = null;
+                Unobserve(binding);
                 if (binding.Target != null)
                     GetBindingAdapter(binding.Target.GetType()).Context.Detach(binding.Target, binding);
                 List<BindingContext> list;
@@ -172,14 +198,6 @@ namespace Intersoft.Fensalix
             if (!string.IsNullOrEmpty(description.StringFormat) && value != null)
                 value = string.Format(CultureInfo.CurrentCulture, description.StringFormat, value);
             GetBindingAdapter(binding.Target.GetType()).Context.SetValue(binding.Target, binding.Property, value);
-        }
-
-        private static string FirstSegment(string path)
-        {
-            if (string.IsNullOrEmpty(path))
-                return path;
-            var index = path.IndexOf('.');
-            return index < 0 ? path : path.Substring(0, index);
         }
     }
 }
