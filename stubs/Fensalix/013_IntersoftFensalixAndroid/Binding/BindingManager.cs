@@ -11,8 +11,8 @@ namespace Intersoft.Fensalix
 {
     /// <summary>
     /// Keeps the live bindings of each view context: Register(context, binding) finds the target view by name,
-    /// writes the source value into it and follows the source's PropertyChanged; UpdateSource writes a view's
-    /// value back for TwoWay and OneWayToSource bindings. Adapters are looked up by the view's type or its bases.
+    /// writes the source value into it (a command in any mode) and follows the source's PropertyChanged; UpdateSource
+    /// writes a view's value back for TwoWay and OneWayToSource bindings. Adapters are looked up by the view's type or its bases.
     /// </summary>
     public static class BindingManager
     {
@@ -87,24 +87,56 @@ namespace Intersoft.Fensalix
                 adapter.Initialize(binding.Target);
                 adapter.Attach(binding.Target, binding);
 
-                if (binding.Binding.Mode != BindingMode.OneWayToSource)
+                // A command goes to the view whatever the mode: the view runs it and has none to hand back (the lists bind
+                // their SelectedCommand OneWayToSource).
+                var toTarget = binding.Binding.Mode != BindingMode.OneWayToSource
+                    || BindingPath.GetValue(binding.Binding.Source, binding.Binding.Path) is System.Windows.Input.ICommand;
+                if (toTarget)
                     UpdateTarget(binding);
                 else
                     WriteSource(binding);
 
-                var observed = binding.Binding.Source as INotifyPropertyChanged;
-                if (observed != null && binding.Binding.Mode != BindingMode.OneWayToSource && binding.Binding.Mode != BindingMode.OneTime)
-                {
-                    var root = FirstSegment(binding.Binding.Path);
-                    binding.SourceHandler = (sender, e) =>
-                    {
-                        if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == root)
-                            UpdateTarget(binding);
-                    };
-                    binding.ObservedSource = observed;
-                    observed.PropertyChanged += binding.SourceHandler;
-                }
+                if (toTarget && binding.Binding.Mode != BindingMode.OneTime)
+                    Observe(binding);
             }
+        }
+
+        /// <summary>Listens to each object along the source path ("AppViewModel.TableLayoutVisible": the view model, then its
+        /// AppViewModel): a change of any segment updates the target, and one before the last listens anew further on.</summary>
+        private static void Observe(BindingContext binding)
+        {
+            Unobserve(binding);
+            var path = binding.Binding.Path;
+            var segments = string.IsNullOrEmpty(path) || path == "." ? new[] { "" } : path.Split('.');
+            object current = binding.Binding.Source;
+            for (int i = 0; i < segments.Length && current != null; i++)
+            {
+                var observed = current as INotifyPropertyChanged;
+                if (observed != null)
+                {
+                    string name = segments[i];
+                    bool last = i == segments.Length - 1;
+                    PropertyChangedEventHandler handler = (sender, e) =>
+                    {
+                        if (!string.IsNullOrEmpty(e.PropertyName) && e.PropertyName != name)
+                            return;
+                        if (!last)
+                            lock (Sync)
+                                Observe(binding);
+                        UpdateTarget(binding);
+                    };
+                    observed.PropertyChanged += handler;
+                    binding.Observed.Add(Tuple.Create(observed, handler));
+                }
+                current = BindingPath.GetValue(current, segments[i]);
+            }
+        }
+
+        private static void Unobserve(BindingContext binding)
+        {
+            foreach (var observed in binding.Observed)
+                observed.Item1.PropertyChanged -= observed.Item2;
+            binding.Observed.Clear();
         }
 
         public static void Unregister(object viewContext)
@@ -126,9 +158,7 @@ namespace Intersoft.Fensalix
         {
             lock (Sync)
             {
-                if (binding.ObservedSource != null)
-                    binding.ObservedSource.PropertyChanged -= binding.SourceHandler;
-                binding.ObservedSource = null;
+                Unobserve(binding);
                 if (binding.Target != null)
                     GetBindingAdapter(binding.Target.GetType()).Context.Detach(binding.Target, binding);
                 List<BindingContext> list;
@@ -168,14 +198,6 @@ namespace Intersoft.Fensalix
             if (!string.IsNullOrEmpty(description.StringFormat) && value != null)
                 value = string.Format(CultureInfo.CurrentCulture, description.StringFormat, value);
             GetBindingAdapter(binding.Target.GetType()).Context.SetValue(binding.Target, binding.Property, value);
-        }
-
-        private static string FirstSegment(string path)
-        {
-            if (string.IsNullOrEmpty(path))
-                return path;
-            var index = path.IndexOf('.');
-            return index < 0 ? path : path.Substring(0, index);
         }
     }
 }
