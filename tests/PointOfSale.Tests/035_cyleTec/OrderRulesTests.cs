@@ -112,6 +112,50 @@ namespace PointOfSale.Tests
             Assert.Equal(open.RegisterShiftId, _settings.OpenRegisterShift.RegisterShiftId);
         }
 
+        /// <summary>Closes every dialog with OK, the open-shift form filled in.</summary>
+        private class OpenShiftDialog : IDialogPresenter
+        {
+            public void Show(NavigationTarget target, DialogOptions options, Action<DialogResult> callback)
+            {
+                var form = new OpenShiftViewModel { LastMoneyInRegister = 150000m };
+                form.Item.FloatAmount = 150000m;
+                form.Item.Note = "first shift";
+                callback(new DialogResult(DialogButton.OK, form));
+            }
+
+            public void Dismiss()
+            {
+            }
+        }
+
+        [Fact]
+        public async Task AShiftOpenedOnTheRegisterClosedScreenIsStoredWithItsFloat()
+        {
+            // As the app registers them: each read of a repository resolves a new one over the same entity container.
+            var entities = new EntityContainer();
+            Container.Current.Register<IRegisterShiftRepository>(c => new RegisterShiftRepository(entities));
+            Container.Current.Register<IRegisterShiftTransactionRepository>(c => new RegisterShiftTransactionRepository(entities));
+            Container.Current.RegisterInstance(new AppViewModel { ActiveUser = new User { UserId = Guid.NewGuid(), FirstName = "Demo" } });
+            Container.Current.RegisterInstance<IDialogPresenter>(new OpenShiftDialog());
+            try
+            {
+                new RegisterClosedViewModel().ExecuteOpenRegister(null);
+                for (int i = 0; i < 100 && _settings.OpenRegisterShift == null; i++)
+                    await Task.Delay(50);
+            }
+            finally
+            {
+                Container.Current.RegisterInstance<IDialogPresenter>(new DefaultPresenter());
+            }
+
+            var stored = (await new RegisterShiftRepository(new EntityContainer()).GetAllAsync()).Items.Single();
+            Assert.Equal(_registerId, stored.RegisterId);
+            Assert.Equal(150000m, stored.RegisterShiftPropertiesModel.RegisterShiftData.FloatAmount);
+            var open = (await new RegisterShiftTransactionRepository(new EntityContainer()).GetAllAsync()).Items.Single();
+            Assert.Equal("open", open.Type);
+            Assert.Equal(150000m, open.Amount);
+        }
+
         [Fact]
         public async Task OfTwoOpenShiftsTheOlderIsClosedWhenTheNewerOpened()
         {

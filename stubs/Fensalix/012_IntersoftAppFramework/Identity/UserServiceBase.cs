@@ -5,9 +5,9 @@ using Intersoft.Fensalix;
 namespace Intersoft.AppFramework.Identity
 {
     /// <summary>
-    /// Holds the current user in memory; the app subclass reads and writes its local user cache
-    /// (GetCachedUserAsync, SaveUserToCacheAsync). LogoutAsync logs the account out through the
-    /// registered Identity.IUserRepository.
+    /// Holds the current user in memory: the one set last, else the one the app subclass's local user cache
+    /// (GetCachedUserAsync, SaveUserToCacheAsync) holds for the signed-in account. LogoutAsync logs the account
+    /// out through the registered Identity.IUserRepository.
     /// </summary>
     public abstract class UserServiceBase<TUser> : IUserService where TUser : class, IUser
     {
@@ -18,19 +18,32 @@ namespace Intersoft.AppFramework.Identity
             get { return true; }
         }
 
+        private bool _readingCache;
+
         public TUser GetCurrentUser()
         {
-            return _currentUser;
+            if (_currentUser != null || _readingCache)
+                return _currentUser;
+            // The cache (which asks here first) is read off the caller's thread: its reads may continue on the thread that asks.
+            _readingCache = true;
+            try
+            {
+                return _currentUser = Task.Run(() => GetCachedUserAsync()).GetAwaiter().GetResult();
+            }
+            finally
+            {
+                _readingCache = false;
+            }
         }
 
         IUser IUserService.GetCurrentUser()
         {
-            return _currentUser;
+            return GetCurrentUser();
         }
 
         public T GetCurrentUser<T>() where T : class, IUser
         {
-            return _currentUser as T;
+            return GetCurrentUser() as T;
         }
 
         public virtual async Task SetCurrentUser(IUser user)

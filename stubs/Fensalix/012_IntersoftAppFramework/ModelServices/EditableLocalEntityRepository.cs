@@ -1,4 +1,4 @@
-// Stand-in for the Fensalix framework's EditableLocalEntityRepository<T, TKey>: written from its callers. Insert/Update/Delete are kept until SaveChangesAsync, which writes them to the local store and records them as pending changes for the next synchronization.
+// Stand-in for the Fensalix framework's EditableLocalEntityRepository<T, TKey>: written from its callers. Insert/Update/Delete are kept (with the entity container, for every repository of T over it) until SaveChangesAsync, which writes them to the local store and records them as pending changes for the next synchronization.
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -11,7 +11,13 @@ namespace Intersoft.AppFramework.ModelServices
 {
     public class EditableLocalEntityRepository<T, TKey> : LocalEntityRepository<T, TKey>, IEditableEntityRepository<T, TKey> where T : class, IEntity
     {
-        private readonly EntityChangeTracker<T> _changes = new EntityChangeTracker<T>();
+        private readonly EntityChangeTracker<T> _ownChanges = new EntityChangeTracker<T>();
+
+        /// <summary>The unsaved changes: those of the entity container (a repository resolved anew sees what another inserted), else its own.</summary>
+        private EntityChangeTracker<T> Changes
+        {
+            get { return EntityContainer != null ? EntityChangeTracker<T>.Of(EntityContainer) : _ownChanges; }
+        }
 
         public EditableLocalEntityRepository()
         {
@@ -41,19 +47,19 @@ namespace Intersoft.AppFramework.ModelServices
 
         public void Insert(T item)
         {
-            _changes.Insert(item);
+            Changes.Insert(item);
             EntityChangeTracker<T>.Attach(EntityContainer, item);
         }
 
         public void Update(T item)
         {
-            _changes.Update(item);
+            Changes.Update(item);
             EntityChangeTracker<T>.Attach(EntityContainer, item);
         }
 
         public void Delete(T item)
         {
-            _changes.Delete(item);
+            Changes.Delete(item);
             if (EntityContainer != null && item != null && item.EntityContainer != null)
                 EntityContainer.RemoveEntity(item);
         }
@@ -66,13 +72,13 @@ namespace Intersoft.AppFramework.ModelServices
 
         public void RejectChanges()
         {
-            _changes.Clear();
+            Changes.Clear();
         }
 
         /// <summary>Forgets the unsaved changes and the container's entities of T.</summary>
         public virtual void Clear()
         {
-            _changes.Clear();
+            Changes.Clear();
             if (EntityContainer != null)
                 EntityContainer.Clear<T>();
         }
@@ -101,9 +107,9 @@ namespace Intersoft.AppFramework.ModelServices
         /// </summary>
         public virtual async Task<ISaveResult> SaveChangesAsync()
         {
-            List<T> saved = _changes.SavedItems;
-            List<T> deleted = _changes.DeletedItems;
-            _changes.Clear();
+            List<T> saved = Changes.SavedItems;
+            List<T> deleted = Changes.DeletedItems;
+            Changes.Clear();
             foreach (T item in saved)
                 UpdateSyncTimestamp(item);
             foreach (T item in deleted)

@@ -8,7 +8,16 @@ namespace Intersoft.AppFramework.ModelServices
     /// <summary>Keeps the items inserted, updated and deleted since the last save, each once, in call order.</summary>
     public class EntityChangeTracker<T> where T : class
     {
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<IEntityContainer, EntityChangeTracker<T>> _byContainer =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<IEntityContainer, EntityChangeTracker<T>>();
         private readonly List<T> _saved = new List<T>();
+
+        /// <summary>The changes of T kept in a container: every repository of T over that container shares them.</summary>
+        public static EntityChangeTracker<T> Of(IEntityContainer container)
+        {
+            return _byContainer.GetValue(container, o => new EntityChangeTracker<T>());
+        }
+
         private readonly List<T> _deleted = new List<T>();
 
         public void Insert(T item) { Track(item); }
