@@ -153,10 +153,11 @@ namespace Intersoft.AppFramework.ModelServices
             return OpenConnection().CreateTablesAsync(types);
         }
 
+        /// <summary>The users' sync state. The sync-info methods don't continue on the caller's thread: the synchronization service waits for them there.</summary>
         public async Task<SynchronizationUserInfo> GetSynchronizationInfoAsync()
         {
-            ISQLiteAsyncConnection connection = await OpenSynchronizationInfoAsync();
-            List<SyncInfoRow> rows = await connection.QueryAsync<SyncInfoRow>("select Id, Json from [" + SynchronizationInfoTable + "] where Id = 1");
+            ISQLiteAsyncConnection connection = await OpenSynchronizationInfoAsync().ConfigureAwait(false);
+            List<SyncInfoRow> rows = await connection.QueryAsync<SyncInfoRow>("select Id, Json from [" + SynchronizationInfoTable + "] where Id = 1").ConfigureAwait(false);
             if (rows.Count == 0 || string.IsNullOrEmpty(rows[0].Json))
                 return new SynchronizationUserInfo();
             return JsonConvert.DeserializeObject<SynchronizationUserInfo>(rows[0].Json) ?? new SynchronizationUserInfo();
@@ -164,20 +165,20 @@ namespace Intersoft.AppFramework.ModelServices
 
         public async Task StoreSynchronizationInfoAsync(SynchronizationUserInfo info)
         {
-            ISQLiteAsyncConnection connection = await OpenSynchronizationInfoAsync();
-            await connection.ExecuteAsync("insert or replace into [" + SynchronizationInfoTable + "] (Id, Json) values (1, ?)", JsonConvert.SerializeObject(info));
+            ISQLiteAsyncConnection connection = await OpenSynchronizationInfoAsync().ConfigureAwait(false);
+            await connection.ExecuteAsync("insert or replace into [" + SynchronizationInfoTable + "] (Id, Json) values (1, ?)", JsonConvert.SerializeObject(info)).ConfigureAwait(false);
         }
 
         public async Task ClearSynchronizationInfoAsync()
         {
-            ISQLiteAsyncConnection connection = await OpenSynchronizationInfoAsync();
-            await connection.ExecuteAsync("delete from [" + SynchronizationInfoTable + "]");
+            ISQLiteAsyncConnection connection = await OpenSynchronizationInfoAsync().ConfigureAwait(false);
+            await connection.ExecuteAsync("delete from [" + SynchronizationInfoTable + "]").ConfigureAwait(false);
         }
 
         private async Task<ISQLiteAsyncConnection> OpenSynchronizationInfoAsync()
         {
             ISQLiteAsyncConnection connection = OpenConnection();
-            await connection.ExecuteAsync("create table if not exists [" + SynchronizationInfoTable + "] (Id integer primary key, Json text)");
+            await connection.ExecuteAsync("create table if not exists [" + SynchronizationInfoTable + "] (Id integer primary key, Json text)").ConfigureAwait(false);
             return connection;
         }
 

@@ -263,7 +263,8 @@ namespace Intersoft.AppFramework.Services
         {
             if (_synchronizationInfo == null)
             {
-                SynchronizationUserInfo info = await LocalDataRepository.GetSynchronizationInfoAsync();
+                // Not continued on the caller's thread: SynchronizationInfo and ClearLastSyncDate wait for it there.
+                SynchronizationUserInfo info = await LocalDataRepository.GetSynchronizationInfoAsync().ConfigureAwait(false);
                 InitializeSynchronizationInfo(info);
                 _synchronizationInfo = info;
             }
