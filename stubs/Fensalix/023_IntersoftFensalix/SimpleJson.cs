@@ -10,8 +10,19 @@ namespace Intersoft.Fensalix
         private static readonly JsonSerializerSettings settings = new JsonSerializerSettings
         {
             ReferenceLoopHandling = ReferenceLoopHandling.Ignore,
-            NullValueHandling = NullValueHandling.Include
+            NullValueHandling = NullValueHandling.Include,
+            SerializationBinder = new FullNameBinder()
         };
+
+        /// <summary>A written "$type" is the type's full name, without its assembly (as the server writes it).</summary>
+        private class FullNameBinder : Newtonsoft.Json.Serialization.DefaultSerializationBinder
+        {
+            public override void BindToName(Type serializedType, out string assemblyName, out string typeName)
+            {
+                assemblyName = null;
+                typeName = serializedType.FullName;
+            }
+        }
 
         public static string SerializeObject(object json)
         {

@@ -10,6 +10,8 @@ namespace Intersoft.Fensalix.Data.EntityModel
             Entities = new List<IEntity>();
         }
 
+        /// <summary>Each entity goes with its "$type" (its full type name), as the server's fetched entities come.</summary>
+        [Newtonsoft.Json.JsonProperty(ItemTypeNameHandling = Newtonsoft.Json.TypeNameHandling.Objects)]
         public List<IEntity> Entities { get; set; }
         public SaveConfig SaveConfig { get; set; }
         public SaveOptions SaveOptions { get; set; }
