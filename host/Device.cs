@@ -146,8 +146,8 @@ namespace PointOfSale.Host
                 return null;
             var views = Views(activity).Where(v => v.Visibility == ViewStates.Visible).ToList();
             return views.FirstOrDefault(v => Name(activity, v) == name)
-                ?? views.FirstOrDefault(v => v is TextView && string.Equals(((TextView)v).Text, name, StringComparison.OrdinalIgnoreCase))
-                ?? views.FirstOrDefault(v => string.Equals(RowText(v), name, StringComparison.OrdinalIgnoreCase));
+                ?? views.FirstOrDefault(v => string.Equals(RowText(v), name, StringComparison.OrdinalIgnoreCase))
+                ?? views.FirstOrDefault(v => v is TextView && string.Equals(((TextView)v).Text, name, StringComparison.OrdinalIgnoreCase));
         }
 
         IEnumerable<View> Views(Activity activity)
@@ -193,14 +193,14 @@ namespace PointOfSale.Host
             return text.ToString();
         }
 
-        /// <summary>A list row (no layout draws its cells here): the name of the item it is bound to.</summary>
+        /// <summary>A list row (no layout draws its cells here): the name (a menu item's title) of the item it is bound to.</summary>
         static string RowText(View view)
         {
             var list = view.Parent as Android.Support.V7.Widget.RecyclerView;
             var holder = list == null ? null : list.FindContainingViewHolder(view) as Intersoft.Fensalix.Android.v7.RecyclerViewHolder;
             if (holder == null || holder.Item == null)
                 return null;
-            var name = holder.Item.GetType().GetProperty("FullName") ?? holder.Item.GetType().GetProperty("Name")
+            var name = holder.Item.GetType().GetProperty("FullName") ?? holder.Item.GetType().GetProperty("Name") ?? holder.Item.GetType().GetProperty("Title")
                 ?? holder.Item.GetType().GetProperties().FirstOrDefault(p => p.PropertyType == typeof(string) && p.Name.Contains("Name") && p.GetIndexParameters().Length == 0);
             return Convert.ToString(name != null ? name.GetValue(holder.Item) : holder.Item);
         }

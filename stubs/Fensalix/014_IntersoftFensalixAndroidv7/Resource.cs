@@ -43,6 +43,10 @@ namespace Intersoft.Fensalix.Android.v7
             public const int NegativeButton = 0x7f0a0018;
             public const int NeutralButton = 0x7f0a0019;
             public const int PositiveButton = 0x7f0a001a;
+            public const int left_drawer = 0x7f0a001b;
+            public const int right_drawer = 0x7f0a001c;
+            public const int master_frame = 0x7f0a001d;
+            public const int detail_frame = 0x7f0a001e;
         }
         public partial class Layout
         {
