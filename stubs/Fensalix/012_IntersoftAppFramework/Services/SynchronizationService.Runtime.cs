@@ -544,7 +544,8 @@ namespace Intersoft.AppFramework.Services
                 channelSyncInfo.LastSyncErrorMessage = exceptions != null && exceptions.Count > 0 ? AggregateErrorMessage(exceptions) : "Paged synchronization did not finish.";
             }
 
-            StoreSynchronizationInfoAsync(synchronizationInfo).GetAwaiter().GetResult();
+            // Waited for off the caller's thread: on the UI thread the store's continuation would wait for the thread that waits for it.
+            Task.Run(() => StoreSynchronizationInfoAsync(synchronizationInfo)).GetAwaiter().GetResult();
         }
 
         /// <summary>
