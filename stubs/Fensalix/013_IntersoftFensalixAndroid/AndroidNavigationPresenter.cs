@@ -9,8 +9,9 @@ namespace Intersoft.Fensalix.Android
 {
     /// <summary>
     /// Shows a view model on Android: starts the activity registered for its type (handing it the view model through
-    /// the intent), or, when only a fragment is registered, navigates the current fragment activity to it. Close
-    /// finishes the activity that shows the view model.
+    /// the intent), or, when only a fragment is registered or the navigation flags ask for one, navigates the current
+    /// fragment activity (or the detail pane of its master-detail fragment) to it. Close finishes the activity that
+    /// shows the view model.
     /// </summary>
     public class AndroidNavigationPresenter : INavigationPresenter
     {
@@ -49,14 +50,34 @@ namespace Intersoft.Fensalix.Android
                 application.CurrentNavigationTarget = target;
 
             var current = AndroidUtility.GetActiveActivity();
-            var activityType = ViewContextManager.ResolveViewContextType(target, typeof(global::Android.Support.V4.App.Fragment), false);
+            var fragmentActivity = current as IFragmentActivity;
+            var options = new NavigationOptions
+            {
+                ViewModel = viewModel as IViewModel,
+                DirectlySetViewModel = true,
+                DoNotAddToNavigationStack = parameter.GetFlag(Fragments.Constants.DoNotAddToNavigationStackFlag) != null,
+                ClearBackStack = parameter.GetFlag(Fragments.Constants.ClearNavigationStackFlag) != null,
+            };
+
+            // Into the detail pane (on a phone, the master's) of the master-detail fragment on screen.
+            var masterDetail = fragmentActivity == null ? null : fragmentActivity.Fragment as IMasterDetailFragment;
+            if (masterDetail != null && (parameter.GetFlag(Fragments.Constants.MasterDetailNavigationFlag) != null || parameter.NavigationTargetKind == NavigationTargetKind.Detail))
+            {
+                options.FragmentContainerId = AndroidUtility.GetDeviceKind() == DeviceKind.Phone ? masterDetail.MasterLayoutId : masterDetail.DetailLayoutId;
+                ((IFragment)masterDetail).Navigate(null, target, options);
+                return;
+            }
+
+            // A fragment where the target asks for one (a drawer's menu), else the activity registered for it.
+            var fragmentType = ViewContextManager.ResolveViewContextType(target, typeof(Activity), false);
+            var activityType = fragmentType != null && fragmentActivity != null && parameter.GetFlag(Fragments.Constants.FragmentNavigationFlag) != null
+                ? null : ViewContextManager.ResolveViewContextType(target, typeof(global::Android.Support.V4.App.Fragment), false);
 
             if (activityType == null)
             {
-                var fragmentActivity = current as IFragmentActivity;
                 if (fragmentActivity == null)
                     throw new InvalidOperationException(string.Format("No view context is registered for '{0}'.", viewModel.GetType()));
-                fragmentActivity.Navigate(null, target, new NavigationOptions { ViewModel = viewModel as IViewModel, DirectlySetViewModel = true });
+                fragmentActivity.Navigate(null, target, options);
                 return;
             }
 

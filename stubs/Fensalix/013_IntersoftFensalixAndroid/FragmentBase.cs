@@ -181,9 +181,12 @@ namespace Intersoft.Fensalix.Android
             if (namedViews.TryGetValue(name, out view))
                 return view;
 
-            // A view in the layout: the R class's id for the name, looked up in the host activity (of the kind its name tells).
+            // A view in the layout: the R class's id for the name, looked up in the fragment's view (of the kind its name tells).
             var id = ResourceIds.Find(name, "id", GetType().Assembly);
-            return id != 0 && Activity != null ? LayoutViews.Find(Activity, id, name) : null;
+            if (id == 0 || Activity == null)
+                return null;
+            var root = View as ViewGroup;
+            return root != null ? LayoutViews.Find(root, id, name) : LayoutViews.Find(Activity, id, name);
         }
 
         /// <summary>Registers a view under a name for the bindings (as RegisterView).</summary>

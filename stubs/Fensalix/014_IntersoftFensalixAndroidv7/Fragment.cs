@@ -156,7 +156,8 @@ namespace Intersoft.Fensalix.Android.v7
             }
             InitializeViewModel();
             InitializeView();
-            ViewContextHelper.Attach(ViewContext, this, ViewModelObject, NavigationTarget, null);
+            // A master-detail fragment's master pane shows the same view model and tells it of its navigation.
+            ViewContextHelper.Attach(ViewContext, this, this is IMasterDetailFragment ? null : ViewModelObject, NavigationTarget, null);
             ViewContext.Core.IsComponentInitialized = true;
             observedViewModel = ViewModelObject;
             if (observedViewModel != null)

@@ -6,7 +6,11 @@ using System.Collections.Generic;
 
 namespace Intersoft.Fensalix.Android.v7
 {
-    public class MasterDetailFragment<TViewModel> : Fragment<TViewModel>, IMasterDetailFragment
+    /// <summary>
+    /// Two panes side by side, as child fragments: the master (the list fragment for the same view model) and the detail
+    /// (the detail view model type's fragment, else what the master navigates to with the master-detail flag).
+    /// </summary>
+    public class MasterDetailFragment<TViewModel> : Fragment<TViewModel>, IMasterDetailFragment, IMasterDetailFragmentCompat
         where TViewModel : class, IViewModel
     {
         public MasterDetailFragment()
@@ -22,16 +26,28 @@ namespace Intersoft.Fensalix.Android.v7
 
         public virtual int MasterLayoutId
         {
-            get { return 0; }
+            get { return Resource.Id.master_frame; }
         }
 
         public virtual int DetailLayoutId
         {
-            get { return 0; }
+            get { return Resource.Id.detail_frame; }
         }
 
         /// <summary>Whether the detail keeps its view model while the master's selection changes (it is refreshed in place).</summary>
         public bool CacheDetailViewModel { get; set; }
+
+        /// <summary>Whether the detail pane stays without a view model until an item is picked (rather than an empty one).</summary>
+        public bool DontUseEmptyViewModel { get; set; }
+
+        /// <summary>Whether screens opened inside the split stay off the back stack.</summary>
+        public bool DoNotAddChildNavigationToBackStack { get; set; }
+
+        /// <summary>The view model type the detail pane shows from the start (none: the master's pick decides).</summary>
+        public virtual Type DetailViewModelType
+        {
+            get { return null; }
+        }
 
         public IFragment MasterFragment { get; protected set; }
 
@@ -41,6 +57,51 @@ namespace Intersoft.Fensalix.Android.v7
         {
             get { return navigationStack; }
         }
+
+        protected override void OnViewCreated()
+        {
+            base.OnViewCreated();
+            MasterFragment = ShowPane(MasterLayoutId, NavigationTarget ?? new NavigationTarget(typeof(TViewModel)), ViewModel);
+            NavigateEmptyDetail();
+        }
+
+        /// <summary>Shows the detail view model type's fragment while the detail pane is empty.</summary>
+        public void NavigateEmptyDetail()
+        {
+            if (DetailFragment == null && DetailViewModelType != null)
+                DetailFragment = ShowPane(DetailLayoutId, new NavigationTarget(DetailViewModelType), null);
+        }
+
+        /// <summary>A navigation into one of the panes (MasterLayoutId, DetailLayoutId) shows it there; any other goes to the activity.</summary>
+        public override void Navigate(INavigable sender, NavigationTarget navigationTarget, NavigationOptions navigationOptions)
+        {
+            var containerId = navigationOptions != null ? navigationOptions.FragmentContainerId : 0;
+            if (navigationTarget == null || (containerId != MasterLayoutId && containerId != DetailLayoutId))
+            {
+                base.Navigate(sender, navigationTarget, navigationOptions);
+                return;
+            }
+            var fragment = ShowPane(containerId, navigationTarget, navigationOptions.DirectlySetViewModel ? navigationOptions.ViewModel : null);
+            if (containerId == MasterLayoutId)
+                MasterFragment = fragment;
+            else
+                DetailFragment = fragment;
+        }
+
+        /// <summary>Puts the fragment found for the target (not a master-detail one) in a pane, showing the given view model or a new one.</summary>
+        IFragment ShowPane(int containerId, NavigationTarget target, IViewModel viewModel)
+        {
+            var type = ApplicationManager.FindViewContextType(target, new[] { typeof(global::Android.App.Activity), typeof(IMasterDetailFragment) }, false);
+            if (type == null || View == null)
+                return null;
+            var fragment = (global::Android.Support.V4.App.Fragment)Activator.CreateInstance(type);
+            var shown = fragment as FragmentBase;
+            if (shown != null)
+                shown.NavigationTarget = target;
+            ((ISupportViewModel)fragment).ViewModel = viewModel ?? global::Intersoft.Fensalix.NavigationService.ResolveViewModel(target.Type) as IViewModel;
+            ChildFragmentManager.BeginTransaction().Replace(containerId, fragment).Commit();
+            return fragment as IFragment;
+        }
     }
 
     /// <summary>A master-detail fragment whose detail pane shows a TDetailViewModel.</summary>
@@ -48,9 +109,6 @@ namespace Intersoft.Fensalix.Android.v7
         where TViewModel : class, IViewModel
         where TDetailViewModel : class, IViewModel
     {
-        /// <summary>(037's ProductListMasterDetailFragment sets it, as split fragments do) whether the detail pane stays without a view model until an item is picked.</summary>
-        public bool DontUseEmptyViewModel { get; set; }
-
         public MasterDetailFragment()
         {
         }
@@ -60,7 +118,7 @@ namespace Intersoft.Fensalix.Android.v7
         {
         }
 
-        public Type DetailViewModelType
+        public override Type DetailViewModelType
         {
             get { return typeof(TDetailViewModel); }
         }

@@ -15,12 +15,6 @@ namespace Intersoft.Fensalix.Android.v7
             : base(javaReference, transfer)
         {
         }
-
-        /// <summary>Whether the detail pane stays without a view model until an item is picked (rather than an empty one).</summary>
-        public bool DontUseEmptyViewModel { get; set; }
-
-        /// <summary>Whether screens opened inside the split stay off the back stack.</summary>
-        public bool DoNotAddChildNavigationToBackStack { get; set; }
     }
 
     /// <summary>A split fragment whose detail pane shows a TDetailViewModel.</summary>
@@ -37,7 +31,7 @@ namespace Intersoft.Fensalix.Android.v7
         {
         }
 
-        public Type DetailViewModelType
+        public override Type DetailViewModelType
         {
             get { return typeof(TDetailViewModel); }
         }

@@ -82,9 +82,14 @@ namespace Android.Support.V4.App {
 			OnAttach ((Activity) activity);
 			OnCreate (null);
 			var inflater = activity == null ? null : activity.LayoutInflater;
-			View = OnCreateView (inflater, null, null);
-			if (View != null)
+			// A child fragment's view goes into its container in the parent's view (an activity's fragments are shown by the host).
+			var container = parent == null || parent.View == null || containerId == 0 ? null : parent.View.FindViewById<ViewGroup> (containerId);
+			View = OnCreateView (inflater, container, null);
+			if (View != null) {
+				if (container != null && View.Parent == null)
+					container.AddView (View);
 				OnViewCreated (View, null);
+			}
 			OnActivityCreated (null);
 			OnStart ();
 			if (activity == null || activity.IsResumed) { // else it resumes with the activity
@@ -102,6 +107,9 @@ namespace Android.Support.V4.App {
 			if (IsResumed) { OnPause (); IsResumed = false; }
 			OnStop ();
 			OnDestroyView ();
+			var container = View == null ? null : View.Parent as ViewGroup;
+			if (container != null)
+				container.RemoveView (View);
 			View = null;
 			OnDestroy ();
 			OnDetach ();

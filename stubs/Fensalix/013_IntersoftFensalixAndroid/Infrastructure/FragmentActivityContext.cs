@@ -78,9 +78,9 @@ namespace Intersoft.Fensalix.Android.Infrastructure
                 NavigationStack.Push(navigationContext ?? new NavigationContext(sender, navigationTarget));
                 transaction.AddToBackStack(null);
             }
-            transaction.Commit();
-
+            // The fragment is the current one while it comes up: what its view model opens at once goes into it (a split's detail).
             CurrentFragment = fragment as IFragment;
+            transaction.Commit();
             OnFragmentAttached(CurrentFragment);
         }
 
