@@ -95,15 +95,15 @@ namespace Intersoft.Fensalix
         }
 
         /// <summary>
-        /// The view model that navigated to the given one, taken once: a shown view model is told of its navigation by the
-        /// view context that shows it (once), and this is the sender it names.
+        /// The view model that navigated to the given one: a shown view model is told of its navigation by the view context
+        /// that shows it, and this is the sender it names; an activity and the fragment it shows for the same view model
+        /// both tell it (UserPinInputActivity), so the sender stays for both.
         /// </summary>
         public static object TakeSender(object viewModel)
         {
             object sender;
             lock (Senders)
-                if (Senders.TryGetValue(viewModel, out sender))
-                    Senders.Remove(viewModel);
+                Senders.TryGetValue(viewModel, out sender);
             return sender;
         }
 
