@@ -305,15 +305,13 @@ namespace Intersoft.Fensalix.Data.EntityModel
                 }
 
                 // The static container Version decides which synchronization rules keep keys and
-                // links in step. The app's Server version registers its relations (EntityRelation)
-                // as V2 does and keeps them by V2's rules: a line pointed at an order joins the
-                // order's lines (Order.Clone). With any other version, no synchronization runs at all.
+                // links in step. With any other version, no synchronization runs at all.
                 if (Intersoft.Fensalix.Data.EntityModel.EntityContainer.Version == Version.V1)
                 {
                     this.SynchronizePrimaryKeyProperties(property, value, original);
                     this.SynchronizeForeignKeyProperties(property, value, original);
                 }
-                else if (Intersoft.Fensalix.Data.EntityModel.EntityContainer.Version == Version.V2 || Intersoft.Fensalix.Data.EntityModel.EntityContainer.Version == Version.Server)
+                else if (Intersoft.Fensalix.Data.EntityModel.EntityContainer.Version == Version.V2)
                 {
                     this.SynchronizePrimaryKeyPropertiesV2(property, value, original);
                     this.SynchronizeForeignKeyPropertiesV2(property, value, original);

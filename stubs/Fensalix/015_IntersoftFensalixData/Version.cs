@@ -6,6 +6,7 @@ namespace Intersoft.Fensalix.Data
         V1,
         V2,
         V5_4,
-        Server
+        // The app's server-versioned container registers its relations as V2 does and is kept by V2's rules.
+        Server = V2
     }
 }
