@@ -61,7 +61,7 @@ namespace Intersoft.Fensalix.Android.v7
         protected override void OnViewCreated()
         {
             base.OnViewCreated();
-            MasterFragment = ShowPane(MasterLayoutId, NavigationTarget ?? new NavigationTarget(typeof(TViewModel)), ViewModel);
+            ShowPane(MasterLayoutId, NavigationTarget ?? new NavigationTarget(typeof(TViewModel)), ViewModel);
             NavigateEmptyDetail();
         }
 
@@ -69,7 +69,7 @@ namespace Intersoft.Fensalix.Android.v7
         public void NavigateEmptyDetail()
         {
             if (DetailFragment == null && DetailViewModelType != null)
-                DetailFragment = ShowPane(DetailLayoutId, new NavigationTarget(DetailViewModelType), null);
+                ShowPane(DetailLayoutId, new NavigationTarget(DetailViewModelType), null);
         }
 
         /// <summary>A navigation into one of the panes (MasterLayoutId, DetailLayoutId) shows it there; any other goes to the activity.</summary>
@@ -81,26 +81,28 @@ namespace Intersoft.Fensalix.Android.v7
                 base.Navigate(sender, navigationTarget, navigationOptions);
                 return;
             }
-            var fragment = ShowPane(containerId, navigationTarget, navigationOptions.DirectlySetViewModel ? navigationOptions.ViewModel : null);
-            if (containerId == MasterLayoutId)
-                MasterFragment = fragment;
-            else
-                DetailFragment = fragment;
+            ShowPane(containerId, navigationTarget, navigationOptions.DirectlySetViewModel ? navigationOptions.ViewModel : null);
         }
 
-        /// <summary>Puts the fragment found for the target (not a master-detail one) in a pane, showing the given view model or a new one.</summary>
-        IFragment ShowPane(int containerId, NavigationTarget target, IViewModel viewModel)
+        /// <summary>
+        /// Puts the fragment found for the target (not a master-detail one) in a pane, showing the given view model or a new
+        /// one; it is the pane's fragment while it comes up (its list finds itself the master).
+        /// </summary>
+        void ShowPane(int containerId, NavigationTarget target, IViewModel viewModel)
         {
             var type = ApplicationManager.FindViewContextType(target, new[] { typeof(global::Android.App.Activity), typeof(IMasterDetailFragment) }, false);
             if (type == null || View == null)
-                return null;
+                return;
             var fragment = (global::Android.Support.V4.App.Fragment)Activator.CreateInstance(type);
             var shown = fragment as FragmentBase;
             if (shown != null)
                 shown.NavigationTarget = target;
             ((ISupportViewModel)fragment).ViewModel = viewModel ?? global::Intersoft.Fensalix.NavigationService.ResolveViewModel(target.Type) as IViewModel;
+            if (containerId == MasterLayoutId)
+                MasterFragment = fragment as IFragment;
+            else
+                DetailFragment = fragment as IFragment;
             ChildFragmentManager.BeginTransaction().Replace(containerId, fragment).Commit();
-            return fragment as IFragment;
         }
     }
 
