@@ -69,7 +69,7 @@ namespace Android.App {
 		public virtual Android.App.Application Application { get { return Android.App.Application.Context as Android.App.Application; } }
 		public virtual LayoutInflater LayoutInflater { get { return new PlainLayoutInflater (this); } }
 		public virtual MenuInflater MenuInflater { get { return new MenuInflater (this); } }
-		public virtual Android.Views.IWindowManager WindowManager { get { return null; } }
+		public virtual Android.Views.IWindowManager WindowManager { get { return new PlainWindowManager (); } }
 		public virtual Android.Content.PM.ApplicationInfo ApplicationInfo { get { return new Android.Content.PM.ApplicationInfo { PackageName = PackageName }; } }
 		public virtual Activity Parent { get { return null; } }
 
@@ -188,6 +188,11 @@ namespace Android.App {
 
 		sealed class PlainLayoutInflater : LayoutInflater {
 			public PlainLayoutInflater (Android.Content.Context context) : base (context) { }
+		}
+
+		// The window manager of the stand-in screen: its default display gives DisplayMetrics' values.
+		sealed class PlainWindowManager : Java.Lang.Object, Android.Views.IWindowManager {
+			public Display DefaultDisplay { get; } = new Display ();
 		}
 	}
 }
