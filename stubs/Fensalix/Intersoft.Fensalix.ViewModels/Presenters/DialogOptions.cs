@@ -26,10 +26,11 @@ namespace Intersoft.Fensalix
         private DialogButtonStyle _neutral = new DialogButtonStyle();
     }
 
+    /// <summary>A dialog's buttons: OK is the positive button and Cancel the negative one (callers test either for the same dialog).</summary>
     [System.Flags]
     public enum DialogButton
     {
-        None = 0, OK = 1, Ok = OK, Cancel = 2, Yes = 4, No = 8, Save = 16, Positive = 32, Negative = 64,
+        None = 0, OK = 1, Ok = OK, Cancel = 2, Yes = 4, No = 8, Save = 16, Positive = OK, Negative = Cancel,
         Neutral = 128, Close = 256, Confirm = 512, Custom = 1024, Custom1 = 2048,
         OKCancel = OK | Cancel, OkCancel = OKCancel, PositiveAndNegative = Positive | Negative
     }
