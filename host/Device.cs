@@ -91,9 +91,10 @@ namespace PointOfSale.Host
                             return Screen();
                         }
                         var target = Find(string.Join(" ", words.Skip(1)));
-                        if (target == null)
+                        if (target != null)
+                            target.PerformClick();
+                        else if (!TapMenuItem(string.Join(" ", words.Skip(1))))
                             return "no view " + string.Join(" ", words.Skip(1));
-                        target.PerformClick();
                         return Screen();
                     case "type":
                         if (words.Length < 3)
@@ -127,6 +128,9 @@ namespace PointOfSale.Host
             text.AppendLine();
             foreach (var view in Views(activity))
                 text.AppendLine("  " + Describe(view));
+            foreach (var item in MenuItems(activity))
+                text.AppendLine("  " + ItemName(item.Key) + " (MenuItem): " + item.Key.TitleFormatted + (item.Key.IsCheckable ? (item.Key.IsChecked ? " [x]" : " [ ]") : "")
+                    + (item.Key.IsEnabled ? "" : "  (disabled)"));
             foreach (var alert in Alerts())
                 text.AppendLine("  ! " + (string.IsNullOrEmpty(alert.Title) ? "" : alert.Title + ": ") + alert.Message + "  [" + string.Join("] [", alert.Actions) + "]");
             return text.ToString().TrimEnd();
@@ -137,6 +141,45 @@ namespace PointOfSale.Host
         {
             var presenter = Intersoft.AppFramework.Container.Current.CanResolve<IMessagePresenter>() ? Intersoft.AppFramework.Container.Current.Resolve<IMessagePresenter>() as MessagePresenter : null;
             return presenter != null ? presenter.Alerts : new List<MessagePresenter.Alert>();
+        }
+
+        /// <summary>
+        /// The menu items on screen, each with what a tap on it does: those of each toolbar shown (a fragment's own), then
+        /// the activity's options menu (its fragments' bar items).
+        /// </summary>
+        IEnumerable<KeyValuePair<IMenuItem, Func<bool>>> MenuItems(Activity activity)
+        {
+            var menus = Views(activity).OfType<Android.Support.V7.Widget.Toolbar>().Where(t => t.Visibility == ViewStates.Visible)
+                .Select(t => new KeyValuePair<IMenu, Func<IMenuItem, bool>>(t.Menu, t.PerformMenuItemClick)).ToList();
+            menus.Add(new KeyValuePair<IMenu, Func<IMenuItem, bool>>(activity.OptionsMenu, item => activity.OnMenuItemSelected(0, item)));
+            foreach (var menu in menus)
+                for (int i = 0; i < menu.Key.Size(); i++)
+                {
+                    var item = menu.Key.GetItem(i);
+                    var tap = menu.Value;
+                    if (item.IsVisible)
+                        yield return new KeyValuePair<IMenuItem, Func<bool>>(item, () => tap(item));
+                }
+        }
+
+        /// <summary>A menu item's name: the name of the fragment's bar item it shows, else its title.</summary>
+        string ItemName(IMenuItem item)
+        {
+            string name;
+            return barItems.TryGetValue(item, out name) ? name : Convert.ToString(item.TitleFormatted);
+        }
+
+        bool TapMenuItem(string name)
+        {
+            var activity = Activity.Current;
+            var items = activity == null ? new List<KeyValuePair<IMenuItem, Func<bool>>>() : MenuItems(activity).Where(i => i.Key.IsEnabled).ToList();
+            var item = items.FirstOrDefault(i => ItemName(i.Key) == name);
+            if (item.Key == null)
+                item = items.FirstOrDefault(i => string.Equals(Convert.ToString(i.Key.TitleFormatted), name, StringComparison.OrdinalIgnoreCase));
+            if (item.Key == null)
+                return false;
+            item.Value();
+            return true;
         }
 
         View Find(string name)
@@ -157,12 +200,34 @@ namespace PointOfSale.Host
             if (activity.ContentView != null)
                 roots.Insert(0, activity.ContentView);
             var fragmentActivity = activity as Android.Support.V4.App.FragmentActivity;
+            fragments.Clear();
+            barItems.Clear();
             if (fragmentActivity != null)
+            {
                 roots.AddRange(fragmentActivity.SupportFragmentManager.Fragments.Where(f => f.View != null && !f.IsHidden).Select(f => f.View));
+                NoteFragments(fragmentActivity.SupportFragmentManager);
+            }
             foreach (var root in roots)
                 foreach (var view in Tree(root))
                     if (seen.Add(view))
                         yield return view;
+        }
+
+        /// <summary>The fragments on screen, by their view (a fragment's view shows under its class's name).</summary>
+        readonly Dictionary<View, string> fragments = new Dictionary<View, string>();
+        readonly Dictionary<IMenuItem, string> barItems = new Dictionary<IMenuItem, string>();
+
+        void NoteFragments(Android.Support.V4.App.FragmentManager manager)
+        {
+            foreach (var fragment in manager.Fragments.Where(f => f.View != null))
+            {
+                fragments[fragment.View] = fragment.GetType().Name;
+                var items = fragment.GetType().GetProperty("BarItems") == null ? null : fragment.GetType().GetProperty("BarItems").GetValue(fragment) as IEnumerable<Intersoft.Fensalix.Android.v7.BarItem>;
+                foreach (var barItem in items ?? Enumerable.Empty<Intersoft.Fensalix.Android.v7.BarItem>())
+                    if (barItem.MenuItem != null)
+                        barItems[barItem.MenuItem] = barItem.Name;
+                NoteFragments(fragment.ChildFragmentManager);
+            }
         }
 
         static IEnumerable<View> Tree(View view)
@@ -178,7 +243,8 @@ namespace PointOfSale.Host
 
         string Describe(View view)
         {
-            var text = new StringBuilder(Name(Activity.Current, view) ?? "-").Append(" (").Append(view.GetType().Name).Append(')');
+            string fragment;
+            var text = new StringBuilder(Name(Activity.Current, view) ?? (fragments.TryGetValue(view, out fragment) ? "[" + fragment + "]" : "-")).Append(" (").Append(view.GetType().Name).Append(')');
             var compound = view as CompoundButton;
             if (compound != null)
                 text.Append(compound.Checked ? " [x]" : " [ ]");

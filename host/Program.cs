@@ -3,7 +3,8 @@
 // screen, and reads typed commands that stand for the touchscreen.
 //
 //   dotnet run --project host -- express|fnb|reporting|kitchen
-//   commands: show | tap VIEW | type VIEW TEXT | back | quit      (VIEW: a view's id name, a button's text, or a list row's item)
+//   commands: show | tap VIEW | type VIEW TEXT | back | quit      (VIEW: a view's id name, a list row's item, a button's text,
+//   or a menu item's name: the screen lists the toolbar and options-menu items as "NAME (MenuItem): title")
 using System;
 using System.IO;
 

@@ -84,7 +84,7 @@ namespace Intersoft.Fensalix.Android.v7
 
         public ContextualToolbarSettings ContextualToolbarSettings { get; set; }
 
-        /// <summary>The toolbar the fragment shows its menus in (none unless the host hands one).</summary>
+        /// <summary>The toolbar the fragment shows its menus in: its own, made with its view when it asks for one.</summary>
         public Controls.Toolbar Toolbar { get; protected internal set; }
 
         public bool IsContextualMenu { get; set; }
@@ -154,6 +154,7 @@ namespace Intersoft.Fensalix.Android.v7
                 initialized = true;
                 Initialize();
             }
+            InitializeIndependentToolbar();
             InitializeViewModel();
             InitializeView();
             // A master-detail fragment's master pane shows the same view model and tells it of its navigation.
@@ -165,6 +166,19 @@ namespace Intersoft.Fensalix.Android.v7
             OnViewInitialized();
             OnViewCreated();
             IsCreated = true;
+        }
+
+        /// <summary>A fragment that shows its bar items in a toolbar of its own gets one atop its view, with a menu of them.</summary>
+        void InitializeIndependentToolbar()
+        {
+            var list = this as IRecyclerViewFragment;
+            var content = View as ViewGroup;
+            if (Toolbar != null || content == null || !(SupportIndependentToolbar || (list != null && list.UseIndependentToolbar)))
+                return;
+            Toolbar = new Controls.Toolbar(Activity);
+            content.AddView(Toolbar, 0);
+            OnCreateOptionsMenu(Toolbar.Menu, Activity.MenuInflater);
+            Toolbar.MenuItemClick += OnIndependentToolbarMenuItemClick;
         }
 
         /// <summary>Changes made on the view model once it is there (before the views are found).</summary>
@@ -203,6 +217,9 @@ namespace Intersoft.Fensalix.Android.v7
         {
             IsDestroyingView = true;
             IsCreated = false;
+            if (Toolbar != null)
+                Toolbar.MenuItemClick -= OnIndependentToolbarMenuItemClick;
+            Toolbar = null;
             if (observedViewModel != null)
                 observedViewModel.PropertyChanged -= OnObservedViewModelPropertyChanged;
             observedViewModel = null;
@@ -263,11 +280,11 @@ namespace Intersoft.Fensalix.Android.v7
             get { return false; }
         }
 
-        /// <summary>The options menu: one item per bar item (its title, icon, place and check state).</summary>
+        /// <summary>The options menu (or the fragment's own toolbar's, when it has one): one item per bar item (its title, icon, place and check state).</summary>
         public override void OnCreateOptionsMenu(IMenu menu, MenuInflater inflater)
         {
             base.OnCreateOptionsMenu(menu, inflater);
-            if (menu == null)
+            if (menu == null || (Toolbar != null && menu != Toolbar.Menu))
                 return;
             for (var i = 0; i < barItems.Count; i++)
             {
@@ -305,7 +322,7 @@ namespace Intersoft.Fensalix.Android.v7
         {
             if (item == null)
                 return false;
-            var barItem = barItems.FirstOrDefault(b => b.MenuItem != null ? b.MenuItem.ItemId == item.ItemId : BarItemId(barItems.IndexOf(b)) == item.ItemId);
+            var barItem = barItems.FirstOrDefault(b => b.MenuItem != null ? b.MenuItem == item : BarItemId(barItems.IndexOf(b)) == item.ItemId);
             if (barItem == null)
                 return false;
             if (barItem.IsCheckable)

@@ -11,6 +11,9 @@ namespace Intersoft.Fensalix.Android.v7
 
         int ItemSwipeLayoutId { get; }
 
+        /// <summary>Whether the list shows its bar items in a toolbar of its own.</summary>
+        bool UseIndependentToolbar { get; }
+
         void ClearSelection();
 
         void InvalidateEmptyView();

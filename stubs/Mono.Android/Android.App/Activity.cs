@@ -97,7 +97,28 @@ namespace Android.App {
 		public virtual bool OnPrepareOptionsMenu (IMenu menu) { return true; }
 		public virtual bool OnOptionsItemSelected (IMenuItem item) { return false; }
 		public virtual bool OnKeyDown (Keycode keyCode, KeyEvent e) { return false; }
-		public virtual void InvalidateOptionsMenu () { }
+		public virtual void InvalidateOptionsMenu () { optionsMenu = null; }
+
+		// The options menu (the action bar's items): made through OnCreatePanelMenu and OnPreparePanel the first time it is
+		// asked for after InvalidateOptionsMenu; a tap on an item goes to OnMenuItemSelected.
+		IMenu optionsMenu;
+
+		/// <summary>The options menu, for the host program that shows the screen.</summary>
+		public IMenu OptionsMenu {
+			get {
+				if (optionsMenu == null) {
+					var menu = new PlainMenu (this);
+					OnCreatePanelMenu (0, menu);
+					OnPreparePanel (0, null, menu);
+					optionsMenu = menu;
+				}
+				return optionsMenu;
+			}
+		}
+
+		public virtual bool OnCreatePanelMenu (int featureId, IMenu menu) { return OnCreateOptionsMenu (menu); }
+		public virtual bool OnPreparePanel (int featureId, View view, IMenu menu) { return OnPrepareOptionsMenu (menu); }
+		public virtual bool OnMenuItemSelected (int featureId, IMenuItem item) { return OnOptionsItemSelected (item); }
 		public virtual bool OnTouchEvent (MotionEvent e) { return false; }
 		public bool FinishOnTouchOutside { get; private set; }
 		public virtual void SetFinishOnTouchOutside (bool finish) { FinishOnTouchOutside = finish; }

@@ -38,7 +38,7 @@ namespace Android.Support.V4.App {
 		public bool UserVisibleHint { get; set; } = true;
 		public Android.Content.Res.Resources Resources { get { return Activity == null ? null : Activity.Resources; } }
 
-		public virtual void SetHasOptionsMenu (bool hasMenu) { HasOptionsMenu = hasMenu; }
+		public virtual void SetHasOptionsMenu (bool hasMenu) { HasOptionsMenu = hasMenu; if (IsAdded && !IsHidden && Activity != null) Activity.InvalidateOptionsMenu (); }
 
 		// Transitions are kept; none is played.
 		public virtual Java.Lang.Object EnterTransition { get; set; }
@@ -72,6 +72,29 @@ namespace Android.Support.V4.App {
 		public virtual void StartActivity (Intent intent) { if (Activity != null) Activity.StartActivity (intent); }
 		public virtual void StartActivityForResult (Intent intent, int requestCode) { if (Activity != null) Activity.StartActivityForResult (intent, requestCode); }
 		public virtual string GetString (int resId) { return Activity == null ? null : Activity.GetString (resId); }
+
+		// The activity's options menu: a shown fragment with an options menu adds its items, then its child fragments theirs.
+		internal void PerformCreateOptionsMenu (IMenu menu, MenuInflater inflater)
+		{
+			if (IsHidden) return;
+			if (HasOptionsMenu) OnCreateOptionsMenu (menu, inflater);
+			foreach (var child in ChildFragmentManager.Fragments) child.PerformCreateOptionsMenu (menu, inflater);
+		}
+
+		internal void PerformPrepareOptionsMenu (IMenu menu)
+		{
+			if (IsHidden) return;
+			if (HasOptionsMenu) OnPrepareOptionsMenu (menu);
+			foreach (var child in ChildFragmentManager.Fragments) child.PerformPrepareOptionsMenu (menu);
+		}
+
+		internal bool PerformOptionsItemSelected (IMenuItem item)
+		{
+			if (IsHidden) return false;
+			if (HasOptionsMenu && OnOptionsItemSelected (item)) return true;
+			foreach (var child in ChildFragmentManager.Fragments) if (child.PerformOptionsItemSelected (item)) return true;
+			return false;
+		}
 
 		/// <summary>Runs the lifecycle up to resumed, as the fragment manager does when the fragment is added to a container.</summary>
 		internal void PerformAdd (FragmentActivity activity, FragmentManager manager, Fragment parent, int containerId, string tag)

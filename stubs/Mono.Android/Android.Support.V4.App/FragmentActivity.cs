@@ -19,6 +19,13 @@ namespace Android.Support.V4.App {
 
 		public virtual void SupportInvalidateOptionsMenu () { InvalidateOptionsMenu (); }
 
+		// The added fragments (and theirs) with an options menu add their items to the activity's and get its taps.
+		public override bool OnCreatePanelMenu (int featureId, Android.Views.IMenu menu) { var shown = base.OnCreatePanelMenu (featureId, menu); foreach (var fragment in SupportFragmentManager.Fragments) fragment.PerformCreateOptionsMenu (menu, MenuInflater); return shown; }
+
+		public override bool OnPreparePanel (int featureId, Android.Views.View view, Android.Views.IMenu menu) { var shown = base.OnPreparePanel (featureId, view, menu); foreach (var fragment in SupportFragmentManager.Fragments) fragment.PerformPrepareOptionsMenu (menu); return shown; }
+
+		public override bool OnMenuItemSelected (int featureId, Android.Views.IMenuItem item) { return base.OnMenuItemSelected (featureId, item) || System.Linq.Enumerable.Any (SupportFragmentManager.Fragments, f => f.PerformOptionsItemSelected (item)); }
+
 		// The added fragments pause and resume with the activity (those resumed when added stay as they are).
 		protected override void OnPause () { base.OnPause (); foreach (var fragment in SupportFragmentManager.Fragments) if (fragment.IsResumed) { fragment.OnPause (); fragment.IsResumed = false; } }
 

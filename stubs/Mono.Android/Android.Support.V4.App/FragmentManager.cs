@@ -73,13 +73,18 @@ namespace Android.Support.V4.App {
 				return;
 			added.Add (fragment);
 			fragment.PerformAdd (activity, this, parent, containerId, tag);
+			InvalidateOptionsMenu (fragment);
 		}
+
+		// A fragment with an options menu came or went: the activity's menu is made again.
+		void InvalidateOptionsMenu (Fragment fragment) { if (fragment.HasOptionsMenu && activity != null) activity.InvalidateOptionsMenu (); }
 
 		internal void Remove (Fragment fragment)
 		{
 			if (!added.Remove (fragment))
 				return;
 			fragment.PerformRemove ();
+			InvalidateOptionsMenu (fragment);
 		}
 
 		internal IList<Fragment> InContainer (int containerId) { return added.Where (f => f.Id == containerId).ToList (); }
