@@ -131,10 +131,17 @@ namespace Intersoft.Fensalix.Android
             get { return GetType(); }
         }
 
+        /// <summary>The assemblies loaded, and those the app's own assembly references (on a device, all are in its package).</summary>
         IEnumerable<Assembly> IApplicationHost.GetLoadedAssemblies()
         {
+            var assemblies = new List<Assembly> { GetType().Assembly };
+            var names = new HashSet<string> { GetType().Assembly.FullName };
+            for (int i = 0; i < assemblies.Count; i++)
+                foreach (var name in assemblies[i].GetReferencedAssemblies())
+                    if (names.Add(name.FullName))
+                        assemblies.Add(Assembly.Load(name));
             lock (preservedAssemblies)
-                return AppDomain.CurrentDomain.GetAssemblies().Concat(preservedAssemblies).Distinct().ToList();
+                return AppDomain.CurrentDomain.GetAssemblies().Concat(assemblies).Concat(preservedAssemblies).Distinct().ToList();
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Android host's android.net.wifi.WifiInfo (Mono.Android): plain, keeps what is set (IpAddress 0: no Wi-Fi address).
+// Stand-in for the Android host's android.net.wifi.WifiInfo (Mono.Android): plain, keeps what is set. The stand-in device's network is this machine (Java.Net.Socket reaches loopback only): it is connected, at 127.0.0.1.
 using System;
 using Android.Runtime;
 
@@ -7,9 +7,9 @@ namespace Android.Net.Wifi {
 	public partial class WifiInfo : Java.Lang.Object {
 		public WifiInfo () { }
 
-		public virtual int IpAddress { get; set; }
+		public virtual int IpAddress { get; set; } = 0x0100007F;
 
-		public virtual SupplicantState SupplicantState { get; set; } = SupplicantState.Disconnected;
+		public virtual SupplicantState SupplicantState { get; set; } = SupplicantState.Completed;
 
 		public virtual string SSID { get; set; }
 
