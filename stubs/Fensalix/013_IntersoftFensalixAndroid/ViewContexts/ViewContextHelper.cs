@@ -23,11 +23,14 @@ namespace Intersoft.Fensalix.Android
             return viewModel ?? global::Intersoft.Fensalix.NavigationService.ResolveViewModel(viewModelType) as IViewModel;
         }
 
-        /// <summary>Binds the views to the view model and tells the view model it was navigated to.</summary>
+        /// <summary>Binds the views to the view model and tells the view model it was navigated to (once).</summary>
         internal static void Attach(ViewContext context, IViewContext viewContext, IViewModel viewModel, NavigationTarget target, object sender)
         {
             context.Context = viewContext;
             var fragment = viewContext as FragmentBase;
+            // A fragment that shows its activity's own view model: the activity told it of its navigation already, and a
+            // second telling would lose the sender.
+            var told = fragment != null && fragment.Activity is ISupportViewModel && ((ISupportViewModel)fragment.Activity).ViewModel == viewModel;
             context.InitializeBindings(fragment != null ? fragment.BindingProvider : null);
 
             // The view that InvokeViewMethod calls into (HomeViewModel: "ShowRegisterView").
@@ -36,7 +39,7 @@ namespace Intersoft.Fensalix.Android
                 viewModelBase.ViewMethodTarget = viewContext;
 
             var navigable = viewModel as INavigable;
-            if (navigable != null)
+            if (navigable != null && !told)
             {
                 var parameter = target != null ? target.Parameter : null;
                 navigable.Navigated(new NavigatedParameter
