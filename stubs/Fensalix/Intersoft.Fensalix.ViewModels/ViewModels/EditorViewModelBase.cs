@@ -1,6 +1,8 @@
 // Stand-in for the Fensalix framework's editor view-model base: written from its callers.
 using System;
 using System.ComponentModel;
+using System.Linq;
+using Intersoft.Fensalix.Data;
 using Intersoft.Fensalix.Input;
 
 namespace Intersoft.Fensalix.ViewModels
@@ -66,8 +68,8 @@ namespace Intersoft.Fensalix.ViewModels
         }
 
         /// <summary>
-        /// Checks Item's properties against their System.ComponentModel.DataAnnotations attributes (Required, Range,
-        /// StringLength, ...) and keeps the messages in ErrorMessage.
+        /// Checks Item's properties against their validation attributes, the framework's own (016's Required, Range, ...,
+        /// through the validation service) and System.ComponentModel.DataAnnotations', and keeps the messages in ErrorMessage.
         /// </summary>
         public virtual void Validate()
         {
@@ -78,7 +80,9 @@ namespace Intersoft.Fensalix.ViewModels
             }
             var results = new System.Collections.Generic.List<System.ComponentModel.DataAnnotations.ValidationResult>();
             System.ComponentModel.DataAnnotations.Validator.TryValidateObject(Item, new System.ComponentModel.DataAnnotations.ValidationContext(Item), results, true);
-            ErrorMessage = results.Count == 0 ? null : string.Join(Environment.NewLine, System.Linq.Enumerable.Select(results, o => o.ErrorMessage));
+            var messages = (GetService<IValidationService>() ?? new ValidationService()).Validate(Item).Select(o => o.ErrorMessage)
+                .Concat(results.Select(o => o.ErrorMessage)).ToList();
+            ErrorMessage = messages.Count == 0 ? null : string.Join(Environment.NewLine, messages);
         }
 
         public virtual Type FormMetadataType
