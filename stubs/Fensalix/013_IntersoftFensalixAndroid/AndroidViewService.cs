@@ -4,12 +4,16 @@ using System.Threading.Tasks;
 
 namespace Intersoft.Fensalix.Android
 {
-    /// <summary>The stand-in host has one thread for the screen: UI work runs at once on the calling thread; background work on the thread pool.</summary>
+    /// <summary>UI work runs on the app's main thread (at once when called there, else posted to it, as Android's RunOnUiThread does); background work on the thread pool.</summary>
     public class AndroidViewService : IViewService
     {
         public void RunOnUIThread(Action action)
         {
-            action();
+            var ui = global::Android.App.Application.SynchronizationContext;
+            if (ui == null || System.Threading.SynchronizationContext.Current == ui)
+                action();
+            else
+                ui.Post(_ => action(), null);
         }
 
         public void RunOnBackgroundThread(Action action)
