@@ -330,23 +330,25 @@ namespace cyleTec.ViewModels
         /// </summary>
         public async Task InitializeUser()
         {
-            if (this.IsAdmin())
+            if (!this.IsAdmin() && ActiveUser == null)
+                await RestoreLastActiveUser();
+
+            // The admin app, and the kitchen display until a user is picked on it, have the signed-in account's own user
+            // (CommerceAuthenticator keeps its id on the account; the admin app downloads no UserLogin to match by name).
+            if (this.IsAdmin() || (this.IsKitchenDisplay() && ActiveUser == null))
             {
                 var account = AccountService.GetAccount();
                 if (account == null)
                     return;
                 if (CommerceAppSettings.Users == null)
                     await LoadUsers();
-                var user = CommerceAppSettings.Users.FirstOrDefault(o => string.Equals(o.UserName, account.Username, StringComparison.OrdinalIgnoreCase));
+                var user = CommerceAppSettings.Users.FirstOrDefault(o => o.UserId.ToString() == account.GetProperty("UserId"));
                 if (user != null)
                 {
                     await ChangeUser(user);
-                    SetAdminAppOutletId();
+                    if (this.IsAdmin())
+                        SetAdminAppOutletId();
                 }
-            }
-            else if (ActiveUser == null)
-            {
-                await RestoreLastActiveUser();
             }
         }
 
