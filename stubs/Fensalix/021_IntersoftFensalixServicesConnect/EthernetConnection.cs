@@ -15,6 +15,8 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
         {
         }
 
+        readonly object outcomeLock = new object();
+
         /// <summary>Connect timeout in milliseconds.</summary>
         public int Timeout { get; set; } = 5000;
 
@@ -52,6 +54,7 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                 // only after that, or it would be lost (a repeated state changes nothing).
                 for (int i = 0; i < 100 && connection.State != ConnectionState.Connecting; i++)
                     System.Threading.Thread.Sleep(10);
+                Exception failure = null;
                 try
                 {
                     var s = new Java.Net.Socket();
@@ -60,12 +63,22 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                     // Handed over to the data thread: Cancel no longer closes it.
                     socket = null;
                     Data = new EthernetConnectionData { Device = Device, Socket = s };
-                    base.Run();
                 }
                 catch (Exception ex)
                 {
-                    connection.LastConnectionError = ex;
-                    connection.ConnectionFailed();
+                    failure = ex;
+                }
+                // One outcome per attempt, one attempt's at a time: SetState takes no lock, and two attempts reporting
+                // at once (a connect that replaced a pending one) threw in it.
+                lock ((connection as EthernetConnection).outcomeLock)
+                {
+                    if (failure == null)
+                        base.Run();
+                    else
+                    {
+                        connection.LastConnectionError = failure;
+                        connection.ConnectionFailed();
+                    }
                 }
             }
         }
