@@ -1,6 +1,12 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using Intersoft.Fensalix;
 using Intersoft.Fensalix.Services.Connectivity;
+using Intersoft.Fensalix.Services.Connectivity.Peripheral;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral.Android;
 using Xunit;
 
@@ -20,6 +26,38 @@ namespace PointOfSale.Tests
             // GS ! 0x12 (width 2 in the high nibble, height 3 in the low), the text, GS ! 0.
             var expected = new byte[] { 29, 0x21, 0x12 }.Concat(Encoding.ASCII.GetBytes("Total")).Concat(new byte[] { 29, 0x21, 0 });
             Assert.Equal(expected, ((BluetoothConnection)device.Connection).SentData);
+        }
+
+        // A receipt printer on the network, as a custom printer added at 127.0.0.1 and a port: what 021's printer
+        // service prints reaches it as the adapter's ESC/POS bytes.
+        [Fact]
+        public async System.Threading.Tasks.Task AReceiptPrintedOnAnEthernetPrinterReachesItsPortAsEscPos()
+        {
+            new ServiceInitializer().InitializeServices(null);
+            var printer = ServiceProvider.GetService<IPrinterService>();
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                var device = new PeripheralDevice("Receipt", "127.0.0.1", "00:00:00:00:00:00", ((IPEndPoint)listener.LocalEndpoint).Port);
+                var accepted = listener.AcceptTcpClientAsync();
+                Assert.True(await printer.ConnectAsync(device).WaitAsync(TimeSpan.FromSeconds(10)));
+
+                printer.PrintText(device, "Iced Coffee", "25,000", 20);
+                printer.OpenCashDrawer(device);
+                await printer.DisconnectAsync(device);
+
+                var received = new MemoryStream();
+                using (var client = await accepted)
+                    await client.GetStream().CopyToAsync(received);
+                // The row padded to 20 columns, then the drawer kick (ESC p 0 '7' 'y').
+                var expected = Encoding.ASCII.GetBytes("Iced Coffee   25,000").Concat(new byte[] { 27, 112, 48, 55, 121 });
+                Assert.Equal(expected, received.ToArray());
+            }
+            finally
+            {
+                listener.Stop();
+            }
         }
     }
 }
