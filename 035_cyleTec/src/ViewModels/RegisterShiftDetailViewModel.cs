@@ -1,7 +1,8 @@
 // Written for the build: the first commit uses RegisterShiftDetailViewModel (RegisterShiftViewModel,
 // CloseShiftViewModel, RegisterShiftActivityViewModel, RegisterShiftDetailBindingProvider, 036's
 // RegisterShiftDetailFragment) but holds no file for it. Written from those callers: the rows are the shift
-// data's TransactionGroups; the totals are their sums.
+// data's TransactionGroups; the totals are their sums; an adjustment and the close are stored as the shift's
+// activities (RegisterShiftTransaction "adjustment"/"close", as ManageNfcCardViewModel and the shift report read them).
 using System.Collections.Generic;
 using System.Linq;
 using cyleTec.Converters;
@@ -154,15 +155,66 @@ namespace cyleTec.ViewModels
             CloseShiftCommand.RaiseCanExecuteChanged();
         }
 
+        /// <summary>
+        /// Cash put in or taken out (negative) is an "adjustment" of the shift; the float follows the cash in the
+        /// register (MakeAdjustmentViewModel caps a removal at it; a gift card's cash refund lowers it so).
+        /// </summary>
         private void ExecuteMakeAdjustment(object parameter)
         {
             DialogPresenter.Show<cyleTec.ViewModels.DialogPresenter.MakeAdjustmentViewModel>(new NavigationParameter(RegisterShift),
-                new DialogOptions(Resources.GetString("MakeAdjustment")), result => UpdateCalculation());
+                new DialogOptions(Resources.GetString("MakeAdjustment")), async result =>
+                {
+                    var form = result.ViewModel as cyleTec.ViewModels.DialogPresenter.MakeAdjustmentViewModel;
+                    if (result.Button != DialogButton.OK || form == null || RegisterShift == null)
+                        return;
+                    decimal amount = form.SelectedMode == cyleTec.Models.AdjustmentMode.Remove ? -form.Item.Amount : form.Item.Amount;
+                    RegisterShiftData.FloatAmount += amount;
+                    await SaveShiftAsync(AppViewModel.Instance.GenerateRegisterShiftActivity(RegisterShift, "adjustment", amount, form.Item.Note), null);
+                });
         }
 
+        /// <summary>
+        /// Closes the shift with the cash counted: a "close" activity of that amount, and the closed history with
+        /// what was expected (the float) and what was counted; the register-closed screen follows.
+        /// </summary>
         private void ExecuteCloseShift(object parameter)
         {
-            NavigationService.Navigate<CloseShiftViewModel>(new NavigationParameter(RegisterShift));
+            DialogPresenter.Show<CloseShiftViewModel>(new NavigationParameter(RegisterShift), new DialogOptions(Resources.GetString("CloseShift")), async result =>
+            {
+                var form = result.ViewModel as CloseShiftViewModel;
+                if (result.Button != DialogButton.OK || form == null || RegisterShift == null)
+                    return;
+                var shift = RegisterShift;
+                var now = System.DateTime.Now;
+                var history = new RegisterClosedHistory { RegisterShiftId = shift.RegisterShiftId, Gateway = "cash", Expected = FloatAmount, Counted = form.Item.FloatAmount,
+                    CreatedBy = shift.ModifiedBy, CreatedDate = now, ModifiedBy = shift.ModifiedBy, ModifiedDate = now, SyncTime = now };
+                shift.ClosedDate = now;
+                shift.Counted = form.Item.FloatAmount;
+                await SaveShiftAsync(AppViewModel.Instance.GenerateRegisterShiftActivity(shift, "close", form.Item.FloatAmount, form.Item.Note), history);
+                AppViewModel.Instance.CheckRegisterShift();
+            });
+        }
+
+        /// <summary>Stores the shift with its new activity (and closed history), then shows them.</summary>
+        private async System.Threading.Tasks.Task SaveShiftAsync(RegisterShiftTransaction activity, RegisterClosedHistory history)
+        {
+            var shift = RegisterShift;
+            shift.ModifiedDate = System.DateTime.Now;
+            shift.RegisterShiftPropertiesModel.Update(shift, "Properties");
+            var shifts = Intersoft.AppFramework.Container.Current.Resolve<IRegisterShiftRepository>();
+            shifts.Update(shift);
+            await shifts.SaveChangesAsync();
+            var activities = Intersoft.AppFramework.Container.Current.Resolve<IRegisterShiftTransactionRepository>();
+            activities.Insert(activity);
+            await activities.SaveChangesAsync();
+            if (history != null)
+            {
+                var histories = Intersoft.AppFramework.Container.Current.Resolve<IRegisterClosedHistoryRepository>();
+                histories.Insert(history);
+                await histories.SaveChangesAsync();
+            }
+            UpdateCalculation();
+            RegisterShiftViewModel.UpdateOpenShift(shift);
         }
 
         private void ExecutePrint(object parameter)
