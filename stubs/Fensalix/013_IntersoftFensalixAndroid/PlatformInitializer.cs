@@ -36,6 +36,7 @@ namespace Intersoft.Fensalix.Android
             var localStorage = new Intersoft.Fensalix.Mobile.LocalStorageService();
             ServiceProvider.AddService<Intersoft.Fensalix.Mobile.ILocalStorageService>(localStorage);
             ServiceProvider.AddService<IMobileService>(new MobileService(reachability, localStorage));
+            ServiceProvider.AddService<Intersoft.Fensalix.Services.Auth.IAccountStoreService>(new Intersoft.Fensalix.Services.Auth.AccountStoreService());
             var messages = new MessagePresenter();
             Intersoft.AppFramework.Container.Current.RegisterInstance<IMessagePresenter>(messages);
             Intersoft.AppFramework.Container.Current.RegisterInstance<IActionPresenter>(messages);

@@ -6,11 +6,13 @@ using Xunit;
 
 namespace PointOfSale.Tests
 {
-    public class HostStartTests
+    public partial class HostStartTests
     {
         // The host runs in its own process, as `dotnet run --project host` does: the app's start fills process-wide state.
         // Its local data goes to a folder of its own; later commands wait until the earlier ones have run in the background.
-        static string Run(string app, params (string Commands, int SecondsAfter)[] steps)
+        static string Run(string app, params (string Commands, int SecondsAfter)[] steps) => Run(app, Directory.CreateTempSubdirectory("host-data-").FullName, steps);
+
+        static string Run(string app, string dataHome, params (string Commands, int SecondsAfter)[] steps)
         {
             var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, "PointOfSale.Host.dll") + "\" " + app)
             {
@@ -18,7 +20,7 @@ namespace PointOfSale.Tests
                 RedirectStandardOutput = true,
                 UseShellExecute = false,
             };
-            start.Environment["XDG_DATA_HOME"] = Directory.CreateTempSubdirectory("host-data-").FullName;
+            start.Environment["XDG_DATA_HOME"] = dataHome;
             using (var process = Process.Start(start))
             {
                 foreach (var step in steps)

@@ -128,6 +128,9 @@ namespace Intersoft.AppFramework.Identity
 
         public virtual Task SignOutAsync()
         {
+            IAccountStoreService store = ServiceProvider.GetService<IAccountStoreService>();
+            if (store != null)
+                store.Delete(_account);
             _account = null;
             return Task.CompletedTask;
         }

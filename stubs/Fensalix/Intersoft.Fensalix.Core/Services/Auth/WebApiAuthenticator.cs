@@ -1,6 +1,7 @@
 // Stand-in for the Fensalix framework's WebApiAuthenticator (authenticates an account against the app's web API and signs its requests): written from its callers.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Intersoft.Fensalix.RestClient;
 using Intersoft.Fensalix.RestClient.Auth;
@@ -9,9 +10,13 @@ namespace Intersoft.Fensalix.Services.Auth
 {
     public class WebApiAuthenticator : IWebAuthenticator
     {
-        private static IAccount storedAccount;
+        /// <summary>The device's account store (the framework's start registers it): it keeps the account of each authenticator type.</summary>
+        private static IAccountStoreService AccountStore
+        {
+            get { return ServiceProvider.GetService<IAccountStoreService>(); }
+        }
 
-        /// <summary>Whether the authenticated account is kept for the next start.</summary>
+        /// <summary>Whether the authenticated account is kept (in the account store) for the next start.</summary>
         public virtual bool SaveToAccountStore
         {
             get { return true; }
@@ -39,14 +44,14 @@ namespace Intersoft.Fensalix.Services.Auth
 
         protected virtual IAuthenticationResult OnAuthenticated(IAccount account)
         {
-            if (SaveToAccountStore)
-                storedAccount = account;
+            if (SaveToAccountStore && AccountStore != null)
+                AccountStore.Save(account, GetType().FullName);
             return new AuthenticationResult(account);
         }
 
         public IAccount GetStoredAccount()
         {
-            return storedAccount;
+            return AccountStore != null ? AccountStore.FindAccountsForService(GetType().FullName).FirstOrDefault() : null;
         }
 
         /// <summary>Authenticates the account given as the context's owner (else the stored one).</summary>
