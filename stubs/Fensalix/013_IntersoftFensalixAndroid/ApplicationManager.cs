@@ -65,7 +65,8 @@ namespace Intersoft.Fensalix.Android
         }
 
         /// <summary>
-        /// The view context whose view-model type is the target's, leaving out those that derive from an excluded type;
+        /// The view context whose view-model type is the target's (else one that derives from it), leaving out those that
+        /// derive from an excluded type;
         /// among several, the one registered (RegisterNavigation) for this device kind, then one registered for none.
         /// </summary>
         public static Type FindViewContextType(NavigationTarget navigationTarget, Type[] excludedTypes, bool ignoreDeviceKind)
@@ -77,6 +78,13 @@ namespace Intersoft.Fensalix.Android
                 .Where(t => GetViewModelType(t) == navigationTarget.Type)
                 .Where(t => excludedTypes == null || !excludedTypes.Any(x => x != null && x.IsAssignableFrom(t)))
                 .ToList();
+            // A view model that no view context shows itself is shown by those of the view models that derive from it
+            // (AppViewModel's logout navigates to LoginViewModel: HomeActivity shows HomeViewModel, a LoginViewModel).
+            if (candidates.Count == 0)
+                candidates = ViewContextTypes
+                    .Where(t => GetViewModelType(t) != null && navigationTarget.Type.IsAssignableFrom(GetViewModelType(t)))
+                    .Where(t => excludedTypes == null || !excludedTypes.Any(x => x != null && x.IsAssignableFrom(t)))
+                    .ToList();
 
             if (candidates.Count <= 1 || ignoreDeviceKind)
                 return candidates.FirstOrDefault();

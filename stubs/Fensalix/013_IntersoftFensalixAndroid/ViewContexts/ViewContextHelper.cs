@@ -16,6 +16,9 @@ namespace Intersoft.Fensalix.Android
         {
             NavigationParameter parameter;
             var viewModel = AndroidNavigationPresenter.TakeViewModel(intent, out parameter) as IViewModel;
+            // A screen shown for the base of its view model (a navigation to LoginViewModel shows HomeActivity) shows one of its own type.
+            if (viewModel != null && !viewModelType.IsInstanceOfType(viewModel))
+                viewModel = null;
             var application = AndroidApplication.Current;
             target = parameter != null ? new NavigationTarget(viewModelType, parameter) : (application != null ? application.CurrentNavigationTarget : null);
             if (target != null && target.Type != viewModelType)
