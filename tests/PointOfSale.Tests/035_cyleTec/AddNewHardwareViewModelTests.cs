@@ -22,7 +22,8 @@ namespace PointOfSale.Tests
             {
                 new AddNewPrinterViewModel { Item = new AddNewHardwareFormModel() }.SaveCommand.Execute(null);
 
-                Assert.Equal("Name is required.", messages.Alerts.Single().Message);
+                // The message is the form's own (its resource when the app's strings are loaded).
+                Assert.StartsWith("Name is required", messages.Alerts.Single().Message);
             }
             finally
             {
