@@ -65,9 +65,9 @@ namespace Intersoft.Fensalix.Android
         }
 
         /// <summary>
-        /// The view context whose view-model type is the target's, leaving out those that derive from an excluded type;
-        /// the app's own before those of an assembly it keeps; among several, the one registered (RegisterNavigation) for
-        /// this device kind, then one registered for none.
+        /// The view context whose view-model type is the target's (else one that derives from it), leaving out those that
+        /// derive from an excluded type; the app's own before those of an assembly it keeps; among several, the one
+        /// registered (RegisterNavigation) for this device kind, then one registered for none.
         /// </summary>
         public static Type FindViewContextType(NavigationTarget navigationTarget, Type[] excludedTypes, bool ignoreDeviceKind)
         {
@@ -78,6 +78,13 @@ namespace Intersoft.Fensalix.Android
                 .Where(t => GetViewModelType(t) == navigationTarget.Type)
                 .Where(t => excludedTypes == null || !excludedTypes.Any(x => x != null && x.IsAssignableFrom(t)))
                 .ToList();
+            // A view model that no view context shows itself is shown by those of the view models that derive from it
+            // (AppViewModel's logout navigates to LoginViewModel: HomeActivity shows HomeViewModel, a LoginViewModel).
+            if (candidates.Count == 0)
+                candidates = ViewContextTypes
+                    .Where(t => GetViewModelType(t) != null && navigationTarget.Type.IsAssignableFrom(GetViewModelType(t)))
+                    .Where(t => excludedTypes == null || !excludedTypes.Any(x => x != null && x.IsAssignableFrom(t)))
+                    .ToList();
             var app = AndroidApplication.Current;
             if (app != null && candidates.Any(t => t.Assembly == app.GetType().Assembly))
                 candidates = candidates.Where(t => t.Assembly == app.GetType().Assembly).ToList();
