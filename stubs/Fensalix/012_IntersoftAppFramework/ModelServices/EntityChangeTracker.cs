@@ -5,7 +5,7 @@ using Intersoft.Fensalix.Data.EntityModel;
 
 namespace Intersoft.AppFramework.ModelServices
 {
-    /// <summary>Keeps the items inserted, updated and deleted since the last save, each once, in call order.</summary>
+    /// <summary>Keeps the items inserted, updated and deleted since the last save, each once, in call order (from any thread: the log's writers).</summary>
     public class EntityChangeTracker<T> where T : class
     {
         private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<IEntityContainer, EntityChangeTracker<T>> _byContainer =
@@ -27,28 +27,37 @@ namespace Intersoft.AppFramework.ModelServices
         {
             if (item == null)
                 return;
-            _saved.Remove(item);
-            if (!_deleted.Contains(item))
-                _deleted.Add(item);
+            lock (_saved)
+            {
+                _saved.Remove(item);
+                if (!_deleted.Contains(item))
+                    _deleted.Add(item);
+            }
         }
 
-        public List<T> SavedItems { get { return _saved.ToList(); } }
-        public List<T> DeletedItems { get { return _deleted.ToList(); } }
+        public List<T> SavedItems { get { lock (_saved) return _saved.ToList(); } }
+        public List<T> DeletedItems { get { lock (_saved) return _deleted.ToList(); } }
         public bool HasChanges { get { return _saved.Count > 0 || _deleted.Count > 0; } }
 
         public void Clear()
         {
-            _saved.Clear();
-            _deleted.Clear();
+            lock (_saved)
+            {
+                _saved.Clear();
+                _deleted.Clear();
+            }
         }
 
         private void Track(T item)
         {
             if (item == null)
                 return;
-            _deleted.Remove(item);
-            if (!_saved.Contains(item))
-                _saved.Add(item);
+            lock (_saved)
+            {
+                _deleted.Remove(item);
+                if (!_saved.Contains(item))
+                    _saved.Add(item);
+            }
         }
 
         /// <summary>Puts an inserted or updated entity into the container so lookups see it before the save.</summary>

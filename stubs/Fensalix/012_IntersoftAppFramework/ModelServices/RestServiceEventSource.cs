@@ -58,6 +58,16 @@ namespace Intersoft.AppFramework.ModelServices
         public void OnSynchronizationSuccess(SynchronizationInfo info)
         {
             Write("Synchronization of channel " + info.ChannelName + " succeeded");
+            // The synchronization log's entry, with its channel (the app's synchronization trace listener keeps the
+            // entries of the Synchronization category).
+            var writer = ServiceProvider.GetService<Intersoft.Fensalix.Logging.ILogWriterService>();
+            if (writer != null)
+            {
+                var entry = new Intersoft.Fensalix.Logging.LogEntry { Message = "Synchronization of channel " + info.ChannelName + " succeeded", Severity = Intersoft.Fensalix.Logging.SeverityType.Information };
+                entry.Categories.Add("Synchronization");
+                entry.ExtendedProperties["ChannelName"] = info.ChannelName;
+                writer.Write(entry);
+            }
         }
 
         private class RequestTracer : ITracer
