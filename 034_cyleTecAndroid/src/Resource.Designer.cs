@@ -37,6 +37,22 @@ namespace cyleTec.Android
             public const int StoreLayout = 0x7f08000f;
             public const int StoreTextField = 0x7f080010;
             public const int UsernameTextField = 0x7f080011;
+            // the report and dashboard views that ReportBindingProviderBase and DashboardBindingProvider bind by name
+            public const int AverageSalesHeader = 0x7f080012;
+            public const int AverageSalesLabel = 0x7f080013;
+            public const int ChannelFilterButton = 0x7f080014;
+            public const int ChannelFilterValueLabel = 0x7f080015;
+            public const int ChartLayout = 0x7f080016;
+            public const int ChartView = 0x7f080017;
+            public const int ChartView2 = 0x7f080018;
+            public const int ChartView3 = 0x7f080019;
+            public const int DateFilterButton = 0x7f08001a;
+            public const int DateFilterValueLabel = 0x7f08001b;
+            public const int GridLayout = 0x7f08001c;
+            public const int GrossSalesLabel = 0x7f08001d;
+            public const int NetSalesLabel = 0x7f08001e;
+            public const int ReportTypeButton = 0x7f08001f;
+            public const int ReportTypeValueLabel = 0x7f080020;
         }
 
         public partial class Layout

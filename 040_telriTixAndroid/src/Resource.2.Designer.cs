@@ -759,6 +759,9 @@ namespace telriTix.Android {
 			
 			public const int ActionLayout = 2131427328;
 			
+			// the stock count's name field, which 035's OpnameAddBindingProvider binds by name (a new value)
+			public const int OpnameNameEditText = 2131427366;
+			
 			public const int AddButton = 2131427329;
 			
 			public const int CheckButton = 2131427330;

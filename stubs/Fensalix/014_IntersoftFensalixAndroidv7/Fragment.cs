@@ -128,10 +128,16 @@ namespace Intersoft.Fensalix.Android.v7
             return false;
         }
 
-        /// <summary>The fragment's view: a frame that makes the views the fragment's code asks for by id (no layout is inflated).</summary>
+        /// <summary>
+        /// The fragment's view: a frame that makes the views the fragment's code asks for by id, holding what its layout
+        /// declares where the app ships that layout.
+        /// </summary>
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            return new FragmentContentLayout(Activity) { Id = ContentLayoutId };
+            var content = new FragmentContentLayout(Activity) { Id = ContentLayoutId };
+            if (inflater != null && LayoutInflater.Declares(ContentLayoutId))
+                inflater.Inflate(ContentLayoutId, content, true);
+            return content;
         }
 
         /// <summary>

@@ -111,6 +111,10 @@ namespace Android.Support.V4.App {
 			if (View != null) {
 				if (container != null && View.Parent == null)
 					container.AddView (View);
+				// The fragments its layout declared come in as its children, in the frames the layout put for them.
+				if (inflater != null)
+					foreach (var declared in inflater.DeclaredFragments)
+						ChildFragmentManager.BeginTransaction ().Add (declared.Key, declared.Value).Commit ();
 				OnViewCreated (View, null);
 			}
 			OnActivityCreated (null);
