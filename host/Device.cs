@@ -189,7 +189,7 @@ namespace PointOfSale.Host
                 return null;
             var views = Views(activity).Where(v => v.Visibility == ViewStates.Visible).ToList();
             return views.FirstOrDefault(v => Name(activity, v) == name)
-                ?? views.FirstOrDefault(v => string.Equals(RowText(v), name, StringComparison.OrdinalIgnoreCase))
+                ?? views.Where(v => string.Equals(RowText(v), name, StringComparison.OrdinalIgnoreCase)).OrderBy(v => Row(v) is IGroupItem).FirstOrDefault()
                 ?? views.FirstOrDefault(v => v is TextView && string.Equals(((TextView)v).Text, name, StringComparison.OrdinalIgnoreCase));
         }
 
@@ -262,24 +262,31 @@ namespace PointOfSale.Host
         /// <summary>A list row (no layout draws its cells here): the name (a menu item's title) of the item it is bound to.</summary>
         static string RowText(View view)
         {
+            var item = Row(view);
+            if (item == null)
+                return null;
+            var name = item.GetType().GetProperty("FullName") ?? item.GetType().GetProperty("Name") ?? item.GetType().GetProperty("Title")
+                ?? item.GetType().GetProperties().FirstOrDefault(p => p.PropertyType == typeof(string) && p.Name.Contains("Name") && p.GetIndexParameters().Length == 0);
+            return Convert.ToString(name != null ? name.GetValue(item) : item);
+        }
+
+        /// <summary>The item a list row is bound to (a group's header row: the group), or null.</summary>
+        static object Row(View view)
+        {
             var list = view.Parent as Android.Support.V7.Widget.RecyclerView;
             var holder = list == null ? null : list.FindContainingViewHolder(view) as Intersoft.Fensalix.Android.v7.RecyclerViewHolder;
-            if (holder == null || holder.Item == null)
-                return null;
-            var name = holder.Item.GetType().GetProperty("FullName") ?? holder.Item.GetType().GetProperty("Name") ?? holder.Item.GetType().GetProperty("Title")
-                ?? holder.Item.GetType().GetProperties().FirstOrDefault(p => p.PropertyType == typeof(string) && p.Name.Contains("Name") && p.GetIndexParameters().Length == 0);
-            return Convert.ToString(name != null ? name.GetValue(holder.Item) : holder.Item);
+            return holder == null ? null : holder.Item;
         }
 
         /// <summary>
         /// A view's name: the activity's property that holds it (a framework screen such as DialogActivity keeps its buttons
-        /// so; its ids are not the app's), else the name of its id.
+        /// so; its ids are not the app's), else the name of its id, else its content description (a form field's property).
         /// </summary>
         string Name(Activity activity, View view)
         {
             var holder = activity == null ? null : activity.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
                 .FirstOrDefault(p => typeof(View).IsAssignableFrom(p.PropertyType) && p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetValue(activity) == view);
-            return holder != null ? holder.Name : IdName(view.Id);
+            return holder != null ? holder.Name : IdName(view.Id) ?? view.ContentDescription;
         }
 
         string IdName(int id)

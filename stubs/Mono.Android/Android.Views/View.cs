@@ -20,6 +20,7 @@ namespace Android.Views {
 		public virtual bool Enabled { get; set; } = true;
 		public virtual int Id { get; set; }
 		public virtual Java.Lang.Object Tag { get; set; }
+		public virtual string ContentDescription { get; set; }
 		public event EventHandler Click;
 		public virtual bool PerformClick () { var handler = Click; if (handler == null) return false; handler (this, EventArgs.Empty); return true; }
 

@@ -178,7 +178,8 @@ namespace Intersoft.Fensalix.Android.Views
             if (path == null)
                 return;
             var mode = binding is BindingAttribute ? ((BindingAttribute)binding).Mode : BindingMode.TwoWay;
-            var description = new BindingDescription(path, ViewModel, mode);
+            var host = ViewHost as ISupportViewModel;
+            var description = new BindingDescription(path, (object)ViewModel ?? (host != null ? host.ViewModel : null), mode);
             BindingManager.Register(GetViewContext(), textField.SetBinding(property, description));
         }
 

@@ -19,5 +19,17 @@ namespace Intersoft.Fensalix.Android
             : base(fragment, property, widgetSettings)
         {
         }
+
+        protected override global::Android.Views.View CreateEditor()
+        {
+            return new global::Android.Widget.CheckBox(Context);
+        }
+
+        /// <summary>The switch shows and sets the property (the item's, or the view model's for a ViewModel-sourced [Binding]).</summary>
+        public override void ApplyBinding()
+        {
+            ConfigureBinding((global::Android.Widget.TextView)Editor, BindableProperties.IsCheckedProperty);
+            View = Editor;
+        }
     }
 }
