@@ -8,7 +8,7 @@ namespace Intersoft.Fensalix.Android.v7
 {
     /// <summary>
     /// Two panes side by side, as child fragments: the master (the list fragment for the same view model) and the detail
-    /// (the detail view model type's fragment, else what the master navigates to with the master-detail flag).
+    /// (the detail view model type's fragment, or what the master navigates to with the master-detail flag).
     /// </summary>
     public class MasterDetailFragment<TViewModel> : Fragment<TViewModel>, IMasterDetailFragment, IMasterDetailFragmentCompat
         where TViewModel : class, IViewModel
@@ -37,7 +37,7 @@ namespace Intersoft.Fensalix.Android.v7
         /// <summary>Whether the detail keeps its view model while the master's selection changes (it is refreshed in place).</summary>
         public bool CacheDetailViewModel { get; set; }
 
-        /// <summary>Whether the detail pane stays without a view model until an item is picked (rather than an empty one).</summary>
+        /// <summary>Whether the detail pane shows the detail view model type at once, rather than an empty view model until an item is picked.</summary>
         public bool DontUseEmptyViewModel { get; set; }
 
         /// <summary>Whether screens opened inside the split stay off the back stack.</summary>
@@ -65,10 +65,10 @@ namespace Intersoft.Fensalix.Android.v7
             NavigateEmptyDetail();
         }
 
-        /// <summary>Shows the detail view model type's fragment while the detail pane is empty.</summary>
+        /// <summary>The detail pane while nothing is picked: the detail view model type's fragment where the split asks for it (no fragment shows an empty view model).</summary>
         public void NavigateEmptyDetail()
         {
-            if (DetailFragment == null && DetailViewModelType != null)
+            if (DetailFragment == null && DontUseEmptyViewModel && DetailViewModelType != null)
                 ShowPane(DetailLayoutId, new NavigationTarget(DetailViewModelType), null);
         }
 
