@@ -10,7 +10,7 @@ namespace PointOfSale.Tests
     {
         // The host runs in its own process, as `dotnet run --project host` does: the app's start fills process-wide state.
         // Its local data goes to a folder of its own; later commands wait until the earlier ones have run in the background.
-        static string Run(string app, params (string Commands, int SecondsAfter)[] steps)
+        internal static string Run(string app, params (string Commands, int SecondsAfter)[] steps)
         {
             var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, "PointOfSale.Host.dll") + "\" " + app)
             {
