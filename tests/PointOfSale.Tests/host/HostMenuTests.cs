@@ -6,6 +6,13 @@ using Xunit;
 
 namespace PointOfSale.Tests
 {
+    // Its cloud stand-in takes the port that HostStartTests' take too: this class runs alone, after the others.
+    [CollectionDefinition("host menu", DisableParallelization = true)]
+    public class HostMenuCollection
+    {
+    }
+
+    [Collection("host menu")]
     public class HostMenuTests
     {
         // After the seed login each app's main screen shows its drawer's menu beside the centre: the rows its navigation
