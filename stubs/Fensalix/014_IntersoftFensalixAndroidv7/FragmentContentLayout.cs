@@ -7,7 +7,7 @@ using Android.Widget;
 namespace Intersoft.Fensalix.Android.v7
 {
     /// <summary>
-    /// The content view of a v7 fragment. FindViewById&lt;T&gt;(id) finds a descendant with the id, else makes a view of the
+    /// The content view of a v7 fragment. FindViewById&lt;T&gt;(id) finds a descendant with the id (not one of a fragment it holds), else makes a view of the
     /// asked type (a frame layout for an abstract group) with that id and keeps it as a child, so that the fragment's
     /// code finds its list, containers and labels as its layout would have given them.
     /// </summary>
@@ -20,7 +20,7 @@ namespace Intersoft.Fensalix.Android.v7
 
         public override T FindViewById<T>(int id)
         {
-            var found = base.FindViewById<T>(id);
+            var found = FindOwn<T>(this, id);
             if (found != null || id == 0 || id == Id)
                 return found;
 
@@ -37,6 +37,22 @@ namespace Intersoft.Fensalix.Android.v7
             made.Id = id;
             AddView(made);
             return made;
+        }
+
+        /// <summary>The view with the id in this fragment's view, not in the views of the fragments it holds (their own ids).</summary>
+        static T FindOwn<T>(View view, int id) where T : View
+        {
+            if (view.Id == id && view is T)
+                return (T)view;
+            var group = view as ViewGroup;
+            for (var i = 0; group != null && i < group.ChildCount; i++)
+            {
+                var child = group.GetChildAt(i);
+                var found = child is FragmentContentLayout ? null : FindOwn<T>(child, id);
+                if (found != null)
+                    return found;
+            }
+            return null;
         }
     }
 }
