@@ -92,7 +92,12 @@ namespace PointOfSale.Host
                         }
                         var target = Find(string.Join(" ", words.Skip(1)));
                         if (target != null)
-                            target.PerformClick();
+                        {
+                            // A touch that the view doesn't handle goes on to the views around it (a row's label to its row).
+                            for (var touched = target; touched != null && !touched.PerformClick(); touched = touched.Parent as View)
+                            {
+                            }
+                        }
                         else if (!TapMenuItem(string.Join(" ", words.Skip(1))))
                             return "no view " + string.Join(" ", words.Skip(1));
                         return Screen();

@@ -6,6 +6,13 @@ using Xunit;
 
 namespace PointOfSale.Tests
 {
+    // Each host test starts its cloud stand-in on the port that host/hosts names: they run one at a time.
+    [CollectionDefinition("host", DisableParallelization = true)]
+    public class HostCollection
+    {
+    }
+
+    [Collection("host")]
     public partial class HostStartTests
     {
         // The host runs in its own process, as `dotnet run --project host` does: the app's start fills process-wide state.
@@ -51,14 +58,8 @@ namespace PointOfSale.Tests
             Assert.Contains("UsernameTextField", screen);
         }
 
-        // The seed's login through typed commands: the cloud stand-in answers on the port host/hosts names. The POS apps
-        // then ask who sells: the seed's user is picked and the picker closed (POS Express then shows what is new: skipped).
-        [Theory]
-        [InlineData("reporting", "", "== MainDrawerActivityTablet")]
-        [InlineData("kitchen", "", "== MainDrawerActivity")]
-        [InlineData("fnb", "tap Demo Owner|tap CloseButton", "== MainDrawerActivity")]
-        [InlineData("express", "tap Demo Owner|tap CloseButton|tap Skip|tap Yes", "== MainDrawerActivity")]
-        public void AppLogsInWithTheSeedToItsMainScreen(string app, string picks, string mainScreen)
+        // The cloud stand-in on the port that host/hosts names, with a data folder of its own, while the work runs.
+        internal static void WithCloud(Action work)
         {
             var cloud = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, "CloudServer.dll") + "\" --urls http://127.0.0.1:5080 --data \""
                 + Directory.CreateTempSubdirectory("cloud-data-").FullName + "\"")
@@ -73,19 +74,45 @@ namespace PointOfSale.Tests
                     while (!server.StandardOutput.ReadLine().Contains("Now listening"))
                     {
                     }
-                    var steps = new List<(string, int)> { ("type UsernameTextField owner@demo.example\ntype PasswordTextField demo1234\ntap LoginButton\n", 20) };
-                    foreach (string pick in picks.Split('|', StringSplitOptions.RemoveEmptyEntries))
-                        steps.Add((pick + "\n", 5));
-                    steps.Add(("show\nquit\n", 0));
-                    string screens = Run(app, steps.ToArray());
-
-                    Assert.Equal(mainScreen, screens.Substring(screens.LastIndexOf("== ")).Split('\n')[0].Trim());
+                    work();
                 }
                 finally
                 {
                     server.Kill();
                 }
             }
+        }
+
+        // The seed's login, then the picks that the app asks for, a few seconds each.
+        internal static List<(string, int)> Login(string picks)
+        {
+            var steps = new List<(string, int)> { ("type UsernameTextField owner@demo.example\ntype PasswordTextField demo1234\ntap LoginButton\n", 20) };
+            foreach (string pick in picks.Split('|', StringSplitOptions.RemoveEmptyEntries))
+                steps.Add((pick + "\n", 5));
+            return steps;
+        }
+
+        // The seed's login through typed commands: the cloud stand-in answers on the port host/hosts names. The POS apps
+        // then ask who sells: the seed's user is picked and the picker closed. The main screen shows its drawer's menu
+        // beside the centre: the rows its navigation view model lists (the host names a row by its item's title).
+        [Theory]
+        [InlineData("reporting", "", "== MainDrawerActivityTablet", "Dashboard|Notifications|Orders|Reports|Settings|Log Out")]
+        [InlineData("kitchen", "", "== MainDrawerActivity", "Kitchen Display|Settings|Log Out")]
+        [InlineData("fnb", "tap Demo Owner|tap CloseButton", "== MainDrawerActivity", "Checkout|Order List|Settings|Log Out")]
+        [InlineData("express", "tap Demo Owner|tap CloseButton", "== MainDrawerActivity", "Checkout|Order List|Settings|Log Out")]
+        public void AppLogsInWithTheSeedToItsMainScreenAndMenu(string app, string picks, string mainScreen, string rows)
+        {
+            WithCloud(() =>
+            {
+                var steps = Login(picks);
+                steps.Add(("show\nquit\n", 0));
+                string screen = Run(app, steps.ToArray());
+                screen = screen.Substring(screen.LastIndexOf("== ")).Replace("\r", "");
+
+                Assert.Equal(mainScreen, screen.Split('\n')[0].Trim());
+                foreach (string row in rows.Split('|'))
+                    Assert.Contains("row: " + row + "\n", screen);
+            });
         }
     }
 }
