@@ -23,6 +23,12 @@ namespace Intersoft.Fensalix.Android.v7
 
         public void Show(NavigationTarget target, DialogOptions options, Action<DialogResult> callback)
         {
+            Show(target, null, options, callback);
+        }
+
+        /// <summary>Shows the target in the given content fragment (a view of the framework's own, such as a form's selection list).</summary>
+        public void Show(NavigationTarget target, global::Android.Support.V4.App.Fragment content, DialogOptions options, Action<DialogResult> callback)
+        {
             if (target == null)
                 throw new ArgumentNullException("target");
 
@@ -32,7 +38,8 @@ namespace Intersoft.Fensalix.Android.v7
                 Sender = owner as INavigable,
                 DialogOptions = options ?? new DialogOptions(),
                 DialogSettings = new DialogPresenterSettings(),
-                DialogViewModel = global::Intersoft.Fensalix.NavigationService.ResolveViewModel(target.Type) as IViewModel
+                DialogViewModel = global::Intersoft.Fensalix.NavigationService.ResolveViewModel(target.Type) as IViewModel,
+                DialogFragment = content
             };
             data.DismissCallback = result =>
             {

@@ -63,15 +63,16 @@ namespace Intersoft.Fensalix.Android.v7
 
             var form = metadata.GetCustomAttribute<FormAttribute>();
             Form = new FormDefinition { Title = form != null ? form.Title : null, SaveCommand = "SaveCommand", CancelCommand = "CancelCommand" };
-            foreach (var field in metadata.GetFields(BindingFlags.Public | BindingFlags.Static))
+            var fields = BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance;
+            foreach (var field in metadata.GetFields(fields).OrderBy(f => f.MetadataToken))
             {
                 var section = field.GetCustomAttribute<SectionAttribute>();
                 var group = new LinearLayout(Activity);
                 content.AddView(group);
                 if (section != null && (section.Header ?? section.HeaderKey) != null)
-                    group.AddView(new TextView(Activity) { Text = section.Header ?? section.HeaderKey });
+                    group.AddView(new TextView(Activity) { Text = section.Header ?? Text(section.HeaderKey) });
                 Bind(group, BindableProperties.IsVisibleProperty, field.GetCustomAttribute<VisibilityBindingAttribute>());
-                foreach (var row in section != null ? field.FieldType.GetFields(BindingFlags.Public | BindingFlags.Static) : new[] { field })
+                foreach (var row in section != null ? field.FieldType.GetFields(fields).OrderBy(f => f.MetadataToken).ToArray() : new[] { field })
                     group.AddView(Row(row));
             }
         }
@@ -85,9 +86,15 @@ namespace Intersoft.Fensalix.Android.v7
 
             var editor = field.GetCustomAttribute<EditorAttribute>();
             var builders = ServiceProvider.GetService<IFormBuilderService>();
-            var builder = editor != null && builders != null ? builders.GetBuilder(editor.CustomEditorIdentifier) : null;
             var toggles = new[] { EditorType.Toggle, EditorType.Switch, EditorType.Bool, EditorType.BooleanField, EditorType.CheckBox, EditorType.CheckField };
+            // A list of choices in the row (the ListView builder's), or a row that opens its list view model's items to pick from.
+            var lists = new[] { EditorType.List, EditorType.ListView, EditorType.ListPicker, EditorType.ListEditor, EditorType.SegmentedInput };
+            var pickers = new[] { EditorType.Select, EditorType.Selection, EditorType.SelectionInput, EditorType.SelectionList, EditorType.Picker, EditorType.DropDownList };
+            var selection = field.GetCustomAttribute<SelectionInputAttribute>();
+            var builder = editor != null && builders != null ? builders.GetBuilder(editor.CustomEditorIdentifier ?? (lists.Contains(editor.Type) ? "ListView" : null)) : null;
             var widget = builder != null ? builder.Build(this, property)
+                : editor != null && lists.Contains(editor.Type) ? new ListViewWidget(this, property)
+                : editor != null && pickers.Contains(editor.Type) && selection != null && selection.ListSourceType != null ? new FormBuilders.SelectionInputWidget(this, property)
                 : editor != null && toggles.Contains(editor.Type) ? new SwitchWidget(this, property) : (IComponentView)new FormFieldWidget(this, property);
             widget.ApplyBinding();
 
@@ -95,7 +102,7 @@ namespace Intersoft.Fensalix.Android.v7
             var row = widget as global::Intersoft.Fensalix.Android.Views.FormComponentBase;
             if (row != null && row.ChildCount == 0)
             {
-                row.TitleText.Text = display != null ? display.Caption ?? display.CaptionKey : field.Name;
+                row.TitleText.Text = display != null ? display.Caption ?? Text(display.CaptionKey) : field.Name;
                 row.AddView(row.TitleText);
                 if (row.View != null)
                 {
@@ -108,11 +115,18 @@ namespace Intersoft.Fensalix.Android.v7
             return widget as View ?? new View(Activity);
         }
 
+        /// <summary>The app's text for a resource key (the key itself where the app's resource has none).</summary>
+        static string Text(string key)
+        {
+            var localization = key == null ? null : ServiceProvider.GetService<ILocalizationService>();
+            return (localization != null ? localization.GetString(key) : null) ?? key;
+        }
+
         /// <summary>Binds a row's or section's property to the path its attribute names (on the view model, or on the item).</summary>
         void Bind(View view, BindableProperty property, VisibilityBindingAttribute binding)
         {
             if (view != null && binding != null && !string.IsNullOrEmpty(binding.Path))
-                BindingManager.Register(this, view.SetBinding(property, new BindingDescription(binding.SourceType == BindingSourceType.ViewModel ? binding.Path : "Item." + binding.Path, ViewModel, BindingMode.OneWay)));
+                BindingManager.Register(this, view.SetBinding(property, new BindingDescription(binding.SourceType == BindingSourceType.ViewModel || binding.SourceType == BindingSourceType.ViewModelState ? binding.Path : "Item." + binding.Path, ViewModel, BindingMode.OneWay)));
         }
 
         /// <summary>Keeps what the form edited (the view model, as an editable object, ends its edit).</summary>

@@ -41,11 +41,13 @@ namespace Intersoft.Fensalix.Android.Infrastructure
             if (activity == null || navigationTarget == null)
                 return;
 
-            var fragmentType = ViewContextManager.ResolveViewContextType(navigationTarget, typeof(global::Android.App.Activity), false);
+            // A fragment made for the target already (a dialog's content) is shown as it is.
+            var fragment = navigationContext != null ? navigationContext.Fragment as Fragment : null;
+            var fragmentType = fragment != null ? fragment.GetType() : ViewContextManager.ResolveViewContextType(navigationTarget, typeof(global::Android.App.Activity), false);
             if (fragmentType == null)
                 throw new InvalidOperationException(string.Format("No fragment view context is registered for '{0}'.", navigationTarget.Type));
 
-            var fragment = (Fragment)Activator.CreateInstance(fragmentType);
+            fragment = fragment ?? (Fragment)Activator.CreateInstance(fragmentType);
             var holder = fragment as ISupportViewModel;
             var target = fragment as FragmentBase;
 

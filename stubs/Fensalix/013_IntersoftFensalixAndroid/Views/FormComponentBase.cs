@@ -134,14 +134,19 @@ namespace Intersoft.Fensalix.Android.Views
             return value is T ? (T)value : default(T);
         }
 
-        string BindingPath(Attribute binding)
+        /// <summary>
+        /// The path a binding attribute names from the form's view model: its own for a ViewModel (or ViewModelState) source,
+        /// else its item's; without a path, the property's (or null where the property's is not asked for).
+        /// </summary>
+        protected string BindingPath(Attribute binding, bool orProperty = true)
         {
             var path = Read<string>(binding, "Path");
-            if (String.IsNullOrEmpty(path))
+            if (String.IsNullOrEmpty(path) && orProperty)
                 path = Property != null ? Property.PropertyPath : null;
             if (String.IsNullOrEmpty(path))
                 return null;
-            return binding != null && Read<BindingSourceType>(binding, "SourceType") == BindingSourceType.ViewModel ? path : "Item." + path;
+            var source = Read<BindingSourceType>(binding, "SourceType");
+            return binding != null && (source == BindingSourceType.ViewModel || source == BindingSourceType.ViewModelState) ? path : "Item." + path;
         }
 
         public virtual void ApplyBinding()

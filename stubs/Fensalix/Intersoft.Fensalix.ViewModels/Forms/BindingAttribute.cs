@@ -8,7 +8,8 @@ namespace Intersoft.Fensalix.Forms
     {
         public BindingAttribute() { }
         public Type ConverterType { get; set; }
-        public BindingMode Mode { get; set; }
+        /// <summary>How the editor is bound: both ways unless the form says otherwise (a form's editor edits what it shows).</summary>
+        public BindingMode Mode { get; set; } = BindingMode.TwoWay;
         public string Path { get; set; }
         public BindingSourceType SourceType { get; set; }
         public UpdateSourceTrigger UpdateSourceTrigger { get; set; }
