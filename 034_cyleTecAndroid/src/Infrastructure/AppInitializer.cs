@@ -42,11 +42,12 @@ namespace cyleTec.Android.Infrastructure
 
 		public void InitializeServices(IApplicationHost appHost)
 		{
-			// Keeps the push, social and logging service assemblies in the build, since they are
+			// Keeps the push, social, logging and chart service assemblies in the build, since they are
 			// only reached through their initializers.
 			AndroidApplication.PreserveAssembly(typeof(Intersoft.Fensalix.Services.PushNotification.Android.ServiceInitializer).Assembly);
 			AndroidApplication.PreserveAssembly(typeof(Intersoft.Fensalix.Services.Social.Android.ServiceInitializer).Assembly);
 			AndroidApplication.PreserveAssembly(typeof(Intersoft.Fensalix.Logging.Android.ServiceInitializer).Assembly);
+			AndroidApplication.PreserveAssembly(typeof(Intersoft.Fensalix.UI.DataVisualization.Android.ServiceInitializer).Assembly);
 
 			// Registers the logcat service so shared code can resolve ILogCatService on Android.
 			ServiceProvider.AddService<ILogCatService, LogCatService>();
