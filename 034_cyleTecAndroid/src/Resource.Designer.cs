@@ -53,6 +53,43 @@ namespace cyleTec.Android
             public const int NetSalesLabel = 0x7f08001e;
             public const int ReportTypeButton = 0x7f08001f;
             public const int ReportTypeValueLabel = 0x7f080020;
+            // the report rows' title and figure and the reports' totals, which the report binding providers bind by name
+            public const int TitleLabel = 0x7f080021;
+            public const int RightLabel = 0x7f080022;
+            public const int RightValueLabel = 0x7f080023;
+            public const int OrderValueLabel = 0x7f080024;
+            public const int TotalSalesValueLabel = 0x7f080025;
+            public const int GrossSalesValueLabel = 0x7f080026;
+            public const int NetSalesValueLabel = 0x7f080027;
+            public const int TaxesValueLabel = 0x7f080028;
+            public const int UnitsSoldValueLabel = 0x7f080029;
+            public const int TaxValueLabel = 0x7f08002a;
+            public const int RateValueLabel = 0x7f08002b;
+            public const int TotalTaxesValueLabel = 0x7f08002c;
+            public const int TransactionValueLabel = 0x7f08002d;
+            public const int PaymentAmountValueLabel = 0x7f08002e;
+            public const int TotalTransactionValueLabel = 0x7f08002f;
+            public const int TransactionsValueLabel = 0x7f080030;
+            public const int TransactionAmountValueLabel = 0x7f080031;
+            public const int TotalOrderAmountValueLabel = 0x7f080032;
+            // the saved filters' add button (the list's header) and each row's edit and delete buttons, which SaveReportListBindingProvider binds
+            public const int SaveFilterButton = 0x7f080033;
+            public const int EditButton = 0x7f080034;
+            public const int DeleteButton = 0x7f080035;
+            // the saved filter's form (AddSavedReportContent), which AddSavedReportBindingProvider binds
+            public const int NameLabel = 0x7f080036;
+            public const int SetDefaultLabel = 0x7f080037;
+            public const int SetDefaultSwitch = 0x7f080038;
+            public const int AvailableAllUserSwitch = 0x7f080039;
+            // the owner's order list rows and order detail, which OwnerOrderListBindingProvider and OwnerOrderListDetailBindingProvider bind
+            public const int OrderNumberLabel = 0x7f08003a;
+            public const int OrderPriceLabel = 0x7f08003b;
+            public const int OrderDateLabel = 0x7f08003c;
+            public const int CashierNameLabel = 0x7f08003d;
+            public const int OrderStatusLabel = 0x7f08003e;
+            public const int PaymentDescriptionLabel = 0x7f08003f;
+            public const int OutletLabel = 0x7f080040;
+            public const int RegisterLabel = 0x7f080041;
         }
 
         public partial class Layout
