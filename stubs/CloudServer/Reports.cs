@@ -535,7 +535,7 @@ namespace CloudServer
             List<JsonObject> facts = new List<JsonObject>();
             foreach (Sale sale in SalesInRange())
             {
-                string reference = Text(sale.Order, "OrderReference") ?? "#" + Text(sale.Order, "OrderNumber");
+                string reference = string.IsNullOrEmpty(Text(sale.Order, "OrderReference")) ? "#" + Text(sale.Order, "OrderNumber") : Text(sale.Order, "OrderReference");
                 List<JsonObject> paid = sale.Payments.Where(o => Text(o, "Type") != "refund" && Text(o, "Status") != "failure" && Text(o, "Status") != "error").ToList();
                 JsonObject fact = OrderFacts(sale);
                 fact["TransactionDate"] = sale.Date.ToString("g", us);
@@ -550,6 +550,7 @@ namespace CloudServer
                 fact["RefundAmount"] = sale.Refunded;
                 fact["RightAmount"] = Dec(sale.Order, "TotalAmount");
                 fact["_sort"] = sale.Date.ToString("yyyyMMddHHmmss");
+                fact["_group"] = type == "TransactionSummary" ? null : Text(sale.Order, "OrderId");
                 if (type == "TransactionDetails")
                 {
                     foreach (JsonObject line in sale.Lines)
