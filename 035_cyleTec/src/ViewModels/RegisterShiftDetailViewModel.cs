@@ -1,14 +1,17 @@
 // Written for the build: the first commit uses RegisterShiftDetailViewModel (RegisterShiftViewModel,
 // CloseShiftViewModel, RegisterShiftActivityViewModel, RegisterShiftDetailBindingProvider, 036's
 // RegisterShiftDetailFragment) but holds no file for it. Written from those callers: the rows are the shift
-// data's TransactionGroups; the totals are their sums; an adjustment and the close are stored as the shift's
-// activities (RegisterShiftTransaction "adjustment"/"close", as ManageNfcCardViewModel and the shift report read them).
+// data's TransactionGroups, counted from the payments taken at the register while the shift was open
+// (RegisterShiftDataModel.CalculateTransactions); the totals are their sums; an adjustment and the close are stored as
+// the shift's activities (RegisterShiftTransaction "adjustment"/"close", as ManageNfcCardViewModel and the shift report read them).
 using System.Collections.Generic;
 using System.Linq;
 using cyleTec.Converters;
 using cyleTec.DomainModels;
 using cyleTec.DomainModels.Commerce;
 using Intersoft.Fensalix;
+using Intersoft.AppFramework.Models;
+using Intersoft.Fensalix.Data.ComponentModel;
 using Intersoft.Fensalix.Input;
 using Intersoft.Fensalix.ViewModels;
 
@@ -63,14 +66,21 @@ namespace cyleTec.ViewModels
             }
         }
 
+        /// <summary>The cash expected in the drawer: the float (with the cash put in or taken out) and the cash sales less cash refunds.</summary>
         public decimal FloatAmount
         {
-            get { return RegisterShiftData != null ? RegisterShiftData.FloatAmount : 0; }
+            get
+            {
+                if (RegisterShiftData == null)
+                    return 0;
+                var cash = RegisterShiftData.Transactions.FirstOrDefault(o => o.Name == "Cash");
+                return RegisterShiftData.FloatAmount + (cash != null ? cash.Net : 0);
+            }
         }
 
         public string RegisterShiftFloatAmount
         {
-            get { return new CurrencyFormatConverter().Convert(FloatAmount, false); }
+            get { return new CurrencyFormatConverter().Convert(RegisterShiftData != null ? RegisterShiftData.FloatAmount : 0, false); }
         }
 
         public bool IsOpen
@@ -127,14 +137,25 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Rebuilds the rows from the shift data's transaction groups and sums their sales, refunds and net.
+        /// Counts the shift's payments into its data, then rebuilds the rows from the data's transaction groups and
+        /// sums their sales, refunds and net.
         /// </summary>
-        public void UpdateCalculation()
+        public async void UpdateCalculation()
         {
+            var shift = RegisterShift;
+            if (RegisterShiftData != null)
+                await CalculateSalesAsync(shift);
+            if (shift != RegisterShift)
+                return;
             var groups = RegisterShiftData != null ? RegisterShiftData.Transactions : new List<TransactionGroup>();
+            var converter = new CurrencyFormatConverter();
+            foreach (var group in groups)
+            {
+                group.SalesText = converter.Convert(group.Sales, false);
+                group.NetText = converter.Convert(group.Net, false);
+            }
             this.SourceItems = groups;
 
-            var converter = new CurrencyFormatConverter();
             var parents = groups.Where(o => !o.IsChild).ToList();
             decimal sales = parents.Sum(o => o.Sales);
             decimal refund = parents.Sum(o => o.Refund);
@@ -153,6 +174,30 @@ namespace cyleTec.ViewModels
             OnPropertyChanged("CloseShiftFooterLayoutVisible");
             MakeAdjustmentCommand.RaiseCanExecuteChanged();
             CloseShiftCommand.RaiseCanExecuteChanged();
+        }
+
+        /// <summary>
+        /// The payments taken at the shift's register from its opening to its close (the order transactions stored with
+        /// the sale, a voided one left out) are counted afresh per payment method, and the shift's totals follow them.
+        /// </summary>
+        private async System.Threading.Tasks.Task CalculateSalesAsync(RegisterShift shift)
+        {
+            var parameter = new SelectParameter();
+            parameter.QueryDescriptor.FilterDescriptors.Add(new FilterDescriptor("RegisterId", FilterOperator.IsEqualTo, shift.RegisterId));
+            parameter.QueryDescriptor.FilterDescriptors.Add(new FilterDescriptor("CreatedDate", FilterOperator.IsGreaterThanOrEqualTo, shift.OpenDate));
+            parameter.QueryDescriptor.FilterDescriptors.Add(new FilterDescriptor("IsDeleted", FilterOperator.IsEqualTo, false));
+            var result = await Intersoft.AppFramework.Container.Current.Resolve<ITransactionRepository>().GetAllAsync(parameter);
+            var payments = result.Items.Where(o => o.Status != "void" && (!shift.ClosedDate.HasValue || o.CreatedDate <= shift.ClosedDate.Value)).ToList();
+
+            var counted = new RegisterShiftDataModel();
+            counted.CalculateTransactions(payments);
+            var data = shift.RegisterShiftPropertiesModel.RegisterShiftData;
+            data.Transactions = counted.Transactions;
+            data.Refund = payments.Where(o => o.Type == "refund").Sum(o => o.Amount);
+            data.GrandTotal = payments.Where(o => o.Type != "refund").Sum(o => o.Amount) - data.Refund;
+            data.OrderIds = payments.Where(o => o.Type != "refund").Select(o => o.OrderId).Distinct().ToList();
+            data.TotalOrder = data.OrderIds.Count;
+            OnPropertyChanged("RegisterShift");
         }
 
         /// <summary>
@@ -175,10 +220,12 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// Closes the shift with the cash counted: a "close" activity of that amount, and the closed history with
-        /// what was expected (the float) and what was counted; the register-closed screen follows.
+        /// what was expected (FloatAmount) and what was counted; the register-closed screen follows. The close form
+        /// reads this view model as its sender (the presenters' owner).
         /// </summary>
         private void ExecuteCloseShift(object parameter)
         {
+            this.SetOwner(this);
             DialogPresenter.Show<CloseShiftViewModel>(new NavigationParameter(RegisterShift), new DialogOptions(Resources.GetString("CloseShift")), async result =>
             {
                 var form = result.ViewModel as CloseShiftViewModel;

@@ -172,6 +172,46 @@ namespace PointOfSale.Tests
             Assert.Null(newer.ClosedDate);
         }
 
+        private Transaction Payment(string type, string status, decimal amount, DateTime createdDate)
+        {
+            var payment = new Transaction();
+            payment.TransactionId = Guid.NewGuid();
+            payment.OrderId = Guid.NewGuid();
+            payment.RegisterId = _registerId;
+            payment.Type = type;
+            payment.Status = status;
+            payment.Gateway = "cash";
+            payment.Amount = amount;
+            payment.CreatedDate = createdDate;
+            payment.ModifiedDate = createdDate;
+            return payment;
+        }
+
+        [Fact]
+        public async Task AShiftCountsThePaymentsTakenAtItsRegisterWhileOpenButAVoidedOne()
+        {
+            var repository = new TransactionRepository(new EntityContainer());
+            Container.Current.RegisterInstance<ITransactionRepository>(repository);
+            var open = DateTime.Now.AddHours(-2);
+            repository.Insert(Payment("sale", "success", 27500m, open.AddMinutes(10)));
+            repository.Insert(Payment("sale", "void", 11000m, open.AddMinutes(20)));
+            repository.Insert(Payment("refund", "success", 5000m, open.AddMinutes(30)));
+            repository.Insert(Payment("sale", "success", 99000m, open.AddMinutes(-30)));
+            await repository.SaveChangesAsync();
+            var shift = Shift(_registerId, open, null);
+            shift.RegisterShiftPropertiesModel.RegisterShiftData.FloatAmount = 130000m;
+
+            var detail = new RegisterShiftDetailViewModel { RegisterShift = shift };
+            for (int i = 0; i < 100 && detail.TotalNetText == null; i++)
+                await Task.Delay(50);
+
+            var cash = detail.Items.Single(o => o.Name == "Cash");
+            Assert.Equal(27500m, cash.Sales);
+            Assert.Equal(5000m, cash.Refund);
+            Assert.Equal(22500m, shift.RegisterShiftPropertiesModel.RegisterShiftData.GrandTotal);
+            Assert.Equal(152500m, detail.FloatAmount);
+        }
+
         [Fact]
         public async Task AVoucherCodeIsRefusedOnceAPaymentOfItsTypeCarriesIt()
         {
