@@ -82,29 +82,22 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Reads the register's peripherals (RegisterId in settings) into Peripherals, keyed by peripheral id.
-        /// A missing or empty register id leaves the list as it was.
+        /// Reads the register's peripherals (RegisterId in settings) into the local entity container (kept apart from
+        /// synced data), whose peripherals Peripherals then holds, keyed by id: what the hardware list's repository
+        /// adds there or removes is a peripheral of the register at once. A missing or empty register id leaves the
+        /// list as it was.
         /// </summary>
         public async Task<bool> LoadPeripherals()
         {
             Guid registerId;
-            if (string.IsNullOrEmpty(CommerceAppSettings.RegisterId) || !Guid.TryParse(CommerceAppSettings.RegisterId, out registerId) || registerId == Guid.Empty || PeripheralRepository == null)
+            var repository = PeripheralRepository;
+            if (string.IsNullOrEmpty(CommerceAppSettings.RegisterId) || !Guid.TryParse(CommerceAppSettings.RegisterId, out registerId) || registerId == Guid.Empty || repository == null)
                 return false;
 
             var parameter = new SelectParameter();
             parameter.QueryDescriptor.FilterDescriptors.Add(new FilterDescriptor("RegisterId", FilterOperator.IsEqualTo, registerId));
-            var result = await PeripheralRepository.GetAllAsync(parameter);
-
-            var peripherals = new Dictionary<string, Intersoft.Fensalix.Data.EntityModel.IEntity>();
-            foreach (var peripheral in result.Items)
-            {
-                // A device already made for this peripheral keeps its connection.
-                Peripheral known = Peripherals != null && Peripherals.ContainsKey(peripheral.PeripheralId.ToString()) ? Peripherals[peripheral.PeripheralId.ToString()] as Peripheral : null;
-                if (known != null && known.Device != null && known.InterfaceType == peripheral.InterfaceType && known.Address == peripheral.Address)
-                    peripheral.Device = known.Device;
-                peripherals[peripheral.PeripheralId.ToString()] = peripheral;
-            }
-            Peripherals = peripherals;
+            await repository.GetAllAsync(parameter);
+            Peripherals = ((Intersoft.AppFramework.ModelServices.LocalEntityRepository<Peripheral>)repository).EntityContainer.GetContainer<Peripheral>();
             return true;
         }
 
@@ -282,10 +275,6 @@ namespace cyleTec.ViewModels
                     await DisconnectPrinterAsync(oldDevice);
             }
             peripheral.Device = null;
-
-            if (Peripherals == null)
-                Peripherals = new Dictionary<string, Intersoft.Fensalix.Data.EntityModel.IEntity>();
-            Peripherals[peripheral.PeripheralId.ToString()] = peripheral;
 
             var device = peripheral.GetDevice();
             if (device != null)

@@ -155,6 +155,26 @@ namespace PointOfSale.Tests
             Assert.Equal("label", app.GetLabelPrinter().Name);
         }
 
+        // The hardware list saves a new printer through the peripheral repository: it is the register's receipt printer at once.
+        [Fact]
+        public async Task APrinterTheHardwareListAddsIsTheReceiptPrinter()
+        {
+            var registerId = Guid.NewGuid();
+            _settings.RegisterId = registerId.ToString();
+            var store = DispatchProxy.Create<Intersoft.AppFramework.ModelServices.ILocalDataRepository, Recorder>();
+            ((Recorder)(object)store).Answer = (method, args) => method.Name != "GetLocalEntitiesAsync" ? null : typeof(Task).GetMethod("FromResult")
+                .MakeGenericMethod(method.ReturnType.GetGenericArguments()[0]).Invoke(null, new[] { Activator.CreateInstance(method.ReturnType.GetGenericArguments()[0]) });
+            var repository = new PeripheralRepository(new Intersoft.Fensalix.Data.EntityModel.EntityContainer()) { LoadFromContainerWhenAvailable = true, LocalDataRepository = store };
+            Container.Current.RegisterInstance<IPeripheralRepository>(repository);
+            var app = new AppViewModel();
+            await app.LoadPeripherals();
+
+            var printer = new Peripheral { PeripheralId = Guid.NewGuid(), RegisterId = registerId, Name = "Front", Type = "printer", InterfaceType = "ethernet", Address = "127.0.0.1", PropertiesModel = new PeripheralProperties { PrinterType = "kitchen_receipt", Port = 9100 } };
+            repository.Insert(printer);
+
+            Assert.Same(printer, app.GetReceiptPrinter());
+        }
+
         [Fact]
         public void ADeviceIsTrackedOnceForTheStatusListAndAServerByItsPort()
         {

@@ -139,7 +139,7 @@ namespace Intersoft.AppFramework.ViewModels
                 ISelectResult<T> result = await LoadDataCoreAsync(queryDescriptor ?? BuildQueryDescriptor(), loadingMode);
                 if (result != null)
                 {
-                    SourceItems = result.Items.ToList();
+                    SourceItems = new System.Collections.ObjectModel.ObservableCollection<T>(result.Items);
                     IsDataLoaded = true;
                     OnDataLoaded(result, loadingMode);
                 }
