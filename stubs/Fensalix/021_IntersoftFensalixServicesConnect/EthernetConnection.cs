@@ -41,8 +41,12 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 
             public override void Cancel()
             {
-                var s = socket;
-                socket = null;
+                Java.Net.Socket s;
+                lock (this)
+                {
+                    s = socket;
+                    socket = null;
+                }
                 if (s != null)
                     s.Close();
             }
@@ -60,8 +64,14 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                     var s = new Java.Net.Socket();
                     socket = s;
                     s.Connect(new Java.Net.InetSocketAddress(Device.IpAddress, Device.Port), (connection as EthernetConnection).Timeout);
-                    // Handed over to the data thread: Cancel no longer closes it.
-                    socket = null;
+                    // Handed over to the data thread: Cancel no longer closes it. A cancel that came first (another
+                    // attempt's connect cancels this one) closed it: the attempt fails, as a connect on a closed socket does.
+                    lock (this)
+                    {
+                        if (socket != s)
+                            throw new Java.Net.SocketException("Socket is closed");
+                        socket = null;
+                    }
                     Data = new EthernetConnectionData { Device = Device, Socket = s };
                 }
                 catch (Exception ex)
