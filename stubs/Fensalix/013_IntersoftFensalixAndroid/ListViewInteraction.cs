@@ -3,8 +3,9 @@ namespace Intersoft.Fensalix.Android
 {
     /// <summary>What a tap on a row does. The adapter knows two behaviours: Default (the tap selects the row) and
     /// OnlyWithTarget (the tap selects and navigates to the row's target, running the list's SelectedCommand); the
-    /// apps' names are aliases of one of them (tap, navigation, command and Select names navigate: the lists that set
-    /// Select bind the SelectedCommand that a tap runs; the others select).</summary>
+    /// apps' names are aliases of one of them (tap, navigation, command, Select, SelectMultiple and Customizable names
+    /// navigate: the lists that set them bind the SelectedCommand that a tap runs, and the masters among them (settings,
+    /// users, diagnostics) open their pick in the detail; the others select).</summary>
     public enum ListViewInteraction
     {
         Default = 0,
@@ -13,7 +14,7 @@ namespace Intersoft.Fensalix.Android
         Select = OnlyWithTarget,
         Selection = Default,
         SelectSingle = Default,
-        SelectMultiple = Default,
+        SelectMultiple = OnlyWithTarget,
         SelectionMultiple = Default,
         Selectable = Default,
         SimpleSelection = Default,
@@ -33,7 +34,7 @@ namespace Intersoft.Fensalix.Android
         Edit = Default,
         Swipe = Default,
         Scrolling = OnlyWithTarget,
-        Customizable = Default,
+        Customizable = OnlyWithTarget,
         Manual = Default,
         Navigation = OnlyWithTarget,
         Tap = OnlyWithTarget,

@@ -126,7 +126,10 @@ namespace Intersoft.Fensalix.Android.v7
         void Bind(View view, BindableProperty property, VisibilityBindingAttribute binding)
         {
             if (view != null && binding != null && !string.IsNullOrEmpty(binding.Path))
-                BindingManager.Register(this, view.SetBinding(property, new BindingDescription(binding.SourceType == BindingSourceType.ViewModel || binding.SourceType == BindingSourceType.ViewModelState ? binding.Path : "Item." + binding.Path, ViewModel, BindingMode.OneWay)));
+                BindingManager.Register(this, view.SetBinding(property, new BindingDescription(binding.SourceType == BindingSourceType.ViewModel || binding.SourceType == BindingSourceType.ViewModelState ? binding.Path : "Item." + binding.Path, ViewModel, BindingMode.OneWay)
+                {
+                    Converter = binding.ConverterType != null ? (IValueConverter)Activator.CreateInstance(binding.ConverterType) : null
+                }));
         }
 
         /// <summary>Keeps what the form edited (the view model, as an editable object, ends its edit).</summary>

@@ -184,7 +184,11 @@ namespace Intersoft.Fensalix.Android.Views
                 return;
             var mode = binding is BindingAttribute ? ((BindingAttribute)binding).Mode : BindingMode.TwoWay;
             var host = ViewHost as ISupportViewModel;
-            var description = new BindingDescription(path, (object)ViewModel ?? (host != null ? host.ViewModel : null), mode);
+            var converter = Read<Type>(binding, "ConverterType");
+            var description = new BindingDescription(path, (object)ViewModel ?? (host != null ? host.ViewModel : null), mode)
+            {
+                Converter = converter != null ? (IValueConverter)Activator.CreateInstance(converter) : null
+            };
             BindingManager.Register(GetViewContext(), textField.SetBinding(property, description));
         }
 

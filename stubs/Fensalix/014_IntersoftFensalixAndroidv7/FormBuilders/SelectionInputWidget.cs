@@ -65,6 +65,8 @@ namespace Intersoft.Fensalix.Android.v7.FormBuilders
                     return;
                 this.SetPropertyValue(BindableProperties.SelectedItemProperty, list.SelectedItem);
                 BindingAdapter.UpdateSource(this, BindableProperties.SelectedItemProperty);
+                // The row shows the pick at once, whether or not its item tells of the change.
+                ((TextView)Editor).Text = Convert.ToString(list.SelectedItem.GetPropertyPathValue<object>(Selection.DisplayMemberPath));
             });
         }
     }
