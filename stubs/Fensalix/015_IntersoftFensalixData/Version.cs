@@ -5,8 +5,10 @@ namespace Intersoft.Fensalix.Data
     {
         V1,
         V2,
-        V5_4,
-        // The app's server-versioned container registers its relations as V2 does and is kept by V2's rules.
+        // The app's server-versioned container and its store system entities (5.4) register their relations as V2 does
+        // and are kept by V2's rules: each namespace's first entity sets the one version of every container, and a sale's
+        // lines still join their order after a store setting was read.
+        V5_4 = V2,
         Server = V2
     }
 }

@@ -66,6 +66,8 @@ namespace PointOfSale.Tests
             ServiceProvider.AddService<IAccountService>(new WebApiAccountService());
             LocalStorageService.RootFolder = _folder;
             ServiceProvider.AddService<IMobileService>(new MobileService(null, new LocalStorageService()));
+            // The version a store system entity leaves the containers in (CommerceSystem.EntityRelations, read at the login).
+            EntityContainer.Version = Intersoft.Fensalix.Data.Version.V5_4;
             var app = new AppViewModel { ActiveUser = new User { UserId = Guid.NewGuid() } };
             Container.Current.RegisterInstance(app);
             var cart = new OrderViewModel();
@@ -74,17 +76,18 @@ namespace PointOfSale.Tests
 
             cart.AddProductToCart(coffee);
             cart.AddProductToCart(coffee);
-            cart.AddProductToCart(Product("Mineral Water", 8000m));
+            // A line with a modifier: the order's lines are saved, not the cart's (a plain cart fell back to the cart's).
+            cart.AddProductToCart(Product("Hot Chocolate", 3000m), new List<Modifier> { new Modifier { Name = "Cream", Price = 5000m, Count = 1 } });
             var payment = new TransactionViewModel();
             payment.Items.Add(new PaymentMethod(payment, new PaymentType { PaymentTypeId = Guid.NewGuid(), Name = "Cash", Gateway = "cash" }, 100000m, "cash"));
             Assert.Equal(42000m, cart.Change);
             await app.SaveData(app.GeneratePrintData(payment.Items.ToList()));
 
             var stored = await new OrderTransactionRepository(new EntityContainer()).GetSingleAsync(cart.Order.OrderId, "OrderDetails", "Transactions");
-            Assert.Equal(new[] { 1, 2 }, stored.OrderDetails.Select(o => o.Quantity).OrderBy(o => o));
+            Assert.Equal(new[] { 1, 1, 2 }, stored.OrderDetails.Select(o => o.Quantity).OrderBy(o => o));
             Assert.Equal(58000m, stored.Transactions.Single().Amount);
             var sent = SimpleJson.DeserializeObject<OrderDTO>(File.ReadAllText(LocalStorageService.GetPath("order_" + cart.Order.OrderId + ".pending.txt", LocalFolderKind.Data)));
-            Assert.Equal(2, sent.OrderDetails.Count);
+            Assert.Equal(3, sent.OrderDetails.Count);
             Assert.Equal(58000m, sent.Transactions.Single().Amount);
         }
     }
