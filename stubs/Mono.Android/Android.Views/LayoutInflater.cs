@@ -1,6 +1,6 @@
 // Stand-in for the Android host's android.view.LayoutInflater (Mono.Android): reads the few layouts that an app part ships
 // (Resources/layout/NAME.xml, embedded as "layout/NAME.xml", in their plainest form: the fragments and custom views the code
-// expects a layout to hold); any other layout is not read.
+// expects a layout to hold, and the views it declares gone); any other layout is not read.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -72,6 +72,8 @@ namespace Android.Views {
 			var viewType = TypeNamed (name.Contains (".") ? name : "Android.Widget." + name) ?? TypeNamed ("Android.Views." + name);
 			var view = (View) Activator.CreateInstance (viewType, context);
 			view.Id = id;
+			if ((string) element.Attribute (android + "visibility") == "gone")
+				view.Visibility = ViewStates.Gone;
 			// Nothing is laid out here: a size the layout gives (dp, at density 1) is the view's size.
 			view.Width = Size ((string) element.Attribute (android + "layout_width"));
 			view.Height = Size ((string) element.Attribute (android + "layout_height"));
@@ -91,12 +93,16 @@ namespace Android.Views {
 			return AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType (name)).FirstOrDefault (t => t != null);
 		}
 
-		/// <summary>The value of "@+id/NAME" in the R classes, the layout's part first.</summary>
+		/// <summary>The value of "@+id/NAME" in the R classes, the layout's part (or the part it names) first.</summary>
 		static int Id (string reference, Assembly part)
 		{
 			if (string.IsNullOrEmpty (reference))
 				return 0;
 			var name = reference.Substring (reference.IndexOf ('/') + 1);
+			// "@PART:id/NAME" names another part's R class (a library's id: one value on a device, each part's own here).
+			int colon = reference.IndexOf (':');
+			if (colon > 0)
+				part = AppDomain.CurrentDomain.GetAssemblies ().FirstOrDefault (a => a.GetName ().Name == reference.Substring (1, colon - 1).TrimStart ('+')) ?? part;
 			var field = new [] { part }.Concat (AppDomain.CurrentDomain.GetAssemblies ())
 				.SelectMany (a => NestedOfResource (a, "Id")).Select (t => t.GetField (name, BindingFlags.Public | BindingFlags.Static)).FirstOrDefault (f => f != null);
 			return field == null ? 0 : (int) field.GetValue (null);

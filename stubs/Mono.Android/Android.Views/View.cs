@@ -104,6 +104,9 @@ namespace Android.Views {
 
 		public virtual IViewParent Parent { get; internal set; }
 
+		/// <summary>Whether the view and all the views around it are visible (Android's isShown).</summary>
+		public virtual bool IsShown { get { return Visibility == ViewStates.Visible && (!(Parent is View) || ((View) Parent).IsShown); } }
+
 		public event EventHandler<LayoutChangeEventArgs> LayoutChange;
 
 		/// <summary>What a layout pass does: tells the LayoutChange listeners the view's new and old bounds.</summary>
