@@ -1,5 +1,5 @@
 // 034's R class (the app's Resource.Designer.cs, which the first commit lacks): the ids, layouts and drawables that 034's files name, with new values.
-// The stand-in inflates no layout XML; the values only tell the resources apart.
+// The stand-in inflates no layout XML; the values only tell the resources apart (the ids take a range that no other part's R class uses).
 
 namespace cyleTec.Android
 {
@@ -18,78 +18,82 @@ namespace cyleTec.Android
 
         public partial class Id
         {
-            public const int containerLayout = 0x7f080000;
-            public const int employeeNameLabel = 0x7f080001;
-            public const int emptyLayout = 0x7f080002;
-            public const int fragment_container = 0x7f080003;
-            public const int frameLayout = 0x7f080004;
-            public const int menuItemText = 0x7f080005;
-            public const int name_edittext = 0x7f080006;
-            public const int tabLayout = 0x7f080007;
-            public const int tabs = 0x7f080008;
-            public const int transCountValue = 0x7f080009;
-            public const int txtNote = 0x7f08000a;
+            public const int containerLayout = 0x7f130000;
+            public const int employeeNameLabel = 0x7f130001;
+            public const int emptyLayout = 0x7f130002;
+            public const int fragment_container = 0x7f130003;
+            public const int frameLayout = 0x7f130004;
+            public const int menuItemText = 0x7f130005;
+            public const int name_edittext = 0x7f130006;
+            public const int tabLayout = 0x7f130007;
+            public const int tabs = 0x7f130008;
+            public const int transCountValue = 0x7f130009;
+            public const int txtNote = 0x7f13000a;
             // the login screen's views (content_home), which LoginBindingProvider binds by name
-            public const int LoginButton = 0x7f08000b;
-            public const int LoginLayout = 0x7f08000c;
-            public const int PasswordTextField = 0x7f08000d;
-            public const int RegisterButton = 0x7f08000e;
-            public const int StoreLayout = 0x7f08000f;
-            public const int StoreTextField = 0x7f080010;
-            public const int UsernameTextField = 0x7f080011;
+            public const int LoginButton = 0x7f13000b;
+            public const int LoginLayout = 0x7f13000c;
+            public const int PasswordTextField = 0x7f13000d;
+            public const int RegisterButton = 0x7f13000e;
+            public const int StoreLayout = 0x7f13000f;
+            public const int StoreTextField = 0x7f130010;
+            public const int UsernameTextField = 0x7f130011;
             // the report and dashboard views that ReportBindingProviderBase and DashboardBindingProvider bind by name
-            public const int AverageSalesHeader = 0x7f080012;
-            public const int AverageSalesLabel = 0x7f080013;
-            public const int ChannelFilterButton = 0x7f080014;
-            public const int ChannelFilterValueLabel = 0x7f080015;
-            public const int ChartLayout = 0x7f080016;
-            public const int ChartView = 0x7f080017;
-            public const int ChartView2 = 0x7f080018;
-            public const int ChartView3 = 0x7f080019;
-            public const int DateFilterButton = 0x7f08001a;
-            public const int DateFilterValueLabel = 0x7f08001b;
-            public const int GridLayout = 0x7f08001c;
-            public const int GrossSalesLabel = 0x7f08001d;
-            public const int NetSalesLabel = 0x7f08001e;
-            public const int ReportTypeButton = 0x7f08001f;
-            public const int ReportTypeValueLabel = 0x7f080020;
+            public const int AverageSalesHeader = 0x7f130012;
+            public const int AverageSalesLabel = 0x7f130013;
+            public const int ChannelFilterButton = 0x7f130014;
+            public const int ChannelFilterValueLabel = 0x7f130015;
+            public const int ChartLayout = 0x7f130016;
+            public const int ChartView = 0x7f130017;
+            public const int ChartView2 = 0x7f130018;
+            public const int ChartView3 = 0x7f130019;
+            public const int DateFilterButton = 0x7f13001a;
+            public const int DateFilterValueLabel = 0x7f13001b;
+            public const int GridLayout = 0x7f13001c;
+            public const int GrossSalesLabel = 0x7f13001d;
+            public const int NetSalesLabel = 0x7f13001e;
+            public const int ReportTypeButton = 0x7f13001f;
+            public const int ReportTypeValueLabel = 0x7f130020;
             // the report rows' title and figure and the reports' totals, which the report binding providers bind by name
-            public const int TitleLabel = 0x7f080021;
-            public const int RightLabel = 0x7f080022;
-            public const int RightValueLabel = 0x7f080023;
-            public const int OrderValueLabel = 0x7f080024;
-            public const int TotalSalesValueLabel = 0x7f080025;
-            public const int GrossSalesValueLabel = 0x7f080026;
-            public const int NetSalesValueLabel = 0x7f080027;
-            public const int TaxesValueLabel = 0x7f080028;
-            public const int UnitsSoldValueLabel = 0x7f080029;
-            public const int TaxValueLabel = 0x7f08002a;
-            public const int RateValueLabel = 0x7f08002b;
-            public const int TotalTaxesValueLabel = 0x7f08002c;
-            public const int TransactionValueLabel = 0x7f08002d;
-            public const int PaymentAmountValueLabel = 0x7f08002e;
-            public const int TotalTransactionValueLabel = 0x7f08002f;
-            public const int TransactionsValueLabel = 0x7f080030;
-            public const int TransactionAmountValueLabel = 0x7f080031;
-            public const int TotalOrderAmountValueLabel = 0x7f080032;
+            public const int TitleLabel = 0x7f130021;
+            public const int RightLabel = 0x7f130022;
+            public const int RightValueLabel = 0x7f130023;
+            public const int OrderValueLabel = 0x7f130024;
+            public const int TotalSalesValueLabel = 0x7f130025;
+            public const int GrossSalesValueLabel = 0x7f130026;
+            public const int NetSalesValueLabel = 0x7f130027;
+            public const int TaxesValueLabel = 0x7f130028;
+            public const int UnitsSoldValueLabel = 0x7f130029;
+            public const int TaxValueLabel = 0x7f13002a;
+            public const int RateValueLabel = 0x7f13002b;
+            public const int TotalTaxesValueLabel = 0x7f13002c;
+            public const int TransactionValueLabel = 0x7f13002d;
+            public const int PaymentAmountValueLabel = 0x7f13002e;
+            public const int TotalTransactionValueLabel = 0x7f13002f;
+            public const int TransactionsValueLabel = 0x7f130030;
+            public const int TransactionAmountValueLabel = 0x7f130031;
+            public const int TotalOrderAmountValueLabel = 0x7f130032;
             // the saved filters' add button (the list's header) and each row's edit and delete buttons, which SaveReportListBindingProvider binds
-            public const int SaveFilterButton = 0x7f080033;
-            public const int EditButton = 0x7f080034;
-            public const int DeleteButton = 0x7f080035;
+            public const int SaveFilterButton = 0x7f130033;
+            public const int EditButton = 0x7f130034;
+            public const int DeleteButton = 0x7f130035;
             // the saved filter's form (AddSavedReportContent), which AddSavedReportBindingProvider binds
-            public const int NameLabel = 0x7f080036;
-            public const int SetDefaultLabel = 0x7f080037;
-            public const int SetDefaultSwitch = 0x7f080038;
-            public const int AvailableAllUserSwitch = 0x7f080039;
+            public const int NameLabel = 0x7f130036;
+            public const int SetDefaultLabel = 0x7f130037;
+            public const int SetDefaultSwitch = 0x7f130038;
+            public const int AvailableAllUserSwitch = 0x7f130039;
             // the owner's order list rows and order detail, which OwnerOrderListBindingProvider and OwnerOrderListDetailBindingProvider bind
-            public const int OrderNumberLabel = 0x7f08003a;
-            public const int OrderPriceLabel = 0x7f08003b;
-            public const int OrderDateLabel = 0x7f08003c;
-            public const int CashierNameLabel = 0x7f08003d;
-            public const int OrderStatusLabel = 0x7f08003e;
-            public const int PaymentDescriptionLabel = 0x7f08003f;
-            public const int OutletLabel = 0x7f080040;
-            public const int RegisterLabel = 0x7f080041;
+            public const int OrderNumberLabel = 0x7f13003a;
+            public const int OrderPriceLabel = 0x7f13003b;
+            public const int OrderDateLabel = 0x7f13003c;
+            public const int CashierNameLabel = 0x7f13003d;
+            public const int OrderStatusLabel = 0x7f13003e;
+            public const int PaymentDescriptionLabel = 0x7f13003f;
+            public const int OutletLabel = 0x7f130040;
+            public const int RegisterLabel = 0x7f130041;
+            // the notifications' rows, which UserNotificationBindingProvider binds
+            public const int TextLabel = 0x7f130042;
+            public const int DetailTextLabel = 0x7f130043;
+            public const int DateLabel = 0x7f130044;
         }
 
         public partial class Layout
