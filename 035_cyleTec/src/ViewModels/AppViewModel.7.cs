@@ -396,9 +396,10 @@ namespace cyleTec.ViewModels
         public async void AddStoreAccount(Account account)
         {
             // The remembered stores are read from local storage the first time. A new empty list
-            // is used when none was saved.
+            // is used when none was saved. Another call (the login's settings load runs more than
+            // once, on pool threads) may have set the list while this one read: nothing saved keeps it.
             if (this.CommerceAppSettings.StoreAccount == null)
-                this.CommerceAppSettings.StoreAccount = await this.GetService<IUserSettingsService>().Load<cyleTec.Models.StoreAccount>();
+                this.CommerceAppSettings.StoreAccount = await this.GetService<IUserSettingsService>().Load<cyleTec.Models.StoreAccount>() ?? this.CommerceAppSettings.StoreAccount;
 
             if (this.CommerceAppSettings.StoreAccount == null)
                 this.CommerceAppSettings.StoreAccount = new cyleTec.Models.StoreAccount();
