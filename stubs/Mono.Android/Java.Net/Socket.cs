@@ -19,8 +19,11 @@ namespace Java.Net {
 			client = new System.Net.Sockets.TcpClient ();
 			try {
 				var task = client.ConnectAsync (address.HostString, address.Port);
-				if (!task.Wait (timeout > 0 ? timeout : System.Threading.Timeout.Infinite))
+				if (!task.Wait (timeout > 0 ? timeout : System.Threading.Timeout.Infinite)) {
+					// The connect given up on fails later, when the socket closes: that failure is this timeout, not one to report.
+					task.ContinueWith (t => t.Exception, System.Threading.Tasks.TaskContinuationOptions.OnlyOnFaulted);
 					throw new SocketTimeoutException ("connect timed out");
+				}
 			} catch (AggregateException e) {
 				throw new ConnectException (e.InnerException == null ? e.Message : e.InnerException.Message);
 			}
