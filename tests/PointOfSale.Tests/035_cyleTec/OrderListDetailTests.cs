@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using cyleTec;
+using cyleTec.DomainModels.Commerce;
+using cyleTec.DomainModels.Models;
+using cyleTec.Models;
+using cyleTec.Services;
+using Intersoft.Fensalix.Android;
+using cyleTec.ViewModels;
+using Intersoft.AppFramework;
+using Intersoft.Fensalix;
+using Intersoft.Fensalix.Data.EntityModel;
+using Intersoft.Fensalix.Data.SQLite;
+using Intersoft.AppFramework.Services;
+using Intersoft.Fensalix.Mobile;
+using Xunit;
+
+namespace PointOfSale.Tests
+{
+    /// <summary>The order list's detail (OrderListDetailViewModel): a refund of part of an order through its dialogs.</summary>
+    [Collection("035 app container")]
+    public class OrderListDetailTests
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "order-detail-" + Guid.NewGuid());
+
+        private class TempSQLiteService : SQLiteService
+        {
+            private readonly string _folder;
+
+            public TempSQLiteService(string folder)
+            {
+                _folder = folder;
+            }
+
+            public override ISQLiteAsyncConnection OpenConnection(string databaseName)
+            {
+                return new SQLiteEntityConnection(Path.Combine(_folder, databaseName));
+            }
+        }
+
+        /// <summary>Refunds one of the two coffees (27,500 with tax), given back through the order's own payment.</summary>
+        private class RefundDialogs : IDialogPresenter
+        {
+            public void Show(NavigationTarget target, DialogOptions options, Action<DialogResult> callback)
+            {
+                object form = null;
+                if (target.Type == typeof(RefundViewModel))
+                {
+                    var refund = new RefundViewModel { InInitMode = true };
+                    var line = Container.Current.Resolve<OrderViewModel>().Items.Single();
+                    line.RefundedQuantity = 1;
+                    refund.SelectedItems = new List<OrderDetail> { line };
+                    refund.TotalRefund = 27500m;
+                    form = refund;
+                }
+                else if (target.Type == typeof(RefundModeViewModel))
+                {
+                    form = new RefundModeViewModel { SelectedItem = ((List<string>)target.Parameter.Data)[1] };
+                }
+                callback(new DialogResult(DialogButton.OK, form));
+            }
+
+            public void Dismiss()
+            {
+            }
+        }
+
+        [Fact]
+        public async Task APartRefundedGivesBackItsAmountThroughThePaymentAndRecordsTheQuantity()
+        {
+            var registerId = Guid.NewGuid();
+            Container.Current.RegisterInstance(new CommerceAppSettings { AppKind = "fb_express", GeneralSettings = new GeneralSetting(), StoreSettings = new StoreSetting(), RegisterId = registerId.ToString() });
+            Container.Current.RegisterInstance(new AppEcosystemListing());
+            Directory.CreateDirectory(_folder);
+            ServiceProvider.AddService<ISQLiteService>(new TempSQLiteService(_folder));
+            LocalStorageService.RootFolder = _folder;
+            ServiceProvider.AddService<IMobileService>(new MobileService(null, new LocalStorageService()));
+            Container.Current.RegisterInstance(new AppViewModel { ActiveUser = new User { UserId = Guid.NewGuid() } });
+            Container.Current.RegisterInstance(new OrderViewModel());
+            var entities = new EntityContainer();
+            Container.Current.Register<IOrderRepository>(c => new OrderRepository(entities));
+            Container.Current.Register<IOrderTransactionRepository>(c => new OrderTransactionRepository(entities));
+            Container.Current.Register<ITransactionRepository>(c => new TransactionRepository(entities));
+            Container.Current.Register<IRefundRepository>(c => new RefundRepository(entities));
+            Container.Current.Register<IRefundDetailRepository>(c => new RefundDetailRepository(entities));
+            var now = DateTime.Now;
+            var order = new Order { OrderId = Guid.NewGuid(), OutletId = Guid.NewGuid(), Channel = "pos", Status = "completed", PaymentStatus = "paid", FulfillmentStatus = "fulfilled", TotalAmount = 55000m,
+                TotalOrderAmount = 50000m, TotalAdditionalFinalAmount = 0, TotalAdditionalSubTotalAmount = 0, TotalAdditionalOrderAmount = 0, CreatedDate = now, ModifiedDate = now };
+            var orders = Container.Current.Resolve<IOrderTransactionRepository>();
+            orders.Insert(order);
+            new OrderDetailRepository(entities).Insert(new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = order.OrderId, ProductName = "Iced Coffee", Quantity = 2, BasePrice = 25000m, FulfillmentStatus = "fulfilled", CreatedDate = now, ModifiedDate = now });
+            new TransactionRepository(entities).Insert(new Transaction { TransactionId = Guid.NewGuid(), OrderId = order.OrderId, Type = "sale", Status = "success", Gateway = "cash", Amount = 55000m, CreatedDate = now, ModifiedDate = now });
+            await orders.SaveChangesAsync();
+            Container.Current.RegisterInstance<IDialogPresenter>(new RefundDialogs());
+            try
+            {
+                var detail = new OrderListDetailViewModel();
+                detail.Navigated(new NavigatedParameter { Data = order });
+                for (int i = 0; i < 100 && !detail.IsDataLoaded; i++)
+                    await Task.Delay(50);
+                detail.RefundCommand.Execute(null);
+                for (int i = 0; i < 100 && order.PaymentStatus == "paid"; i++)
+                    await Task.Delay(50);
+            }
+            finally
+            {
+                Container.Current.RegisterInstance<IDialogPresenter>(new DefaultPresenter());
+            }
+
+            var refund = (await new TransactionRepository(new EntityContainer()).GetAllAsync()).Items.Single(o => o.Type == "refund");
+            Assert.Equal(27500m, refund.Amount);
+            Assert.Equal("cash", refund.Gateway);
+            Assert.Equal(registerId, refund.RegisterId);
+            Assert.Equal(1, (await new RefundDetailRepository(new EntityContainer()).GetAllAsync()).Items.Single().Quantity);
+            Assert.Equal("partially_refunded", order.PaymentStatus);
+        }
+    }
+}
