@@ -27,7 +27,9 @@ namespace PointOfSale.Host
             { "kitchen", "telriTix.Android.Infrastructure.AndroidApp, telriTix.Android" },
         };
 
-        readonly Dictionary<int, string> idNames = new Dictionary<int, string>();
+        /// <summary>The names of the view ids of each assembly (its Resource.Id class); the app's assembly's are the fallback.</summary>
+        readonly Dictionary<Assembly, Dictionary<int, string>> idNames = new Dictionary<Assembly, Dictionary<int, string>>();
+        Assembly appAssembly;
 
         Device()
         {
@@ -54,7 +56,7 @@ namespace PointOfSale.Host
             Type type = Type.GetType(Apps[app], true);
             var device = new Device();
             device.Application = (AndroidApplication)Activator.CreateInstance(type, IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-            device.ReadIdNames(type.Assembly);
+            device.appAssembly = type.Assembly;
             device.Application.OnCreate();
 
             Type launcher = type.Assembly.GetTypes().FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t)
@@ -93,8 +95,9 @@ namespace PointOfSale.Host
                         var target = Find(string.Join(" ", words.Skip(1)));
                         if (target != null)
                         {
-                            // A touch that the view doesn't handle goes on to the views around it (a row's label to its row).
-                            for (var touched = target; touched != null && !touched.PerformClick(); touched = touched.Parent as View)
+                            // A touch goes first to a view drawn over the one tapped (a table's button over its name); one that the view
+                            // doesn't handle goes on to the views around it (a row's label to its row).
+                            for (var touched = target; touched != null && !(Over(touched) != null && Over(touched).PerformClick()) && !touched.PerformClick(); touched = touched.Parent as View)
                             {
                             }
                         }
@@ -110,14 +113,62 @@ namespace PointOfSale.Host
                         field.Text = words[2];
                         BindingAdapter.UpdateSource(field, BindableProperties.TextProperty);
                         return Screen();
+                    case "script":
+                        // The page's script calling an object the app put on a web view: script VIEW OBJECT.METHOD ARGUMENT
+                        var web = Find(words.Length > 1 ? words[1] : "") as Android.Webkit.WebView;
+                        string[] call = words.Length > 2 ? words[2].Split(new[] { ' ' }, 2) : new string[0];
+                        Java.Lang.Object target2;
+                        if (web == null || call.Length < 1 || call[0].IndexOf('.') < 0 || !web.JavascriptInterfaces.TryGetValue(call[0].Split('.')[0], out target2))
+                            return "usage: script WEBVIEW OBJECT.METHOD ARGUMENT";
+                        var method = target2.GetType().GetMethods().FirstOrDefault(m => m.Name == call[0].Split('.')[1]
+                            || m.GetCustomAttributes<Java.Interop.ExportAttribute>().Any(a => a.Name == call[0].Split('.')[1]));
+                        method.Invoke(target2, method.GetParameters().Length == 0 ? new object[0] : new object[] { new Java.Lang.String(call.Length > 1 ? call[1] : "") });
+                        return Screen();
+                    case "swipe":
+                        string swipe = words.Length < 3 ? "" : words[1] + " " + words[2], way = swipe.Substring(swipe.LastIndexOf(' ') + 1);
+                        if (way != "left" && way != "right")
+                            return "usage: swipe VIEW left|right";
+                        var swiped = Find(swipe.Substring(0, swipe.LastIndexOf(' ')));
+                        if (swiped == null)
+                            return "no view " + swipe.Substring(0, swipe.LastIndexOf(' '));
+                        Swipe(swiped, way == "left" ? -1 : 1);
+                        return Screen();
                     default:
-                        return "commands: show | tap VIEW | type VIEW TEXT | back | quit";
+                        return "commands: show | tap VIEW | type VIEW TEXT | swipe VIEW left|right | script WEBVIEW OBJECT.METHOD ARGUMENT | back | quit";
                 }
             }
             catch (Exception e)
             {
                 return "error: " + e.GetBaseException().Message;
             }
+        }
+
+        /// <summary>The view that a frame draws over this one and over all of it (added after it, filling the frame), or null.</summary>
+        static View Over(View view)
+        {
+            var frame = view.Parent as FrameLayout;
+            for (int i = frame == null ? -1 : frame.ChildCount - 1; frame != null && i > frame.IndexOfChild(view); i--)
+            {
+                var over = frame.GetChildAt(i);
+                var size = over.LayoutParameters;
+                if (over.Visibility == ViewStates.Visible && over.TranslationX == 0 && size != null && size.Width == ViewGroup.LayoutParams.MatchParent && size.Height == ViewGroup.LayoutParams.MatchParent)
+                    return over;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A finger's swipe across the view: down, a move of a screen's width to one side, up, each to the first touch
+        /// listener on the way out from the view (a row's label to its row).
+        /// </summary>
+        static void Swipe(View view, int direction)
+        {
+            while (view.TouchListener == null && view.Parent is View)
+                view = (View)view.Parent;
+            float x = 400, to = x + direction * 400;
+            foreach (var touch in new[] { new MotionEvent(MotionEventActions.Down, x, 10), new MotionEvent(MotionEventActions.Move, (x + to) / 2, 10),
+                new MotionEvent(MotionEventActions.Move, to, 10), new MotionEvent(MotionEventActions.Up, to, 10) })
+                view.DispatchTouchEvent(touch);
         }
 
         /// <summary>The screen on top: the activity, then each view it shows with its value.</summary>
@@ -192,7 +243,7 @@ namespace PointOfSale.Host
             var activity = Activity.Current;
             if (activity == null)
                 return null;
-            var views = Views(activity).Where(v => v.Visibility == ViewStates.Visible).ToList();
+            var views = Views(activity).Where(v => v.IsShown).ToList();
             return views.FirstOrDefault(v => Name(activity, v) == name)
                 ?? views.Where(v => string.Equals(RowText(v), name, StringComparison.OrdinalIgnoreCase)).OrderBy(v => Row(v) is IGroupItem).FirstOrDefault()
                 ?? views.FirstOrDefault(v => v is TextView && string.Equals(((TextView)v).Text, name, StringComparison.OrdinalIgnoreCase));
@@ -206,6 +257,8 @@ namespace PointOfSale.Host
                 roots.Insert(0, activity.ContentView);
             var fragmentActivity = activity as Android.Support.V4.App.FragmentActivity;
             fragments.Clear();
+            owners.Clear();
+            fragmentAssemblies.Clear();
             barItems.Clear();
             if (fragmentActivity != null)
             {
@@ -213,13 +266,16 @@ namespace PointOfSale.Host
                 NoteFragments(fragmentActivity.SupportFragmentManager);
             }
             foreach (var root in roots)
-                foreach (var view in Tree(root))
+                foreach (var view in Tree(root, activity.GetType().Assembly))
                     if (seen.Add(view))
                         yield return view;
         }
 
         /// <summary>The fragments on screen, by their view (a fragment's view shows under its class's name).</summary>
         readonly Dictionary<View, string> fragments = new Dictionary<View, string>();
+        /// <summary>The assembly of the fragment or activity that shows each view (its ids name the view).</summary>
+        readonly Dictionary<View, Assembly> owners = new Dictionary<View, Assembly>();
+        readonly Dictionary<View, Assembly> fragmentAssemblies = new Dictionary<View, Assembly>();
         readonly Dictionary<IMenuItem, string> barItems = new Dictionary<IMenuItem, string>();
 
         void NoteFragments(Android.Support.V4.App.FragmentManager manager)
@@ -227,6 +283,7 @@ namespace PointOfSale.Host
             foreach (var fragment in manager.Fragments.Where(f => f.View != null))
             {
                 fragments[fragment.View] = fragment.GetType().Name;
+                fragmentAssemblies[fragment.View] = fragment.GetType().Assembly;
                 var items = fragment.GetType().GetProperty("BarItems") == null ? null : fragment.GetType().GetProperty("BarItems").GetValue(fragment) as IEnumerable<Intersoft.Fensalix.Android.v7.BarItem>;
                 foreach (var barItem in items ?? Enumerable.Empty<Intersoft.Fensalix.Android.v7.BarItem>())
                     if (barItem.MenuItem != null)
@@ -235,14 +292,22 @@ namespace PointOfSale.Host
             }
         }
 
-        static IEnumerable<View> Tree(View view)
+        IEnumerable<View> Tree(View view, Assembly owner)
         {
+            Assembly own;
+            if (fragmentAssemblies.TryGetValue(view, out own))
+                owner = own;
+            if (!owners.ContainsKey(view))
+                owners[view] = owner;
             yield return view;
             var group = view as ViewGroup;
             if (group == null)
                 yield break;
+            // A list's rows are made from its item template, whose view names the app's R class resolves.
+            if (group is Android.Support.V7.Widget.RecyclerView)
+                owner = appAssembly;
             for (int i = 0; i < group.ChildCount; i++)
-                foreach (var child in Tree(group.GetChildAt(i)))
+                foreach (var child in Tree(group.GetChildAt(i), owner))
                     yield return child;
         }
 
@@ -256,6 +321,15 @@ namespace PointOfSale.Host
             var textView = view as TextView;
             if (textView != null && textView.Text != null)
                 text.Append(": ").Append(textView.Text);
+            // A chart (033's ChartView keeps the Chart bound to it): each series' count of points and those that are not 0, category=value.
+            var chart = view.GetType().GetProperty("Chart", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (chart != null && chart.GetValue(view) is Intersoft.Fensalix.UI.DataVisualization.Chart shown)
+                foreach (var series in shown.Series)
+                    text.Append(" [").Append(series.Title).Append(": ").Append(series.Items.Count).Append(" points")
+                        .Append(string.Concat(series.Items.Where(p => p.IndependentValue != 0).Select(p => ", " + p.DependentValue + "=" + p.IndependentValue))).Append(']');
+            var page = view as Android.Webkit.WebView;
+            if (page != null && page.EvaluatedScripts.Count > 0)
+                text.Append(" script: ").Append(page.EvaluatedScripts[page.EvaluatedScripts.Count - 1]);
             string row = RowText(view);
             if (row != null)
                 text.Append(" row: ").Append(row);
@@ -291,18 +365,28 @@ namespace PointOfSale.Host
         {
             var holder = activity == null ? null : activity.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
                 .FirstOrDefault(p => typeof(View).IsAssignableFrom(p.PropertyType) && p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetValue(activity) == view);
-            return holder != null ? holder.Name : IdName(view.Id) ?? view.ContentDescription;
+            return holder != null ? holder.Name : IdName(view) ?? view.ContentDescription;
         }
 
-        string IdName(int id)
+        /// <summary>The name of a view's id in the Resource.Id of the assembly that shows it, else in the app's.</summary>
+        string IdName(View view)
         {
             string name;
-            return id != 0 && idNames.TryGetValue(id, out name) ? name : null;
+            Assembly owner;
+            if (view.Id == 0)
+                return null;
+            if (owners.TryGetValue(view, out owner) && IdNames(owner).TryGetValue(view.Id, out name))
+                return name;
+            return IdNames(appAssembly).TryGetValue(view.Id, out name) ? name : null;
         }
 
-        /// <summary>The names of the app's view ids, from its Resource.Id class.</summary>
-        void ReadIdNames(Assembly assembly)
+        /// <summary>The names of an assembly's view ids, from its Resource.Id class.</summary>
+        Dictionary<int, string> IdNames(Assembly assembly)
         {
+            Dictionary<int, string> names;
+            if (idNames.TryGetValue(assembly, out names))
+                return names;
+            idNames[assembly] = names = new Dictionary<int, string>();
             Type[] types;
             try
             {
@@ -314,7 +398,8 @@ namespace PointOfSale.Host
             }
             foreach (var ids in types.Where(t => t.Name == "Id" && t.DeclaringType != null && t.DeclaringType.Name == "Resource"))
                 foreach (var field in ids.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(int)))
-                    idNames[(int)field.GetValue(null)] = field.Name;
+                    names[(int)field.GetValue(null)] = field.Name;
+            return names;
         }
     }
 }

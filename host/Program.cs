@@ -20,6 +20,8 @@ namespace PointOfSale.Host
                 return 2;
             }
 
+            if (Environment.GetEnvironmentVariable("A16_FC") != null)
+                AppDomain.CurrentDomain.FirstChanceException += (o, e) => { Console.Error.WriteLine("FC " + e.Exception.GetType().Name + ": " + e.Exception.Message + "\n" + Environment.StackTrace); };
             Device.LoadHosts(Path.Combine(AppContext.BaseDirectory, "hosts"));
             var main = new MainThread();
             var device = main.Run(() => Device.Start(args[0]));

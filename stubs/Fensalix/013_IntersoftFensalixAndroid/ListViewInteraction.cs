@@ -3,14 +3,15 @@ namespace Intersoft.Fensalix.Android
 {
     /// <summary>What a tap on a row does. The adapter knows two behaviours: Default (the tap selects the row) and
     /// OnlyWithTarget (the tap selects and navigates to the row's target, running the list's SelectedCommand); the
-    /// apps' names are aliases of one of them (tap, navigation, command, Select, SelectMultiple and Customizable names
-    /// navigate: the lists that set them bind the SelectedCommand that a tap runs, and the masters among them (settings,
-    /// users, diagnostics) open their pick in the detail; the others select).</summary>
+    /// apps' names are aliases of one of them (tap, navigation, command, None, Select, Single, SelectMultiple,
+    /// MultipleSelection, HighlightCheck, the highlight-clear and Customizable names navigate: the lists that set them
+    /// bind the SelectedCommand that a tap runs, and the masters among them (settings, users, diagnostics, pending
+    /// changes) open their pick in the detail; the others select).</summary>
     public enum ListViewInteraction
     {
         Default = 0,
         OnlyWithTarget = 1,
-        None = Default,
+        None = OnlyWithTarget,
         Select = OnlyWithTarget,
         Selection = Default,
         SelectSingle = Default,
@@ -18,19 +19,19 @@ namespace Intersoft.Fensalix.Android
         SelectionMultiple = Default,
         Selectable = Default,
         SimpleSelection = Default,
-        Single = Default,
+        Single = OnlyWithTarget,
         SingleChoice = Default,
         SingleSelect = Default,
         SingleTapSelect = Default,
         MultiSelect = Default,
         MultiToggleSelect = Default,
-        MultipleSelection = Default,
+        MultipleSelection = OnlyWithTarget,
         MultipleSelectionOnClick = Default,
         ChoiceInput = Default,
         Choose = Default,
-        HighlightCheck = Default,
-        HoldSelectHighlightClear = Default,
-        TouchSelectHighlightClear = Default,
+        HighlightCheck = OnlyWithTarget,
+        HoldSelectHighlightClear = OnlyWithTarget,
+        TouchSelectHighlightClear = OnlyWithTarget,
         Edit = Default,
         Swipe = Default,
         Scrolling = OnlyWithTarget,
