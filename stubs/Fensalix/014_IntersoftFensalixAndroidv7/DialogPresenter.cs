@@ -41,6 +41,8 @@ namespace Intersoft.Fensalix.Android.v7
                 DialogViewModel = global::Intersoft.Fensalix.NavigationService.ResolveViewModel(target.Type) as IViewModel,
                 DialogFragment = content
             };
+            if (data.Sender != null && data.DialogViewModel != null)
+                global::Intersoft.Fensalix.NavigationService.KeepSender(data.DialogViewModel, data.Sender);
             data.DismissCallback = result =>
             {
                 dialogs.Remove(data);

@@ -84,14 +84,20 @@ namespace Intersoft.Fensalix
             var navigable = viewModel as INavigable;
             var presenter = Presenter;
             if (navigable != null && presenter != null)
-                lock (Senders)
-                    Senders.AddOrUpdate(viewModel, Owner);
+                KeepSender(viewModel, Owner);
             else if (navigable != null)
                 navigable.Navigated(new NavigatedParameter(target.Parameter, Owner));
 
             if (presenter != null)
                 presenter.Show(viewModel, target.Parameter);
             return viewModel;
+        }
+
+        /// <summary>Keeps the sender that the view context showing the view model names to it (a dialog's: the presenters' owner).</summary>
+        public static void KeepSender(object viewModel, object sender)
+        {
+            lock (Senders)
+                Senders.AddOrUpdate(viewModel, sender);
         }
 
         /// <summary>
