@@ -11,7 +11,7 @@ namespace Intersoft.Fensalix.Android
     /// Shows a view model on Android: starts the activity registered for its type (handing it the view model through
     /// the intent), or, when only a fragment is registered or the navigation flags ask for one, navigates the current
     /// fragment activity (or the detail pane of its master-detail fragment) to it. Close finishes the activity that
-    /// shows the view model.
+    /// shows the view model, or the one it was shown within.
     /// </summary>
     public class AndroidNavigationPresenter : INavigationPresenter
     {
@@ -19,6 +19,7 @@ namespace Intersoft.Fensalix.Android
 
         static readonly Dictionary<string, object> handedViewModels = new Dictionary<string, object>();
         static readonly Dictionary<string, NavigationParameter> handedParameters = new Dictionary<string, NavigationParameter>();
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, Activity> shownWithin = new System.Runtime.CompilerServices.ConditionalWeakTable<object, Activity>();
 
         /// <summary>The view model that Show handed to the activity started with the intent (taken once).</summary>
         internal static object TakeViewModel(Intent intent, out NavigationParameter parameter)
@@ -59,9 +60,13 @@ namespace Intersoft.Fensalix.Android
                 ClearBackStack = parameter.GetFlag(Fragments.Constants.ClearNavigationStackFlag) != null,
             };
 
+            // A view model shown within the screen on top (the sale's transaction status) closes with that screen.
+            if (parameter.NavigationTargetKind == NavigationTargetKind.Within && current != null)
+                shownWithin.AddOrUpdate(viewModel, current);
+
             // Into the detail pane (on a phone, the master's) of the master-detail fragment on screen.
             var masterDetail = fragmentActivity == null ? null : fragmentActivity.Fragment as IMasterDetailFragment;
-            if (masterDetail != null && (parameter.GetFlag(Fragments.Constants.MasterDetailNavigationFlag) != null || parameter.NavigationTargetKind == NavigationTargetKind.Detail))
+            if (masterDetail != null && (parameter.GetFlag(Fragments.Constants.MasterDetailNavigationFlag) != null || parameter.NavigationTargetKind == NavigationTargetKind.Detail || parameter.NavigationTargetKind == NavigationTargetKind.Within))
             {
                 options.FragmentContainerId = AndroidUtility.GetDeviceKind() == DeviceKind.Phone ? masterDetail.MasterLayoutId : masterDetail.DetailLayoutId;
                 ((IFragment)masterDetail).Navigate(null, target, options);
@@ -70,7 +75,7 @@ namespace Intersoft.Fensalix.Android
 
             // A fragment where the target asks for one (a drawer's menu), else the activity registered for it.
             var fragmentType = ViewContextManager.ResolveViewContextType(target, typeof(Activity), false);
-            var activityType = fragmentType != null && fragmentActivity != null && parameter.GetFlag(Fragments.Constants.FragmentNavigationFlag) != null
+            var activityType = fragmentType != null && fragmentActivity != null && (parameter.GetFlag(Fragments.Constants.FragmentNavigationFlag) != null || parameter.NavigationTargetKind == NavigationTargetKind.Within)
                 ? null : ViewContextManager.ResolveViewContextType(target, typeof(global::Android.Support.V4.App.Fragment), false);
 
             if (activityType == null)
@@ -114,7 +119,9 @@ namespace Intersoft.Fensalix.Android
 
         public void Close(object viewModel)
         {
-            var activity = Activity.Task.Reverse().FirstOrDefault(a => a is ISupportViewModel && ((ISupportViewModel)a).ViewModel == viewModel);
+            Activity host;
+            var activity = Activity.Task.Reverse().FirstOrDefault(a => a is ISupportViewModel && ((ISupportViewModel)a).ViewModel == viewModel)
+                ?? (shownWithin.TryGetValue(viewModel, out host) ? host : null);
             if (activity != null)
                 activity.Finish();
         }

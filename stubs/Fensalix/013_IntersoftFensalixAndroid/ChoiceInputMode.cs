@@ -2,7 +2,7 @@
 namespace Intersoft.Fensalix.Android
 {
     /// <summary>How rows are chosen. Controls.RecyclerView turns it into the list's ChoiceMode: the names the apps use for
-    /// picking several rows give Multiple, None and Default give none, every other name gives Single.</summary>
+    /// picking several rows give Multiple, None, Default and SingleOrNone give none (SingleOrNone: each tap goes to the list's view model, which keeps the choice and clears it on a second tap), every other name gives Single.</summary>
     public enum ChoiceInputMode
     {
         Default,

@@ -82,6 +82,7 @@ namespace Intersoft.Fensalix.Android.v7.Controls
             {
                 case ChoiceInputMode.Default:
                 case ChoiceInputMode.None:
+                case ChoiceInputMode.SingleOrNone:
                     return ChoiceMode.None;
                 case ChoiceInputMode.Multiple:
                 case ChoiceInputMode.MultipleChoice:
