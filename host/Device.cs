@@ -189,6 +189,10 @@ namespace PointOfSale.Host
                     + (item.Key.IsEnabled ? "" : "  (disabled)"));
             foreach (var alert in Alerts())
                 text.AppendLine("  ! " + (string.IsNullOrEmpty(alert.Title) ? "" : alert.Title + ": ") + alert.Message + "  [" + string.Join("] [", alert.Actions) + "]");
+            // A toast shows once, on the first screen read after it appeared.
+            if (Android.Widget.Toast.LastShownText != null)
+                text.AppendLine("  ~ " + Android.Widget.Toast.LastShownText);
+            Android.Widget.Toast.LastShownText = null;
             return text.ToString().TrimEnd();
         }
 

@@ -855,7 +855,8 @@ namespace cyleTec.ViewModels
 
             DialogPresenter.Show<cyleTec.ViewModels.CheckOut.CustomerListViewModel>(new DialogOptions(), dialogResult =>
             {
-                if (dialogResult.Button == DialogButton.OK || dialogResult.Button == DialogButton.Yes)
+                // The list closes itself on a pick or a saved new customer ("Close"), which the dialog reports as Neutral.
+                if (dialogResult.Button == DialogButton.OK || dialogResult.Button == DialogButton.Yes || dialogResult.Button == DialogButton.Neutral)
                 {
                     var viewModel = (cyleTec.ViewModels.CheckOut.CustomerListViewModel)dialogResult.ViewModel;
                     if (viewModel.NewCustomer != null)

@@ -1,4 +1,4 @@
-// Stand-in for the Android host's android.widget.Toast (Mono.Android): plain; a shown toast is kept as the last one (its text), nothing is drawn.
+// Stand-in for the Android host's android.widget.Toast (Mono.Android): plain; a shown toast is kept as the last one (its text) until the screen is read, nothing is drawn.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -10,7 +10,7 @@ namespace Android.Widget {
 	public partial class Toast : Java.Lang.Object {
 		public Toast (Context context) { }
 
-		public static string LastShownText { get; private set; }
+		public static string LastShownText { get; set; }
 
 		public string Text { get; set; }
 		public ToastLength Duration { get; set; }
