@@ -94,6 +94,11 @@ namespace cyleTec.Android
             public const int TextLabel = 0x7f130042;
             public const int DetailTextLabel = 0x7f130043;
             public const int DateLabel = 0x7f130044;
+            // the register and user reports' rows, which RegisterReportBindingProvider and UserReportBindingProvider bind
+            public const int ExpectedValueLabel = 0x7f130045;
+            public const int OpenDateValueLabel = 0x7f130046;
+            public const int CloseDateValueLabel = 0x7f130047;
+            public const int LoggedInDateValueLabel = 0x7f130048;
         }
 
         public partial class Layout

@@ -615,12 +615,17 @@ namespace CloudServer
             return report;
         }
 
-        /// <summary>Closure Summary: per register shift, what was expected and counted per payment method; Activities: each open, cash in/out and close.</summary>
+        /// <summary>
+        /// Closure Summary: per register shift open during the range, what was expected and counted per payment method (a shift
+        /// still open expects its activities' cash, the float and cash in and out, and the payments its register took since it
+        /// opened); Activities: each open, cash in/out and close.
+        /// </summary>
         private JsonNode Registers()
         {
             string outlet = Query("outletId");
+            var range = Range();
             List<JsonObject> facts = new List<JsonObject>();
-            foreach (JsonObject shift in Entities("RegisterShift").Where(o => InRange(Local(o, "OpenDate"))))
+            foreach (JsonObject shift in Entities("RegisterShift").Where(o => Local(o, "OpenDate") < range.To && (Text(o, "ClosedDate") == null || Local(o, "ClosedDate") >= range.From)))
             {
                 JsonObject register = Entity("Register", Text(shift, "RegisterId"));
                 if (outlet != null && Key(register, "OutletId") != outlet.ToLowerInvariant())
@@ -649,6 +654,11 @@ namespace CloudServer
                     continue;
                 }
                 List<JsonObject> counts = Entities("RegisterClosedHistory").Where(o => Key(o, "RegisterShiftId") == Key(shift, "RegisterShiftId")).ToList();
+                if (Text(shift, "ClosedDate") == null)
+                    counts = Sales().Where(o => Key(o.Order, "RegisterId") == Key(shift, "RegisterId") && o.Date >= open).SelectMany(o => o.Payments)
+                        .Select(o => (Gateway: Text(o, "Gateway") ?? "", Amount: Dec(o, "Amount")))
+                        .Concat(Entities("RegisterShiftTransaction").Where(o => Key(o, "RegisterShiftId") == Key(shift, "RegisterShiftId")).Select(o => (Gateway: "cash", Amount: Dec(o, "Amount"))))
+                        .GroupBy(o => o.Gateway).Select(o => new JsonObject { ["Gateway"] = o.Key, ["Expected"] = o.Sum(p => p.Amount) }).ToList();
                 foreach (JsonObject count in counts.DefaultIfEmpty(null))
                 {
                     JsonObject fact = common.DeepClone().AsObject();
