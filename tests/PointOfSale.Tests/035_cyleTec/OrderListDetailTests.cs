@@ -102,7 +102,7 @@ namespace PointOfSale.Tests
                 for (int i = 0; i < 100 && !detail.IsDataLoaded; i++)
                     await Task.Delay(50);
                 detail.RefundCommand.Execute(null);
-                for (int i = 0; i < 100 && order.PaymentStatus == "paid"; i++)
+                for (int i = 0; i < 100 && !(await new TransactionRepository(new EntityContainer()).GetAllAsync()).Items.Any(o => o.Type == "refund"); i++)
                     await Task.Delay(50);
             }
             finally
