@@ -26,14 +26,26 @@ namespace Intersoft.Fensalix.Android.v7
 
         public EditAction EditAction { get; set; }
 
+        /// <summary>What the list's edit action command is given: the row's item and the action's name.</summary>
+        EditingParameter Parameter
+        {
+            get { return new EditingParameter(ViewHolder.Item, EditAction != null ? EditAction.Name : Text); }
+        }
+
+        /// <summary>Whether the list's edit action command can run this action on the row's item (no command: it can).</summary>
+        internal bool CanExecute()
+        {
+            var command = RecyclerView == null || ViewHolder == null ? null : RecyclerView.GetPropertyValue(BindableProperties.EditActionCommandProperty) as ICommand;
+            return command == null || command.CanExecute(Parameter);
+        }
+
         void OnActionClick(object sender, EventArgs e)
         {
             if (RecyclerView == null || ViewHolder == null)
                 return;
             var command = RecyclerView.GetPropertyValue(BindableProperties.EditActionCommandProperty) as ICommand;
-            var parameter = new EditActionParameter(EditAction, ViewHolder.Item);
-            if (command != null && command.CanExecute(parameter))
-                command.Execute(parameter);
+            if (command != null && command.CanExecute(Parameter))
+                command.Execute(Parameter);
             ViewHolder.SwipeTo(RecyclerViewHolder.ContentState.ContentView, 300);
         }
     }

@@ -96,6 +96,10 @@ namespace Intersoft.Fensalix.Android.v7
                 if (state == ContentState.EditingView)
                     EditingView.Visibility = ViewStates.Visible;
             }
+            // The revealed actions are those the list's edit action command can run on the row's item.
+            if (state == ContentState.EditingView)
+                foreach (var button in ActionButtons)
+                    button.Visibility = button.CanExecute() ? ViewStates.Visible : ViewStates.Gone;
         }
 
         /// <summary>Shows the content or the edit actions at once (no slide).</summary>
