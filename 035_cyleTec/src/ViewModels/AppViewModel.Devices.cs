@@ -1258,8 +1258,7 @@ namespace cyleTec.ViewModels
         /// <summary>The print button of the order list and the transaction status: the receipt of the order shown.</summary>
         public async void ExecutePrintFromOrders(object parameter)
         {
-            var printData = parameter as OrderData ?? GeneratePrintData(OrderViewModel);
-            await ExecutePrintCore(null, printData, false, false, 0);
+            await ExecutePrint(parameter as OrderData ?? GeneratePrintData(OrderViewModel), false);
         }
 
         /// <summary>The "print order" command: the order ticket of the current order on the order printers.</summary>
