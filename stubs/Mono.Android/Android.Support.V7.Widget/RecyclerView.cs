@@ -1,4 +1,4 @@
-// Stand-in for the support library's android.support.v7.widget.RecyclerView (Xamarin.Android.Support.v7.RecyclerView): plain; its rows are the adapter's view holders, made and bound for every position when the adapter is set or notified (nothing is drawn or scrolled).
+// Stand-in for the support library's android.support.v7.widget.RecyclerView (Xamarin.Android.Support.v7.RecyclerView): plain; its rows are the adapter's view holders, made and bound for every position when the adapter is set, and after a notified change when the rows are next looked at, as Android binds them in its next layout pass, after the code that told the change has run (nothing is drawn or scrolled).
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -92,6 +92,28 @@ namespace Android.Support.V7.Widget {
 
 		bool populating;
 		bool repopulate;
+		bool stale;
+
+		/// <summary>A change the adapter was told: the rows are made again when they are next looked at (the next layout pass).</summary>
+		internal void RequestPopulate ()
+		{
+			if (populating)
+				repopulate = true;
+			else
+				stale = true;
+		}
+
+		void LayOutRows ()
+		{
+			if (stale && !populating) {
+				stale = false;
+				Populate ();
+			}
+		}
+
+		public override int ChildCount { get { LayOutRows (); return base.ChildCount; } }
+
+		public override View GetChildAt (int index) { LayOutRows (); return base.GetChildAt (index); }
 
 		void PopulateOnce ()
 		{
@@ -161,7 +183,7 @@ namespace Android.Support.V7.Widget {
 			void Refresh ()
 			{
 				if (Owner != null)
-					Owner.Populate ();
+					Owner.RequestPopulate ();
 			}
 		}
 
