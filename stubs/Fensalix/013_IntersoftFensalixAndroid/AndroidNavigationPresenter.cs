@@ -98,7 +98,7 @@ namespace Intersoft.Fensalix.Android
             var intent = new Intent(context, activityType);
             intent.PutExtra(ViewModelKey, key);
 
-            var isRoot = parameter.NavigationMode == NavigationMode.Root || activityType.IsRootView();
+            var isRoot = parameter.NavigationMode == NavigationMode.Root || (activityType.IsRootView() && parameter.NavigationMode != NavigationMode.Modal);
             if (isRoot)
                 intent.AddFlags(ActivityFlags.ClearTop);
 

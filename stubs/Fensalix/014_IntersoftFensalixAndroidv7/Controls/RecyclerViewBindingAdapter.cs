@@ -27,7 +27,7 @@ namespace Intersoft.Fensalix.Android.v7.Controls
     }
 
     /// <summary>
-    /// Keeps the list's values; a changed value is handed to the list's adapter (items, selection), a selection the
+    /// Keeps the list's values; a changed value is handed to the list's adapter (items, also the same list raised again; selection), a selection the
     /// adapter makes goes back to TwoWay sources, and the end of a batch update replays the adapter's pending changes.
     /// </summary>
     public class RecyclerViewBindingAdapterContext : ViewBindingAdapterContext
@@ -37,7 +37,7 @@ namespace Intersoft.Fensalix.Android.v7.Controls
             var oldValue = GetValue(obj, property);
             var result = base.SetValue(obj, property, value);
             var recyclerView = obj as RecyclerView;
-            if (recyclerView == null || Equals(oldValue, value))
+            if (recyclerView == null || (Equals(oldValue, value) && property != BindableProperties.ItemsSourceProperty))
                 return result;
 
             var adapter = recyclerView.GetAdapter();
