@@ -8,9 +8,10 @@ namespace Intersoft.Fensalix.Android
 {
     /// <summary>
     /// Shows each message as an alert that stays up (Alerts, latest last) until one of its actions is chosen; choosing
-    /// closes it and calls back with the action's index. A message without actions has one action, "OK".
+    /// closes it and calls back with the action's index. A message without actions has one action, "OK". A toast shows as
+    /// the platform's toast over the active screen.
     /// </summary>
-    public class MessagePresenter : IMessagePresenter, IActionPresenter
+    public class MessagePresenter : IMessagePresenter, IActionPresenter, IToastPresenter
     {
         public class Alert
         {
@@ -35,6 +36,11 @@ namespace Intersoft.Fensalix.Android
         public void Show(string message, string title)
         {
             Show(message, title, null, null);
+        }
+
+        void IToastPresenter.Show(string message)
+        {
+            global::Android.Widget.Toast.MakeText(AndroidUtility.GetActiveActivity(), message, global::Android.Widget.ToastLength.Short).Show();
         }
 
         public MessageBox Show(string message, string title, string[] actions, Action<int> callback)

@@ -41,6 +41,7 @@ namespace Intersoft.Fensalix.Android
             var messages = new MessagePresenter();
             Intersoft.AppFramework.Container.Current.RegisterInstance<IMessagePresenter>(messages);
             Intersoft.AppFramework.Container.Current.RegisterInstance<IActionPresenter>(messages);
+            Intersoft.AppFramework.Container.Current.RegisterInstance<IToastPresenter>(messages);
         }
 
         /// <summary>Runs the app's IApplicationInitializer: through the AndroidApplication's start when there is one.</summary>
