@@ -184,13 +184,14 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
 
             if (DiscoveryBroadcastReceiver != null)
             {
-                DispatchContext(Owner).UnregisterReceiver(DiscoveryBroadcastReceiver);
-                // OnCompleted resolves the pending task and cancels the timeout before the
-                // receiver is disposed. Clearing the property afterwards lets the next call start
-                // fresh.
-                DiscoveryBroadcastReceiver.OnCompleted();
-                DiscoveryBroadcastReceiver.Dispose();
+                var receiver = DiscoveryBroadcastReceiver;
+                DispatchContext(Owner).UnregisterReceiver(receiver);
+                // The property is cleared before OnCompleted, so a listener that starts the next
+                // discovery from OnDiscoveryFinish starts it fresh. OnCompleted resolves the
+                // pending task and cancels the timeout before the receiver is disposed.
                 DiscoveryBroadcastReceiver = null;
+                receiver.OnCompleted();
+                receiver.Dispose();
             }
         }
 
