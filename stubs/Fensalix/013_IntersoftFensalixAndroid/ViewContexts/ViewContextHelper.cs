@@ -34,8 +34,6 @@ namespace Intersoft.Fensalix.Android
             // A fragment that shows its activity's own view model: the activity told it of its navigation already, and a
             // second telling would lose the sender.
             var told = fragment != null && fragment.Activity is ISupportViewModel && ((ISupportViewModel)fragment.Activity).ViewModel == viewModel;
-            context.InitializeBindings(fragment != null ? fragment.BindingProvider : null);
-
             // The view that InvokeViewMethod calls into (HomeViewModel: "ShowRegisterView").
             var viewModelBase = viewModel as Intersoft.Fensalix.ViewModels.ViewModelBase;
             if (viewModelBase != null)
@@ -52,6 +50,7 @@ namespace Intersoft.Fensalix.Android
                     Sender = (sender ?? global::Intersoft.Fensalix.NavigationService.TakeSender(viewModel)) as IViewModel
                 });
             }
+            context.InitializeBindings(fragment != null ? fragment.BindingProvider : null);
         }
     }
 }
