@@ -499,16 +499,17 @@ namespace CloudServer
                     decimal backSince = sold.Where(o => o.Date >= range.From).Sum(o => refunded[Key(o.Line, "OrderDetailId")].Sum(r => Dec(r, "Quantity")));
                     var during = sold.Where(o => o.Date >= range.From && o.Date < range.To).ToList();
                     JsonObject header = Entity("ProductHeader", Text(product, "ProductHeaderId"));
+                    // The counts are whole numbers, as 035's InventoryReportItem reads them (a stock that a POS synced reads 44.0).
                     JsonObject fact = new JsonObject
                     {
                         ["VariantSKU"] = Text(product, "SKU") ?? "", ["Satuan"] = Text(product, "UnitMeasurement") ?? "", ["Price"] = Dec(product, "Price"),
                         ["VariantTitle"] = string.Join(" / ", Entities("ProductVariantGroup").Where(o => Key(o, "ProductId") == id).Select(o => Text(o, "Value"))),
-                        ["Outlet"] = Name("Outlet", Text(stock, "OutletId")), ["UnitInStock"] = unitInStock,
-                        ["StartStock"] = unitInStock + soldSince - backSince, ["TotalNewStock"] = 0, ["TotalAdjustment"] = 0,
-                        ["TotalOrder"] = during.Sum(o => Dec(o.Line, "Quantity")),
-                        ["TotalRefunded"] = during.Sum(o => refunded[Key(o.Line, "OrderDetailId")].Sum(r => Dec(r, "Quantity"))),
+                        ["Outlet"] = Name("Outlet", Text(stock, "OutletId")), ["UnitInStock"] = (int)unitInStock,
+                        ["StartStock"] = (int)(unitInStock + soldSince - backSince), ["TotalNewStock"] = 0, ["TotalAdjustment"] = 0,
+                        ["TotalOrder"] = (int)during.Sum(o => Dec(o.Line, "Quantity")),
+                        ["TotalRefunded"] = (int)during.Sum(o => refunded[Key(o.Line, "OrderDetailId")].Sum(r => Dec(r, "Quantity"))),
                         ["TotalOutOfStock"] = unitInStock <= 0 ? 1 : 0,
-                        ["TotalModifierOrder"] = asModifier.Where(o => o.Date >= range.From && o.Date < range.To).Sum(o => Dec(o.Line, "Quantity")),
+                        ["TotalModifierOrder"] = (int)asModifier.Where(o => o.Date >= range.From && o.Date < range.To).Sum(o => Dec(o.Line, "Quantity")),
                         ["TotalGrossSale"] = during.Sum(o => Dec(o.Line, "Quantity") * Dec(o.Line, "BasePrice")), ["_title"] = Text(header, "Name") ?? ""
                     };
                     ProductFacts(fact, id);
