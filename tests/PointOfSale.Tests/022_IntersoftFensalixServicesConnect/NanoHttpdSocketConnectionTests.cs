@@ -8,6 +8,12 @@ using Xunit;
 
 namespace PointOfSale.Tests
 {
+    // The connection finds its socket service in the static ServiceProvider, where other tests register theirs (021's
+    // initializer registers its SocketService): these run when no other test does.
+    [CollectionDefinition("socket service", DisableParallelization = true)]
+    public class SocketServiceCollection { }
+
+    [Collection("socket service")]
     public class NanoHttpdSocketConnectionTests
     {
         private class ObservedConnection : NanoHttpdSocketConnection
