@@ -1,4 +1,4 @@
-// Stand-in for the Fensalix framework's EditableLocalEntityRepository<T, TKey>: written from its callers. Insert/Update/Delete are kept (with the entity container, for every repository of T over it) until SaveChangesAsync, which writes them to the local store and records them as pending changes for the next synchronization.
+// Stand-in for the Fensalix framework's EditableLocalEntityRepository<T, TKey>: written from its callers. Insert/Update/Delete are kept (with the entity container, for every repository of T over it) until SaveChangesAsync, which writes them and the container's other pending changes to the local store and records them as pending changes for the next synchronization.
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -102,23 +102,32 @@ namespace Intersoft.AppFramework.ModelServices
         }
 
         /// <summary>
-        /// Writes the inserted/updated entities as pending changes and the deleted ones as pending deletes (their rows
-        /// stay, flagged deleted, hidden from reads, until the next synchronization has sent the delete to the server).
+        /// Writes the entity container's pending changes, whichever repository made them (the items inserted, updated and
+        /// deleted through the repositories over it, and its entities changed in place), as pending changes and the deleted
+        /// ones as pending deletes (their rows stay, flagged deleted, hidden from reads, until the next synchronization has
+        /// sent the delete to the server); once written, the container accepts them, so that they aren't written again.
         /// </summary>
         public virtual async Task<ISaveResult> SaveChangesAsync()
         {
-            List<T> saved = Changes.SavedItems;
-            List<T> deleted = Changes.DeletedItems;
-            Changes.Clear();
-            foreach (T item in saved)
+            List<object> taken = new List<object>(), takenDeleted = new List<object>();
+            if (EntityContainer == null)
+                _ownChanges.Take(taken, takenDeleted);
+            else
+                foreach (EntityChangeTracker tracker in EntityChangeTracker.All(EntityContainer))
+                    tracker.Take(taken, takenDeleted);
+            List<IEntity> deleted = takenDeleted.OfType<IEntity>().ToList();
+            List<IEntity> pending = EntityContainer == null ? new List<IEntity>() : EntityContainer.FindEntities(FindEntityState.AnyAddedModifiedOrDeleted).ToList();
+            deleted = deleted.Union(pending.Where(o => o.EntityAspect.EntityState == EntityState.Deleted)).ToList();
+            List<IEntity> saved = taken.OfType<IEntity>().Union(pending).Except(deleted).ToList();
+            foreach (IEntity item in saved)
                 UpdateSyncTimestamp(item);
-            foreach (T item in deleted)
+            foreach (IEntity item in deleted)
             {
                 if (item.EntityAspect != null)
                     item.EntityAspect.EntityState = EntityState.Deleted;
             }
 
-            List<IEntity> changed = saved.Cast<IEntity>().Concat(deleted.Cast<IEntity>()).ToList();
+            List<IEntity> changed = FinalizeEntities(saved.Concat(deleted)).ToList();
             try
             {
                 await LocalDataRepository.SaveChangesAsync(changed, SqliteConflictResolution.InsertOrReplace);
@@ -126,9 +135,16 @@ namespace Intersoft.AppFramework.ModelServices
             catch (SQLiteSaveException exception)
             {
                 OnSQLSaveError(exception, changed);
-                return new Intersoft.AppFramework.Models.SaveResult { Entities = saved.Cast<IEntity>().ToList(), Errors = new EntityServerError { ErrorMessage = exception.Message } };
+                return new Intersoft.AppFramework.Models.SaveResult { Entities = saved, Errors = new EntityServerError { ErrorMessage = exception.Message } };
             }
-            return new Intersoft.AppFramework.Models.SaveResult { Entities = saved.Cast<IEntity>().ToList() };
+            foreach (IEntity item in changed.Where(o => o.EntityAspect != null && o.EntityAspect.EntityContainer != null))
+            {
+                if (item.EntityAspect.EntityState == EntityState.Deleted)
+                    item.EntityAspect.EntityContainer.RemoveEntity(item);
+                else
+                    item.EntityAspect.AcceptChanges();
+            }
+            return new Intersoft.AppFramework.Models.SaveResult { Entities = saved };
         }
     }
 }

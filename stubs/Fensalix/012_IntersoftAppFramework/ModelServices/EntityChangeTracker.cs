@@ -5,8 +5,31 @@ using Intersoft.Fensalix.Data.EntityModel;
 
 namespace Intersoft.AppFramework.ModelServices
 {
+    /// <summary>The changes kept in an entity container, of every type: what a save over that container writes.</summary>
+    public abstract class EntityChangeTracker
+    {
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<IEntityContainer, List<EntityChangeTracker>> _all =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<IEntityContainer, List<EntityChangeTracker>>();
+
+        /// <summary>The trackers of each type kept in a container.</summary>
+        public static List<EntityChangeTracker> All(IEntityContainer container)
+        {
+            List<EntityChangeTracker> trackers = _all.GetValue(container, o => new List<EntityChangeTracker>());
+            lock (trackers) return trackers.ToList();
+        }
+
+        protected static void Add(IEntityContainer container, EntityChangeTracker tracker)
+        {
+            List<EntityChangeTracker> trackers = _all.GetValue(container, o => new List<EntityChangeTracker>());
+            lock (trackers) trackers.Add(tracker);
+        }
+
+        /// <summary>The inserted or updated items and the deleted ones, taken out of the tracker.</summary>
+        public abstract void Take(List<object> saved, List<object> deleted);
+    }
+
     /// <summary>Keeps the items inserted, updated and deleted since the last save, each once, in call order (from any thread: the log's writers).</summary>
-    public class EntityChangeTracker<T> where T : class
+    public class EntityChangeTracker<T> : EntityChangeTracker where T : class
     {
         private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<IEntityContainer, EntityChangeTracker<T>> _byContainer =
             new System.Runtime.CompilerServices.ConditionalWeakTable<IEntityContainer, EntityChangeTracker<T>>();
@@ -15,7 +38,23 @@ namespace Intersoft.AppFramework.ModelServices
         /// <summary>The changes of T kept in a container: every repository of T over that container shares them.</summary>
         public static EntityChangeTracker<T> Of(IEntityContainer container)
         {
-            return _byContainer.GetValue(container, o => new EntityChangeTracker<T>());
+            return _byContainer.GetValue(container, o =>
+            {
+                var tracker = new EntityChangeTracker<T>();
+                Add(o, tracker);
+                return tracker;
+            });
+        }
+
+        public override void Take(List<object> saved, List<object> deleted)
+        {
+            lock (_saved)
+            {
+                saved.AddRange(_saved);
+                deleted.AddRange(_deleted);
+                _saved.Clear();
+                _deleted.Clear();
+            }
         }
 
         private readonly List<T> _deleted = new List<T>();

@@ -87,7 +87,13 @@ namespace Intersoft.Fensalix.ViewModels
             {
                 if (!ReferenceEquals(_sourceItems, value))
                 {
+                    var oldSource = _sourceItems as INotifyCollectionChanged;
+                    if (oldSource != null)
+                        oldSource.CollectionChanged -= OnSourceItemsCollectionChanged;
                     _sourceItems = value;
+                    var newSource = value as INotifyCollectionChanged;
+                    if (newSource != null)
+                        newSource.CollectionChanged += OnSourceItemsCollectionChanged;
                     OnSourceItemsChanged(value);
                     OnPropertyChanged("SourceItems");
                 }
@@ -180,6 +186,12 @@ namespace Intersoft.Fensalix.ViewModels
         protected virtual void OnSourceItemsChanged(ICollection<T> items)
         {
             Items = items;
+        }
+
+        /// <summary>An item added to or removed from the source: what is shown is taken from it again.</summary>
+        private void OnSourceItemsCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            OnSourceItemsChanged(_sourceItems);
         }
 
         protected virtual void OnItemsChanged(IEnumerable<T> items)
