@@ -27,7 +27,7 @@ namespace cyleTec.Models
             [Layout(Style = LayoutStyle.Inline)]
             [Display(CaptionKey="IPAddress")]
             [EnabledBinding(Path = "IsCustom")]
-            public static string IpAddress;
+            public static string HardwareAddress;
 
             /// <summary>
             /// The port uses a text editor although it is stored as an int.
