@@ -31,7 +31,7 @@ namespace Intersoft.Fensalix
     public enum DialogButton
     {
         None = 0, OK = 1, Ok = OK, Cancel = 2, Yes = 4, No = 8, Save = 16, Positive = OK, Negative = Cancel,
-        Neutral = 128, Close = 256, Confirm = 512, Custom = 1024, Custom1 = 2048,
+        Neutral = 128, Close = 256, Confirm = Neutral, Custom = 1024, Custom1 = 2048,
         OKCancel = OK | Cancel, OkCancel = OKCancel, PositiveAndNegative = Positive | Negative
     }
 }
