@@ -45,14 +45,12 @@ namespace cyleTec.ViewModels
         public RegisterShift RegisterShift
         {
             get { return _registerShift; }
+            // A shift picked again (the entity container gives back the same instance) is counted afresh: its sales go on while it is open.
             set
             {
-                if (_registerShift != value)
-                {
-                    _registerShift = value;
-                    OnPropertyChanged("RegisterShift");
-                    UpdateCalculation();
-                }
+                _registerShift = value;
+                OnPropertyChanged("RegisterShift");
+                UpdateCalculation();
             }
         }
 

@@ -213,6 +213,25 @@ namespace PointOfSale.Tests
         }
 
         [Fact]
+        public async Task AShiftPickedAgainCountsThePaymentsTakenSince()
+        {
+            var repository = new TransactionRepository(new EntityContainer());
+            Container.Current.RegisterInstance<ITransactionRepository>(repository);
+            var shift = Shift(_registerId, DateTime.Now.AddHours(-1), null);
+            var detail = new RegisterShiftDetailViewModel { RegisterShift = shift };
+            for (int i = 0; i < 100 && detail.TotalNetText == null; i++)
+                await Task.Delay(50);
+            repository.Insert(Payment("sale", "success", 27500m, DateTime.Now));
+            await repository.SaveChangesAsync();
+
+            detail.RegisterShift = shift;
+            for (int i = 0; i < 100 && detail.Items.Single(o => o.Name == "Cash").Sales == 0; i++)
+                await Task.Delay(50);
+
+            Assert.Equal(27500m, detail.Items.Single(o => o.Name == "Cash").Sales);
+        }
+
+        [Fact]
         public async Task AVoucherCodeIsRefusedOnceAPaymentOfItsTypeCarriesIt()
         {
             var repository = new TransactionRepository(new EntityContainer());
