@@ -109,7 +109,7 @@ namespace cyleTec.ViewModels {
 			IsPlayingNotification = true;
 
             this.DialogPresenter.Show<NewOnlineOrderDialogViewModel>(
-				new NavigationParameter() { 
+				new NavigationParameter(order) { 
 					{ "DialogMessage", Resources.Localization.NewOrderDialogMessage },
 					{ "Order", order }
 				},
