@@ -396,8 +396,6 @@ namespace cyleTec.ViewModels
 
             var previousUser = ActiveUser;
             ActiveUser = user;
-            // The selling screen (ProductListViewModel) checks the online orders for the user now at the till.
-            OnPropertyChanged("CheckOnlineOrders");
             if (user != null && (previousUser == null || previousUser.UserId != user.UserId))
             {
                 if (!DontClockIn)
