@@ -99,6 +99,8 @@ namespace cyleTec.Android
             public const int OpenDateValueLabel = 0x7f130046;
             public const int CloseDateValueLabel = 0x7f130047;
             public const int LoggedInDateValueLabel = 0x7f130048;
+            // the stores list's footer button, which OwnerStoresBindingProvider binds
+            public const int AddStoreButton = 0x7f130049;
         }
 
         public partial class Layout

@@ -30,6 +30,8 @@ namespace PointOfSale.Tests
             start.Environment["XDG_DATA_HOME"] = dataHome;
             using (var process = Process.Start(start))
             {
+                // The screens are read as they come, so that a long session doesn't fill the pipe and stall the host.
+                var output = process.StandardOutput.ReadToEndAsync();
                 foreach (var step in steps)
                 {
                     process.StandardInput.Write(step.Commands);
@@ -37,9 +39,8 @@ namespace PointOfSale.Tests
                     System.Threading.Thread.Sleep(step.SecondsAfter * 1000);
                 }
                 process.StandardInput.Close();
-                string output = process.StandardOutput.ReadToEnd();
                 process.WaitForExit(60000);
-                return output;
+                return output.Result;
             }
         }
 
