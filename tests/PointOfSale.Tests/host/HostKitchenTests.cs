@@ -1,7 +1,3 @@
-using System;
-using System.Diagnostics;
-using System.IO;
-using System.Text;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -19,7 +15,7 @@ namespace PointOfSale.Tests
                 var kitchenSteps = Login("");
                 kitchenSteps.Add(("", 150));
                 kitchenSteps.Add(("show\nquit\n", 0));
-                Task<string> kitchen = Task.Run(() => RunReading("kitchen", kitchenSteps.ToArray()));
+                Task<string> kitchen = Task.Run(() => Run("kitchen", kitchenSteps.ToArray()));
 
                 var steps = Login("tap Demo Owner|tap CloseButton");
                 steps.AddRange(new[]
@@ -30,41 +26,13 @@ namespace PointOfSale.Tests
                     ("type Quantity 2\n", 1), ("tap ContinueToCheckOut\n", 1), ("tap PositiveButton\n", 6),
                     ("tap Iced Coffee\n", 3), ("tap Butter Croissant\n", 3), ("tap cart_cont_submit_layout\n", 10), ("quit\n", 0),
                 });
-                RunReading("fnb", steps.ToArray());
+                Run("fnb", steps.ToArray());
                 string screen = kitchen.Result;
                 screen = screen.Substring(screen.LastIndexOf("[KitchenDisplayFragment]"));
 
                 Assert.Contains("row: Iced Coffee", screen);
                 Assert.Contains("row: Butter Croissant", screen);
             });
-        }
-
-        // As Run, reading the screens while the steps run: a long session's screens fill the output pipe (64 KB), which
-        // stops the host until it is read.
-        static string RunReading(string app, params (string Commands, int SecondsAfter)[] steps)
-        {
-            var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(AppContext.BaseDirectory, "PointOfSale.Host.dll") + "\" " + app)
-            {
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-                UseShellExecute = false,
-            };
-            start.Environment["XDG_DATA_HOME"] = Directory.CreateTempSubdirectory("host-data-").FullName;
-            var output = new StringBuilder();
-            using (var process = Process.Start(start))
-            {
-                process.OutputDataReceived += (o, e) => { lock (output) output.AppendLine(e.Data); };
-                process.BeginOutputReadLine();
-                foreach (var step in steps)
-                {
-                    process.StandardInput.Write(step.Commands);
-                    process.StandardInput.Flush();
-                    System.Threading.Thread.Sleep(step.SecondsAfter * 1000);
-                }
-                process.StandardInput.Close();
-                process.WaitForExit(60000);
-                lock (output) return output.ToString();
-            }
         }
     }
 }
