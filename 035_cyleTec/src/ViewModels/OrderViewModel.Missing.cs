@@ -1658,6 +1658,7 @@ namespace cyleTec.ViewModels
 
                 ResetDiscount();
                 Order = order;
+                Order.NoteWhenLoaded = Order.Notes;
                 if (Order.Properties == null)
                 {
                     Order.Properties = new List<OrderProperty>();
