@@ -100,13 +100,18 @@ namespace Intersoft.Fensalix.Data.EntityModel
                 {
                     IEntity existingEntity = dictionary[key];
                     // Replace merges the incoming values into the instance that is already stored
-                    // and keeps that instance, preserving its pending changes. Constraint throws.
+                    // and keeps that instance, preserving its pending changes; Overwrite does so
+                    // letting the incoming values overwrite them. Constraint throws.
                     // Any other value leaves newEntity null, so the incoming entity is neither
                     // stored nor reported, although its graph may still be traversed below.
                     switch (conflictResolution)
                     {
                         case EntityConflictResolution.Replace:
                             existingEntity.Merge(entity, MergeStrategy.PreserveChanges);
+                            newEntity = existingEntity;
+                            break;
+                        case EntityConflictResolution.Overwrite:
+                            existingEntity.Merge(entity, MergeStrategy.OverwriteChanges);
                             newEntity = existingEntity;
                             break;
                         case EntityConflictResolution.Constraint:
