@@ -51,6 +51,10 @@ namespace Intersoft.Fensalix.Android
                 application.CurrentNavigationTarget = target;
 
             var current = AndroidUtility.GetActiveActivity();
+            // Within the sender's screen, also when a dialog's callback navigates before that dialog has closed.
+            var sender = parameter.NavigationTargetKind == NavigationTargetKind.Within ? BindingManager.GetViewContext(global::Intersoft.Fensalix.NavigationService.TakeSender(viewModel), typeof(global::Android.Support.V4.App.Fragment)) as global::Android.Support.V4.App.Fragment : null;
+            if (sender != null && sender.Activity != null)
+                current = sender.Activity;
             var fragmentActivity = current as IFragmentActivity;
             var options = new NavigationOptions
             {
@@ -60,7 +64,7 @@ namespace Intersoft.Fensalix.Android
                 ClearBackStack = parameter.GetFlag(Fragments.Constants.ClearNavigationStackFlag) != null,
             };
 
-            // A view model shown within the screen on top (the sale's transaction status) closes with that screen.
+            // A view model shown within a screen (the sale's transaction status) closes with that screen.
             if (parameter.NavigationTargetKind == NavigationTargetKind.Within && current != null)
                 shownWithin.AddOrUpdate(viewModel, current);
 
