@@ -615,6 +615,7 @@ namespace pelleNor.Android {
 			public const int table_layout = 2131297511;
 			public const int titlebar_namebar_tableLabel = 2131297512;
 			public const int titlebar_signalIndicator_image = 2131297513;
+			public const int MoreButton = 2131297514;
 		}
 		public partial class Layout {
 			public const int ActiveOrderRow = 2131492864;

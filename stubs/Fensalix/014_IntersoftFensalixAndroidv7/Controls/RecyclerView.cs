@@ -90,6 +90,7 @@ namespace Intersoft.Fensalix.Android.v7.Controls
                 case ChoiceInputMode.MultipleSelection:
                 case ChoiceInputMode.Extended:
                 case ChoiceInputMode.Toggle:
+                case ChoiceInputMode.InstantSelect:
                     return ChoiceMode.Multiple;
                 default:
                     return ChoiceMode.Single;
