@@ -4,7 +4,7 @@ namespace Intersoft.Fensalix.Android
     /// <summary>What a tap on a row does. The adapter knows two behaviours: Default (the tap selects the row) and
     /// OnlyWithTarget (the tap selects and navigates to the row's target, running the list's SelectedCommand); the
     /// apps' names are aliases of one of them (tap, navigation, command, None, Select, Single, SelectMultiple,
-    /// MultipleSelection, HighlightCheck, the highlight-clear and Customizable names navigate: the lists that set them
+    /// MultipleSelection, HighlightCheck, the highlight-clear, Customizable and Manual names navigate: the lists that set them
     /// bind the SelectedCommand that a tap runs, and the masters among them (settings, users, diagnostics, pending
     /// changes) open their pick in the detail; the others select).</summary>
     public enum ListViewInteraction
@@ -36,7 +36,7 @@ namespace Intersoft.Fensalix.Android
         Swipe = Default,
         Scrolling = OnlyWithTarget,
         Customizable = OnlyWithTarget,
-        Manual = Default,
+        Manual = OnlyWithTarget,
         Navigation = OnlyWithTarget,
         Tap = OnlyWithTarget,
         ItemTap = OnlyWithTarget,
