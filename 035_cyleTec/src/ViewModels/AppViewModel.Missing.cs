@@ -229,7 +229,14 @@ namespace cyleTec.ViewModels
             {
                 _onlineOrderLabel = value;
                 OnPropertyChanged("OnlineOrderLabel");
+                OnPropertyChanged("OnlineOrderCountVisible");
             }
+        }
+
+        /// <summary>The online order label shows while new online orders wait.</summary>
+        public bool OnlineOrderCountVisible
+        {
+            get { return OnlineOrderLabel > 0; }
         }
 
         public Dictionary<PeripheralDevice, DeviceConnection> DeviceConnections

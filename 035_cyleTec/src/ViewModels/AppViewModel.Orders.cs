@@ -620,8 +620,8 @@ namespace cyleTec.ViewModels
             ServiceProvider.GetService<IViewService>().RunOnUIThread(() => ShowNewOrderDialog(order.OrderId), 0);
         }
 
-        /// <summary>Gets the online orders from the cloud, counts the new ones on the online order label and shows the first.</summary>
-        public async void CheckNewOnlineOrders()
+        /// <summary>Gets the online orders from the cloud, counts the new ones on the online order label and shows the first (the interval check; the selling screen's check on a user change only counts them, silent).</summary>
+        public async void CheckNewOnlineOrders(bool silent = true)
         {
             var orders = await RefreshOnlineOrders();
             if (orders == null)
@@ -629,7 +629,7 @@ namespace cyleTec.ViewModels
 
             var newOrders = orders.Where(o => GetOnlineOrderState(o) == "new" && !IsScheduledOnlineOrder(o)).ToList();
             OnlineOrderLabel = newOrders.Count;
-            if (newOrders.Any())
+            if (newOrders.Any() && !silent)
             {
                 ShowNewOnlineOrderDialog(false);
             }
@@ -641,7 +641,7 @@ namespace cyleTec.ViewModels
             StopOnlineOrderTimer();
             _onlineOrderTimer = new System.Threading.Timer(o =>
             {
-                ServiceProvider.GetService<IViewService>().RunOnUIThread(() => CheckNewOnlineOrders(), 0);
+                ServiceProvider.GetService<IViewService>().RunOnUIThread(() => CheckNewOnlineOrders(false), 0);
             }, null, TimeSpan.FromMinutes(1), TimeSpan.FromMinutes(1));
         }
 

@@ -406,6 +406,8 @@ namespace cyleTec.ViewModels
             }
             OnPropertyChanged("ActiveUser");
             OnPropertyChanged("ProfilePicture");
+            // The selling screen checks for the online orders waiting (and starts the interval check).
+            OnPropertyChanged("CheckOnlineOrders");
             ResetTimer();
         }
 
