@@ -133,8 +133,11 @@ namespace PointOfSale.Host
                             return "no view " + swipe.Substring(0, swipe.LastIndexOf(' '));
                         Swipe(swiped, way == "left" ? -1 : 1);
                         return Screen();
+                    case "nfc":
+                        // A card (by its name) held to the device's NFC reader.
+                        return words.Length < 2 ? "usage: nfc CARD" : Android.Nfc.NfcAdapter.Hold(string.Join(" ", words.Skip(1))) ? Screen() : "no screen reads NFC";
                     default:
-                        return "commands: show | tap VIEW | type VIEW TEXT | swipe VIEW left|right | script WEBVIEW OBJECT.METHOD ARGUMENT | back | quit";
+                        return "commands: show | tap VIEW | type VIEW TEXT | swipe VIEW left|right | script WEBVIEW OBJECT.METHOD ARGUMENT | nfc CARD | back | quit";
                 }
             }
             catch (Exception e)

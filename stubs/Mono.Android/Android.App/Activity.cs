@@ -85,6 +85,8 @@ namespace Android.App {
 		protected virtual void OnStop () { }
 		protected virtual void OnDestroy () { }
 		protected virtual void OnNewIntent (Android.Content.Intent intent) { }
+		// An intent for the activity on top that it takes without a new instance (single top: an NFC tag's foreground dispatch).
+		internal void NewIntent (Android.Content.Intent intent) { OnNewIntent (intent); }
 		protected virtual void OnSaveInstanceState (Android.OS.Bundle outState) { }
 		protected virtual void OnRestoreInstanceState (Android.OS.Bundle savedInstanceState) { }
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data) { }
