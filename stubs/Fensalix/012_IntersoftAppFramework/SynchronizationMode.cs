@@ -11,7 +11,7 @@ namespace Intersoft.AppFramework
         FromServer,
         /// <summary>Sends pending changes only.</summary>
         FromClient,
-        /// <summary>Channel setting: runs as FromServer.</summary>
+        /// <summary>Channel setting: runs as TwoWay.</summary>
         Download,
         /// <summary>Channel setting: runs as FromClient.</summary>
         Upload,

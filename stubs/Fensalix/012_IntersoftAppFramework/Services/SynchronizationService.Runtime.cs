@@ -209,16 +209,18 @@ namespace Intersoft.AppFramework.Services
             }
         }
 
-        /// <summary>The direction a channel's setting stands for: Download fetches, Upload sends, Sequential does both.</summary>
+        /// <summary>
+        /// The direction a channel's setting stands for: Upload sends; Download, Sequential and SendAndReceive do both (a Download
+        /// channel's pending changes are sent too: the app asks it to return the saved entities and starts it to Send).
+        /// </summary>
         protected static SynchronizationMode GetEffectiveMode(SynchronizationMode mode)
         {
             switch (mode)
             {
-                case SynchronizationMode.Download:
-                    return SynchronizationMode.FromServer;
                 case SynchronizationMode.Upload:
                 case SynchronizationMode.Send:
                     return SynchronizationMode.FromClient;
+                case SynchronizationMode.Download:
                 case SynchronizationMode.Sequential:
                 case SynchronizationMode.SendAndReceive:
                     return SynchronizationMode.TwoWay;
