@@ -12,6 +12,7 @@
 //   POST …/PushNotification/{action}           device registration: kept in push.json
 //   POST …/SendOrderDTO                        an order DTO in, kept as the order's entities (Orders.cs)
 //   POST …/GetOnlineOrders, …                  the outlet's online orders as order DTOs, and their state moved on (Orders.cs)
+//   POST …/GetGiftCardAmount, …/ProcessGiftCardTransactionOnline   a gift card's balance, and its movements (GiftCards.cs)
 //   GET  …/DashboardReport/Get…                the dashboard and reports, computed from the stored orders (Reports.cs)
 //   any other …/{Action}                       answered from the store (Ping, GetServerDate, GetRegister, GetRegisterInOutlet, GetOutlets,
 //                                              GetStoreSetting, GetSettings, GetOutletGroup, GetInstalledAppData, GetUserNotifications,
@@ -548,6 +549,10 @@ namespace CloudServer
                     Guid user = Id(parameter("userId")) != Guid.Empty ? Id(parameter("userId")) : Id(Text(session, "UserId"));
                     return new JsonArray(Find("UserNotification", o => Id(Text(o, "UserId")) == user)
                         .OrderByDescending(o => DateOf(Text(o, "CreatedDate"))).ToArray());
+                case "GetGiftCardAmount":
+                    return new GiftCards(store).Amount(input as JsonObject ?? new JsonObject());
+                case "ProcessGiftCardTransactionOnline":
+                    return new GiftCards(store).Process(input as JsonObject ?? new JsonObject());
                 case "GetProductForInventoryModule":
                     return new Reports(store, request).InventoryProducts(input as JsonObject ?? new JsonObject());
                 case "GetInventoryWebviewSource":
