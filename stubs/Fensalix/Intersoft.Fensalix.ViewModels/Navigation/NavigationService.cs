@@ -74,6 +74,9 @@ namespace Intersoft.Fensalix
                 if (PendingResults.TryGetValue(Owner, out completion))
                     PendingResults.Remove(Owner);
             }
+            // The result names the closed view model as its sender, as the framework's modal close does.
+            if (result.Sender == null)
+                result.Sender = Owner;
             if (completion != null)
                 completion.TrySetResult(result);
         }
