@@ -269,7 +269,7 @@ namespace cyleTec.ViewModels
                 OnPropertyChanged("TaxValue");
                 OnPropertyChanged("TaxText");
                 OnPropertyChanged("TotalPrice");
-                OnPropertyChanged("Remaining");
+                Remaining = TotalPrice - TotalPayed;
                 OnPropertyChanged("RefreshBinding");
             }
         }

@@ -174,6 +174,22 @@ namespace PointOfSale.Tests
         }
 
         [Fact]
+        public void APaymentOfTheWholeTotal_TellsThePaymentScreenNothingRemains()
+        {
+            var cart = Cart(10, (25000m, 1));
+            cart.UpdateCalculation();
+            Container.Current.RegisterInstance(cart);
+            var payment = new TransactionViewModel();
+            var raised = new List<string>();
+            cart.PropertyChanged += (s, e) => raised.Add(e.PropertyName);
+
+            payment.Items.Add(new PaymentMethod(payment, new PaymentType { PaymentTypeId = Guid.NewGuid(), Name = "Bank Transfer", Gateway = "custom" }, 27500m, "cash", null, null));
+
+            Assert.Contains("Remaining", raised);
+            Assert.Equal(0m, cart.Remaining);
+        }
+
+        [Fact]
         public void ShiftInventoryReport_SumsTheFulfilledQuantitiesOfAProductOverTheShiftsOrders()
         {
             var cart = new OrderViewModel();
