@@ -29,13 +29,18 @@ namespace Intersoft.Fensalix.Android.v7
         /// <summary>Shows the target in the given content fragment (a view of the framework's own, such as a form's selection list).</summary>
         public void Show(NavigationTarget target, global::Android.Support.V4.App.Fragment content, DialogOptions options, Action<DialogResult> callback)
         {
+            Show(target, content, options, callback, owner);
+        }
+
+        void Show(NavigationTarget target, global::Android.Support.V4.App.Fragment content, DialogOptions options, Action<DialogResult> callback, object sender)
+        {
             if (target == null)
                 throw new ArgumentNullException("target");
 
             var data = new DialogData
             {
                 NavigationTarget = target,
-                Sender = owner as INavigable,
+                Sender = sender as INavigable,
                 DialogOptions = options ?? new DialogOptions(),
                 DialogSettings = new DialogPresenterSettings(),
                 DialogViewModel = global::Intersoft.Fensalix.NavigationService.ResolveViewModel(target.Type) as IViewModel,
@@ -75,6 +80,47 @@ namespace Intersoft.Fensalix.Android.v7
             var data = dialogs.LastOrDefault(d => !d.IsDismissed);
             if (data != null && data.ContentPresenter != null)
                 data.ContentPresenter.Dismiss();
+        }
+
+        /// <summary>
+        /// The presenter as a view model uses it (ViewModelBase.DialogPresenter): the dialogs it shows name that view model
+        /// as their sender (TransactionViewModel.DialogPresenter.Show&lt;CustomPaymentTypeListViewModel&gt; is told of its
+        /// transaction), or the owner set through it (AppViewModel.SetOwner).
+        /// </summary>
+        public IDialogPresenter For(object viewModel)
+        {
+            return new ViewModelDialogPresenter(this, viewModel);
+        }
+
+        readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, object> owners = new System.Runtime.CompilerServices.ConditionalWeakTable<object, object>();
+
+        sealed class ViewModelDialogPresenter : IDialogPresenter
+        {
+            readonly DialogPresenter presenter;
+            readonly object viewModel;
+
+            public ViewModelDialogPresenter(DialogPresenter presenter, object viewModel)
+            {
+                this.presenter = presenter;
+                this.viewModel = viewModel;
+            }
+
+            public void SetOwner(object owner)
+            {
+                presenter.owners.AddOrUpdate(viewModel, owner);
+                presenter.SetOwner(owner);
+            }
+
+            public void Show(NavigationTarget target, DialogOptions options, Action<DialogResult> callback)
+            {
+                object owner;
+                presenter.Show(target, null, options, callback, presenter.owners.TryGetValue(viewModel, out owner) ? owner : viewModel);
+            }
+
+            public void Dismiss()
+            {
+                presenter.Dismiss();
+            }
         }
 
         /// <summary>The data of the latest dialog not yet shown by an activity.</summary>

@@ -18,6 +18,12 @@ namespace Intersoft.Fensalix
         {
         }
 
+        /// <summary>The presenter as the given view model uses it (ViewModelBase.DialogPresenter); a platform presenter names it as its dialogs' sender.</summary>
+        IDialogPresenter For(object viewModel)
+        {
+            return this;
+        }
+
         void Show<TViewModel>(DialogOptions options, Action<DialogResult> callback)
         {
             Show(new NavigationTarget(typeof(TViewModel)), options, callback);

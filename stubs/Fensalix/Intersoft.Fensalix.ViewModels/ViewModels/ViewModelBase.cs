@@ -40,7 +40,7 @@ namespace Intersoft.Fensalix.ViewModels
         public IActionPresenter ActionPresenter { get { return GetPresenter<IActionPresenter>(); } }
         public IToastPresenter ToastPresenter { get { return GetPresenter<IToastPresenter>(); } }
         public IActivityPresenter ActivityPresenter { get { return GetPresenter<IActivityPresenter>(); } }
-        public IDialogPresenter DialogPresenter { get { return GetPresenter<IDialogPresenter>(); } }
+        public IDialogPresenter DialogPresenter { get { return GetPresenter<IDialogPresenter>().For(this); } }
         public IActionToastPresenter ActionToastPresenter { get { return GetPresenter<IActionToastPresenter>(); } }
 
         /// <summary>The application context (device, platform, root view model) of the running app service.</summary>
