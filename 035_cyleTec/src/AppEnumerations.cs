@@ -96,9 +96,10 @@ namespace cyleTec
         CheckOut,Partial,
         /// <summary>Written for the build: TransactionViewModel.5 tests ViewMode.Full; the full checkout is CheckOut (the default).</summary>
         Full = CheckOut,
-        /// <summary>Written for the build: 036 compares TransactionViewModel.ViewMode with Select (PaymentTypeGroupFragment) and Popup (TransactionFragment); nothing in the build sets them.</summary>
+        /// <summary>Written for the build: 036's PaymentTypeGroupFragment compares TransactionViewModel.ViewMode with Select; nothing in the build sets it.</summary>
         Select = 2,
-        Popup = 3,
+        /// <summary>Written for the build: 036's TransactionFragment closes on "Close" in Popup, the payment popup that TransactionViewModel opens over itself (Add Another Payment) and calls Partial.</summary>
+        Popup = Partial,
         /// <summary>Written for the build: 037's PaymentTypeGroupFragment sizes its grid to the item count in Gridless mode; nothing in the build sets it.</summary>
         Gridless = 4
     }

@@ -6,7 +6,7 @@ namespace Intersoft.Fensalix.Android.v7
 {
     /// <summary>
     /// The child fragments of a fragment, by container view id. Add puts the child in its container through the owner's
-    /// child fragment manager (at once when the owner is attached to an activity).
+    /// child fragment manager (at once when the owner is attached to an activity and its view is made).
     /// </summary>
     public class ChildFragmentCollection
     {
@@ -26,8 +26,30 @@ namespace Intersoft.Fensalix.Android.v7
         public void Add(int containerId, SupportFragment fragment)
         {
             fragments.Add(containerId, fragment);
-            if (fragment != null && owner != null && owner.Activity != null)
+            if (held != null)
+                held.Add(containerId);
+            else if (fragment != null && owner != null && owner.Activity != null)
                 owner.ChildFragmentManager.BeginTransaction().Replace(containerId, fragment).Commit();
+        }
+
+        // The children added while the owner's view is being made: as on Android, where a child transaction runs after
+        // the owner's OnViewCreated, they come up once it has run (TransactionFragment hands its PaymentTypeGroupFragment
+        // the sending transaction there).
+        List<int> held;
+
+        public void Hold()
+        {
+            held = new List<int>();
+        }
+
+        public void Release()
+        {
+            var ids = held;
+            held = null;
+            if (ids != null)
+                foreach (var id in ids)
+                    if (fragments[id] != null && owner.Activity != null)
+                        owner.ChildFragmentManager.BeginTransaction().Replace(id, fragments[id]).Commit();
         }
     }
 }

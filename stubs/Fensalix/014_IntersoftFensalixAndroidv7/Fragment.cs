@@ -162,6 +162,7 @@ namespace Intersoft.Fensalix.Android.v7
             }
             InitializeIndependentToolbar();
             InitializeViewModel();
+            Fragments.Hold();
             InitializeView();
             // A master-detail fragment's master pane shows the same view model and tells it of its navigation.
             ViewContextHelper.Attach(ViewContext, this, this is IMasterDetailFragment ? null : ViewModelObject, NavigationTarget, null);
@@ -172,6 +173,7 @@ namespace Intersoft.Fensalix.Android.v7
             OnViewInitialized();
             OnViewCreated();
             IsCreated = true;
+            Fragments.Release();
         }
 
         /// <summary>A fragment that shows its bar items in a toolbar of its own gets one atop its view, with a menu of them.</summary>
