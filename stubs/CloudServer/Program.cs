@@ -526,6 +526,14 @@ namespace CloudServer
                     return Find("StoreSetting", o => true).FirstOrDefault() ?? (JsonNode)new JsonObject();
                 case "SendOrderDTO":
                     return new Orders(store).Receive(JsonNode.Parse(Text(input, "Value") ?? "{}") as JsonObject ?? new JsonObject(), session);
+                case "ChargeGoPay":
+                case "InquiryGoPay":
+                case "RefundGoPay":
+                case "ChargeDana":
+                case "InquiryDana":
+                case "VoidDana":
+                case "RefundDana":
+                    return new Payments(store).Answer(name, input as JsonObject ?? new JsonObject());
                 case "GetOnlineOrders":
                 case "GetNewOnlineOrders":
                 case "GetOnlineOrdersCount":
