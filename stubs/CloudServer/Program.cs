@@ -513,6 +513,9 @@ namespace CloudServer
             {
                 case "Ping":
                 case "LogRegisterVersion":
+                // A receipt to send by e-mail (…/PublicApi/SendElectronicReceipt) or WhatsApp (SendReceiptViaWhatsApp) is kept in
+                // requests/ as every action is; the mail and WhatsApp services that would deliver it are outside.
+                case "SendElectronicReceipt":
                     return JsonValue.Create(true);
                 case "GetServerDate":
                     return new JsonObject { ["Date"] = DateTime.Now };
@@ -545,7 +548,7 @@ namespace CloudServer
                     // The server's own settings; the payment gateways' merchant settings are the store's stored ones.
                     return new JsonObject
                     {
-                        ["ApiAddress"] = "", ["StoreBaseUrl"] = "", ["WebAppUrl"] = "", ["TrialDuration"] = TrialDays, ["IsCyleTecCloud"] = true,
+                        ["ApiAddress"] = "", ["StoreBaseUrl"] = "", ["WebAppUrl"] = "https://api.retailcloud.example", ["TrialDuration"] = TrialDays, ["IsCyleTecCloud"] = true,
                         ["StoreMerchantSettings"] = new JsonArray(Find("StoreMerchantSetting", o => Same(o, "StoreId", session)).ToArray())
                     };
                 case "GetOutletGroup":
