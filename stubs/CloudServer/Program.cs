@@ -514,6 +514,9 @@ namespace CloudServer
             {
                 case "Ping":
                 case "LogRegisterVersion":
+                // A receipt to send by e-mail (…/PublicApi/SendElectronicReceipt) or WhatsApp (SendReceiptViaWhatsApp) is kept in
+                // requests/ as every action is; the mail and WhatsApp services that would deliver it are outside.
+                case "SendElectronicReceipt":
                     return JsonValue.Create(true);
                 case "GetServerDate":
                     return new JsonObject { ["Date"] = DateTime.Now };
@@ -527,6 +530,14 @@ namespace CloudServer
                     return Find("StoreSetting", o => true).FirstOrDefault() ?? (JsonNode)new JsonObject();
                 case "SendOrderDTO":
                     return new Orders(store).Receive(JsonNode.Parse(Text(input, "Value") ?? "{}") as JsonObject ?? new JsonObject(), session);
+                case "ChargeGoPay":
+                case "InquiryGoPay":
+                case "RefundGoPay":
+                case "ChargeDana":
+                case "InquiryDana":
+                case "VoidDana":
+                case "RefundDana":
+                    return new Payments(store).Answer(name, input as JsonObject ?? new JsonObject());
                 case "GetOnlineOrders":
                 case "GetNewOnlineOrders":
                 case "GetOnlineOrdersCount":
@@ -538,7 +549,7 @@ namespace CloudServer
                     // The server's own settings; the payment gateways' merchant settings are the store's stored ones.
                     return new JsonObject
                     {
-                        ["ApiAddress"] = "", ["StoreBaseUrl"] = "", ["WebAppUrl"] = "", ["TrialDuration"] = TrialDays, ["IsCyleTecCloud"] = true,
+                        ["ApiAddress"] = "", ["StoreBaseUrl"] = "", ["WebAppUrl"] = "https://api.retailcloud.example", ["TrialDuration"] = TrialDays, ["IsCyleTecCloud"] = true,
                         ["StoreMerchantSettings"] = new JsonArray(Find("StoreMerchantSetting", o => Same(o, "StoreId", session)).ToArray())
                     };
                 case "GetOutletGroup":
