@@ -1466,6 +1466,9 @@ namespace cyleTec.ViewModels
 
                 Order.MetaFieldsModel.Update(Order, "MetaFields");
 
+                // A reservation is kept with the streamline orders, where the upcoming list reads it.
+                var orderRepository = isReservation ? StreamlineOrderRepository : OrderRepository;
+                var orderDetailRepository = isReservation ? StreamlineOrderDetailRepository : OrderDetailRepository;
                 foreach (var item in Items.ToList())
                 {
                     item.OrderId = Order.OrderId;
@@ -1475,11 +1478,11 @@ namespace cyleTec.ViewModels
                     var itemState = item.EntityAspect.EntityState;
                     if (itemState == EntityState.New || itemState == EntityState.Detached)
                     {
-                        OrderDetailRepository.Insert(item);
+                        orderDetailRepository.Insert(item);
                     }
                     else if (itemState != EntityState.Added)
                     {
-                        OrderDetailRepository.Update(item);
+                        orderDetailRepository.Update(item);
                     }
 
                     if (!Order.OrderDetails.Contains(item))
@@ -1490,14 +1493,14 @@ namespace cyleTec.ViewModels
 
                 if (Order.EntityAspect.EntityState == EntityState.New || Order.EntityAspect.EntityState == EntityState.Detached)
                 {
-                    OrderRepository.Insert(Order);
+                    orderRepository.Insert(Order);
                 }
                 else if (Order.EntityAspect.EntityState != EntityState.Added)
                 {
-                    OrderRepository.Update(Order);
+                    orderRepository.Update(Order);
                 }
 
-                await OrderTransactionRepository.SaveChangesAsync();
+                await (isReservation ? StreamlineOrderTransactionRepository : OrderTransactionRepository).SaveChangesAsync();
                 IsNoChangesSinceLoaded = true;
                 AddLog(fromTableOperation ? "Save cart (table)" : "Save cart");
 
@@ -1506,6 +1509,10 @@ namespace cyleTec.ViewModels
                     var orderData = AppViewModel.GeneratePrintData(this);
                     await SyncOrderAndTransactionAsync(false, orderData);
                 }
+
+                // The seated list and the table layout reload on these, as after OccupyTable.
+                NotifyPropertyChanged("SaveCart");
+                EventAggregator.Default.Publish<DataChangedEvent<Order>, Order>(Order);
             }
             catch (Exception ex)
             {
