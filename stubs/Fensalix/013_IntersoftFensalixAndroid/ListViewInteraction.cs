@@ -40,7 +40,7 @@ namespace Intersoft.Fensalix.Android
         Navigation = OnlyWithTarget,
         Tap = OnlyWithTarget,
         ItemTap = OnlyWithTarget,
-        TapOnly = OnlyWithTarget,
+        TapOnly = Default, // selects: a tap toggles the row where the list chooses several (the items to split)
         Touch = OnlyWithTarget,
         Command = OnlyWithTarget
     }
