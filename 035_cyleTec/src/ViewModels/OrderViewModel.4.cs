@@ -317,6 +317,7 @@ namespace cyleTec.ViewModels
                 }
 
                 this.UpdateCalculation();
+                OnPropertyChanged("Order");
                 this.Order.MetaFieldsModel.UpdateOccupyingTable();
                 await this.SaveCart(false, false, false, true, false);
                 if (this.IsRestaurant())
