@@ -28,6 +28,8 @@ namespace telriTix.Android.Infrastructure
         public void InitializeServices(IApplicationHost appHost)
         {
             ServiceProvider.AddService<ILogCatService, LogCatService>();
+            // The views this app shows and does not hold (its menu's Settings and Change User) are 036's, as in F&B.
+            Intersoft.Fensalix.Android.AndroidApplication.PreserveAssembly(typeof(cymeTia.Android.Resource).Assembly);
         }
     }
 }
