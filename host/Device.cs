@@ -325,6 +325,9 @@ namespace PointOfSale.Host
             var compound = view as CompoundButton;
             if (compound != null)
                 text.Append(compound.Checked ? " [x]" : " [ ]");
+            var checkedText = view as CheckedTextView;
+            if (checkedText != null)
+                text.Append(checkedText.Checked ? " [x]" : " [ ]");
             var textView = view as TextView;
             if (textView != null && textView.Text != null)
                 text.Append(": ").Append(textView.Text);

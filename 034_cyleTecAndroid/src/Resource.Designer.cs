@@ -1,5 +1,5 @@
 // 034's R class (the app's Resource.Designer.cs, which the first commit lacks): the ids, layouts and drawables that 034's files name, with new values.
-// The stand-in inflates no layout XML; the values only tell the resources apart (the ids take a range that no other part's R class uses).
+// The stand-in reads only the layouts 034 ships (Resources/layout); the values only tell the resources apart (the ids take a range that no other part's R class uses).
 
 namespace cyleTec.Android
 {
@@ -101,6 +101,10 @@ namespace cyleTec.Android
             public const int LoggedInDateValueLabel = 0x7f130048;
             // the stores list's footer button, which OwnerStoresBindingProvider binds
             public const int AddStoreButton = 0x7f130049;
+            // the dashboard filter's footer buttons, which DashboardFilterBindingProvider binds
+            public const int ClearButton = 0x7f13004a;
+            public const int CancelButton = 0x7f13004b;
+            public const int FinishButton = 0x7f13004c;
         }
 
         public partial class Layout

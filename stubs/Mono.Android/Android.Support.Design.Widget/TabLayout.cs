@@ -1,4 +1,5 @@
-// Stand-in for the design library's android.support.design.widget.TabLayout (Xamarin.Android.Support.Design): plain, keeps its tabs and the selected one; selecting a tab tells the listener, as a tap would.
+// Stand-in for the design library's android.support.design.widget.TabLayout (Xamarin.Android.Support.Design): plain, keeps its tabs and the selected one,
+// each shown by a tab view among its children (its text in a text view); selecting a tab, or a tap on its view, tells the listener.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -34,7 +35,7 @@ namespace Android.Support.Design.Widget {
 
 		public virtual int SelectedTabPosition { get { return selectedTab == null ? -1 : tabs.IndexOf (selectedTab); } }
 
-		public virtual Tab NewTab () { return new Tab { Parent = this }; }
+		public virtual Tab NewTab () { return new Tab (this); }
 
 		public virtual void AddTab (Tab tab) { AddTab (tab, tabs.Count == 0); }
 
@@ -42,6 +43,7 @@ namespace Android.Support.Design.Widget {
 		{
 			tab.Parent = this;
 			tabs.Add (tab);
+			AddView (tab.View);
 			if (setSelected)
 				SelectTab (tab);
 		}
@@ -50,6 +52,8 @@ namespace Android.Support.Design.Widget {
 
 		public virtual void RemoveAllTabs ()
 		{
+			foreach (var tab in tabs)
+				RemoveView (tab.View);
 			tabs.Clear ();
 			selectedTab = null;
 		}
@@ -74,15 +78,46 @@ namespace Android.Support.Design.Widget {
 
 		[Register ("android/support/design/widget/TabLayout$Tab", DoNotGenerateAcw = true)]
 		public sealed partial class Tab : Java.Lang.Object {
+			internal Tab (TabLayout parent)
+			{
+				Parent = parent;
+				View = new TabView (parent.Context, this);
+			}
+
 			internal TabLayout Parent { get; set; }
+
+			/// <summary>The view that shows the tab in its layout.</summary>
+			public TabView View { get; private set; }
 
 			public string Text { get; private set; }
 
 			public int Position { get { return Parent == null ? -1 : Parent.tabs.IndexOf (this); } }
 
-			public Tab SetText (string text) { Text = text; return this; }
+			public Tab SetText (string text) { Text = text; View.TextView.Text = text; return this; }
 
 			public void Select () { if (Parent != null) Parent.SelectTab (this); }
+		}
+
+		/// <summary>A tab's view: its text in a text view; a tap on it selects the tab.</summary>
+		[Register ("android/support/design/widget/TabLayout$TabView", DoNotGenerateAcw = true)]
+		public sealed partial class TabView : Android.Widget.LinearLayout {
+			readonly Tab tab;
+
+			internal TabView (Context context, Tab tab) : base (context)
+			{
+				this.tab = tab;
+				TextView = new Android.Widget.TextView (context);
+				AddView (TextView);
+			}
+
+			internal Android.Widget.TextView TextView { get; private set; }
+
+			public override bool PerformClick ()
+			{
+				base.PerformClick ();
+				tab.Select ();
+				return true;
+			}
 		}
 
 		[Register ("android/support/design/widget/TabLayout$OnTabSelectedListener", "", "Android.Support.Design.Widget.TabLayout/IOnTabSelectedListenerInvoker")]
