@@ -142,7 +142,8 @@ namespace Intersoft.Fensalix.Android.v7
 
         /// <summary>
         /// The fragment comes up: its view model (handed or made), Initialize (its settings), InitializeViewModel,
-        /// InitializeView, the bindings, OnViewInitialized, then OnViewCreated.
+        /// InitializeView, its view model's changes heard, the view model told of its navigation, the bindings,
+        /// OnViewInitialized, then OnViewCreated.
         /// </summary>
         public override void OnViewCreated(View view, Bundle savedInstanceState)
         {
@@ -164,12 +165,14 @@ namespace Intersoft.Fensalix.Android.v7
             InitializeViewModel();
             Fragments.Hold();
             InitializeView();
-            // A master-detail fragment's master pane shows the same view model and tells it of its navigation.
-            ViewContextHelper.Attach(ViewContext, this, this is IMasterDetailFragment ? null : ViewModelObject, NavigationTarget, null);
-            ViewContext.Core.IsComponentInitialized = true;
+            // The fragment hears its view model before the view model is told of its navigation, as on a device: what
+            // Navigated raises at once (034's order detail: "GenerateItems") reaches it before OnViewCreated.
             observedViewModel = ViewModelObject;
             if (observedViewModel != null)
                 observedViewModel.PropertyChanged += OnObservedViewModelPropertyChanged;
+            // A master-detail fragment's master pane shows the same view model and tells it of its navigation.
+            ViewContextHelper.Attach(ViewContext, this, this is IMasterDetailFragment ? null : ViewModelObject, NavigationTarget, null);
+            ViewContext.Core.IsComponentInitialized = true;
             OnViewInitialized();
             OnViewCreated();
             IsCreated = true;
