@@ -165,7 +165,7 @@ namespace cyleTec.ViewModels
         {
             DialogPresenter.Show<SplitTableListViewModel>(new DialogOptions(), async (dialogResult) =>
             {
-                if (dialogResult.Button == DialogButton.OK || dialogResult.Button == DialogButton.Confirm)
+                if (dialogResult.Button == DialogButton.OK || dialogResult.Button == DialogButton.Yes || dialogResult.Button == DialogButton.Confirm)
                 {
                     SplitTableListViewModel viewModel = (SplitTableListViewModel)dialogResult.ViewModel;
                     // The dialog result is used only when an order is open and a table was
@@ -190,7 +190,7 @@ namespace cyleTec.ViewModels
         {
             DialogPresenter.Show<cyleTec.ViewModels.CheckOut.TableListViewModel>(new DialogOptions(), (dialogResult) =>
             {
-                if (dialogResult.Button == DialogButton.OK || dialogResult.Button == DialogButton.Confirm)
+                if (dialogResult.Button == DialogButton.OK || dialogResult.Button == DialogButton.Yes || dialogResult.Button == DialogButton.Confirm)
                 {
                     cyleTec.ViewModels.CheckOut.TableListViewModel viewModel = (cyleTec.ViewModels.CheckOut.TableListViewModel)dialogResult.ViewModel;
                     if (OrderViewModel.Order != null && viewModel != null && viewModel.SelectedItem != null)

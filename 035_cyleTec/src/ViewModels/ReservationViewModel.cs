@@ -383,9 +383,9 @@ namespace cyleTec.ViewModels
         {
             DialogPresenter.Show<TableListViewModel>(new Intersoft.Fensalix.NavigationParameter(false), new Intersoft.Fensalix.DialogOptions(), dialogResult =>
             {
-                // Confirm (the list closing itself on a pick) is handled like OK, so the picked table is
-                // applied.
-                if (dialogResult.Button == Intersoft.Fensalix.DialogButton.OK || dialogResult.Button == Intersoft.Fensalix.DialogButton.Confirm)
+                // Cancel is handled like OK, so a table picked before the dialog is dismissed is
+                // still applied; so is Confirm, which the list reports when it closes itself on a pick.
+                if (dialogResult.Button == Intersoft.Fensalix.DialogButton.OK || dialogResult.Button == Intersoft.Fensalix.DialogButton.Cancel || dialogResult.Button == Intersoft.Fensalix.DialogButton.Confirm)
                 {
                     TableListViewModel tableListViewModel = (TableListViewModel)dialogResult.ViewModel;
                     if (tableListViewModel != null && tableListViewModel.SelectedItem != null)
@@ -407,7 +407,7 @@ namespace cyleTec.ViewModels
         {
             DialogPresenter.Show<CustomerListViewModel>(new Intersoft.Fensalix.DialogOptions(), dialogResult =>
             {
-                if (dialogResult.Button == Intersoft.Fensalix.DialogButton.OK || dialogResult.Button == Intersoft.Fensalix.DialogButton.Confirm)
+                if (dialogResult.Button == Intersoft.Fensalix.DialogButton.OK || dialogResult.Button == Intersoft.Fensalix.DialogButton.Cancel || dialogResult.Button == Intersoft.Fensalix.DialogButton.Confirm)
                 {
                     CustomerListViewModel customerListViewModel = (CustomerListViewModel)dialogResult.ViewModel;
                     if (customerListViewModel.NewCustomer != null)

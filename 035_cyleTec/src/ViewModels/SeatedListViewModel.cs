@@ -167,7 +167,7 @@ namespace cyleTec.ViewModels
 
             this.DialogPresenter.Show<TableOccupiedViewModel>(new Intersoft.Fensalix.NavigationParameter(order), new Intersoft.Fensalix.DialogOptions() { HideButtons = true }, dialogResult =>
             {
-                if (dialogResult.Button == Intersoft.Fensalix.DialogButton.OK || dialogResult.Button == Intersoft.Fensalix.DialogButton.Confirm)
+                if (dialogResult.Button == Intersoft.Fensalix.DialogButton.OK || dialogResult.Button == Intersoft.Fensalix.DialogButton.Cancel || dialogResult.Button == Intersoft.Fensalix.DialogButton.Confirm)
                 {
                     // The order is attached with overwrite before any action, so the chosen
                     // command works on the tracked entity instead of a detached copy.

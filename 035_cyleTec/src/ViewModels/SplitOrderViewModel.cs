@@ -115,8 +115,8 @@ namespace cyleTec.ViewModels
             DialogPresenter.Show<SplitOrderListViewModel>(new DialogOptions(), (dialogResult) =>
             {
                 // Cancel is treated like OK, so a selection made before cancelling is still
-                // applied.
-                if (dialogResult.Button == DialogButton.OK || dialogResult.Button == DialogButton.Cancel)
+                // applied; so is Confirm, which the list reports when it closes itself on a pick.
+                if (dialogResult.Button == DialogButton.OK || dialogResult.Button == DialogButton.Cancel || dialogResult.Button == DialogButton.Confirm)
                 {
                     SplitOrderListViewModel model = dialogResult.ViewModel as SplitOrderListViewModel;
                     if (this.OrderViewModel.Order != null && model != null && model.SelectedItem != null)

@@ -126,7 +126,7 @@ namespace cyleTec.ViewModels
 				{
 					// Any other button, such as cancel, leaves the current table and order
 					// untouched.
-					if (dialogResult.Button == DialogButton.Confirm || dialogResult.Button == DialogButton.OK)
+					if (dialogResult.Button == DialogButton.Save || dialogResult.Button == DialogButton.OK || dialogResult.Button == DialogButton.Confirm)
 					{
 						var viewModel = (SplitTableListViewModel)dialogResult.ViewModel;
 
@@ -151,7 +151,7 @@ namespace cyleTec.ViewModels
 			{
 				DialogPresenter.Show<SplitTableListViewModel>(new DialogOptions(), dialogResult =>
 					{
-						if (dialogResult.Button == DialogButton.Confirm || dialogResult.Button == DialogButton.OK)
+						if (dialogResult.Button == DialogButton.Save || dialogResult.Button == DialogButton.OK || dialogResult.Button == DialogButton.Confirm)
 						{
 							var viewModel = (SplitTableListViewModel)dialogResult.ViewModel;
 
@@ -168,7 +168,7 @@ namespace cyleTec.ViewModels
 				// Populate with Table List
 				DialogPresenter.Show<TableListViewModel>(new DialogOptions(), dialogResult =>
 					{
-						if (dialogResult.Button == DialogButton.Confirm || dialogResult.Button == DialogButton.OK)
+						if (dialogResult.Button == DialogButton.Save || dialogResult.Button == DialogButton.OK || dialogResult.Button == DialogButton.Confirm)
 						{
 							var viewModel = (TableListViewModel)dialogResult.ViewModel;
 

@@ -516,8 +516,8 @@ namespace cyleTec.ViewModels
                 DialogPresenter.Show<UpcomingOrderDetailViewModel>(new NavigationParameter(order), new DialogOptions() { HideButtons = true }, (dialogResult) =>
                 {
                     // The detail dialog hides its buttons, so the action is read from
-                    // SelectedCommand whether OK or Confirm (its own close) is reported.
-                    if (dialogResult.Button == DialogButton.OK || dialogResult.Button == DialogButton.Confirm)
+                    // SelectedCommand whether OK, Cancel or Confirm (its own close) is reported.
+                    if (dialogResult.Button == DialogButton.OK || dialogResult.Button == DialogButton.Cancel || dialogResult.Button == DialogButton.Confirm)
                     {
                         UpcomingOrderDetailViewModel viewModel = dialogResult.ViewModel as UpcomingOrderDetailViewModel;
                         if (!string.IsNullOrEmpty(viewModel.SelectedCommand))
