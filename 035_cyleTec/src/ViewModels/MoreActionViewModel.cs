@@ -329,7 +329,8 @@ namespace cyleTec.ViewModels
                                            return;
                                        }
                                        dialogResult.ShouldClose = true;
-                                       var orderViewModel = new OrderViewModel();
+                                       var orderViewModel = new OrderViewModel() { AppliedTax = OrderViewModel.AppliedTax, Tax = OrderViewModel.Tax };
+                                       RetrieveCartAfterSplit(viewModel.Item.Order);
                                         orderViewModel.SplitTable(viewModel.Item);
                                        AddLog(paymentTypeGroup.Name + " to " + viewModel.Item.TargetTable);
                                    }
@@ -377,7 +378,8 @@ namespace cyleTec.ViewModels
                                       return;
                                   }
                                   dialogResult.ShouldClose = true;
-                                  var orderViewModel = new OrderViewModel();
+                                  var orderViewModel = new OrderViewModel() { AppliedTax = OrderViewModel.AppliedTax, Tax = OrderViewModel.Tax };
+                                  RetrieveCartAfterSplit(viewModel.Item.Order);
 
                                   orderViewModel.SplitBill(viewModel.Item);
                                   AddLog(paymentTypeGroup.Name);
@@ -565,6 +567,34 @@ namespace cyleTec.ViewModels
                 // early returns above skip it.
                 OnPropertyChanged("Close");
             }
+        }
+
+        /// <summary>
+        /// A split runs on a view model of its own (given the cart's tax, as the refund and payment-promotion view
+        /// models are), which tells the cart that it is done by raising "SaveCart" on it (restaurants). A cart that
+        /// holds the order being split then loads that order again as it was saved, with the lines that stayed.
+        /// </summary>
+        private void RetrieveCartAfterSplit(DomainModels.Commerce.Order order)
+        {
+            var cart = OrderViewModel;
+            if (order == null || cart.Order == null || cart.Order.OrderId != order.OrderId || !this.IsRestaurant())
+            {
+                return;
+            }
+
+            System.ComponentModel.PropertyChangedEventHandler handler = null;
+            handler = async (sender, e) =>
+            {
+                if (e.PropertyName != "SaveCart")
+                {
+                    return;
+                }
+
+                cart.PropertyChanged -= handler;
+                await cart.RetrieveCart(order, true);
+                cart.UpdatePayAndSendToKitchennVisibility(true);
+            };
+            cart.PropertyChanged += handler;
         }
 
         /// <summary>
