@@ -1464,6 +1464,13 @@ namespace cyleTec.ViewModels
                     Order.ProcessedDate = DateTime.Now;
                 }
 
+                // The guest count's text, which the seated list and the table layout show, is saved with the count
+                // (a transfer or a split changes the count only).
+                if (Order.MetaFieldsModel.NumberOfPerson > 0)
+                {
+                    Order.MetaFieldsModel.NumberOfPersonText = Order.MetaFieldsModel.NumberOfPerson + " " + Resources.GetString("Pax");
+                }
+
                 Order.MetaFieldsModel.Update(Order, "MetaFields");
 
                 // A reservation is kept with the streamline orders, where the upcoming list reads it.
@@ -1795,8 +1802,12 @@ namespace cyleTec.ViewModels
             }
         }
 
-        /// <summary>Deletes the orders that were merged into the cart's order (MergeTables, MergeOrders); the cart's own order is kept.</summary>
-        public async void DeleteSavedCartAfterMerge(List<Order> orders)
+        /// <summary>
+        /// Deletes the orders that were merged into the cart's order (MergeTables, MergeOrders); the cart's own order is
+        /// kept. They are marked deleted here and written by the SaveCart of the merged order that follows, so that the
+        /// lists which reload on that save no longer show them.
+        /// </summary>
+        public void DeleteSavedCartAfterMerge(List<Order> orders)
         {
             if (orders == null)
             {
@@ -1812,7 +1823,15 @@ namespace cyleTec.ViewModels
 
                 // The lines now belong to the merged order, so only the emptied order is deleted.
                 order.OrderDetails.Clear();
-                await DeleteSavedCart(order);
+                // MergeTables hands the last order's meta fields model to the merged order, so the deleted order takes
+                // one of its own, from what it stores, before its table is freed.
+                order.MetaFieldsModel = SimpleJson.DeserializeObject<MetaFieldsModel>(order.MetaFields) ?? new MetaFieldsModel();
+                order.IsDeleted = true;
+                order.ModifiedDate = DateTime.Now;
+                order.MetaFieldsModel.OccupyingTableId = null;
+                order.MetaFieldsModel.Update(order, "MetaFields");
+                OrderRepository.Update(order);
+                AddLog("Delete saved cart " + order.OrderReference);
             }
         }
 
