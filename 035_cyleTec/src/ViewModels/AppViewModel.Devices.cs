@@ -1268,15 +1268,34 @@ namespace cyleTec.ViewModels
             await PrintOrderCore(printData, false, false, false);
         }
 
-        /// <summary>The bill of the current order, one copy for each of the people it is split between.</summary>
+        /// <summary>
+        /// The bill of the current order, once for each bill it is split into (MoreActionViewModel's Split Bill): split
+        /// evenly by guests (Order.SplitType EvenSplitByPax) each bill asks for an equal part of the total, split by
+        /// percentage (SplitByPercentage, one value of Order.SplitPercentageValues a bill) for its percentage of it; the
+        /// last bill takes what the others leave, so that the bills add up to the total. Unsplit, a bill asks for the total.
+        /// </summary>
         public async void PrintBill(int numberOfBill)
         {
             if (OrderViewModel == null || OrderViewModel.Order == null)
                 return;
-            var printData = GeneratePrintData(OrderViewModel);
-            for (int copy = 0; copy < Math.Max(1, numberOfBill); copy++)
-                await PrintReceipt(false, printData, false, copy, null, true);
-            UpdateMetafieldPrintCount(1, OrderViewModel.Order);
+            var order = OrderViewModel.Order;
+            int bills = Math.Max(1, numberOfBill);
+            bool evenly = order.SplitType == MoreActionViewModel.EvenSplitByPax;
+            List<int> percentages = order.SplitType == MoreActionViewModel.SplitByPercentage && order.SplitPercentageValues != null && order.SplitPercentageValues.Count == bills ? order.SplitPercentageValues : null;
+            decimal total = OrderViewModel.TotalPrice, billed = 0;
+            for (int bill = 0; bill < bills; bill++)
+            {
+                var printData = GeneratePrintData(OrderViewModel);
+                if (evenly || percentages != null)
+                {
+                    decimal part = bill == bills - 1 ? total - billed : Math.Round(percentages != null ? total * percentages[bill] / 100m : total / bills, 2);
+                    billed += part;
+                    printData.TotalPrice = part;
+                    printData.OrderReceiptModel = OrderViewModel.GenerateOrderReceiptModel(printData);
+                }
+                await PrintReceipt(false, printData, false, 0, null, true);
+            }
+            UpdateMetafieldPrintCount(1, order);
         }
 
         /// <summary>

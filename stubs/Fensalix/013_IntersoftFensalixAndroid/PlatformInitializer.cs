@@ -32,6 +32,7 @@ namespace Intersoft.Fensalix.Android
             ServiceProvider.AddService<Intersoft.Fensalix.Services.IHashCryptographicService>(new Intersoft.Fensalix.Services.HashCryptographicService());
             ServiceProvider.AddService<IFormBuilderService>(new FormBuilderService());
             BindingManager.AddBindingAdapter<global::Android.Widget.CompoundButton, ToggleButtonBindingAdapter>();
+            BindingManager.AddBindingAdapter<NumericStepper, NumericStepperBindingAdapter>();
             var reachability = new Intersoft.Fensalix.Mobile.ReachabilityService();
             ServiceProvider.AddService<Intersoft.Fensalix.Mobile.IReachabilityService>(reachability);
             var localStorage = new Intersoft.Fensalix.Mobile.LocalStorageService();
