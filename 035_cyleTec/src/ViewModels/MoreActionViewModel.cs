@@ -591,6 +591,11 @@ namespace cyleTec.ViewModels
                 }
 
                 cart.PropertyChanged -= handler;
+                if (cart.Order == null || cart.Order.OrderId != order.OrderId)
+                {
+                    return;
+                }
+
                 await cart.RetrieveCart(order, true);
                 cart.UpdatePayAndSendToKitchennVisibility(true);
             };
