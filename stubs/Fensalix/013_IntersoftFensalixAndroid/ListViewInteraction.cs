@@ -3,17 +3,18 @@ namespace Intersoft.Fensalix.Android
 {
     /// <summary>What a tap on a row does. The adapter knows two behaviours: Default (the tap selects the row) and
     /// OnlyWithTarget (the tap selects and navigates to the row's target, running the list's SelectedCommand); the
-    /// apps' names are aliases of one of them (tap, navigation, command, None, Select, Single, SelectMultiple,
-    /// MultipleSelection, HighlightCheck, the highlight-clear, Customizable and Manual names navigate: the lists that set them
-    /// bind the SelectedCommand that a tap runs, and the masters among them (settings, users, diagnostics, pending
-    /// changes) open their pick in the detail; the others select).</summary>
+    /// apps' names are aliases of one of them (tap, navigation, command, None, Select, Selection, Single, SelectMultiple,
+    /// MultipleSelection, MultipleSelectionOnClick, HighlightCheck, the highlight-clear, Customizable, Manual and Edit names
+    /// navigate: the lists that set them bind the SelectedCommand that a tap runs (the cart's line runs its quantity change,
+    /// a payment method or modifier its view model's select), and the masters among them (settings, users, diagnostics,
+    /// pending changes) open their pick in the detail; the others select).</summary>
     public enum ListViewInteraction
     {
         Default = 0,
         OnlyWithTarget = 1,
         None = OnlyWithTarget,
         Select = OnlyWithTarget,
-        Selection = Default,
+        Selection = OnlyWithTarget,
         SelectSingle = Default,
         SelectMultiple = OnlyWithTarget,
         SelectionMultiple = Default,
@@ -26,13 +27,13 @@ namespace Intersoft.Fensalix.Android
         MultiSelect = Default,
         MultiToggleSelect = Default,
         MultipleSelection = OnlyWithTarget,
-        MultipleSelectionOnClick = Default,
+        MultipleSelectionOnClick = OnlyWithTarget,
         ChoiceInput = Default,
         Choose = Default,
         HighlightCheck = OnlyWithTarget,
         HoldSelectHighlightClear = OnlyWithTarget,
         TouchSelectHighlightClear = OnlyWithTarget,
-        Edit = Default,
+        Edit = OnlyWithTarget,
         Swipe = Default,
         Scrolling = OnlyWithTarget,
         Customizable = OnlyWithTarget,
