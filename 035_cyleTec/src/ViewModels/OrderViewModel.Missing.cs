@@ -1630,7 +1630,11 @@ namespace cyleTec.ViewModels
             return !CartDisabled;
         }
 
-        /// <summary>The RetreiveCart command: the saved-cart list, from which a cart is chosen (SavedCartViewModel calls RetrieveCart).</summary>
+        /// <summary>
+        /// The RetreiveCart command: the saved-cart list, from which a cart is chosen. In restaurant mode the pick
+        /// loads the order itself (SavedCartViewModel.ExecuteSelect) and clears the selection; elsewhere the list only
+        /// selects, and the cart selected when the list closes is loaded here.
+        /// </summary>
         public void ExecuteRetreiveCart(object parameter)
         {
             var order = parameter as Order;
@@ -1640,7 +1644,14 @@ namespace cyleTec.ViewModels
                 return;
             }
 
-            DialogPresenter.Show<SavedCartViewModel>(new DialogOptions { Buttons = DialogButton.Positive, PositiveButtonText = "Close" }, dialogResult => { });
+            DialogPresenter.Show<SavedCartViewModel>(new DialogOptions { Buttons = DialogButton.Positive, PositiveButtonText = "Close" }, dialogResult =>
+            {
+                var savedCart = dialogResult.ViewModel as SavedCartViewModel;
+                if (savedCart != null && savedCart.SelectedItem != null)
+                {
+                    RetrieveCart(savedCart.SelectedItem);
+                }
+            });
         }
 
         /// <summary>
