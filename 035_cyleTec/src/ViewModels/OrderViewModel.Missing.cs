@@ -1941,10 +1941,13 @@ namespace cyleTec.ViewModels
             HandleGiftCard(GiftCardProduct);
         }
 
-        /// <summary>The ManageCards command: the NFC card screen, given the cart's total.</summary>
+        /// <summary>The ManageCards command: the NFC card screen (036's ManageNfcCardActivity, which reads the card), given the cart's total.</summary>
         public void ExecuteManageCards(object parameter)
         {
-            DialogPresenter.Show<ManageNfcCardViewModel>(new NavigationParameter(TotalPrice), new DialogOptions("Manage Cards") { HideButtons = true }, dialogResult => { });
+            var target = new NavigationTarget(typeof(ManageNfcCardViewModel));
+            target.Parameter.NavigationMode = NavigationMode.Modal;
+            target.Parameter.Data = TotalPrice;
+            NavigationService.Navigate(target);
         }
 
         /// <summary>The peripheral status list (printers, scanners, cloud), from the product list and the kitchen display.</summary>
