@@ -1424,6 +1424,7 @@ namespace cyleTec.ViewModels
             UpdateLayoutVisibility();
             UpdateItemCountText();
             OnPropertyChanged("Items");
+            OnPropertyChanged("RefreshBinding");
         }
 
         /// <summary>
