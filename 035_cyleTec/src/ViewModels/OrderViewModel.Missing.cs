@@ -1424,6 +1424,7 @@ namespace cyleTec.ViewModels
             UpdateLayoutVisibility();
             UpdateItemCountText();
             OnPropertyChanged("Items");
+            OnPropertyChanged("RefreshBinding");
         }
 
         /// <summary>
@@ -1637,7 +1638,11 @@ namespace cyleTec.ViewModels
             return !CartDisabled;
         }
 
-        /// <summary>The RetreiveCart command: the saved-cart list, from which a cart is chosen (SavedCartViewModel calls RetrieveCart).</summary>
+        /// <summary>
+        /// The RetreiveCart command: the saved-cart list, from which a cart is chosen. In restaurant mode the pick
+        /// loads the order itself (SavedCartViewModel.ExecuteSelect) and clears the selection; elsewhere the list only
+        /// selects, and the cart selected when the list closes is loaded here.
+        /// </summary>
         public void ExecuteRetreiveCart(object parameter)
         {
             var order = parameter as Order;
@@ -1647,7 +1652,14 @@ namespace cyleTec.ViewModels
                 return;
             }
 
-            DialogPresenter.Show<SavedCartViewModel>(new DialogOptions { Buttons = DialogButton.Positive, PositiveButtonText = "Close" }, dialogResult => { });
+            DialogPresenter.Show<SavedCartViewModel>(new DialogOptions { Buttons = DialogButton.Positive, PositiveButtonText = "Close" }, dialogResult =>
+            {
+                var savedCart = dialogResult.ViewModel as SavedCartViewModel;
+                if (savedCart != null && savedCart.SelectedItem != null)
+                {
+                    RetrieveCart(savedCart.SelectedItem);
+                }
+            });
         }
 
         /// <summary>
@@ -1949,10 +1961,13 @@ namespace cyleTec.ViewModels
             HandleGiftCard(GiftCardProduct);
         }
 
-        /// <summary>The ManageCards command: the NFC card screen, given the cart's total.</summary>
+        /// <summary>The ManageCards command: the NFC card screen (036's ManageNfcCardActivity, which reads the card), given the cart's total.</summary>
         public void ExecuteManageCards(object parameter)
         {
-            DialogPresenter.Show<ManageNfcCardViewModel>(new NavigationParameter(TotalPrice), new DialogOptions("Manage Cards") { HideButtons = true }, dialogResult => { });
+            var target = new NavigationTarget(typeof(ManageNfcCardViewModel));
+            target.Parameter.NavigationMode = NavigationMode.Modal;
+            target.Parameter.Data = TotalPrice;
+            NavigationService.Navigate(target);
         }
 
         /// <summary>The peripheral status list (printers, scanners, cloud), from the product list and the kitchen display.</summary>
