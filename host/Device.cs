@@ -136,8 +136,12 @@ namespace PointOfSale.Host
                     case "nfc":
                         // A card (by its name) held to the device's NFC reader.
                         return words.Length < 2 ? "usage: nfc CARD" : Android.Nfc.NfcAdapter.Hold(string.Join(" ", words.Skip(1))) ? Screen() : "no screen reads NFC";
+                    case "scan":
+                        // A code held to the camera of the scanner screen shown: the code it decodes.
+                        var screen = Activity.Current as Android.Support.V4.App.FragmentActivity;
+                        return words.Length < 2 ? "usage: scan CODE" : screen != null && Scan(screen.SupportFragmentManager, string.Join(" ", words.Skip(1))) ? Screen() : "no screen scans";
                     default:
-                        return "commands: show | tap VIEW | type VIEW TEXT | swipe VIEW left|right | script WEBVIEW OBJECT.METHOD ARGUMENT | nfc CARD | back | quit";
+                        return "commands: show | tap VIEW | type VIEW TEXT | swipe VIEW left|right | script WEBVIEW OBJECT.METHOD ARGUMENT | nfc CARD | scan CODE | back | quit";
                 }
             }
             catch (Exception e)
@@ -158,6 +162,20 @@ namespace PointOfSale.Host
                     return over;
             }
             return null;
+        }
+
+        /// <summary>Hands a decoded code to the barcode scanner screen shown (the fragment that takes scan results); false when none is.</summary>
+        static bool Scan(Android.Support.V4.App.FragmentManager manager, string code)
+        {
+            foreach (var fragment in manager.Fragments.Where(f => f.View != null && !f.IsHidden))
+            {
+                var onScan = fragment.GetType().GetMethod("OnScanResult", new[] { typeof(string) });
+                if (onScan != null)
+                    onScan.Invoke(fragment, new object[] { code });
+                if (onScan != null || Scan(fragment.ChildFragmentManager, code))
+                    return true;
+            }
+            return false;
         }
 
         /// <summary>

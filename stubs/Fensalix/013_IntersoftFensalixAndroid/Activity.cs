@@ -1,6 +1,8 @@
 // Stand-in for the Fensalix framework's Android activity base that shows a view model: written from its callers.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
@@ -14,7 +16,7 @@ namespace Intersoft.Fensalix.Android
     /// binds its views through the binding provider and tells the view model it was navigated to; it hosts fragment
     /// view contexts in FragmentContainerId.
     /// </summary>
-    public class Activity<TViewModel> : global::Android.Support.V4.App.FragmentActivity, IActivity, IFragmentActivity, ISupportViewModel, IViewContext
+    public class Activity<TViewModel> : global::Android.Support.V4.App.FragmentActivity, IActivity, IFragmentActivity, ISupportViewModel, IViewContext, IPermissionActivity
         where TViewModel : class, IViewModel
     {
         readonly Dictionary<string, object> namedViews = new Dictionary<string, object>();
@@ -199,6 +201,12 @@ namespace Intersoft.Fensalix.Android
         public virtual void OnViewDismissed(NavigationResult result)
         {
             Finish();
+        }
+
+        /// <summary>Tells, per permission asked for, whether the app holds it.</summary>
+        public Task<Dictionary<string, bool>> CheckPermission(string[] permissions)
+        {
+            return System.Threading.Tasks.Task.FromResult(permissions.Distinct().ToDictionary(p => p, p => global::Android.Support.V4.Content.ContextCompat.CheckSelfPermission(this, p) == global::Android.Content.PM.Permission.Granted));
         }
 
         public virtual Type GetActivityContainerType()

@@ -2,6 +2,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
+using System.Threading.Tasks;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
@@ -16,7 +18,7 @@ namespace Intersoft.Fensalix.Android.v7
     /// presenter handed it (or makes one), runs Initialize, binds its views through the binding provider and tells
     /// the view model it was navigated to; it hosts fragment view contexts in FragmentContainerId.
     /// </summary>
-    public abstract class AppCompatActivityBase : global::Android.Support.V7.App.AppCompatActivity, IActivity, IFragmentActivity, ISupportViewModel, IViewContext
+    public abstract class AppCompatActivityBase : global::Android.Support.V7.App.AppCompatActivity, IActivity, IFragmentActivity, ISupportViewModel, IViewContext, IPermissionActivity
     {
         readonly Dictionary<string, object> namedViews = new Dictionary<string, object>();
         readonly string id = Guid.NewGuid().ToString("N");
@@ -239,6 +241,12 @@ namespace Intersoft.Fensalix.Android.v7
         public virtual void OnViewDismissed(NavigationResult result)
         {
             Finish();
+        }
+
+        /// <summary>Tells, per permission asked for, whether the app holds it.</summary>
+        public Task<Dictionary<string, bool>> CheckPermission(string[] permissions)
+        {
+            return System.Threading.Tasks.Task.FromResult(permissions.Distinct().ToDictionary(p => p, p => global::Android.Support.V4.Content.ContextCompat.CheckSelfPermission(this, p) == global::Android.Content.PM.Permission.Granted));
         }
 
         public virtual Type GetActivityContainerType()

@@ -155,6 +155,8 @@ namespace Intersoft.Fensalix.Android.v7
                     NavigationTarget = target;
             }
 
+            // A fragment back from the back stack makes its view again: its view model was told when it was navigated to.
+            bool returned = initialized;
             if (!initialized)
             {
                 initialized = true;
@@ -165,7 +167,7 @@ namespace Intersoft.Fensalix.Android.v7
             Fragments.Hold();
             InitializeView();
             // A master-detail fragment's master pane shows the same view model and tells it of its navigation.
-            ViewContextHelper.Attach(ViewContext, this, this is IMasterDetailFragment ? null : ViewModelObject, NavigationTarget, null);
+            ViewContextHelper.Attach(ViewContext, this, this is IMasterDetailFragment || returned ? null : ViewModelObject, NavigationTarget, null);
             ViewContext.Core.IsComponentInitialized = true;
             observedViewModel = ViewModelObject;
             if (observedViewModel != null)

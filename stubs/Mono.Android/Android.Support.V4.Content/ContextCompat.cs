@@ -9,5 +9,8 @@ namespace Android.Support.V4.Content {
 
 		/// <summary>No resources are loaded here: 0 (transparent).</summary>
 		public static int GetColor (Context context, int id) { return 0; }
+
+		/// <summary>The host's app holds each permission it asks for (installed with them granted): Granted.</summary>
+		public static Android.Content.PM.Permission CheckSelfPermission (Context context, string permission) { return Android.Content.PM.Permission.Granted; }
 	}
 }
