@@ -107,6 +107,12 @@ namespace PointOfSale.Host
                     case "type":
                         if (words.Length < 3)
                             return "usage: type VIEW TEXT";
+                        var search = Find(words[1]) as Android.Support.V7.Widget.SearchView;
+                        if (search != null)
+                        {
+                            search.SetQuery(words[2], false);
+                            return Screen();
+                        }
                         var field = Find(words[1]) as TextView;
                         if (field == null)
                             return "no text view " + words[1];
@@ -260,6 +266,8 @@ namespace PointOfSale.Host
             if (item.Key == null)
                 return false;
             item.Value();
+            // An item that collapses to an action view (a search item) shows it in the bar, as the menu does after the tap.
+            item.Key.ExpandActionView();
             return true;
         }
 
@@ -285,6 +293,17 @@ namespace PointOfSale.Host
             owners.Clear();
             fragmentAssemblies.Clear();
             barItems.Clear();
+            // The options menu's action views shown in the bar (an expanded search item's search view), named by their item.
+            actionViews.Clear();
+            for (int i = 0; i < activity.OptionsMenu.Size(); i++)
+            {
+                var item = activity.OptionsMenu.GetItem(i);
+                if (item.IsActionViewExpanded)
+                {
+                    actionViews[item.ActionView] = item;
+                    roots.Add(item.ActionView);
+                }
+            }
             if (fragmentActivity != null)
             {
                 roots.AddRange(fragmentActivity.SupportFragmentManager.Fragments.Where(f => f.View != null && !f.IsHidden).Select(f => f.View));
@@ -302,6 +321,7 @@ namespace PointOfSale.Host
         readonly Dictionary<View, Assembly> owners = new Dictionary<View, Assembly>();
         readonly Dictionary<View, Assembly> fragmentAssemblies = new Dictionary<View, Assembly>();
         readonly Dictionary<IMenuItem, string> barItems = new Dictionary<IMenuItem, string>();
+        readonly Dictionary<View, IMenuItem> actionViews = new Dictionary<View, IMenuItem>();
 
         void NoteFragments(Android.Support.V4.App.FragmentManager manager)
         {
@@ -346,6 +366,9 @@ namespace PointOfSale.Host
             var textView = view as TextView;
             if (textView != null && textView.Text != null)
                 text.Append(": ").Append(textView.Text);
+            var search = view as Android.Support.V7.Widget.SearchView;
+            if (search != null)
+                text.Append(": ").Append(search.Query);
             // A chart (033's ChartView keeps the Chart bound to it): each series' count of points and those that are not 0, category=value.
             var chart = view.GetType().GetProperty("Chart", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             if (chart != null && chart.GetValue(view) is Intersoft.Fensalix.UI.DataVisualization.Chart shown)
@@ -384,13 +407,14 @@ namespace PointOfSale.Host
 
         /// <summary>
         /// A view's name: the activity's property that holds it (a framework screen such as DialogActivity keeps its buttons
-        /// so; its ids are not the app's), else the name of its id, else its content description (a form field's property).
+        /// so; its ids are not the app's), else the name of its id, else the name of the menu item it is the action view of,
+        /// else its content description (a form field's property).
         /// </summary>
         string Name(Activity activity, View view)
         {
             var holder = activity == null ? null : activity.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
                 .FirstOrDefault(p => typeof(View).IsAssignableFrom(p.PropertyType) && p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetValue(activity) == view);
-            return holder != null ? holder.Name : IdName(view) ?? view.ContentDescription;
+            return holder != null ? holder.Name : IdName(view) ?? (actionViews.ContainsKey(view) ? ItemName(actionViews[view]) : view.ContentDescription);
         }
 
         /// <summary>The name of a view's id in the Resource.Id of the assembly that shows it, else in the app's.</summary>

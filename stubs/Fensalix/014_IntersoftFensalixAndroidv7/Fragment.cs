@@ -303,6 +303,9 @@ namespace Intersoft.Fensalix.Android.v7
                 item.SetShowAsAction(barItem.ShowAsAction);
                 if (barItem.IconId > 0)
                     item.SetIcon(barItem.IconId);
+                // A search item opens a search view in the bar in its place.
+                if (barItem.CommandItemType == CommandItemType.Search)
+                    item.SetActionView(new global::Android.Support.V7.Widget.SearchView(Activity)).SetShowAsAction(barItem.ShowAsAction | ShowAsAction.CollapseActionView);
                 var isChecked = barItem.IsChecked;
                 barItem.MenuItem = item;
                 if (barItem.IsCheckable)

@@ -1,5 +1,6 @@
 // Stand-in for the Fensalix framework's v7 searchable recycler view fragment (a list with a search view that filters its view model): written from its callers (034/036/037 list fragments).
 using System;
+using System.Linq;
 using Android.Runtime;
 using SearchView = Android.Support.V7.Widget.SearchView;
 
@@ -109,6 +110,15 @@ namespace Intersoft.Fensalix.Android.v7
             var filter = ViewModel.GetType().GetMethod("Filter", new[] { typeof(string), typeof(string) });
             if (filter != null)
                 filter.Invoke(ViewModel, new object[] { query, null });
+        }
+
+        /// <summary>The menu is made: the fragment follows the search view of its search item.</summary>
+        public override void OnCreateOptionsMenu(global::Android.Views.IMenu menu, global::Android.Views.MenuInflater inflater)
+        {
+            base.OnCreateOptionsMenu(menu, inflater);
+            var search = BarItems.FirstOrDefault(b => b.CommandItemType == CommandItemType.Search && b.MenuItem != null);
+            if (search != null)
+                SearchView = search.MenuItem.ActionView as SearchView;
         }
 
         public override void OnDestroyView()

@@ -21,5 +21,8 @@ namespace Android.Views {
 		IMenuItem SetIcon (Android.Graphics.Drawables.Drawable icon);
 		void SetShowAsAction (ShowAsAction actionEnum);
 		View ActionView { get; }
+		IMenuItem SetActionView (View view);
+		bool IsActionViewExpanded { get; }
+		bool ExpandActionView ();
 	}
 }

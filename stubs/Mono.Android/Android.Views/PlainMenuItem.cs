@@ -17,6 +17,7 @@ namespace Android.Views {
 		public Android.Graphics.Drawables.Drawable Icon { get; private set; }
 		public ShowAsAction ShowAsAction { get; private set; }
 		public View ActionView { get; set; }
+		public bool IsActionViewExpanded { get; private set; }
 
 		public IMenuItem SetTitle (string title) { TitleFormatted = title; return this; }
 		public IMenuItem SetVisible (bool visible) { IsVisible = visible; return this; }
@@ -26,5 +27,9 @@ namespace Android.Views {
 		public IMenuItem SetIcon (int iconRes) { IconResource = iconRes; return this; }
 		public IMenuItem SetIcon (Android.Graphics.Drawables.Drawable icon) { Icon = icon; return this; }
 		public void SetShowAsAction (ShowAsAction actionEnum) { ShowAsAction = actionEnum; }
+		public IMenuItem SetActionView (View view) { ActionView = view; return this; }
+
+		/// <summary>Shows the action view in the bar in place of the item, when the item collapses to it (a search item's search view).</summary>
+		public bool ExpandActionView () { return IsActionViewExpanded = ActionView != null && (ShowAsAction & ShowAsAction.CollapseActionView) != 0; }
 	}
 }

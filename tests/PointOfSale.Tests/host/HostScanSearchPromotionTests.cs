@@ -26,5 +26,19 @@ namespace PointOfSale.Tests
                 Assert.Contains("row: Iced Coffee\n", screen.Substring(screen.IndexOf("[CartFragment]")));
             });
         }
+
+        // The product list's search item opens a search view; "latte" leaves the Caffe Latte row only.
+        [Fact]
+        public void ASearchListsTheMatchingProductsOnly()
+        {
+            WithCloud(() =>
+            {
+                string screen = ExpressScreenAfter(("tap SearchButton\n", 2), ("type SearchButton latte\n", 3));
+                string list = screen.Substring(0, screen.IndexOf("[CartFragment]"));
+
+                Assert.Contains("row: Caffe Latte\n", list);
+                Assert.DoesNotContain("row: Iced Coffee\n", list);
+            });
+        }
     }
 }
