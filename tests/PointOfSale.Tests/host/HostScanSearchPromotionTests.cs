@@ -40,5 +40,18 @@ namespace PointOfSale.Tests
                 Assert.DoesNotContain("row: Iced Coffee\n", list);
             });
         }
+
+        // The seed's promotion (10% off orders from 100,000) takes 10,000 off 4 Iced Coffee (100,000) in the cart's Promotion
+        // line.
+        [Fact]
+        public void TheSeedsPromotionShowsInTheCartsPromotionLine()
+        {
+            WithCloud(() =>
+            {
+                string screen = ExpressScreenAfter(("tap Iced Coffee\ntap Iced Coffee\ntap Iced Coffee\ntap Iced Coffee\n", 4));
+
+                Assert.Contains("(TextView): Promotion\n  - (TextView): -Rp 10.000\n", screen);
+            });
+        }
     }
 }
