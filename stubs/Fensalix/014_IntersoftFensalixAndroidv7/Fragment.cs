@@ -156,6 +156,8 @@ namespace Intersoft.Fensalix.Android.v7
                     NavigationTarget = target;
             }
 
+            // A fragment back from the back stack makes its view again: its view model was told when it was navigated to.
+            bool returned = initialized;
             if (!initialized)
             {
                 initialized = true;
@@ -171,7 +173,7 @@ namespace Intersoft.Fensalix.Android.v7
             if (observedViewModel != null)
                 observedViewModel.PropertyChanged += OnObservedViewModelPropertyChanged;
             // A master-detail fragment's master pane shows the same view model and tells it of its navigation.
-            ViewContextHelper.Attach(ViewContext, this, this is IMasterDetailFragment ? null : ViewModelObject, NavigationTarget, null);
+            ViewContextHelper.Attach(ViewContext, this, this is IMasterDetailFragment || returned ? null : ViewModelObject, NavigationTarget, null);
             ViewContext.Core.IsComponentInitialized = true;
             OnViewInitialized();
             OnViewCreated();
@@ -304,6 +306,9 @@ namespace Intersoft.Fensalix.Android.v7
                 item.SetShowAsAction(barItem.ShowAsAction);
                 if (barItem.IconId > 0)
                     item.SetIcon(barItem.IconId);
+                // A search item opens a search view in the bar in its place.
+                if (barItem.CommandItemType == CommandItemType.Search)
+                    item.SetActionView(new global::Android.Support.V7.Widget.SearchView(Activity)).SetShowAsAction(barItem.ShowAsAction | ShowAsAction.CollapseActionView);
                 var isChecked = barItem.IsChecked;
                 barItem.MenuItem = item;
                 if (barItem.IsCheckable)
