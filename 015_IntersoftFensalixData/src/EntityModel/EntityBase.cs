@@ -320,7 +320,7 @@ namespace Intersoft.Fensalix.Data.EntityModel
                 // No PropertyChanged event is raised while tracking is suspended, including for
                 // writes made through SetValueNoTracking.
                 if (!this.SuspendTrackChanges)
-                    OnPropertyChanged(property.Name);
+                    NotifyPropertyChanged(property.Name);
             }
         }
 
@@ -554,6 +554,7 @@ namespace Intersoft.Fensalix.Data.EntityModel
         private void OnPropertyChanged(PropertyChangedEventArgs e)
         {
             PropertyChangedEventHandler handler = PropertyChanged;
+            if (e.PropertyName == notifying) notifying = null;
             if (handler != null) handler(this, e);
         }
 
