@@ -116,9 +116,11 @@ namespace Intersoft.Fensalix.Android.Views
             get { return GetAttribute<CommandBindingAttribute>(); }
         }
 
+        /// <summary>The property's attribute of type T: a kind derived from T is another attribute (the app's
+        /// [NumericStepperMaxValueBinding] is a [Binding] of the stepper's limit, not of the field's value).</summary>
         public T GetAttribute<T>() where T : Attribute
         {
-            return Property != null ? Property.Attributes.OfType<T>().FirstOrDefault() : null;
+            return Property != null ? Property.Attributes.OfType<T>().FirstOrDefault(a => a.GetType() == typeof(T)) : null;
         }
 
         public object GetViewContext()
@@ -135,8 +137,8 @@ namespace Intersoft.Fensalix.Android.Views
         }
 
         /// <summary>
-        /// The path a binding attribute names from the form's view model: its own for a ViewModel (or ViewModelState) source,
-        /// else its item's; without a path, the property's (or null where the property's is not asked for).
+        /// The path a binding attribute names from the form's view model: its own for a ViewModel (or ViewModelState, or the
+        /// form's Context) source, else its item's; without a path, the property's (or null where the property's is not asked for).
         /// </summary>
         protected string BindingPath(Attribute binding, bool orProperty = true)
         {
@@ -146,7 +148,7 @@ namespace Intersoft.Fensalix.Android.Views
             if (String.IsNullOrEmpty(path))
                 return null;
             var source = Read<BindingSourceType>(binding, "SourceType");
-            return binding != null && (source == BindingSourceType.ViewModel || source == BindingSourceType.ViewModelState) ? path : "Item." + path;
+            return binding != null && (source == BindingSourceType.ViewModel || source == BindingSourceType.ViewModelState || source == BindingSourceType.Context) ? path : "Item." + path;
         }
 
         public virtual void ApplyBinding()
@@ -183,6 +185,9 @@ namespace Intersoft.Fensalix.Android.Views
             if (path == null)
                 return;
             var mode = binding is BindingAttribute ? ((BindingAttribute)binding).Mode : BindingMode.TwoWay;
+            // A field whose tap runs a command shows its value: the command edits it (the guests' Edit Pax dialog).
+            if (property == BindableProperties.TextProperty && CommandBindingAttribute != null)
+                mode = BindingMode.OneWay;
             var host = ViewHost as ISupportViewModel;
             var converter = Read<Type>(binding, "ConverterType");
             var description = new BindingDescription(path, (object)ViewModel ?? (host != null ? host.ViewModel : null), mode)

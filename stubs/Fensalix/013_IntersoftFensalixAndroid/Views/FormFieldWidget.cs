@@ -30,10 +30,11 @@ namespace Intersoft.Fensalix.Android
             return !IsButton;
         }
 
+        /// <summary>A label, or a field whose tap runs a command, shows its value; the others are typed into.</summary>
         protected override TextView CreateTextView()
         {
             var label = Type == EditorType.Label || Type == EditorType.StringLabel || Type == EditorType.ReadOnlyEditor || Type == EditorType.Comment;
-            return label ? new TextView(Context) : base.CreateTextView();
+            return label || CommandBindingAttribute != null ? new TextView(Context) : base.CreateTextView();
         }
 
         protected override View CreateEditor()
@@ -41,15 +42,19 @@ namespace Intersoft.Fensalix.Android
             return new Button(Context);
         }
 
-        /// <summary>A button runs the command its [CommandBinding] names; the others show (and edit) the property.</summary>
+        /// <summary>
+        /// A field shows its value (a button too: the picked table, the filter's status, a user's e-mail), and the others
+        /// edit it; a tap on either runs the command its [CommandBinding] names (a password or number field's too: Change
+        /// PIN, Edit Pax).
+        /// </summary>
         public override void ApplyBinding()
         {
             if (!IsButton)
-            {
                 base.ApplyBinding();
-                return;
-            }
-            ConfigureBinding((TextView)Editor, BindableProperties.CommandProperty, CommandBindingAttribute);
+            else
+                ConfigureBinding((TextView)Editor);
+            if (CommandBindingAttribute != null)
+                ConfigureBinding((TextView)Editor, BindableProperties.CommandProperty, CommandBindingAttribute);
             View = Editor;
         }
     }
