@@ -797,8 +797,8 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Opens the quantity editor for a line (QuantityViewModel takes the line); the editor applies the
-        /// new quantity through the line's DetailQuantity, which calls ChangeQuantity.
+        /// Opens the quantity editor for a line (QuantityViewModel takes the line); the quantity it took goes on the
+        /// line (ChangeQuantity) when it closes with OK: the dialog's, or its own OkButton, which sets IsOK and dismisses it.
         /// </summary>
         public void ExecuteChangeQuantityCore(OrderDetail orderDetail)
         {
@@ -810,8 +810,13 @@ namespace cyleTec.ViewModels
             SelectedOrderDetail = orderDetail;
             DialogPresenter.Show<QuantityViewModel>(new NavigationParameter(orderDetail), new DialogOptions(orderDetail.ProductName), dialogResult =>
             {
-                if (dialogResult.Button == DialogButton.OK)
+                var editor = dialogResult.ViewModel as QuantityViewModel;
+                if (dialogResult.Button == DialogButton.OK || (editor != null && editor.IsOK))
                 {
+                    if (editor != null && editor.Item != null && editor.Item.Quantity != orderDetail.Quantity)
+                    {
+                        ChangeQuantity(orderDetail, editor.Item.Quantity, true);
+                    }
                     UpdateCalculation();
                     OnPropertyChanged("Items");
                 }
