@@ -110,7 +110,12 @@ namespace PointOfSale.Host
                         var field = Find(words[1]) as TextView;
                         if (field == null)
                             return "no text view " + words[1];
-                        field.Text = words[2];
+                        // A field that reads its keys itself (the currency editor) gets the text key by key, as a keyboard sends it.
+                        if (field.GetType().GetMethod("OnKeyDown", new[] { typeof(Keycode), typeof(KeyEvent) }).DeclaringType != typeof(View))
+                            foreach (char key in words[2])
+                                field.OnKeyDown(key == '.' ? Keycode.Period : key == ',' ? Keycode.Comma : Keycode.Num0 + (key - '0'), null);
+                        else
+                            field.Text = words[2];
                         BindingAdapter.UpdateSource(field, BindableProperties.TextProperty);
                         return Screen();
                     case "script":

@@ -60,6 +60,8 @@ namespace cymeTia.Android.Infrastructure
             // These calls keep the listed service assemblies from being removed by the linker.
             AndroidApplication.PreserveAssembly(typeof(Intersoft.Fensalix.Services.Connectivity.CardReader.Android.ServiceInitializer).Assembly);
             AndroidApplication.PreserveAssembly(typeof(Intersoft.Fensalix.Services.PushNotification.Android.ServiceInitializer).Assembly);
+            // The currency editor of the forms (its service initializer registers the widget builder).
+            AndroidApplication.PreserveAssembly(typeof(Intersoft.Fensalix.UI.Android.v7.ServiceInitializer).Assembly);
 
             BindingManager.AddBindingAdapter<ProductDetailsView, ProductDetailsViewBindingAdapter>();
             BindingManager.AddBindingAdapter<ScaleOrderDetailView, ScaleOrderDetailViewBindingAdapter>();

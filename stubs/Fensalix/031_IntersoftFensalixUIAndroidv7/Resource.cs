@@ -10,7 +10,7 @@ namespace Intersoft.Fensalix.UI.Android.v7
 
         public partial class Layout
         {
-            public const int form_currency_editor_widget = 0x7f0c0001;
+            public const int form_currency_editor_widget = 0x7f3f0001; // a value of its own: the layout inflater finds a shipped layout by the value, and 036's and 037's R classes give 0x7f0c0001 to other layouts
             public const int map_fragment = 0x7f0c0002;
         }
 
