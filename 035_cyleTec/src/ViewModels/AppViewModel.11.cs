@@ -195,6 +195,7 @@ namespace cyleTec.ViewModels {
 						createdBy = user.UserName.ToString();
 			}
 			ReceiptTemplate receiptTemplate = RegisterDevice.PrinterConfiguration.SelectedDevice.SelectedReceiptTemplate;
+			await ExecutePrintCore(null, GeneratePrintData(transactions, registerShift, printData), retry);
 		}
     }
 }

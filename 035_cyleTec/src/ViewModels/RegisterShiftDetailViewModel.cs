@@ -262,11 +262,15 @@ namespace cyleTec.ViewModels
             RegisterShiftViewModel.UpdateOpenShift(shift);
         }
 
-        private void ExecutePrint(object parameter)
+        /// <summary>
+        /// Prints the shift's report with its activity as stored (the open, the cash put in or taken out, the close): the
+        /// list view model resolved here is a new one, not the shown list that loaded the activity.
+        /// </summary>
+        private async void ExecutePrint(object parameter)
         {
             if (RegisterShift == null)
                 return;
-            var transactions = RegisterShiftViewModel != null ? RegisterShiftViewModel.RegisterShiftTransactions : null;
+            var transactions = await RegisterShiftViewModel.LoadActivityFromRegisterShift(RegisterShift.RegisterShiftId);
             AppViewModel.Instance.ExecutePrintRegisterShift(transactions, RegisterShift, this.Items.ToList(), RegisterShiftData, false, null);
         }
     }
