@@ -169,7 +169,8 @@ namespace CloudServer
 
         /// <summary>
         /// UpdateOnlineOrderStatus: the order's state goes from OldStatus to Status at Date (its time kept as ProcessTime, ReadyTime,
-        /// InTransitTime, CompletedTime or RejectTime); when its state is no longer OldStatus, the answer is "Changed" with that state.
+        /// InTransitTime, CompletedTime or RejectTime; a completed order is closed then); when its state is no longer OldStatus, the answer
+        /// is "Changed" with that state.
         /// </summary>
         private JsonNode Move(JsonObject ask)
         {
@@ -190,6 +191,8 @@ namespace CloudServer
             JsonObject changed = order.DeepClone().AsObject();
             changed["MetaFields"] = meta.ToJsonString();
             changed["ModifiedDate"] = DateTime.UtcNow;
+            if (status == "completed")
+                changed["ClosedDate"] = changed["ModifiedDate"].DeepClone();
             Put("Order", changed, DateTime.UtcNow);
             return new JsonObject { ["ErrorMessage"] = null, ["OnlineOrderState"] = state.DeepClone() };
         }
