@@ -11,7 +11,7 @@ namespace Intersoft.Fensalix.Android
     /// Shows a view model on Android: starts the activity registered for its type (handing it the view model through
     /// the intent), or, when only a fragment is registered or the navigation flags ask for one, navigates the current
     /// fragment activity (or the detail pane of its master-detail fragment) to it. Close finishes the activity that
-    /// shows the view model, or the one it was shown within.
+    /// shows the view model, or the one it was shown within, or goes back from the fragment that shows it.
     /// </summary>
     public class AndroidNavigationPresenter : INavigationPresenter
     {
@@ -127,7 +127,14 @@ namespace Intersoft.Fensalix.Android
             var activity = Activity.Task.Reverse().FirstOrDefault(a => a is ISupportViewModel && ((ISupportViewModel)a).ViewModel == viewModel)
                 ?? (shownWithin.TryGetValue(viewModel, out host) ? host : null);
             if (activity != null)
+            {
                 activity.Finish();
+                return;
+            }
+            // A view model shown as a fragment within another's screen (a picker navigated to inside a dialog) goes back there.
+            var fragment = BindingManager.GetViewContext(viewModel, typeof(global::Android.Support.V4.App.Fragment)) as global::Android.Support.V4.App.Fragment;
+            if (fragment != null && fragment.Activity != null)
+                fragment.Activity.OnBackPressed();
         }
     }
 }

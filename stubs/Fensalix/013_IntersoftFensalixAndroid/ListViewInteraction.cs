@@ -22,7 +22,7 @@ namespace Intersoft.Fensalix.Android
         SimpleSelection = Default,
         Single = OnlyWithTarget,
         SingleChoice = Default,
-        SingleSelect = Default,
+        SingleSelect = OnlyWithTarget,
         SingleTapSelect = Default,
         MultiSelect = Default,
         MultiToggleSelect = Default,

@@ -136,13 +136,7 @@ namespace Intersoft.AppFramework.ViewModels
             IsDataLoading = true;
             try
             {
-                ISelectResult<T> result = await LoadDataCoreAsync(queryDescriptor ?? BuildQueryDescriptor(), loadingMode);
-                if (result != null)
-                {
-                    SourceItems = new System.Collections.ObjectModel.ObservableCollection<T>(result.Items);
-                    IsDataLoaded = true;
-                    OnDataLoaded(result, loadingMode);
-                }
+                await LoadDataCoreAsync(queryDescriptor ?? BuildQueryDescriptor(), loadingMode);
             }
             catch (Exception ex)
             {
@@ -154,13 +148,21 @@ namespace Intersoft.AppFramework.ViewModels
             }
         }
 
-        /// <summary>Asks the repository (when it is an IDataRepository&lt;T&gt;) for the items matching the descriptor.</summary>
-        protected virtual Task<ISelectResult<T>> LoadDataCoreAsync(QueryDescriptor queryDescriptor, DataLoadingMode loadingMode)
+        /// <summary>
+        /// Asks the repository (when it is an IDataRepository&lt;T&gt;) for the items matching the descriptor and shows them
+        /// (a filter's reload awaits this alone: OrderListViewModel.ExecuteFilter).
+        /// </summary>
+        protected virtual async Task<ISelectResult<T>> LoadDataCoreAsync(QueryDescriptor queryDescriptor, DataLoadingMode loadingMode)
         {
             IDataRepository<T> repository = Repository as IDataRepository<T>;
-            if (repository == null)
-                return Task.FromResult<ISelectResult<T>>(new SelectResult<T>());
-            return repository.GetAllAsync(new SelectParameter { QueryDescriptor = queryDescriptor });
+            ISelectResult<T> result = repository == null ? new SelectResult<T>() : await repository.GetAllAsync(new SelectParameter { QueryDescriptor = queryDescriptor });
+            if (result != null)
+            {
+                SourceItems = new System.Collections.ObjectModel.ObservableCollection<T>(result.Items);
+                IsDataLoaded = true;
+                OnDataLoaded(result, loadingMode);
+            }
+            return result;
         }
 
         protected virtual void OnDataLoaded(ISelectResult<T> selectResult, DataLoadingMode loadingMode)
