@@ -101,11 +101,15 @@ namespace Intersoft.Fensalix.Data.EntityModel
                     IEntity existingEntity = dictionary[key];
                     // Replace merges the incoming values into the instance that is already stored
                     // and keeps that instance, preserving its pending changes; Overwrite does so
-                    // letting the incoming values overwrite them. Constraint throws.
-                    // Any other value leaves newEntity null, so the incoming entity is neither
+                    // letting the incoming values overwrite them. None resolves nothing: the stored
+                    // instance is reported as it is, unmerged and in its state. Constraint throws.
+                    // Undefined leaves newEntity null, so the incoming entity is neither
                     // stored nor reported, although its graph may still be traversed below.
                     switch (conflictResolution)
                     {
+                        case EntityConflictResolution.None:
+                            if (entityReferences != null) entityReferences.Add(existingEntity);
+                            break;
                         case EntityConflictResolution.Replace:
                             existingEntity.Merge(entity, MergeStrategy.PreserveChanges);
                             newEntity = existingEntity;
