@@ -168,11 +168,17 @@ namespace Intersoft.AppFramework.ModelServices
             return entity;
         }
 
-        /// <summary>The stored entity whose (first) key equals key, or null.</summary>
+        /// <summary>
+        /// The stored entity whose (first) key equals key, or null. Only that entity is given to the entity container:
+        /// giving it the others again would reset the changes they hold and that are not saved yet. A repository that
+        /// answers from its container reads them all, so that the container holds them all.
+        /// </summary>
         public virtual async Task<T> GetSingleAsync(TKey key)
         {
-            ISelectResult<T> all = await GetAllAsync();
-            return all.Items.FirstOrDefault(o => Equals(o.GetKeyValues().FirstOrDefault(), key));
+            if (LoadFromContainerWhenAvailable)
+                return (await GetAllAsync()).Items.FirstOrDefault(o => Equals(o.GetKeyValues().FirstOrDefault(), key));
+            T entity = (await LocalDataRepository.GetLocalEntitiesAsync<T>()).FirstOrDefault(o => Equals(o.GetKeyValues().FirstOrDefault(), key));
+            return entity == null ? null : FinalizeEntities(new IEntity[] { entity }).OfType<T>().FirstOrDefault();
         }
     }
 }

@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using cyleTec;
+using cyleTec.DomainModels.Commerce;
+using cyleTec.Models;
+using cyleTec.ModelServices;
+using cyleTec.ViewModels;
+using Intersoft.AppFramework;
+using Intersoft.AppFramework.Services;
+using Intersoft.Fensalix;
+using Intersoft.Fensalix.Data;
+using Intersoft.Fensalix.Data.EntityModel;
+using Intersoft.Fensalix.Data.SQLite;
+using Intersoft.Fensalix.Services.Connectivity.Peripheral;
+using Xunit;
+
+namespace PointOfSale.Tests
+{
+    /// <summary>A line marked done on a kitchen display reaches the POS F&amp;B's stored order (AppViewModel.10).</summary>
+    [Collection("035 app container")]
+    public class KitchenFulfillmentTests
+    {
+        private class TempSQLiteService : SQLiteService
+        {
+            private readonly string _folder = Directory.CreateTempSubdirectory("kitchen-done-").FullName;
+
+            public override ISQLiteAsyncConnection OpenConnection(string databaseName)
+            {
+                return new SQLiteEntityConnection(Path.Combine(_folder, databaseName));
+            }
+        }
+
+        // Each done comes in on its own thread: while one line's done waits for its save, the next one's read of its own
+        // line leaves the first line's change to be saved (it reset every line the container held, and the first was lost).
+        [Fact]
+        public async Task ALineMarkedDoneIsStoredWhileTheKitchenMarksAnotherLineDone()
+        {
+            Container.Current.RegisterInstance(new CommerceAppSettings { AppKind = "hospitality_pos", GeneralSettings = new GeneralSetting() });
+            ServiceProvider.AddService<ISQLiteService>(new TempSQLiteService());
+            var poo = new EntityContainer();
+            Container.Current.Register<IPooOrderRepository>(c => new PooOrderRepository(poo));
+            Container.Current.Register<IPooOrderDetailRepository>(c => new PooOrderDetailRepository(poo));
+            var app = new AppViewModel();
+            Container.Current.RegisterInstance(app);
+            Container.Current.RegisterInstance(new OrderViewModel());
+            var lines = new PooOrderDetailRepository(poo);
+            var orderId = Guid.NewGuid();
+            var coffee = new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = orderId, FulfillmentStatus = "fire" };
+            var croissant = new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = orderId, FulfillmentStatus = "fire" };
+            lines.Insert(coffee);
+            lines.Insert(croissant);
+            await lines.SaveChangesAsync();
+            // The coffee's done, read and changed as the handler does, not saved yet.
+            coffee = (OrderDetail)poo.AttachEntity(await lines.GetSingleAsync(coffee.OrderDetailId));
+            coffee.FulfillmentStatus = "fulfill";
+            coffee.EntityAspect.EntityState = EntityState.Modified;
+
+            var response = app.PosPooServerHandleUpdateOrderDetailFulfillment(new SocketRequest
+            {
+                Data = SimpleJson.SerializeObject(new[] { new UpdateOrderDetailFulfillmentStatusModel { OrderDetailId = croissant.OrderDetailId.ToString(), Fulfillment = "fulfill" } })
+            });
+
+            Assert.Null(response.ErrorMessage);
+            var stored = await new PooOrderDetailRepository(new EntityContainer()).GetAllAsync();
+            Assert.All(stored.Items, o => Assert.Equal("fulfill", o.FulfillmentStatus));
+            Assert.Equal(2, stored.Items.Count());
+        }
+    }
+}
