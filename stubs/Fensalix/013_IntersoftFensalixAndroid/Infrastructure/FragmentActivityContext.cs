@@ -1,6 +1,7 @@
 // Stand-in for the Fensalix framework's Android fragment-host activity context: written from its callers.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Support.V4.App;
 
 namespace Intersoft.Fensalix.Android.Infrastructure
@@ -80,10 +81,33 @@ namespace Intersoft.Fensalix.Android.Infrastructure
                 NavigationStack.Push(navigationContext ?? new NavigationContext(sender, navigationTarget));
                 transaction.AddToBackStack(null);
             }
+            else
+            {
+                // Replaced with no way back, the fragments in the container are destroyed before the new one comes up.
+                DisposeViewModels(manager.Fragments.Where(o => o.Id == containerId && o != fragment), holder != null ? holder.ViewModel : null, new HashSet<object>());
+            }
             // The fragment is the current one while it comes up: what its view model opens at once goes into it (a split's detail).
             CurrentFragment = fragment as IFragment;
             transaction.Commit();
             OnFragmentAttached(CurrentFragment);
+        }
+
+        /// <summary>
+        /// Disposes the view models of destroyed fragments and of their child fragments, as the framework does when a view
+        /// is destroyed (their Dispose drops what they subscribed to). One that the app's container holds (AppViewModel,
+        /// OrderViewModel) is shared with other views and stays, as does the one the next fragment shows.
+        /// </summary>
+        static void DisposeViewModels(IEnumerable<Fragment> destroyed, object shown, HashSet<object> disposed)
+        {
+            var canResolve = typeof(global::Intersoft.Fensalix.Containers.IDependencyResolver).GetMethod("CanResolve", Type.EmptyTypes);
+            foreach (var gone in destroyed.ToList())
+            {
+                DisposeViewModels(gone.ChildFragmentManager.Fragments, shown, disposed);
+                var viewModel = gone is ISupportViewModel ? ((ISupportViewModel)gone).ViewModel as IDisposable : null;
+                if (viewModel != null && viewModel != shown && disposed.Add(viewModel)
+                    && !(bool)canResolve.MakeGenericMethod(viewModel.GetType()).Invoke(global::Intersoft.AppFramework.Container.Current, null))
+                    viewModel.Dispose();
+            }
         }
 
         internal virtual void OnFragmentAttached(IFragment fragment)
