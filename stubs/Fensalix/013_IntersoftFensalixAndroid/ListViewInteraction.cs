@@ -3,7 +3,7 @@ namespace Intersoft.Fensalix.Android
 {
     /// <summary>What a tap on a row does. The adapter knows two behaviours: Default (the tap selects the row) and
     /// OnlyWithTarget (the tap selects and navigates to the row's target, running the list's SelectedCommand); the
-    /// apps' names are aliases of one of them (tap, navigation, command, None, Select, Selection, Single, SelectMultiple,
+    /// apps' names are aliases of one of them (tap, navigation, command, None, Select, Selection, Single, SingleSelect, SelectMultiple,
     /// MultipleSelection, MultipleSelectionOnClick, HighlightCheck, the highlight-clear, Customizable, Manual and Edit names
     /// navigate: the lists that set them bind the SelectedCommand that a tap runs (the cart's line runs its quantity change,
     /// a payment method or modifier its view model's select), and the masters among them (settings, users, diagnostics,
