@@ -353,9 +353,6 @@ namespace PointOfSale.Host
             var group = view as ViewGroup;
             if (group == null)
                 yield break;
-            // A list's rows are made from its item template, whose view names the app's R class resolves.
-            if (group is Android.Support.V7.Widget.RecyclerView)
-                owner = appAssembly;
             for (int i = 0; i < group.ChildCount; i++)
                 foreach (var child in Tree(group.GetChildAt(i), owner))
                     yield return child;
