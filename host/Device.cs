@@ -384,6 +384,8 @@ namespace PointOfSale.Host
                     text.Append(" [").Append(series.Title).Append(": ").Append(series.Items.Count).Append(" points")
                         .Append(string.Concat(series.Items.Where(p => p.IndependentValue != 0).Select(p => ", " + p.DependentValue + "=" + p.IndependentValue))).Append(']');
             var page = view as Android.Webkit.WebView;
+            if (page != null && page.Url != null)
+                text.Append(": ").Append(page.Url);
             if (page != null && page.EvaluatedScripts.Count > 0)
                 text.Append(" script: ").Append(page.EvaluatedScripts[page.EvaluatedScripts.Count - 1]);
             string row = RowText(view);
