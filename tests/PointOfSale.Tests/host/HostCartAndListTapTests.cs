@@ -47,6 +47,7 @@ namespace PointOfSale.Tests
                 Assert.Contains("~ Choose Payment", screens);
                 Assert.Contains("[PosGopayDialogFragment]", last);
                 Assert.Contains("TOTAL : Rp 52.000", last);
+                Assert.Contains("webView (WebView): gopay://pay/", last);
             });
         }
 
