@@ -8,19 +8,21 @@ namespace PointOfSale.Tests
         static string LastScreen(string screens) => screens.Substring(screens.LastIndexOf("== ")).Replace("\r", "");
 
         // The dashboard's period tabs are views: a tap on This Week shows the week's chart (a point a day). Its filter marks
-        // the periods picked; cleared, Finish answers that four are needed.
+        // the periods picked; cleared, Finish answers that four are needed, and four tapped rows become the tabs.
         [Fact]
         public void TheDashboardsTabsAndFilterTakeTaps()
         {
             WithCloud(() =>
             {
                 var steps = Login("");
-                steps.AddRange(new[] { ("", 8), ("tap This Week\n", 3), ("tap FilterButton\n", 4), ("tap ClearButton\ntap FinishButton\n", 3), ("show\nquit\n", 0) });
+                steps.AddRange(new[] { ("", 8), ("tap This Week\n", 3), ("tap FilterButton\n", 4), ("tap ClearButton\ntap FinishButton\n", 3),
+                    ("tap OK\ntap Today\ntap Yesterday\ntap This Week\ntap Last Month\ntap FinishButton\n", 4), ("show\nquit\n", 0) });
                 string screens = Run("reporting", steps.ToArray()).Replace("\r", "");
 
                 Assert.Contains("ChartView (ChartView) [: 7 points", screens);
                 Assert.Contains("(CheckedTextView) [x]: This Week\n", screens);
-                Assert.Contains("! Please select 4 mode", LastScreen(screens));
+                Assert.Contains("! Please select 4 mode", screens);
+                Assert.Contains("  - (TextView): Yesterday\n  - (TabView)\n  - (TextView): This Week\n", LastScreen(screens));
             });
         }
 

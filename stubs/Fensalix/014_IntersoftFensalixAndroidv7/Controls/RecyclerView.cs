@@ -99,7 +99,19 @@ namespace Intersoft.Fensalix.Android.v7.Controls
 
         public EditingOptions EditingOptions { get; set; }
 
-        public ListViewInteraction InteractionMode { get; set; }
+        ListViewInteraction interactionMode;
+
+        /// <summary>What a tap on a row does (see ListViewInteraction). A list that chooses several rows and binds neither a
+        /// SelectedCommand nor a detail target has nothing to navigate to or run, so its taps select (the dashboard's Select Views).</summary>
+        public ListViewInteraction InteractionMode
+        {
+            get
+            {
+                return ChoiceMode == ChoiceMode.Multiple && this.GetPropertyValue(BindableProperties.SelectedCommandProperty) == null
+                    && this.GetPropertyValue(BindableProperties.DetailNavigationTargetProperty) == null ? ListViewInteraction.Default : interactionMode;
+            }
+            set { interactionMode = value; }
+        }
 
         public ViewTemplateSelector CellTemplateSelector { get; set; }
 
