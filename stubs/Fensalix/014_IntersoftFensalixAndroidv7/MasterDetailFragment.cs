@@ -58,11 +58,18 @@ namespace Intersoft.Fensalix.Android.v7
             get { return navigationStack; }
         }
 
+        /// <summary>
+        /// The panes come up, the master's frame first as a split's layout places it: a detail that the split shows at once
+        /// comes before the master's fragment, so that the master's first pick (made as its view model is told of its
+        /// navigation, at once where its items are held in memory) reaches the detail on screen.
+        /// </summary>
         protected override void OnViewCreated()
         {
             base.OnViewCreated();
-            ShowPane(MasterLayoutId, NavigationTarget ?? new NavigationTarget(typeof(TViewModel)), ViewModel);
+            if (View != null)
+                View.FindViewById<global::Android.Views.ViewGroup>(MasterLayoutId);
             NavigateEmptyDetail();
+            ShowPane(MasterLayoutId, NavigationTarget ?? new NavigationTarget(typeof(TViewModel)), ViewModel);
         }
 
         /// <summary>The detail pane while nothing is picked: the detail view model type's fragment where the split asks for it (no fragment shows an empty view model).</summary>
