@@ -1273,6 +1273,8 @@ namespace cyleTec.ViewModels
         /// evenly by guests (Order.SplitType EvenSplitByPax) each bill asks for an equal part of the total, split by
         /// percentage (SplitByPercentage, one value of Order.SplitPercentageValues a bill) for its percentage of it; the
         /// last bill takes what the others leave, so that the bills add up to the total. Unsplit, a bill asks for the total.
+        /// A bill is no receipt reprint: it prints as PrintReceipt's automatic print does (no receipt count looked up), and
+        /// is counted as a bill once its bills are printed.
         /// </summary>
         public async void PrintBill(int numberOfBill)
         {
@@ -1293,7 +1295,7 @@ namespace cyleTec.ViewModels
                     printData.TotalPrice = part;
                     printData.OrderReceiptModel = OrderViewModel.GenerateOrderReceiptModel(printData);
                 }
-                await PrintReceipt(false, printData, false, 0, null, true);
+                await PrintReceipt(false, printData, true, 0, null, true);
             }
             UpdateMetafieldPrintCount(1, order);
         }
