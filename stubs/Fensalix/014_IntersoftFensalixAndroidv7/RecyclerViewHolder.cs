@@ -20,6 +20,7 @@ namespace Intersoft.Fensalix.Android.v7
 
         List<ActionButton> actionButtons;
         Dictionary<string, View> views;
+        ViewStates? parkedVisibility;
 
         public RecyclerViewHolder(View itemView)
             : base(itemView)
@@ -92,9 +93,11 @@ namespace Intersoft.Fensalix.Android.v7
                 ContentView.TranslationX = state == ContentState.ContentView ? 0 : -editingWidth;
             if (EditingView != null)
             {
+                // Nothing is laid out here, so the slide alone takes no view out of sight: the edit view goes back to how it
+                // stood parked (a grid's swipe layout hidden, as the adapter makes it) as the content comes back.
+                parkedVisibility = parkedVisibility ?? EditingView.Visibility;
                 EditingView.TranslationX = state == ContentState.ContentView ? EditingViewOriginalX : EditingViewOriginalX - editingWidth;
-                if (state == ContentState.EditingView)
-                    EditingView.Visibility = ViewStates.Visible;
+                EditingView.Visibility = state == ContentState.EditingView ? ViewStates.Visible : parkedVisibility.Value;
             }
             // The revealed actions are those the list's edit action command can run on the row's item.
             if (state == ContentState.EditingView)
