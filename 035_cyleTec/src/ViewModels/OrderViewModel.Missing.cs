@@ -1479,6 +1479,13 @@ namespace cyleTec.ViewModels
 
                 Order.MetaFieldsModel.Update(Order, "MetaFields");
 
+                // An open order gets its reference when first kept (the kitchen's card and the table's options show it),
+                // and keeps it at payment (SaveOrder generates one only where there is none).
+                if (string.IsNullOrEmpty(Order.OrderReference))
+                {
+                    await GenerateOrderReference(new OrderData { Order = Order });
+                }
+
                 // A reservation is kept with the streamline orders, where the upcoming list reads it.
                 var orderRepository = isReservation ? StreamlineOrderRepository : OrderRepository;
                 var orderDetailRepository = isReservation ? StreamlineOrderDetailRepository : OrderDetailRepository;

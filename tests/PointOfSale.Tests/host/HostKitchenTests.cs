@@ -7,7 +7,7 @@ namespace PointOfSale.Tests
     {
         // POS F&B pairs with the kitchen app started beside it (Settings > Hardware > Kitchen Display, at 127.0.0.1), opens
         // a table for two and sends two products to the kitchen: the kitchen app lists them, each on a card with its table,
-        // quantity and modifier. A swipe undone at once (the swiped card's UndoButton) keeps its line listed.
+        // the order's reference, quantity and modifier. A swipe undone at once (the swiped card's UndoButton) keeps its line listed.
         [Fact]
         public void AnOrderSentToTheKitchenIsListedByThePairedKitchenApp()
         {
@@ -32,7 +32,7 @@ namespace PointOfSale.Tests
                 string output = kitchen.Result.Replace("\r", "");
                 string screen = output.Substring(output.LastIndexOf("[KitchenDisplayFragment]"));
 
-                Assert.Contains("TableNameLabel (TextView): T1 - ", output);
+                Assert.Contains("TableNameLabel (TextView): T1 - \n  OrderReferenceLabel (TextView): 1-1", output);
                 Assert.Contains("QuantityLabel (TextView): 2\n  NameLabel (TextView): Iced Coffee", output);
                 Assert.Contains("QuantityLabel (TextView): 1\n  NameLabel (TextView): Hot Chocolate", output);
                 Assert.Contains("ModifierLabel (TextView): 1 Whipped Cream", output);
