@@ -1,8 +1,3 @@
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading.Tasks;
 using Xunit;
 
 namespace PointOfSale.Tests
@@ -15,47 +10,24 @@ namespace PointOfSale.Tests
         [Fact]
         public void AnOpenTableOrdersBillsPrintWholeAndSplitEvenlyByPax()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 9100);
-            listener.Start();
-            var printed = new StringBuilder();
-            Task.Run(async () =>
+            string bills = WithPrinter(() => WithCloud(() =>
             {
-                while (true)
-                    using (var client = await listener.AcceptTcpClientAsync())
-                    {
-                        var bytes = new MemoryStream();
-                        await client.GetStream().CopyToAsync(bytes);
-                        lock (printed)
-                            printed.Append(Encoding.ASCII.GetString(bytes.ToArray()));
-                    }
-            });
-            try
-            {
-                WithCloud(() =>
+                var steps = Login("tap Demo Owner|tap CloseButton|tap Settings|tap Hardware|tap AddHardwareButton|tap Printer|tap AddCustomHardwareButton"
+                    + "|type Name Receipt|type IpAddress 127.0.0.1|type Port 9100|tap PrinterTypeCommand|tap Receipt|tap Save|tap Checkout|tap TablesButton");
+                steps.AddRange(new[]
                 {
-                    var steps = Login("tap Demo Owner|tap CloseButton|tap Settings|tap Hardware|tap AddHardwareButton|tap Printer|tap AddCustomHardwareButton"
-                        + "|type Name Receipt|type IpAddress 127.0.0.1|type Port 9100|tap PrinterTypeCommand|tap Receipt|tap Save|tap Checkout|tap TablesButton");
-                    steps.AddRange(new[]
-                    {
-                        ("tap T1\n", 8), ("type Quantity 2\ntap ContinueToCheckOut\n", 2), ("tap PositiveButton\n", 6), ("tap Iced Coffee\n", 3),
-                        ("tap Butter Croissant\n", 3), ("tap cart_cont_submit_layout\n", 10), ("tap MoreButton\n", 4), ("tap Split Bill\n", 4),
-                        ("tap Even Split by Pax\n", 4), ("tap Yes\n", 10), ("tap TablesButton\n", 5), ("tap T1 - 00:00\n", 5),
-                        ("tap PrintBillButton\n", 10), ("show\nquit\n", 0),
-                    });
-                    string screen = Run("fnb", steps.ToArray());
-
-                    Assert.DoesNotContain("Saving in progress", screen);
+                    ("tap T1\n", 8), ("type Quantity 2\ntap ContinueToCheckOut\n", 2), ("tap PositiveButton\n", 6), ("tap Iced Coffee\n", 3),
+                    ("tap Butter Croissant\n", 3), ("tap cart_cont_submit_layout\n", 10), ("tap MoreButton\n", 4), ("tap Split Bill\n", 4),
+                    ("tap Even Split by Pax\n", 4), ("tap Yes\n", 10), ("tap TablesButton\n", 5), ("tap T1 - 00:00\n", 5),
+                    ("tap PrintBillButton\n", 10), ("show\nquit\n", 0),
                 });
-                string bills;
-                lock (printed)
-                    bills = printed.ToString();
-                Assert.Equal(2, bills.Split("Total                     23.650").Length - 1);
-                Assert.Contains("Total                     47.300", bills);
-            }
-            finally
-            {
-                listener.Stop();
-            }
+                string screen = Run("fnb", steps.ToArray());
+
+                Assert.DoesNotContain("Saving in progress", screen);
+            }));
+
+            Assert.Equal(2, bills.Split("Total                     23.650").Length - 1);
+            Assert.Contains("Total                     47.300", bills);
         }
     }
 }

@@ -1,8 +1,3 @@
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading.Tasks;
 using Xunit;
 
 namespace PointOfSale.Tests
@@ -15,44 +10,20 @@ namespace PointOfSale.Tests
         [Fact]
         public void TheShiftReportPrintsTheFloatTheCashSalesAndTheCashTakenOutHeldToTheFloat()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 9100);
-            listener.Start();
-            var printed = new StringBuilder();
-            Task.Run(async () =>
+            string report = WithPrinter(() => WithCloud(() =>
             {
-                while (true)
-                    using (var client = await listener.AcceptTcpClientAsync())
-                    {
-                        var bytes = new MemoryStream();
-                        await client.GetStream().CopyToAsync(bytes);
-                        lock (printed)
-                            printed.Append(Encoding.ASCII.GetString(bytes.ToArray()));
-                    }
-            });
-            try
-            {
-                WithCloud(() =>
-                {
-                    var steps = Login("tap Demo Owner|tap CloseButton|tap Settings|tap Hardware|tap AddHardwareButton|tap Printer|tap AddCustomHardwareButton"
-                        + "|type Name Receipt|type IpAddress 127.0.0.1|type Port 9100|tap PrinterTypeCommand|tap Receipt|tap Save|tap Register Shift"
-                        + "|tap MakeAdjustmentButton|tap Remove|type Amount 150000|tap PositiveButton|tap PrintButton");
-                    steps.Add(("", 10));
-                    steps.Add(("show\nquit\n", 0));
-                    string screen = Run("express", steps.ToArray());
+                var steps = Login("tap Demo Owner|tap CloseButton|tap Settings|tap Hardware|tap AddHardwareButton|tap Printer|tap AddCustomHardwareButton"
+                    + "|type Name Receipt|type IpAddress 127.0.0.1|type Port 9100|tap PrinterTypeCommand|tap Receipt|tap Save|tap Register Shift"
+                    + "|tap MakeAdjustmentButton|tap Remove|type Amount 150000|tap PositiveButton|tap PrintButton");
+                steps.Add(("", 10));
+                steps.Add(("show\nquit\n", 0));
+                string screen = Run("express", steps.ToArray());
 
-                    Assert.Contains("FloatAmountLabel (TextView): Rp 0\n", screen.Substring(screen.LastIndexOf("== ")).Replace("\r", ""));
-                });
-                string report;
-                lock (printed)
-                    report = printed.ToString();
-                // Each row fills the 32 columns of the printer's paper.
-                foreach (var (left, right) in new[] { ("Cash", "47.300"), ("Open", "100.000"), ("  Remove", "-100.000"), ("Expected", "0") })
-                    Assert.Contains(left + right.PadLeft(32 - left.Length), report);
-            }
-            finally
-            {
-                listener.Stop();
-            }
+                Assert.Contains("FloatAmountLabel (TextView): Rp 0\n", screen.Substring(screen.LastIndexOf("== ")).Replace("\r", ""));
+            }));
+            // Each row fills the 32 columns of the printer's paper.
+            foreach (var (left, right) in new[] { ("Cash", "47.300"), ("Open", "100.000"), ("  Remove", "-100.000"), ("Expected", "0") })
+                Assert.Contains(left + right.PadLeft(32 - left.Length), report);
         }
 
         // The seed's online order WEB-1001 (dated 2026-01-03), accepted and completed through Online Orders, is closed by the

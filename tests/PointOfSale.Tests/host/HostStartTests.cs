@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace PointOfSale.Tests
@@ -82,6 +86,35 @@ namespace PointOfSale.Tests
                     server.Kill();
                 }
             }
+        }
+
+        // A receipt printer on 127.0.0.1:9100 (a listener here) while the work runs: what the app printed, as ASCII.
+        internal static string WithPrinter(Action work)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 9100);
+            listener.Start();
+            var printed = new StringBuilder();
+            Task.Run(async () =>
+            {
+                while (true)
+                    using (var client = await listener.AcceptTcpClientAsync())
+                    {
+                        var bytes = new MemoryStream();
+                        await client.GetStream().CopyToAsync(bytes);
+                        lock (printed)
+                            printed.Append(Encoding.ASCII.GetString(bytes.ToArray()));
+                    }
+            });
+            try
+            {
+                work();
+            }
+            finally
+            {
+                listener.Stop();
+            }
+            lock (printed)
+                return printed.ToString();
         }
 
         // The seed's login, then the picks that the app asks for, a few seconds each.
