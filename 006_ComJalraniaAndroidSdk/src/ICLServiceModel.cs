@@ -2,7 +2,7 @@
 
 namespace Com.Jalrania.Android.Sdk {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jalrania.android.sdk']/interface[@name='CLServiceModel']"
-	[global::Android.Runtime.Register ("com/jalrania/android/sdk/ICLServiceModel", "", "Com.Jalrania.Android.Sdk.ICLServiceModelInvoker")]
+	[global::Android.Runtime.Register ("com/jalrania/android/sdk/CLServiceModel", "", "Com.Jalrania.Android.Sdk.ICLServiceModelInvoker")]
 	public interface ICLServiceModel : global::Android.Runtime.IJavaObject, global::System.IDisposable {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jalrania.android.sdk']/interface[@name='CLServiceModel']/method[@name='doProceedRequest' and count(parameter)=5 and parameter[1][@type='com.jalrania.android.sdk.service.ICLJsonHttpUtil'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.jalrania.android.sdk.bean.JSONServiceDTO'] and parameter[5][@type='com.jalrania.android.sdk.model.CLKeyJCE']]"
