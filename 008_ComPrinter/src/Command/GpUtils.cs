@@ -115,11 +115,10 @@ namespace Com.Printer.Command
             [Register("setMethod", "(I)V", "")]
             set
             {
-                // The getter calls an instance method, while this setter goes through
-                // StaticMethods and passes no instance.
+                // Like the getter, this setter calls an instance method on this object.
                 JniArgumentValue* args = stackalloc JniArgumentValue[1];
                 args[0] = new JniArgumentValue(value);
-                _members.StaticMethods.InvokeVoidMethod("setMethod.(I)V", args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("setMethod.(I)V", this, args);
             }
         }
 
