@@ -479,8 +479,8 @@ namespace Intersoft.AppFramework.Services
 
                                             // With a GET call type on a non-POST request, the page
                                             // arrives as entities, so the last ids and keys per
-                                            // type are taken straight from them. ToDictionary
-                                            // throws if two entities share a type name.
+                                            // type are taken straight from them. For each type
+                                            // name the last entity's id and key are kept.
                                             if (synchronizationChannel.Request != null &&
                                                 synchronizationChannel.Request.ExtendedSettings != null &&
                                                 synchronizationChannel.Request.ExtendedSettings.Contains("CallType") &&
@@ -489,8 +489,8 @@ namespace Intersoft.AppFramework.Services
                                             {
                                                 currentSynchronizationResult = new SynchronizationResult()
                                                 {
-                                                    LastIds = entities.Cast<IEntity>().ToDictionary(i => i.GetType().Name, i => i.Id),
-                                                    LastKeys = entities.Cast<IEntity>().ToDictionary(i => i.GetType().Name, i => i.Key),
+                                                    LastIds = entities.Cast<IEntity>().GroupBy(i => i.GetType().Name).ToDictionary(g => g.Key, g => g.Last().Id),
+                                                    LastKeys = entities.Cast<IEntity>().GroupBy(i => i.GetType().Name).ToDictionary(g => g.Key, g => g.Last().Key),
                                                     FetchedEntities = entities
                                                 };
                                             }
