@@ -59,6 +59,9 @@ namespace Intersoft.Fensalix.Android.BindingAdapters
 					// receives 2.
 					BindingAdapter.RunOnUIThread(() => picker.UpdateDate(time.Year, time.Month - 1, time.Day));
 
+					// The base keeps the full DateTime so GetValue can restore its time of day.
+					base.SetValue(obj, property, value);
+
 					// Returns false so the base does not treat the value as fully applied.
 					return false;
 				}
