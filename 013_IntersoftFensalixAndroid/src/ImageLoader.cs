@@ -571,7 +571,7 @@ namespace Intersoft.Fensalix.Android
         internal static void ShowParallaxImage(ImageView imageView)
         {
             // If the view has no ViewGroup parent, parentViewGroup stays null and
-            // ShowParallaxImage reads ChildCount on it.
+            // the view is not moved.
             int imageViewIndex = -1;
 
             var parentViewGroup = imageView.Parent as ViewGroup;
@@ -594,7 +594,7 @@ namespace Intersoft.Fensalix.Android
             // The view is moved one position later among its siblings. For example, at index 0 of
             // two children it is removed, leaving one child, then added at index 1, which draws it
             // above the other.
-            if (parentViewGroup.ChildCount > 1)
+            if (parentViewGroup != null && parentViewGroup.ChildCount > 1 && imageViewIndex < parentViewGroup.ChildCount - 1)
             {
                 parentViewGroup.RemoveViewAt(imageViewIndex);
                 parentViewGroup.AddView(imageView, imageViewIndex + 1);
