@@ -267,7 +267,8 @@ namespace Intersoft.Fensalix.Android.MobileServices
                                                             case ImageResultMode.CroppedImage:
                                                                 if (croppedFile != null && croppedFile.Exists())
                                                                 {
-                                                                    resultCallback(new MediaPickerResult(AndroidUtility.ReadFile(croppedFile)));
+                                                                    byte[] croppedData = AndroidUtility.ReadFile(croppedFile);
+                                                                    resultCallback(croppedData != null && croppedData.Length > 0 ? new MediaPickerResult(croppedData) : new MediaPickerResult(true));
                                                                     DeleteTempFiles();
 
                                                                     return;
@@ -300,7 +301,7 @@ namespace Intersoft.Fensalix.Android.MobileServices
                                         // Without editing, the same captured bytes fill both
                                         // result slots.
                                         byte[] imageData = AndroidUtility.ReadFile(capturedFile);
-                                        resultCallback(new MediaPickerResult(imageData, imageData));
+                                        resultCallback(imageData != null && imageData.Length > 0 ? new MediaPickerResult(imageData, imageData) : new MediaPickerResult(true));
                                         DeleteTempFiles();
                                     }
                                 }
