@@ -62,8 +62,8 @@ namespace Intersoft.Fensalix.Android.v7.Controls
 
 			if (disposing)
 			{
-				// Runs after base disposal; it needs ControlContext to be non-null.
-				ControlContext.DisposePropertyBag();
+				// Runs after base disposal; it is skipped when ControlContext was never created.
+				ControlContext?.DisposePropertyBag();
 			}
 		}
 
@@ -239,13 +239,15 @@ namespace Intersoft.Fensalix.Android.v7.Controls
 			if (Icon > 0)
 			{
 				// Mutate gives each state its own copy so changing one icon's gravity does not
-				// affect the other; the cast returns null for non-bitmap drawables.
-				var icon = Resources.GetDrawable(Icon).Mutate() as BitmapDrawable;
-				icon.Gravity = global::Android.Views.GravityFlags.Center;
+				// affect the other; gravity is only set on bitmap drawables.
+				var icon = Resources.GetDrawable(Icon).Mutate();
+				if (icon is BitmapDrawable)
+					((BitmapDrawable)icon).Gravity = global::Android.Views.GravityFlags.Center;
 				drawables.Add(icon);
 
-				var unselectedIcon = Resources.GetDrawable(Icon).Mutate() as BitmapDrawable;
-				unselectedIcon.Gravity = global::Android.Views.GravityFlags.Center;
+				var unselectedIcon = Resources.GetDrawable(Icon).Mutate();
+				if (unselectedIcon is BitmapDrawable)
+					((BitmapDrawable)unselectedIcon).Gravity = global::Android.Views.GravityFlags.Center;
 				unselectedDrawables.Add(unselectedIcon);
 			}
 
