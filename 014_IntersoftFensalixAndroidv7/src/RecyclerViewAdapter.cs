@@ -504,7 +504,8 @@ namespace Intersoft.Fensalix.Android.v7
 
 				if (imageView != null)
 				{
-					viewHolder.Views.Add(name, imageView);
+					if (!viewHolder.Views.ContainsKey(name))
+						viewHolder.Views.Add(name, imageView);
 					viewHolder.ImageView = imageView;
 					if (Fragment.Activity.IsApiLevel21())
 						imageView.TransitionName = "transition" + (position - 1);
@@ -2169,9 +2170,9 @@ namespace Intersoft.Fensalix.Android.v7
 				catch
 				{ }
 
-				if (viewHolder.SwipeTouchListener == null)
+				var recyclerViewFragment = this.Fragment as IRecyclerViewFragment;
+				if (viewHolder.SwipeTouchListener == null && recyclerViewFragment != null)
 				{
-					var recyclerViewFragment = this.Fragment as IRecyclerViewFragment;
 					var swipeTouchListener = recyclerViewFragment.InitializeSwipeTouchListener();
 					swipeTouchListener.ViewHolder = viewHolder;
 					swipeTouchListener.RecyclerView = RecyclerView;
