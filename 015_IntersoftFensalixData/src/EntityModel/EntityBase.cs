@@ -272,7 +272,7 @@ namespace Intersoft.Fensalix.Data.EntityModel
                 {
                     if (IsEditing)
                         propertyValues = EditingValues;
-                    else if (EntityAspect.EntityState == EntityState.Modified)
+                    else if (EntityAspect.EntityState == EntityState.Modified || CurrentValues.ContainsKey(property))
                         propertyValues = CurrentValues;
                     else
                         propertyValues = OriginalValues;
@@ -853,7 +853,7 @@ namespace Intersoft.Fensalix.Data.EntityModel
 
         public virtual void BeginEdit()
         {
-            if (this.EntityAspect.IsLocked)
+            if (this.EntityAspect.IsLocked || IsEditing)
                 return;
 
             // The state and the current values are captured, and the editing copy starts from
@@ -879,7 +879,8 @@ namespace Intersoft.Fensalix.Data.EntityModel
             // The state is restored and the edit copy is discarded. PropertyChanged is raised only
             // for keys present in CurrentValues, so properties changed only in the edit but absent
             // from CurrentValues are not announced.
-            this.EntityAspect.EntityState = StateBeforeEdit;
+            if (IsEditing)
+                this.EntityAspect.EntityState = StateBeforeEdit;
             IsEditing = false;
 
             foreach (KeyValuePair<EntityProperty, object> pair in CurrentValues)
