@@ -52,10 +52,9 @@ namespace Intersoft.Fensalix.Data
                 bool matchAllValues = true;
                 foreach (var p in entityValues)
                 {
-                    // This uses != on object, so boxed values such as two equal ints count as
-                    // different unless they are the same instance; only reference-equal or
-                    // both-null values match.
-                    if (entity.GetValue(p.Key) != p.Value)
+                    // Values are compared with object.Equals, so boxed values such as two equal
+                    // ints match, and two null values match.
+                    if (!object.Equals(entity.GetValue(p.Key), p.Value))
                     {
                         matchAllValues = false;
                         break;
