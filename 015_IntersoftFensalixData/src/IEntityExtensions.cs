@@ -41,8 +41,8 @@ namespace Intersoft.Fensalix.Data
                         if (entityKeys.ContainsKey(p.Key))
                         {
                             // Equals is called on the passed value, so a null key value there
-                            // throws rather than failing the match.
-                            if (entityKeys[p.Key].Equals(p.Value))
+                            // fails the match.
+                            if (entityKeys[p.Key] != null && entityKeys[p.Key].Equals(p.Value))
                                 continue;
                             // The loop does not stop at the first mismatch; it keeps going but the
                             // result stays false.
@@ -128,9 +128,9 @@ namespace Intersoft.Fensalix.Data
 
             Type sourceType = source.EntityAspect.EntityType;            
             EntityMetadata metadata = EntityMetadataStore.GetEntityMetadata(sourceType);
-            // One path list is shared by the whole walk and types are never removed from it, so
-            // once a type is visited no later branch descends into that type again, even from a
-            // sibling.
+            // One path list is shared by the whole walk and holds the types from the root down to
+            // the current entity; a type is removed once its branch is finished, so later branches
+            // and siblings can still descend into it.
             if (path == null)
                 path = new List<Type>();
 
@@ -169,6 +169,8 @@ namespace Intersoft.Fensalix.Data
                     }
                 }
             }
+
+            path.RemoveAt(path.Count - 1);
 
             if (entityBase != null)
             {
