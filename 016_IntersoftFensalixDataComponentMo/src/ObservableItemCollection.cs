@@ -43,6 +43,15 @@ namespace Intersoft.Fensalix.Data.ComponentModel
                     item.PropertyChanged -= OnItemPropertyChanged;
         }
 
+        protected override void ClearItems()
+        {
+            // A reset notification carries no old items, so the current items are unsubscribed here.
+            foreach (INotifyPropertyChanged item in this)
+                item.PropertyChanged -= OnItemPropertyChanged;
+
+            base.ClearItems();
+        }
+
         /// <summary>
         /// Raises the ItemChanged event with the provided arguments.
         /// </summary>
