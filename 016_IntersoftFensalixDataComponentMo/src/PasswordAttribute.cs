@@ -142,8 +142,8 @@ namespace Intersoft.Fensalix.Data.ComponentModel
                 {
                     // specifies what is minimum level
                     // and points to its error message
-                    int errorMessageIndex =
-                        PasswordValidations.Count - this.MinimumLevel;
+                    int errorMessageIndex = Math.Min(
+                        Math.Max( PasswordValidations.Count - this.MinimumLevel, 0 ), PasswordValidations.Count - 1 );
                     string error =
                         this.ErrorMessage + "\r\n" +
                         PasswordValidations[errorMessageIndex].ErrorMessage;
