@@ -192,10 +192,13 @@ namespace Intersoft.Fensalix.Data.ComponentModel
                     copy.FilterDescriptors.Add(filterDescriptor);
             }
 
-            // The copy takes the same PageDescriptor instance, and its back-reference now points
-            // to the copy instead of this query.
+            // The copy takes the same PageDescriptor instance, and its back-reference is set back
+            // to this query afterwards.
             if (includePageDescriptor)       
+            {
                 copy.PageDescriptor = PageDescriptor;
+                PageDescriptor.QueryDescriptor = this;
+            }
 
             return copy;
         }
