@@ -196,9 +196,12 @@ namespace Intersoft.Fensalix.Data.ComponentModel
             ParameterExpression parameterExpression = Expression.Parameter(entityType, "param");
             LambdaExpression expression = Expression.Lambda(
                 sortDescriptor.CreateSortExpression(parameterExpression), parameterExpression);
-            // TResult must match the property type exactly, or building the typed lambda throws.
-            // The Sort dispatcher chooses TResult for that reason.
-            return Expression.Lambda<Func<T, TResult>>(expression.Body, expression.Parameters);
+            // When TResult differs from the property type, the key is converted to TResult.
+            // The Sort dispatcher chooses TResult to match where it can.
+            Expression body = expression.Body;
+            if (body.Type != typeof(TResult))
+                body = Expression.Convert(body, typeof(TResult));
+            return Expression.Lambda<Func<T, TResult>>(body, expression.Parameters);
         }
 
         /// <summary>
@@ -231,9 +234,12 @@ namespace Intersoft.Fensalix.Data.ComponentModel
         private static Expression GetWhereExpression(
             Type entityType, IEnumerable<IFilterDescriptor> filterDescriptors)
         {
-            // The new composite keeps its default LogicalOperator. The LogicalOperator set on the
-            // FilterDescriptorCollection passed in is not copied, only its items are.
+            // The new composite takes the LogicalOperator set on the composite collection
+            // passed in, along with its items.
             CompositeFilterDescriptorCollection compositeFilter = new CompositeFilterDescriptorCollection();
+            CompositeFilterDescriptorCollection sourceCollection = filterDescriptors as CompositeFilterDescriptorCollection;
+            if (sourceCollection != null)
+                compositeFilter.LogicalOperator = sourceCollection.LogicalOperator;
             compositeFilter.AddRange(filterDescriptors);
 
             return compositeFilter.AsExpression(entityType);
@@ -303,8 +309,8 @@ namespace Intersoft.Fensalix.Data.ComponentModel
                     if (property != null)
                     {
                         // Each known property type gets its own generic Sort call so the key
-                        // lambda has the exact property type. The typed lambda cannot be built
-                        // with a key type that differs from the property type.
+                        // lambda has the exact property type. Other types are converted to the
+                        // key type inside the key lambda.
                         if (property.PropertyType == typeof(Boolean))
                             query = query.Sort<TEntity, bool>(item, isFirst);
 
