@@ -120,7 +120,14 @@ namespace Intersoft.Fensalix.Data.ComponentModel
         {
             ParameterExpression parameter = Expression.Parameter(typeof(T), "posting");
 
-            Expression propertyAccess = Expression.Property(parameter, sortDescriptor.PropertyName);
+            string[] props = sortDescriptor.PropertyName.Split('.');
+
+            Expression propertyAccess = Expression.Property(parameter, props[0]);
+
+            for (int i = 1; i < props.Length; ++i)
+            {
+                propertyAccess = Expression.Property(propertyAccess, props[i]);
+            }
 
             LambdaExpression orderByExpression = Expression.Lambda(propertyAccess, parameter);
 
