@@ -248,13 +248,13 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
             };
 
             // This callback runs when the timeout fires or when OnCompleted cancels the source.
-            // IsCancellationRequested is already true inside the callback, so its body does not
-            // run in either case.
+            // Its body only runs while this receiver is still current and its source is still set.
+            DiscoveryBroadcastReceiver receiver = DiscoveryBroadcastReceiver;
             DiscoveryBroadcastReceiver.TokenSource.Token.Register(() =>
             {
-                if (!DiscoveryBroadcastReceiver.TokenSource.IsCancellationRequested)
+                if (DiscoveryBroadcastReceiver == receiver && receiver.TokenSource != null)
                 {
-                    DiscoveryBroadcastReceiver.TokenSource = null;
+                    receiver.TokenSource = null;
 
                     StopDiscovery();
                 }
@@ -270,8 +270,11 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
 
             ServiceProvider.GetService<IViewService>().RunOnUIThread(() =>
             {
-                // Unlike StartDiscovery, there is no null check on the default adapter here.
-                BluetoothAdapter.DefaultAdapter.StartDiscovery();
+                // As in StartDiscovery, the scan only starts when a default adapter exists.
+                if (BluetoothAdapter.DefaultAdapter != null)
+                {
+                    BluetoothAdapter.DefaultAdapter.StartDiscovery();
+                }
             });
 
             // The task completes through OnCompleted, which StopDiscovery triggers, with paired
