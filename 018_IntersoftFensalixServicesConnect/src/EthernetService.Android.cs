@@ -336,6 +336,8 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
 
             List<PeripheralDevice> devices = new List<PeripheralDevice>();
             var tasks = GetIpResolverTasks(servicePort, cancellationTokenSource, devices);
+            if (tasks.Count == 0)
+                return Task.FromResult<IEnumerable<PeripheralDevice>>(new List<PeripheralDevice>(devices));
 
             // The token cancels the continuation, so a cancelled scan never completes the returned
             // task.
@@ -379,6 +381,12 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
                 listener.OnDiscoveryStart();
 
             var tasks = GetIpResolverTasks(servicePort, cancellationTokenSource, null, listener);
+            if (tasks.Count == 0)
+            {
+                if (listener != null)
+                    listener.OnDiscoveryFinish();
+                return;
+            }
 
             Task.Factory.ContinueWhenAll(tasks.ToArray(), (p) =>
             {
@@ -400,8 +408,8 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
         }
 
         /// <summary>
-        /// Serves as both the NSD discovery and resolve callback, so every found service is
-        /// resolved through this same object.
+        /// Serves as the NSD discovery callback; every found service is resolved through a
+        /// separate forwarding object that reports back to this one.
         /// </summary>
         private class DiscoveryListener : Java.Lang.Object, NsdManager.IDiscoveryListener, NsdManager.IResolveListener
         {
@@ -435,14 +443,6 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
             {
                 var task = new TaskCompletionSource<IEnumerable<PeripheralDevice>>();
                 CancellationToken cancellationToken = new CancellationTokenSource(timeout).Token;
-                cancellationToken.Register(() =>
-                {
-                    if (NativeService != null)
-                        NativeService.StopServiceDiscovery(this);
-
-                    List<PeripheralDevice> list = new List<PeripheralDevice>(devices);
-                    task.SetResult(list);
-                }, false);
 
                 // The list is created before discovery starts so resolve callbacks always have
                 // somewhere to add.
@@ -452,6 +452,15 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
                 {
                     if (NativeService != null)
                         NativeService.DiscoverServices(serviceType, NsdProtocol.DnsSd, this);
+
+                    cancellationToken.Register(() =>
+                    {
+                        if (NativeService != null)
+                            NativeService.StopServiceDiscovery(this);
+
+                        List<PeripheralDevice> list = new List<PeripheralDevice>(devices);
+                        task.SetResult(list);
+                    }, false);
                 });
                 
                 return task.Task;
@@ -499,7 +508,27 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
             public void OnServiceFound(NsdServiceInfo serviceInfo)
             {
                 if (NativeService != null)
-                    NativeService.ResolveService(serviceInfo, this);
+                    NativeService.ResolveService(serviceInfo, new ResolveListener(this));
+            }
+
+            private class ResolveListener : Java.Lang.Object, NsdManager.IResolveListener
+            {
+                private readonly DiscoveryListener owner;
+
+                public ResolveListener(DiscoveryListener owner)
+                {
+                    this.owner = owner;
+                }
+
+                public void OnResolveFailed(NsdServiceInfo serviceInfo, [global::Android.Runtime.GeneratedEnum] NsdFailure errorCode)
+                {
+                    owner.OnResolveFailed(serviceInfo, errorCode);
+                }
+
+                public void OnServiceResolved(NsdServiceInfo serviceInfo)
+                {
+                    owner.OnServiceResolved(serviceInfo);
+                }
             }
 
             public void OnServiceLost(NsdServiceInfo serviceInfo)
@@ -536,9 +565,10 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
                                                   serviceInfo.Host.HostAddress, 
                                                   serviceInfo.Port);
 
-                if (listener != null)
-                    ServiceProvider.GetService<IViewService>().RunOnUIThread(() => listener.OnDeviceFound(device));
-                else
+                var current = listener;
+                if (current != null)
+                    ServiceProvider.GetService<IViewService>().RunOnUIThread(() => current.OnDeviceFound(device));
+                else if (devices != null)
                     devices.Add(device);
             }
         }
