@@ -89,13 +89,13 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
                     // monitor for permission to be granted and perform action
                     var intent = context.RegisterReceiver(usbReceiver, new IntentFilter(filter));
 
-                    // With no sticky broadcast returned, the task completes at once with the
-                    // permission state at this moment; otherwise it stays open for the receiver
+                    // With no sticky broadcast returned, the task completes at once only when
+                    // permission is already held; otherwise it stays open for the receiver
                     // holding it.
-                    if (intent == null)
+                    if (intent == null && usbManager.HasPermission(usbDevice))
                     {
                         var hasPermission = usbManager.HasPermission(usbDevice);
-                        tcs.SetResult(hasPermission);
+                        tcs.TrySetResult(hasPermission);
                     }
                 }
                 else
@@ -137,10 +137,10 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
                     // monitor for permission to be granted and perform action
                     var intent = context.RegisterReceiver(usbReceiver, new IntentFilter(filter));
 
-                    if (intent == null)
+                    if (intent == null && usbManager.HasPermission(usbDevice))
                     {
                         var hasPermissionNow = usbManager.HasPermission(usbDevice);
-                        tcs.SetResult(hasPermissionNow);
+                        tcs.TrySetResult(hasPermissionNow);
                     }
                 }
                 else
