@@ -105,12 +105,13 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
                     var filter = new IntentFilter(UsbPermission);
 
                     // RegisterReceiver returns null when no sticky broadcast matches. In that case
-                    // the task is completed right away with the current permission state, so the
-                    // receiver's later result is ignored by TrySetResult.
+                    // the task is completed right away only if permission is already granted;
+                    // otherwise the receiver completes it when the user answers.
                     if (context.RegisterReceiver(permissionReceiver, new IntentFilter(filter)) == null)
                     {
                         var hasPermission = usbManager.HasPermission(usbDevice);
-                        permissionResult.SetResult(hasPermission);
+                        if (hasPermission)
+                            permissionResult.TrySetResult(hasPermission);
                     }
                 }
                 else
@@ -158,7 +159,8 @@ namespace Intersoft.Fensalix.Services.Connectivity.Android
                     if (context.RegisterReceiver(permissionReceiver, new IntentFilter(filter)) == null)
                     {
                         var permission = usbManager.HasPermission(usbDevice);
-                        permissionResult.SetResult(permission);
+                        if (permission)
+                            permissionResult.TrySetResult(permission);
                     }
                 }
                 else
