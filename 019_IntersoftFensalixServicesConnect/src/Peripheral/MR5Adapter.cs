@@ -22,7 +22,7 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral
         {
             bool result = true;
             MR5Connection con = device.Connection as MR5Connection;
-            // Without an OBRAZO connection nothing is written and true is returned.
+            // Without an OBRAZO connection nothing is written and false is returned.
             if (con != null)
             {
                 if (!await con.ActivateAndAuthenticateAsync(device, sector))
@@ -62,7 +62,7 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral
                 }
             }
 
-            return result;
+            return con != null && result;
         }
 
         public async Task<string> GetSerialNumber(PeripheralDevice device)
@@ -121,10 +121,10 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral
                 {
                     string text = await con.Read(device, sector, numberOfBlock);
 
-                    // A null at index 0 is not trimmed, so a sector starting with a null comes
-                    // back whole; only a null after the first character cuts the text.
+                    // The text is cut at the first null, so a sector starting with a null comes
+                    // back empty.
                     int index = text.IndexOf("\0");
-                    if (index > 0)
+                    if (index >= 0)
                         text = text.Substring(0, index);
                     return text;
                 }
