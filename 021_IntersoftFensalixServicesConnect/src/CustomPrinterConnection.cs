@@ -99,6 +99,10 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                     TryConnect(usbDevice);
                 }
             }
+            else
+            {
+                ConnectionLost();
+            }
         }
 
         protected override void Disconnect()
