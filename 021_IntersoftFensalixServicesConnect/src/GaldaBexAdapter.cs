@@ -69,9 +69,9 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 					byte[] temp = new byte[vector.Size()];
 					for (int i = 0; i < vector.Size(); i++)
 					{
-						// Each vector element is parsed from its text form, so any element outside
-						// 0 to 255 throws and nothing is written.
-						temp[i] = Convert.ToByte(vector.ElementAt(i).ToString());
+						// Each vector element is parsed from its text form as a signed byte, so any
+						// element outside -128 to 127 throws and nothing is written.
+						temp[i] = unchecked((byte)Convert.ToSByte(vector.ElementAt(i).ToString()));
 					}
 					connection.Write(temp);
 				}
