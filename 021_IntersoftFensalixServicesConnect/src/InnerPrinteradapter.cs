@@ -179,7 +179,9 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                 for (int column = 0; column < width; ++column)
                 {
                     int pixel = pixels[width * row + column];
-                    byte gray = RGB2Gray((pixel & 16711680) >> 16, (pixel & 65280) >> 8, pixel & 255);
+                    // A fully transparent pixel (a logo's background) prints blank, as in
+                    // PrinterAdapter.ShouldPrint.
+                    byte gray = ((pixel >> 24) & 255) == 0 ? (byte)0 : RGB2Gray((pixel & 16711680) >> 16, (pixel & 65280) >> 8, pixel & 255);
                     // Packs 8 pixels per byte, leftmost in bit 7; a set bit is a dark dot.
                     numArray[num * row + column / 8 + 4] = (byte)(numArray[num * row + column / 8 + 4] | gray << 7 - column % 8);
                 }
@@ -193,7 +195,7 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
             int num = (int)(0.299 * r + 0.587 * g + 0.114 * b);
             if (num == 0)
             {
-                return 0;
+                return 1;
             }
             return num >= 200 ? (byte)0 : (byte)1;
         }
