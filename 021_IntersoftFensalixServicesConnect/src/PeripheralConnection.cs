@@ -117,10 +117,10 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 					ConnectedThread = null;
 				}
 				ConnectThread = ResolveConnectThread(device);
-				ConnectThread.Start();
-				// Set after Start. The new thread can therefore run before the state reads
-				// Connecting.
+				// Set before Start, so the new thread cannot move to Connected before the state
+				// reads Connecting.
 				SetState(Intersoft.Fensalix.Services.Connectivity.ConnectionState.Connecting);
+				ConnectThread.Start();
 			}
 		}
 		/// <summary>
@@ -494,8 +494,8 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 				}
 			}
 			/// <summary>
-			/// Reads until the stream throws Java.IO.IOException, which is reported as
-			/// ConnectionLost before the loop ends. Reads returning zero or fewer bytes are not
+			/// Reads until the stream throws Java.IO.IOException or reaches its end, either of which
+			/// is reported as ConnectionLost before the loop ends. Reads returning zero or fewer bytes are not
 			/// forwarded. Nothing runs if no connection or input stream is set.
 			/// </summary>
 			public override void Run()
@@ -518,6 +518,11 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 								if (bytes > 0)
 								{
 									connection.SendToUIThread(buffer, 0, bytes);
+								}
+								else
+								{
+									connection.ConnectionLost();
+									break;
 								}
 							}
 							catch (Java.IO.IOException)

@@ -54,10 +54,6 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
             public override void Run()
             {
                 var connection = Connection;
-                // Connect starts this thread before it sets Connecting: the outcome is reported
-                // only after that, or it would be lost (a repeated state changes nothing).
-                for (int i = 0; i < 100 && connection.State != ConnectionState.Connecting; i++)
-                    System.Threading.Thread.Sleep(10);
                 Exception failure = null;
                 try
                 {
