@@ -217,6 +217,7 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android.Peripheral
             private List<byte> byteBuffer;
             private string inputBuffer;
             private System.Threading.Timer timer;
+            private readonly object timerLock = new object();
             public UsbSerialConnectedThread(UsbSerialConnection connection, UsbConnectionData data) : base(connection, data) { }
 
             protected UsbSerialConnection UsbSerialConnection
@@ -301,25 +302,28 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android.Peripheral
                 {
                     try
                     {
-                        // A request still pending is completed with an empty string before a new
-                        // one starts, so older awaiters never hang.
-                        if (TaskCompletionSource != null)
+                        lock (timerLock)
                         {
-                            TaskCompletionSource.TrySetResult(string.Empty);
-                        }
+                            // A request still pending is completed with an empty string before a new
+                            // one starts, so older awaiters never hang.
+                            if (TaskCompletionSource != null)
+                            {
+                                TaskCompletionSource.TrySetResult(string.Empty);
+                            }
 
-                        if (timer != null)
-                        {
-                            timer.Dispose();
-                            timer = null;
-                        }
+                            if (timer != null)
+                            {
+                                timer.Dispose();
+                                timer = null;
+                            }
 
-                        TaskCompletionSource = new TaskCompletionSource<string>();
-                        // The timer is created before Write so that replies arriving at once are
-                        // kept. Its first tick after 300 ms ends the window.
-                        timer = new System.Threading.Timer(OnTimer, 0, 300, 300);
-                        // A non-null InputBuffer is what tells OnReceivedData to collect text.
-                        inputBuffer = "";
+                            TaskCompletionSource = new TaskCompletionSource<string>();
+                            // The timer is created before Write so that replies arriving at once are
+                            // kept. Its first tick after 300 ms ends the window.
+                            timer = new System.Threading.Timer(OnTimer, TaskCompletionSource, 300, 300);
+                            // A non-null InputBuffer is what tells OnReceivedData to collect text.
+                            inputBuffer = "";
+                        }
 
                         s.Write(buffer);
                     }
@@ -343,21 +347,24 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android.Peripheral
                 {
                     try
                     {
-                        if (ByteTaskCompletionSource != null)
+                        lock (timerLock)
                         {
-                            ByteTaskCompletionSource.TrySetResult(null);
-                        }
+                            if (ByteTaskCompletionSource != null)
+                            {
+                                ByteTaskCompletionSource.TrySetResult(null);
+                            }
 
-                        if (timer != null)
-                        {
-                            timer.Dispose();
-                            timer = null;
-                        }
+                            if (timer != null)
+                            {
+                                timer.Dispose();
+                                timer = null;
+                            }
 
-                        ByteTaskCompletionSource = new TaskCompletionSource<byte[]>();
-                        timer = new System.Threading.Timer(OnTimer, 0, 300, 300);
-                        // A non-null ByteBuffer turns on byte collection for this window.
-                        byteBuffer = new List<byte>();
+                            ByteTaskCompletionSource = new TaskCompletionSource<byte[]>();
+                            timer = new System.Threading.Timer(OnTimer, ByteTaskCompletionSource, 300, 300);
+                            // A non-null ByteBuffer turns on byte collection for this window.
+                            byteBuffer = new List<byte>();
+                        }
 
                         s.Write(buffer);
                     }
@@ -394,26 +401,35 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android.Peripheral
             /// </summary>
             public virtual void OnTimer(object parameter)
             {
-                if (TaskCompletionSource != null)
+                lock (timerLock)
                 {
-                    TaskCompletionSource.TrySetResult(InputBuffer);
-                    TaskCompletionSource = null;
-                }
-                else if (ByteTaskCompletionSource != null)
-                {
-                    bool r = ByteTaskCompletionSource.TrySetResult(ByteBuffer.ToArray());
-                    ByteTaskCompletionSource = null;
-                }
-                // Clearing the buffers stops collection until the next write, so late bytes are
-                // dropped.
-                InputBuffer = null;
-                ByteBuffer = null;
-                // The timer disposes itself after its first tick, so each window fires once even
-                // though a 300 ms period is given.
-                if (timer != null)
-                {
-                    timer.Dispose();
-                    timer = null;
+                    // A tick from an earlier window carries that window's task and is ignored.
+                    if ((parameter is TaskCompletionSource<string> || parameter is TaskCompletionSource<byte[]>)
+                        && parameter != (object)TaskCompletionSource && parameter != (object)ByteTaskCompletionSource)
+                    {
+                        return;
+                    }
+                    if (TaskCompletionSource != null)
+                    {
+                        TaskCompletionSource.TrySetResult(InputBuffer);
+                        TaskCompletionSource = null;
+                    }
+                    else if (ByteTaskCompletionSource != null)
+                    {
+                        bool r = ByteTaskCompletionSource.TrySetResult(ByteBuffer.ToArray());
+                        ByteTaskCompletionSource = null;
+                    }
+                    // Clearing the buffers stops collection until the next write, so late bytes are
+                    // dropped.
+                    InputBuffer = null;
+                    ByteBuffer = null;
+                    // The timer disposes itself after its first tick, so each window fires once even
+                    // though a 300 ms period is given.
+                    if (timer != null)
+                    {
+                        timer.Dispose();
+                        timer = null;
+                    }
                 }
             }
 
