@@ -62,9 +62,9 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 						return Container.Resolve<IPeripheralAdapter>(resolvedAdapterByProduct);
 				}
 
-				// Unlike ProductName, Name is not checked for null or empty before it is
-				// lowercased.
-				var name = device.Name.ToLowerInvariant();
+				// Unlike ProductName, Name is not checked for empty before it is lowercased; a
+				// null Name is treated as empty.
+				var name = (device.Name ?? string.Empty).ToLowerInvariant();
 
 				var resolvedAdapterByDeviceName = AdapterPrefixes.FirstOrDefault(p => name.StartsWith(p.ToLowerInvariant()));
 				if (!string.IsNullOrEmpty(resolvedAdapterByDeviceName))
@@ -166,7 +166,16 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 						return;
 					}
 
-					var result = await adapter.ConnectAsync(device);
+					bool result;
+					try
+					{
+						result = await adapter.ConnectAsync(device);
+					}
+					catch (Exception ex)
+					{
+						task.TrySetException(ex);
+						return;
+					}
 					task.TrySetResult(result);
 
 					if (!result)
