@@ -82,6 +82,11 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                 width = view.MeasuredWidth;
                 height = view.MeasuredHeight;
             }
+            else
+            {
+                view.Measure(View.MeasureSpec.MakeMeasureSpec(width, MeasureSpecMode.Exactly),
+                    View.MeasureSpec.MakeMeasureSpec(height, MeasureSpecMode.Exactly));
+            }
 
             Bitmap bitmap = Bitmap.CreateBitmap(width, height, Bitmap.Config.Argb8888);
             Canvas canvas = new Canvas(bitmap);
