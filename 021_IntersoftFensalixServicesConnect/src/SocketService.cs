@@ -105,9 +105,10 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 				{
 					response = await adapter.Send(device, serializedRequest);
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
-					throw;
+					task.TrySetException(ex);
+					return;
 				}
 
 				if (!string.IsNullOrEmpty(response))
@@ -227,6 +228,13 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 						catch
 						{
 							// drops the current accepted socket
+						}
+						try
+						{
+							socket.Close();
+						}
+						catch
+						{
 						}
 						socket = null;
 					}
