@@ -108,11 +108,11 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                         {
                             byte[] skipData = new byte[] { 0x1b, 0x49, 0x00 };
 
-                            // A full chunk keeps byte 255 at index 2 only if the array was made
-                            // so; here index 2 stays 0 for the 255 case, which is how it is
-                            // emitted.
+                            // A full chunk sets byte 255 at index 2; the remainder sets its own
+                            // count there.
                             if (skipCount > 255)
                             {
+                                skipData[2] = 255;
                                 skipCount -= 255;
                             }
                             else
@@ -147,6 +147,7 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                 byte[] skipData = new byte[] { 0x1b, 0x49, 0x00 };
                 if (skipCount > 255)
                 {
+                    skipData[2] = 255;
                     skipCount -= 255;
                 }
                 else
@@ -230,9 +231,9 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
         {
             IPeripheralConnection connection = device.Connection;
             if (connection != null) {
-                // Symbology and width are fixed here; barcodeType only decides below whether
+                // Width is fixed here; barcodeType picks the symbology and decides below whether
                 // anything is printed.
-                byte barcode = GetBarcode(BarcodeType.Code128);
+                byte barcode = GetBarcode(barcodeType);
                 byte barcodeWidth = GetBarcodeWidth(BarcodeWidth.Mode1);
                 byte barcodeHeight = 40;
                 byte barcodeHri = 50;
