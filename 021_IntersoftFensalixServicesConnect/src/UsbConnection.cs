@@ -171,6 +171,12 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                 }
                 catch (Exception)
                 {
+                    if (UsbData != null && UsbData.Connection != null)
+                    {
+                        UsbData.Connection.Close();
+                        UsbData.Connection = null;
+                    }
+
                     if (connection != null)
                     {
                         connection.ConnectionFailed();
@@ -220,9 +226,22 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                     }
                     catch (Exception ex)
                     {
+                        CloseDeviceConnection();
                         this.Connection.ConnectionLost();
                         throw ex;
                     }
+                }
+
+                CloseDeviceConnection();
+            }
+
+            private void CloseDeviceConnection()
+            {
+                var openConnection = UsbData != null ? UsbData.Connection : null;
+                if (openConnection != null)
+                {
+                    UsbData.Connection = null;
+                    openConnection.Close();
                 }
             }
 
@@ -256,7 +275,7 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                         bool isUriPrinter = false;
                         // Devices reporting these exact names (case-insensitive) are claimed per
                         // write and sent in a loop until every byte is accepted.
-                        if (manufacturerName.ToLowerInvariant() == "printer" && productName.ToLowerInvariant() == "printer-80")
+                        if ((manufacturerName ?? "").ToLowerInvariant() == "printer" && (productName ?? "").ToLowerInvariant() == "printer-80")
                         {
                             isUriPrinter = true;
                         }
@@ -306,9 +325,21 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                                 }
                                 if (buffer != null)
                                 {
-                                    // Single transfer whose result is not checked, so a short or
-                                    // failed write goes unreported.
-                                    usbConnection.BulkTransfer(usbEndPoint, buffer, buffer.Length, 1000);
+                                    // Sends the remainder until every byte is accepted; a failed
+                                    // transfer is reported.
+                                    int offset = 0, count = buffer.Length;
+                                    while (offset < count)
+                                    {
+                                        byte[] temp = new byte[count - offset];
+                                        Array.Copy(buffer, offset, temp, 0, temp.Length);
+                                        int sent = usbConnection.BulkTransfer(usbEndPoint, temp, temp.Length, 1000);
+                                        if (sent <= 0)
+                                        {
+                                            usbConnection.ReleaseInterface(usbInterface);
+                                            throw new Exception("Write failed");
+                                        }
+                                        offset += sent;
+                                    }
                                 }
                                 usbConnection.ReleaseInterface(usbInterface);
                             }

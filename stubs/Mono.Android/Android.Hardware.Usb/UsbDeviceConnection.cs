@@ -10,5 +10,7 @@ namespace Android.Hardware.Usb {
 		public virtual bool ClaimInterface (UsbInterface intf, bool force) { return false; }
 		public virtual bool ReleaseInterface (UsbInterface intf) { return false; }
 		public virtual int BulkTransfer (UsbEndpoint endpoint, byte[] buffer, int length, int timeout) { return -1; }
+		// Releases the device; no device is attached, so nothing is held.
+		public virtual void Close () { }
 	}
 }
