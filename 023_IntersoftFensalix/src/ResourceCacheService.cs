@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Globalization;
 using Intersoft.Fensalix.Mobile;
 
 namespace Intersoft.Fensalix
@@ -15,6 +16,18 @@ namespace Intersoft.Fensalix
         private ILocalStorageService StorageService
         {
             get { return ServiceProvider.GetService<ILocalStorageService>(); }
+        }
+
+        private static DateTime? ToDate(object value)
+        {
+            if (value == null)
+                return null;
+
+            if (value is DateTime)
+                return (DateTime)value;
+
+            DateTime result;
+            return DateTime.TryParse(value.ToString(), CultureInfo.InvariantCulture, DateTimeStyles.None, out result) ? result : (DateTime?)null;
         }
 
         /// <summary>
@@ -41,9 +54,9 @@ namespace Intersoft.Fensalix
                                             CacheId = (item["CacheId"]).ToString(),
                                             Size = Convert.ToInt32((item["Size"]).ToString()),
                                             IsPurged = (bool) item["IsPurged"],
-                                            LastAccessedDate = item["LastAccessedDate"] as DateTime?,
-                                            ExpireDate = item["ExpireDate"] as DateTime?,
-                                            LastModifiedDate = item["LastModifiedDate"] as DateTime?
+                                            LastAccessedDate = ToDate(item["LastAccessedDate"]),
+                                            ExpireDate = ToDate(item["ExpireDate"]),
+                                            LastModifiedDate = ToDate(item["LastModifiedDate"])
                                         };
                     items.Add(cacheItem);
                 }
@@ -221,12 +234,14 @@ namespace Intersoft.Fensalix
                 return null;
             }
 
-            // A newer server date drops the memory copy, which forces a reread from disk below.
+            // A newer server date removes the entry along with its disk file, so the next add
+            // stores it fresh.
             if (item.LastModifiedDate != null && lastModifiedDate != null)
             {
                 if (lastModifiedDate.Value > item.LastModifiedDate)
                 {
-                    item.RawData = null;
+                    await RemoveFromCache(session, url);
+                    return null;
                 }
             }
 
@@ -404,9 +419,8 @@ namespace Intersoft.Fensalix
         {
             if (session != null)
             {
-                // A clean session, or one with no items, is not written. The existing index file
-                // is then left as it is.
-                if (session.ToSession().Items.Count > 0 && session.ToSession().IsDirty)
+                // A clean session is not written. The existing index file is then left as it is.
+                if (session.ToSession().IsDirty)
                 {
                     string data = SimpleJson.SerializeObject(session.ToSession().Items);
                     await StorageService.WriteTextFileAsync(data, session.PersistenceId + ".cache", LocalFolderKind.Cache);
