@@ -80,8 +80,6 @@ namespace Intersoft.Fensalix.Services
 
                 if (wrapper.Delegate != null)
                     wrapper.Delegate.Canceled(wrapper.Context, @"Requested");
-                else
-                    wrapper.Context.CancellationToken.Token.ThrowIfCancellationRequested();
 
                 Tracer.Log("Loader", "Aborted:" + wrapper.Context.Url);
                 // The wrapper is passed directly so the entry is removed even when another entry
@@ -118,7 +116,7 @@ namespace Intersoft.Fensalix.Services
 
                     // The failed request's entry is removed before a new one is added, keeping at
                     // most one entry per URL; its attempt count carries over.
-                    CancelLoad(wrapper.Context.CancellationToken);
+                    DisposeRequest(null, wrapper);
 
                     Tracer.Log("Critical", "Retry:" + url);
                 }
@@ -140,7 +138,7 @@ namespace Intersoft.Fensalix.Services
             {
                 // local://<Kind>//somefolder/SomeItem.txt
 
-                string[] path = Regex.Split(url.Substring(6), "//");
+                string[] path = Regex.Split(url.Substring(6).TrimStart('/'), "//");
 
                 if (path.Length == 2)
                 {
@@ -273,7 +271,10 @@ namespace Intersoft.Fensalix.Services
                         {
                             var token = cancellationToken.Token;
                             if (token.IsCancellationRequested == true)
+                            {
+                                DisposeRequest(null, wrapper);
                                 return null;
+                            }
                         }
                     }
                     while (byteRead > 0);
@@ -402,6 +403,8 @@ namespace Intersoft.Fensalix.Services
 
             if (request.Delegate != null)
                 LoadResourceAsync(request.Context.Url, request.Context.UserData, request.Delegate, request.Context.CancellationToken);
+            else
+                DisposeRequest(null, request);
         }
 
         #endregion
