@@ -47,7 +47,7 @@ namespace Intersoft.Fensalix.Services.Payment.Android.Adapters
 
         /// <summary>
         /// Runs one BA08Manager call and always hands back a TResponse instead of throwing. A call
-        /// that throws sets Exception. An empty or null reply sets only ErrorMessage. A reply that
+        /// that throws sets Exception. An empty or null reply sets ErrorMessage and Exception. A reply that
         /// cannot be parsed sets both. Output always keeps the raw reply text, so callers check
         /// Exception first and then the status fields.
         /// </summary>
@@ -79,8 +79,8 @@ namespace Intersoft.Fensalix.Services.Payment.Android.Adapters
             try
             {
                 // A null or empty reply is not parsed. It becomes a result with an ErrorMessage
-                // but no Exception. Callers that only rethrow Exception then fall through to the
-                // status checks on a default-constructed response.
+                // and an Exception, so callers that rethrow Exception do not read the status
+                // fields of a default-constructed response.
                 if (!string.IsNullOrEmpty(response))
                 {
                     var result = SimpleJson.DeserializeObject<TResponse>(response);
@@ -93,6 +93,7 @@ namespace Intersoft.Fensalix.Services.Payment.Android.Adapters
 
                     var empty = new TResponse
                     {
+                        Exception = new Exception(errorMessage),
                         ErrorMessage = errorMessage,
                         Output = response
                     };
@@ -251,14 +252,16 @@ namespace Intersoft.Fensalix.Services.Payment.Android.Adapters
 
                 // CIMInit below runs even when this call fails. The failure still leads to
                 // Disconnected because result is checked in the same condition.
-                result = CIMSetCommPara().CommandStatus == 0;
+                var responseCIMSetCommPara = CIMSetCommPara();
+                result = responseCIMSetCommPara.Exception == null && responseCIMSetCommPara.CommandStatus == 0;
 
-                // Connected requires both calls to succeed. For CIMInit, success means
-                // CommandStatus and all four codes iType, iHandle, iLogic and iPhyCode are zero.
+                // Connected requires both calls to succeed. For CIMInit, success means no
+                // Exception, and CommandStatus and all four codes iType, iHandle, iLogic and iPhyCode are zero.
                 // Any nonzero value marks the device Disconnected.
                 var responseCIMInit = CIMInit(2);
 
                 if (!result
+                    || responseCIMInit.Exception != null
                     || responseCIMInit.CommandStatus != 0
                     || responseCIMInit.iType != 0
                     || responseCIMInit.iHandle != 0
