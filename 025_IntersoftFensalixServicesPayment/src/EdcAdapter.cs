@@ -91,7 +91,7 @@ namespace Intersoft.Fensalix.Services.Payment.Android
                             // NAK byte stops waiting at once.
                             if (!String.IsNullOrEmpty(result) && result != "NOTVALID")
                             {
-                                byte[] ackBuff = Encoding.ASCII.GetBytes("06");
+                                byte[] ackBuff = new byte[] { 0x06 };
                                 // The response is acknowledged before it is parsed.
                                 Send(device, ackBuff);
                                 OBROVIOAdapter adapter = new OBROVIOAdapter();
@@ -108,7 +108,7 @@ namespace Intersoft.Fensalix.Services.Payment.Android
                                 }
                                 else
                                 {
-                                    byte[] nackBuff = Encoding.ASCII.GetBytes("15");
+                                    byte[] nackBuff = new byte[] { 0x15 };
                                     Send(device, nackBuff);
                                 }
                             }
