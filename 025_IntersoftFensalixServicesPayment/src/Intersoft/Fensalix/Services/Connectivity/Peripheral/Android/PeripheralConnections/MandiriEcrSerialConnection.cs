@@ -194,7 +194,8 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android.Peripheral
                 }
                 catch (Exception ex)
                 {
-                    throw ex;
+                    UsbSerialConnection.ConnectionFailed();
+                    return;
                 }
             }
         } // end of MandiriEcrSerialConnnectThread
@@ -330,10 +331,10 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android.Peripheral
                         InputBuffer += receivedData;
                     }
 
-                    // Clearing the flag after one data chunk means a later chunk is only kept if a
-                    // fresh lone acknowledgement byte arrives before it; data read in several
-                    // pieces without an acknowledgement in between is dropped from both buffers.
-                    IsAck = false;
+                    // The flag stays set while the reply buffer is live, so a reply read in
+                    // several pieces is kept whole; once the timer completes the reply, a fresh
+                    // acknowledgement is needed again.
+                    IsAck = ByteBuffer != null;
                 }
             }
         } // end of MandiriEcrSerialConnectedThread
