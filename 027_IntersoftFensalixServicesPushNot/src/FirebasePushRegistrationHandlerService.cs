@@ -20,10 +20,10 @@ namespace Intersoft.Fensalix.Services.PushNotification.Android
 		
 		protected void SendRegistrationToServer(string token)
 		{
-			// Assumes the framework is already initialized; a missing application service throws
-			// here.
+			// The application service may be missing when the framework is not yet initialized;
+			// the token is not forwarded in that case.
 			IApplicationService applicationService = ServiceProvider.GetService<IApplicationService>();
-			applicationService.OnDeviceTokenReceived(new DeviceToken() { Token = token, OperatingSystem = OSKind.Android });
+			applicationService?.OnDeviceTokenReceived(new DeviceToken() { Token = token, OperatingSystem = OSKind.Android });
 		}
 		
 		/// <summary>
