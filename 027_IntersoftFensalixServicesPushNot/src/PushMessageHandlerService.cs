@@ -95,9 +95,10 @@ namespace Intersoft.Fensalix.Services.PushNotification.Android
 				string jsonString = SimpleJson.SerializeObject(info);
 				viewIntent.PutExtra("info", jsonString);
 				
-				// The request code is this handler's hash, so with UpdateCurrent each new
-				// notification replaces the extras of the previous pending intent.
-				PendingIntent pendingIntent = PendingIntent.GetActivity(context, GetHashCode(), viewIntent, PendingIntentFlags.UpdateCurrent);
+				// The request code is the notification id, so each notification keeps its own
+				// pending intent and extras.
+				int notificationId = GenerateNotificationId();
+				PendingIntent pendingIntent = PendingIntent.GetActivity(context, notificationId, viewIntent, PendingIntentFlags.UpdateCurrent);
 
 				var builder = new NotificationCompat.Builder(intentService)
 					.SetAutoCancel(true)
@@ -114,7 +115,7 @@ namespace Intersoft.Fensalix.Services.PushNotification.Android
                 	builder.SetChannelId("0");
             	}
 
-				((NotificationManager)intentService.GetSystemService(Context.NotificationService)).Notify(GenerateNotificationId(), builder.Build());
+				((NotificationManager)intentService.GetSystemService(Context.NotificationService)).Notify(notificationId, builder.Build());
 			}
 		}
 		
