@@ -119,8 +119,10 @@ namespace Intersoft.Fensalix.Services.Social.Networks
 			if (count > 0)
 				requestParams.Add("limit", count.ToString());
 
+			var friendsUri = String.IsNullOrEmpty(nextPageLink) ? new Uri(baseUri, "/me/friends") : new Uri(baseUri, nextPageLink);
+
 			return EnsureAuthorizedRequest<IPagedSelectResult<IUserProfile>>(() =>
-                FetchAsync<IPagedSelectResult<IUserProfile>>(new Uri(baseUri, "/me/friends"), json => ParseFriends(json), fetchDelegate, "email", requestParams, token), options, token);
+                FetchAsync<IPagedSelectResult<IUserProfile>>(friendsUri, json => ParseFriends(json), fetchDelegate, "email", requestParams, token), options, token);
         }
 
 		public override Task<IUserProfile> GetProfileAsync(FetchDelegate fetchDelegate = null, AuthenticateOptions options = null, CancellationToken token = default(CancellationToken))
