@@ -370,26 +370,33 @@ namespace Intersoft.Fensalix.Services.Social
                     if (exception.Kind == SocialExceptionKind.Forbidden || exception.Kind == SocialExceptionKind.Unauthorized)
                     {
                         this.inAuthenticateRetry = true;
-                        await this.SignOutAsync(token);
-
-                        if (this.ForceLogin)
+                        try
                         {
-                            if (options != null)
-                            {
-                                options.ForceLogin = true;
-                                this.ForceLogin = false;
-                            }
-                        }
+                            await this.SignOutAsync(token);
 
-                        // The recursive call runs with inAuthenticateRetry set, so a second
-                        // refusal falls through to the final throw instead of looping.
-                        return await this.EnsureAuthorizedRequest<T>(func, options, token);
+                            if (this.ForceLogin)
+                            {
+                                if (options != null)
+                                {
+                                    options.ForceLogin = true;
+                                    this.ForceLogin = false;
+                                }
+                            }
+
+                            // The recursive call runs with inAuthenticateRetry set, so a second
+                            // refusal falls through to the final throw instead of looping.
+                            return await this.EnsureAuthorizedRequest<T>(func, options, token);
+                        }
+                        finally
+                        {
+                            this.inAuthenticateRetry = false;
+                        }
                     }
                 }
             }
 
-            // Resets the guard so a later, separate request may retry again. A successful
-            // recursive retry returns before this line, leaving the guard set.
+            // Resets the guard so a later, separate request may retry again. A recursive retry
+            // that returns or throws is reset by its enclosing finally block.
             this.inAuthenticateRetry = false;
 
             throw new AuthenticationException("Unable to obtain authorized request.", exception);
