@@ -134,13 +134,13 @@ class AutoCompleteBindingAdapterContext : ViewBindingAdapterContext
 
 				if (value != null)
 				{
-					// This assumes an item template binding is present whenever a non-null item is
-					// selected. With no template, info is null and this line throws.
+					// The item template binding supplies the display and value paths for a selected
+					// item. With no template, info is null and both texts stay null.
 					var info = view.GetPropertyValue<ItemBindingDescription>(BindableProperties.ItemTemplateBindingProperty);
-					if (!string.IsNullOrEmpty(info.DisplayMemberPath))
+					if (info != null && !string.IsNullOrEmpty(info.DisplayMemberPath))
 						text = value.GetPropertyPathValue<string>(info.DisplayMemberPath);
 
-					if (!string.IsNullOrEmpty(info.ValueMemberPath))
+					if (info != null && !string.IsNullOrEmpty(info.ValueMemberPath))
 						valueText = value.GetPropertyPathValue<string>(info.ValueMemberPath);
 				}
 
