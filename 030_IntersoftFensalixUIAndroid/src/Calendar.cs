@@ -213,6 +213,16 @@ namespace Intersoft.Fensalix.UI.Android
         protected override void OnAttachedToWindow()
         {
 			base.OnAttachedToWindow();
+			if (prevButton != null)
+			{
+				prevButton.Click -= OnPreviousMonthButtonClick;
+				prevButton.Click += OnPreviousMonthButtonClick;
+			}
+			if (nextButton != null)
+			{
+				nextButton.Click -= OnNextMonthButtonClick;
+				nextButton.Click += OnNextMonthButtonClick;
+			}
 			// The grid is filled on attach because the rows exist only after inflation and
 			// DisplayDate may have been set before.
 			UpdateCalendar();
@@ -220,8 +230,7 @@ namespace Intersoft.Fensalix.UI.Android
 
 		protected override void OnDetachedFromWindow()
 		{
-			// The handlers are removed on detach, but Initialize does not add them again, so the
-			// month buttons stop working if the view is attached a second time.
+			// The handlers are removed on detach and added again in OnAttachedToWindow.
 			if (prevButton != null)
 				prevButton.Click -= OnPreviousMonthButtonClick;
 
