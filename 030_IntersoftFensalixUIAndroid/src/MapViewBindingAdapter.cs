@@ -173,12 +173,12 @@ namespace Intersoft.Fensalix.UI.Android
 			// Finishes a camera update that was deferred because no rect could be found before
 			// markers existed. The stored camera settings are applied now that the marker adapter
 			// can recommend a rect.
-			if (MapUIProperties.GetHasPendingCameraInitialization (mapView))
+			if (MapUIProperties.GetHasPendingCameraInitialization (mapView) && !MapUIProperties.GetIsRotating (mapView))
 			{
+				MapUIProperties.SetHasPendingCameraInitialization (mapView, false);
+
 				object value2 = mapView.GetPropertyValue (MapProperties.CameraSettingsProperty);
 				this.OnCameraSettingsChanged (mapView, value2);
-
-				MapUIProperties.SetHasPendingCameraInitialization (mapView, false);
 			}
 		}
 
