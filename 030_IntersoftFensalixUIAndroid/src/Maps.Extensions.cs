@@ -111,7 +111,7 @@ namespace Intersoft.Fensalix.UI.Android
                 typeof(Location),
             };
 
-            return AndroidUtility.PerformRequest<Geocoding.GeocodingResponse>(new Java.Net.URL(request.GetUri().ToString()), additionalTypes);
+            return AndroidUtility.PerformRequest<Geocoding.GeocodingResponse>(new Java.Net.URL(request.GetUri().AbsoluteUri), additionalTypes);
         }
         #endregion
 
