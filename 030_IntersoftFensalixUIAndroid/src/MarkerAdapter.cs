@@ -235,8 +235,22 @@ namespace Intersoft.Fensalix.UI.Android
         private void OnMarkersCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
             // Old items are detached before new ones are attached, so a Replace or Move of the
-            // same item ends with one pin. A Reset carries neither list and leaves existing pins
-            // untouched.
+            // same item ends with one pin. A Reset detaches every tracked pin and attaches the
+            // collection's current items.
+            if (e.Action == NotifyCollectionChangedAction.Reset)
+            {
+                foreach (var obj in new List<object>(this.InternalMarkers.Keys))
+                    this.DetachMarker(obj);
+
+                if (this.Markers != null)
+                {
+                    foreach (var obj in this.Markers)
+                        this.AttachMarker(obj);
+                }
+
+                return;
+            }
+
             if (e.OldItems != null)
             {
                 foreach (var obj in e.OldItems)
@@ -459,8 +473,7 @@ namespace Intersoft.Fensalix.UI.Android
 
                     if (coordinate != null)
                     {
-                        position.Latitude = coordinate.Latitude;
-                        position.Longitude = coordinate.Longitude;
+                        position = new LatLng(coordinate.Latitude, coordinate.Longitude);
                     }
                 }
             }
@@ -723,6 +736,8 @@ namespace Intersoft.Fensalix.UI.Android
                         var bitmap = (Bitmap)image;
                         imageView.SetImageBitmap(bitmap);
                     }
+                    else
+                        imageView.SetImageDrawable(null);
                 }
 
                 var descriptor = this.MarkerBindingDescription;
@@ -740,8 +755,8 @@ namespace Intersoft.Fensalix.UI.Android
                 }
             }
 
-            // The same view instance is filled again for every tapped marker, so a field not set
-            // for this item, such as an image, keeps the previous marker's value.
+            // The same view instance is filled again for every tapped marker; an image missing
+            // for this item is cleared rather than kept from the previous marker.
             return this.InfoWindowView;
 		}
 
@@ -764,9 +779,8 @@ namespace Intersoft.Fensalix.UI.Android
 
         private TextView GetDetailLabel(View view)
         {
-            // Also tries "Text1" first, so in a view that has it, title and detail go to the same
-            // label and the detail, written second, wins.
-            var label = view.FindName<TextView>("Text1");
+            // Tries "Text2" first, then "DetailTextLabel".
+            var label = view.FindName<TextView>("Text2");
 
             if (label == null)
                 label = view.FindName<TextView>("DetailTextLabel");
