@@ -324,7 +324,7 @@ namespace Intersoft.Fensalix.UI.Android
 		/// <summary>
 		/// Gets a value indicating the target width of the signature output image.
 		/// </summary>
-		[TemplateBinding("CanvasView.TargetHeight")]
+		[TemplateBinding("CanvasView.TargetWidth")]
 		public Int32? TargetWidth
 		{
 			get { return (Int32?)GetValue(TargetWidthProperty); }
@@ -386,7 +386,7 @@ namespace Intersoft.Fensalix.UI.Android
             }
 
             // The icon is applied here once. Later changes arrive through OnPropertyChanged.
-            if (ClearLabel != null)
+            if (ClearLabel != null && ClearIcon != -1)
                 ClearLabel.SetBackgroundResource(ClearIcon);
 
             // The handler is attached once per view creation, and Dispose removes it.
