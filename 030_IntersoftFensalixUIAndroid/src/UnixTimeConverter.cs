@@ -17,9 +17,9 @@ namespace Intersoft.Fensalix.UI.Android
 
 		public static int DateTimeToUnixTimestamp(System.DateTime dateTime)
 		{
-			// The epoch is converted to local time, so the input is treated as local time. The
+			// The input is converted to UTC, so an input of unspecified kind is treated as local time. The
 			// result is truncated to whole seconds and cast to int.
-			return (int)(dateTime - UnixTimeConverter.Epoch.ToLocalTime()).TotalSeconds;
+			return (int)(dateTime.ToUniversalTime() - UnixTimeConverter.Epoch).TotalSeconds;
 		}
 	}
 }
