@@ -40,6 +40,11 @@ internal class BarcodeBindingContext : ImageViewBindingAdapterContext
 		// resolvable image view, falls through to the base behaviour.
 		if (imageView != null && property == BarcodeRendererProperties.DataProperty)
 		{
+			if (value == null)
+			{
+				imageView.SetImageBitmap(null);
+				return true;
+			}
 			QRCodeWriter wrt = new QRCodeWriter();
 			var code = value.ToString();
 			// Encodes the text as a 300×300 QR matrix.
