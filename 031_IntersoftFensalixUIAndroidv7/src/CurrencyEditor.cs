@@ -260,7 +260,7 @@ namespace Intersoft.Fensalix.UI.Android.v7
 					KeyActionMode = KeyActionMode2.Digit,
 					KeyCode = keyCode
 				};
-			else if (keyCode == Keycode.Back || keyCode == Keycode.Del || keyCode == Keycode.ForwardDel)
+			else if (keyCode == Keycode.Del || keyCode == Keycode.ForwardDel)
 				return new KeyAction
 				{
 					KeyActionMode = KeyActionMode2.Backspace,
@@ -331,9 +331,9 @@ namespace Intersoft.Fensalix.UI.Android.v7
 
 		private void InvalidateValue(decimal value, bool invalidateText = false)
 		{
-			// A lone "0." is the intermediate text after the separator key on an empty field;
+			// A lone "0" plus separator is the intermediate text after the separator key on an empty field;
 			// reformatting it would drop the separator, so it is left untouched.
-			if (this.ValueString == "0.")
+			if (this.ValueString == "0" + NumberFormat.NumberDecimalSeparator)
 				return;
 
 			// Every Text assignment below re-enters OnTextChanged; this flag keeps those writes
@@ -516,11 +516,11 @@ namespace Intersoft.Fensalix.UI.Android.v7
 					break;
 
 				case KeyActionMode2.Separator:
-					// On an empty field the separator starts "0."; ValueString becomes "0" so the
-					// append below yields "0.".
+					// On an empty field the separator starts "0" plus separator; ValueString becomes "0" so the
+					// append below yields "0" plus separator.
 					if (string.IsNullOrEmpty(ValueString))
 					{
-						this.Text = "0.";
+						this.Text = "0" + NumberFormat.NumberDecimalSeparator;
 						ValueString = "0";
 					}
 
@@ -530,9 +530,9 @@ namespace Intersoft.Fensalix.UI.Android.v7
 						.Replace(NumberFormat.NumberDecimalSeparator, "")
 						.Replace(NumberFormat.PercentDecimalSeparator, "");
 
-					// The separator is always appended as "." regardless of culture, because
-					// KeyAction.ToString returns "." for every separator key.
-					ValueString = ValueString + keyAction.ToString();
+					// The separator is appended as the culture's number decimal separator for every
+					// separator key.
+					ValueString = ValueString + NumberFormat.NumberDecimalSeparator;
 					break;
 
 				default:
@@ -548,7 +548,7 @@ namespace Intersoft.Fensalix.UI.Android.v7
 					// "5" gives "5", not "05".
 					if (newValueString.StartsWith("0"))
 					{
-						if (!newValueString.StartsWith("0."))
+						if (!newValueString.StartsWith("0" + NumberFormat.NumberDecimalSeparator))
 							newValueString = string.Empty;
 					}
 
@@ -616,9 +616,8 @@ namespace Intersoft.Fensalix.UI.Android.v7
 			if (string.IsNullOrEmpty(valueString))
 				return 0;
 
-			// decimal.Parse uses the current culture, while ValueString may carry "." from the
-			// separator key.
-			return decimal.Parse(valueString);
+			// decimal.Parse uses the same culture as the separator appended by the separator key.
+			return decimal.Parse(valueString, NumberFormat);
 		}
 
 		public CurrencyEditor(Context context) : base(context) { Initialize(context, null); }
