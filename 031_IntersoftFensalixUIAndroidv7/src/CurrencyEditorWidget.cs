@@ -74,12 +74,12 @@ namespace Intersoft.Fensalix.UI.Android.v7
         }
 
         /// <summary>
-        /// isSecure is ignored. The numeric class is added on top of the existing flags, so this
+        /// isSecure is ignored. The numeric class replaces the existing class, so this
         /// field never switches to password input.
         /// </summary>
         protected override void ProcessStringInputAttributeIsSecure(EditText editText, bool isSecure)
         {
-            editText.InputType = editText.InputType | InputTypes.ClassNumber | InputTypes.NumberVariationNormal;
+            editText.InputType = (editText.InputType & ~InputTypes.MaskClass) | InputTypes.ClassNumber | InputTypes.NumberVariationNormal;
         }
 
         /// <summary>

@@ -9,6 +9,7 @@ namespace Android.Text {
 		ClassNumber = 2,
 		ClassPhone = 3,
 		ClassDatetime = 4,
+		MaskClass = 15,
 		NumberVariationNormal = 0,
 		NumberVariationPassword = 16,
 		NumberFlagSigned = 4096,
