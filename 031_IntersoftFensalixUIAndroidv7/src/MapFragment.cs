@@ -382,6 +382,11 @@ namespace Intersoft.Fensalix.UI.Android.v7
             if (this.MapView != null)
             {
                 this.MapView.OnResume();
+
+                if (this.MapView.GoogleMap != null)
+                {
+                    this.MapView.GoogleMap.MyLocationEnabled = IsMyLocationEnabled;
+                }
             }
         }
 
