@@ -103,8 +103,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
         }
 
         /// <summary>
-        /// Backed by the strip field, and the notification it raises is "IsStripVisible", not
-        /// "IsTickVisible".
+        /// Backed by the strip field, and it raises both "IsStripVisible" and "IsTickVisible".
         /// </summary>
         public bool IsTickVisible
         {
@@ -115,6 +114,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
                 {
                     isStripVisible = value;
                     OnPropertyChanged("IsStripVisible");
+                    OnPropertyChanged("IsTickVisible");
                 }
             }
         }
@@ -133,8 +133,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
         }
 
         /// <summary>
-        /// Also backed by the strip field, and it raises "StripColor", so listeners have to use
-        /// that name.
+        /// Also backed by the strip field, and it raises both "StripColor" and "TickColor".
         /// </summary>
         public Intersoft.Fensalix.Drawing.Color TickColor
         {
@@ -145,6 +144,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
                 {
                     stripColor = value;
                     OnPropertyChanged("StripColor");
+                    OnPropertyChanged("TickColor");
                 }
             }
         }
