@@ -229,7 +229,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
                     if (!ChartView.IndependentAxisAppearance.IsVisible)
                         totalHeight = 1;
 
-                    if (ChartView.IndependentAxisAppearance.AxisPosition == AxisPositions.Right)
+                    if (ChartView.DependentAxisAppearance.AxisPosition == AxisPositions.Right)
                         left = ChartArea.Area.Left;
                     else
                         left = ChartArea.Area.Right - totalWidth;
@@ -259,8 +259,8 @@ namespace Intersoft.Fensalix.UI.DataVisualization
                 if (!ChartView.IndependentAxisAppearance.IsVisible)
                     totalHeight = 1;
 
-                // The horizontal placement here uses the dependent axis position, while the
-                // rotated branch above uses the independent axis position.
+                // The horizontal placement here uses the dependent axis position, as the
+                // rotated branch above does.
                 if (ChartView.DependentAxisAppearance.AxisPosition == AxisPositions.Right)
                     left = ChartArea.Area.Left;
                 else
