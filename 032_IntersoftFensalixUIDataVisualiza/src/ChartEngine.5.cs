@@ -106,7 +106,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
 
                 // valueCount counts intervals, so valueCount + 1 labels are measured. For example,
                 // 0..100 in steps of 20 is 5 intervals and 6 labels.
-                string format = ((NumericAxis)this.ChartView.DependentAxisAppearance).NumberFormat;
+                string format = this.ChartView.DependentAxisAppearance is NumericAxis ? ((NumericAxis)this.ChartView.DependentAxisAppearance).NumberFormat : null;
                 // A null or empty NumberFormat falls back to "N0", which means group separators
                 // and no decimals.
                 if (format == null || format == "")
@@ -184,7 +184,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
                         // Seconds components, so smaller parts are dropped. 1 day 12 hours becomes
                         // Days with an amount of 1. 45 days becomes Months with an amount of 1,
                         // because the division is integer division before widening to double. An
-                        // interval under one second leaves the type unchanged and the amount at 0.
+                        // interval under one second uses Milliseconds, rounded up to a whole millisecond.
                         if (m_DependentAxisAppearanceInterval.Days >= 365)
                         {
                             this.ChartArea.DependentAxis.DateTimeIntervalType = DateTimeIntervalTypes.Years;
@@ -219,6 +219,11 @@ namespace Intersoft.Fensalix.UI.DataVisualization
                         {
                             this.ChartArea.DependentAxis.DateTimeIntervalType = DateTimeIntervalTypes.Seconds;
                             xAxisIntervalAmount = m_DependentAxisAppearanceInterval.Seconds;
+                        }
+                        else
+                        {
+                            this.ChartArea.DependentAxis.DateTimeIntervalType = DateTimeIntervalTypes.Milliseconds;
+                            xAxisIntervalAmount = Math.Ceiling(m_DependentAxisAppearanceInterval.TotalMilliseconds);
                         }
                         
                     }
@@ -315,7 +320,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
                 //If the dependentAxisAppearance Minimum value for x axis is also defined then don't decrease the interval value.
                 if (!isDateSetQuerySet)
                     if (initialXAxisIntervalMinimum.Equals(((DateTimeAxis)this.ChartArea.DependentAxis).Minimum))
-                        if (((DateTimeAxis)this.ChartView.DependentAxisAppearance).Minimum == null)
+                        if (!(this.ChartView.DependentAxisAppearance is DateTimeAxis) || ((DateTimeAxis)this.ChartView.DependentAxisAppearance).Minimum == null)
                             ((DateTimeAxis)this.ChartArea.DependentAxis).Minimum = ((DateTimeAxis)this.ChartArea.DependentAxis).Minimum - ((DateTimeAxis)this.ChartArea.DependentAxis).Interval;
 
                 //Calculate the 'date' value to be show on the dependent axis.
@@ -399,7 +404,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
                 if (!isDateSetQuerySet)
                     //If the dependentAxisAppearance Maximum value for x axis is not defined then
                     //add one more Date value.
-                    if (((DateTimeAxis)this.ChartView.DependentAxisAppearance).Maximum == null)
+                    if (!(this.ChartView.DependentAxisAppearance is DateTimeAxis) || ((DateTimeAxis)this.ChartView.DependentAxisAppearance).Maximum == null)
                         if (((DateTimeAxis)this.ChartArea.DependentAxis).Maximum >=
                             ((DateTimeAxis)this.ChartArea.DependentAxis).Date[dateCounter - 1])
                         {
