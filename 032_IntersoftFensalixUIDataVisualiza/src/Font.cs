@@ -258,10 +258,11 @@ namespace Intersoft.Fensalix.UI.DataVisualization
 					else
 						trimmed = font.Substring(start, offset - start);
 
+					trimmed = trimmed.Trim();
 					int intVal;
 					bool number = int.TryParse(trimmed, out intVal);
-					// The next token starts just past the comma. Spaces are not trimmed, so in
-					// "Arial, 12" the second token is " 12". int.TryParse still reads it as 12.
+					// The next token starts just past the comma. Spaces around a token are trimmed,
+					// so in "Arial, 12" the second token is read as "12".
 					start = offset;
 
 					// Checks run in order: bold, italic, colour, number, then family. So "bold"
@@ -315,6 +316,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization
 					else
 						trimmed = font.Substring(start, offset - start);
 
+					trimmed = trimmed.Trim();
 					int intVal;
 					bool number = int.TryParse(trimmed, out intVal);
 					start = offset;
