@@ -41,9 +41,9 @@ namespace Intersoft.Fensalix.UI.DataVisualization
                 if (regionFillMode != value)
                 {
                     regionFillMode = value;
-                    // The event name is the enum's type name, not the property name, so listeners
-                    // watching "RegionFillMode" never see this change.
-                    OnPropertyChanged("GaugeRegionFillMode");
+                    // The event name is the property name, so listeners
+                    // watching "RegionFillMode" see this change.
+                    OnPropertyChanged("RegionFillMode");
                 }
             }
         }
