@@ -17,10 +17,11 @@ namespace Intersoft.Fensalix.UI.DataVisualization
         }
 
         /// <summary>
-        /// This overload leaves Minimum, Maximum and Interval at 0 instead of NaN, and NumberFormat
+        /// This overload leaves Minimum, Maximum and Interval at NaN, and NumberFormat
         /// stays null.
         /// </summary>
         public NumericAxis(ChartArea chartArea)
+            : this()
         {
             ChartArea = chartArea;
         }
