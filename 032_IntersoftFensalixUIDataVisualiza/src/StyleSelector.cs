@@ -14,15 +14,15 @@ namespace Intersoft.Fensalix.UI.DataVisualization
             {
                 // When no delegate is assigned, Selector falls back to this object's
                 // GetDataPointColor.
-                if (_selector == null) _selector = new Func<object,double, ColorBase>(GetDataPointColor);
+                if (_selector == null) return new Func<object,double, ColorBase>(GetDataPointColor);
                 return _selector;
             }
             set { _selector = value; }
         }
         public ColorBase GetDataPointColor(object dependentValue, double independentValue)
         {
-            // Calls whatever delegate Selector returns.
-            return Selector(dependentValue, independentValue);
+            // Calls the assigned delegate, or returns the default colour when none is assigned.
+            return _selector != null ? _selector(dependentValue, independentValue) : default(ColorBase);
         }
     }
 }
