@@ -29,8 +29,10 @@ internal class AxisPainter : Range<double, double>
         float yTranslate = this.ChartArea.ChartView.SeriesView.yTranslate;
         float xTranslate = this.ChartArea.ChartView.SeriesView.xTranslate;
 
-        Paint gridLinesPaint = null;
-        Paint paint = null;
+        Paint gridLinesPaint = new Paint();
+        gridLinesPaint.StrokeWidth = this.ChartArea.ChartView.ScaledDensity;
+        Paint paint = new Paint();
+        paint.StrokeWidth = this.ChartArea.ChartView.ScaledDensity;
 
 		if (ChartArea.ChartView.IndependentAxisAppearance.IsGridLinesVisible == true)
 		{
