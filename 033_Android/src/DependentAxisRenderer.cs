@@ -300,9 +300,9 @@ internal class DependentAxisRenderer : AxisPainterBase
 		paint.Color = Android.Graphics.Color.Black;
 
 		if (Orientation == Orientations.Horizontal)
-			SpaceBetweenTick = ((int)(float)Area.Width - textHeight) / this.Categories.Count;
+			SpaceBetweenTick = ((int)(float)Area.Width - textHeight) / Math.Max(this.Categories.Count, 1);
 		else
-			SpaceBetweenTick = ((int)(float)Area.Height - textHeight) / this.Categories.Count;
+			SpaceBetweenTick = ((int)(float)Area.Height - textHeight) / Math.Max(this.Categories.Count, 1);
 
 
 		// The axis line, ticks and labels each set their own colour on the shared paint before
