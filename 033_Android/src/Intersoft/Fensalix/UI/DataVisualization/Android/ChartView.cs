@@ -534,8 +534,11 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
                         // because TryParse fails on them.
                         if (index < 0)
                             index = 1;
-                        this.paletteSlotUsed[index] = true;
-                        PaletteOrder.Add(index);
+                        if (index <= 10)
+                        {
+                            this.paletteSlotUsed[index] = true;
+                            PaletteOrder.Add(index);
+                        }
                     }
                     sourceIndex += tokenLength;
                 }
