@@ -150,10 +150,11 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
             // The gauge animates in only when a gauge is first attached to an empty view.
             // Replacing one gauge with another keeps the current displayed Value, and clearing the
             // gauge stops here.
-            if (oldValue != null || newValue == null)
+            if (newValue == null)
                 return;
 
-            ChangeAnimation(Gauge.Minimum, Gauge.Value);
+            if (oldValue == null)
+                ChangeAnimation(Gauge.Minimum, Gauge.Value);
             Degree = (float)Gauge.Degree;
             if (!double.IsNaN(Gauge.StartDegree))
             {
@@ -226,9 +227,9 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
             if (font.FontStyle == FontStyles.Normal && font.FontWeight == FontWeight.Regular)
                 typefaceStyle = TypefaceStyle.Normal;
             else if (font.FontStyle == FontStyles.Normal && font.FontWeight == FontWeight.Bold)
-                typefaceStyle = TypefaceStyle.Italic;
-            else if (font.FontStyle == FontStyles.Italic && font.FontWeight == FontWeight.Regular)
                 typefaceStyle = TypefaceStyle.Bold;
+            else if (font.FontStyle == FontStyles.Italic && font.FontWeight == FontWeight.Regular)
+                typefaceStyle = TypefaceStyle.Italic;
             else
                 typefaceStyle = TypefaceStyle.BoldItalic;
 
@@ -413,12 +414,11 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
             paint.Color = Gauge.Color.ToAndroidColor();
 
             double startPer = startDegree;
-            // The fill sweep is Value as a fraction of Maximum, times the signed sweep. For
-            // example, Value 50, Maximum 100 and sweep -270 give -135. A negative sweep is always
-            // below 360, so the full-ring branch is reached only with a positive sweep of at least
-            // 360.
-            double degreePer = (Value / Gauge.Maximum) * degree;
-            if (degreePer < 360)
+            // The fill sweep is Value as a fraction of the Minimum to Maximum range, times the
+            // signed sweep. For example, Value 50, Minimum 0, Maximum 100 and sweep -270 give
+            // -135. A sweep of a full turn in either direction is drawn as a ring.
+            double degreePer = ((Value - Gauge.Minimum) / (Gauge.Maximum - Gauge.Minimum)) * degree;
+            if (Math.Abs(degreePer) < 360)
             {
                 path.Reset();
                 path.ArcTo(oval2, (float)startPer, (float)degreePer, false);
@@ -444,9 +444,9 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
                 paint.Color = Gauge.BorderColor.ToAndroidColor(); ;
                 paint.StrokeWidth = (float)(Gauge.BorderWidth * ScaledDensity);
 
-                // This uses the local sweep. It is negative when the value is not inverted, so the
-                // ring outline is drawn only when that sweep is positive and at least 360.
-                if (degree < 360)
+                // This uses the local sweep, which is negative when the value is not inverted; a
+                // full turn in either direction is drawn as two circles.
+                if (Math.Abs(degree) < 360)
                 {
                     path = new Path();
                     path.Reset();
@@ -489,9 +489,9 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
             if (font.FontStyle == FontStyles.Normal && font.FontWeight == FontWeight.Regular)
                 typefaceStyle = TypefaceStyle.Normal;
             else if (font.FontStyle == FontStyles.Normal && font.FontWeight == FontWeight.Bold)
-                typefaceStyle = TypefaceStyle.Italic;
-            else if (font.FontStyle == FontStyles.Italic && font.FontWeight == FontWeight.Regular)
                 typefaceStyle = TypefaceStyle.Bold;
+            else if (font.FontStyle == FontStyles.Italic && font.FontWeight == FontWeight.Regular)
+                typefaceStyle = TypefaceStyle.Italic;
             else
                 typefaceStyle = TypefaceStyle.BoldItalic;
 
@@ -565,9 +565,9 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
                 if (font.FontStyle == FontStyles.Normal && font.FontWeight == FontWeight.Regular)
                     typefaceStyle = TypefaceStyle.Normal;
                 else if (font.FontStyle == FontStyles.Normal && font.FontWeight == FontWeight.Bold)
-                    typefaceStyle = TypefaceStyle.Italic;
-                else if (font.FontStyle == FontStyles.Italic && font.FontWeight == FontWeight.Regular)
                     typefaceStyle = TypefaceStyle.Bold;
+                else if (font.FontStyle == FontStyles.Italic && font.FontWeight == FontWeight.Regular)
+                    typefaceStyle = TypefaceStyle.Italic;
                 else
                     typefaceStyle = TypefaceStyle.BoldItalic;
 
@@ -643,6 +643,8 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
         {
             // The animator runs from 0 to 100 as a percentage of the way between the two values.
             // Each step rewrites Value and redraws.
+            if (ValueAnimator != null)
+                ValueAnimator.Cancel();
             ValueAnimator = ValueAnimator.OfInt(0, 100);
             // Any other easing setting leaves the animator's default interpolator in place.
             if (Gauge.AnimationEasingFunction == EasingFunction.AccelerateEaseIn)
