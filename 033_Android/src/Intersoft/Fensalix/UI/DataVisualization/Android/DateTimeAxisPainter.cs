@@ -245,9 +245,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
 				int titleLeft = (int)drawingAreaTitle.Left;
 
 				string title = this.ChartArea.ChartView.DependentAxisAppearance.Title.Text;
-				// The title is first drawn with the label paint at the area's top, then drawn
-				// again below with the title paint and color.
-				this.ChartArea.ChartView.DependentAxisView.Canvas.DrawText(title, drawingAreaTitle.Left, drawingAreaTitle.Top, linePaint);
+				// The title is drawn once with the title paint and color.
 
 				titlePaint.Color = titleFont.TextColor.ToAndroidColor();
 
@@ -260,14 +258,14 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
 
 			if (base.Orientation == Orientations.Horizontal)
 			{
-				// Ticks are spread evenly over the axis length; with one date this divides by
-				// zero, and the integer cast drops the remainder, e.g. width 300 over 4 dates
+				// Ticks are spread evenly over the axis length; with one date the whole length
+				// is used, and the integer cast drops the remainder, e.g. width 300 over 4 dates
 				// gives 100.
-				this.SpaceBetweenTick = (int)this.Area.Width / (this.Date.Count - 1);
+				this.SpaceBetweenTick = (int)this.Area.Width / Math.Max(1, this.Date.Count - 1);
 			}
 			else
 			{
-				this.SpaceBetweenTick = (int)this.Area.Height / (this.Date.Count - 1);
+				this.SpaceBetweenTick = (int)this.Area.Height / Math.Max(1, this.Date.Count - 1);
 			}
 
 			linePaint.Color = this.GetLineColor();
