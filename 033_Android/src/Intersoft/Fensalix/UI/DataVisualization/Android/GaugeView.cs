@@ -258,7 +258,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
 			// Needle rotation in degrees, measured from the way the arrow path is drawn. With
 			// Minimum 0, Maximum 100, Degree 270 and StartDegree -225, startNumber is 50 and a
 			// Value of 75 turns the needle (75-50)/100*270 = 67.5 degrees clockwise.
-			float ArrowDegree = (float)((this.Value - startNumber) / this.Gauge.Maximum * this.Degree);
+			float ArrowDegree = (float)((this.Value - startNumber) / (this.Gauge.Maximum - this.Gauge.Minimum) * this.Degree);
 			if (this.Gauge.IsValueInverted)
 				ArrowDegree *= -1;
 			Canvas.Save ();
@@ -290,8 +290,12 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
 			Paint p = new Paint ();
 			// Two extra slots sit at each end and stay transparent, so the blended band fades out
 			// in the gap of a dial that is not a full circle.
-			int[] region_colors = new int[(int)Gauge.Regions.Count + 4];
-			float[] region_positions = new float[this.Gauge.Regions.Count + 4];
+			int gradientCount = 0;
+			foreach (GaugeRegion gradientRegion in this.Gauge.Regions)
+				if (gradientRegion.RegionFillMode == GaugeRegionFillMode.Gradient)
+					gradientCount++;
+			int[] region_colors = new int[gradientCount + 4];
+			float[] region_positions = new float[gradientCount + 4];
 				
 			region_colors [0] = (int)Color.Transparent;
 			region_colors [1] = (int)Color.Transparent;
@@ -329,8 +333,8 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
 					
 				// The region's start angle and sweep come from its range scaled onto the dial's
 				// Degree.
-				region_start_position = (float)(defaultStartDegree + (region.Minimum - Gauge.Minimum) / Gauge.Maximum * _degree);
-				region_sweep_degree = (float)((region.Maximum - region.Minimum) / Gauge.Maximum * _degree);
+				region_start_position = (float)(defaultStartDegree + (region.Minimum - Gauge.Minimum) / (Gauge.Maximum - Gauge.Minimum) * _degree);
+				region_sweep_degree = (float)((region.Maximum - region.Minimum) / (Gauge.Maximum - Gauge.Minimum) * _degree);
 
 				region_middle_top_path = new Path ();
 				// The outer arc goes forward and the inner arc back, and closing the path gives a
@@ -359,7 +363,7 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
 							region_positions[region_index + 2] = (float)sweepDegree / 360;
 							region_positions[region_index + 1] = (float)region_positions[region_index + 2];
 						}
-						else if (region_index == this.Gauge.Regions.Count - 1)
+						if (region_index == gradientCount - 1)
 						{
 							region_positions[region_index + 2] = (float)endSweepDegree / 360;
 							region_positions[region_index + 3] = (float)region_positions[region_index + 2];
@@ -725,6 +729,8 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
 
 		private void ChangeAnimation (double prevValue, double nextValue)
 		{
+			if (ValueAnimator != null)
+				ValueAnimator.Cancel ();
 			ValueAnimator = new ValueAnimator ();			
 			// The animator runs from 0 to 100, and each step moves the value one hundredth of the
 			// way. At 100 Value equals nextValue exactly.
