@@ -114,8 +114,11 @@ internal class LineSeries4 : PlainDataPointSeries
         paint.StrokeWidth = this.ChartArea.ChartView.ScaledDensity;
         paint.AntiAlias = true;
 
-        // Points[0] must exist, so an empty series fails here.
-        this.Path.MoveTo(seriesLeft + (this.Points[0].X * scaleX), seriesTop + (this.Points[0].Y * scaleY));
+        // The path starts at Points[0] only when the series has points.
+        if (this.Points.Length > 0)
+        {
+            this.Path.MoveTo(seriesLeft + (this.Points[0].X * scaleX), seriesTop + (this.Points[0].Y * scaleY));
+        }
 
         while (count < this.DataPoints.Count)
         {
