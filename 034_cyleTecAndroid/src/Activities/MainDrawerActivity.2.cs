@@ -70,6 +70,12 @@ namespace cyleTec.Android.Activities
             CreateNotificationChannel();
         }
 
+        protected override void OnDestroy()
+        {
+            AppViewModel.PropertyChanged -= AppViewModel_PropertyChanged;
+            base.OnDestroy();
+        }
+
         protected override void Dispose(bool disposing)
         {
             // Detaching the handler keeps the view model from holding this activity alive after it
