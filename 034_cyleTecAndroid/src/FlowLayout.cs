@@ -167,6 +167,10 @@ namespace cyleTec.Android
 
                     int measuredWidth = child.MeasuredWidth;
                     int measuredHeight = child.MeasuredHeight;
+                    if (measuredWidth > realChildSize)
+                    {
+                        measuredWidth = realChildSize;
+                    }
                     ViewGroup.LayoutParams layoutParameters = child.LayoutParameters;
                     if (layoutParameters is MarginLayoutParams)
                     {
@@ -197,7 +201,7 @@ namespace cyleTec.Android
 
                     // The wrap test compares against r - l, the same total width OnMeasure uses,
                     // so rows break where the measured height expects.
-                    if (childWidth + width > layoutWidth)
+                    if (childWidth + width - measuredWidth + childSize > layoutWidth)
                     {
                         lineNumList.Add(lineNum);
                         childTop += lineHeight + lineSpacing;
@@ -232,8 +236,8 @@ namespace cyleTec.Android
                     }
                     // The cursor always moves at least one column, so narrow children still line
                     // up on the column grid.
+                    childWidth = childWidth + width - measuredWidth + childSize;
                     width = Math.Max(width, childSize);
-                    childWidth = childWidth + width;
                     childLeft = childLeft + width;
                 }
             }
