@@ -56,7 +56,7 @@ namespace cyleTec.Android.Fragments
             // Wi-Fi is disconnected or the service is unavailable.
             var manager = global::Android.App.Application.Context.GetSystemService(global::Android.App.Application.WifiService) as WifiManager;
 
-            if (manager != null && manager.ConnectionInfo.SupplicantState != SupplicantState.Disconnected)
+            if (manager != null && manager.ConnectionInfo.SupplicantState != SupplicantState.Disconnected && manager.ConnectionInfo.IpAddress != 0)
             {
                 // WifiManager returns the IPv4 address as an int with the first octet in the low
                 // byte, so it is unpacked low byte first: 0x0101A8C0 becomes 192.168.1.1.
