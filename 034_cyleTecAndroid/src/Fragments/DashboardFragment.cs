@@ -212,6 +212,7 @@ namespace cyleTec.Android.Fragments
 
                 // SelectedTabIndex is 0 on first creation and is taken from the view model on
                 // rotation. Values outside 0 to 3 select no tab.
+                TabListener.DoReselected = true;
                 if (this.SelectedTabIndex == 0)
                 {
                     tab1.Select();
@@ -228,6 +229,7 @@ namespace cyleTec.Android.Fragments
                 {
                     tab4.Select();
                 }
+                TabListener.DoReselected = false;
             }
         }
 
@@ -245,8 +247,14 @@ namespace cyleTec.Android.Fragments
         {
             // Detaches the listener and clears its back-reference so the Java-side listener no
             // longer points at the disposed fragment.
-            TabLayout.SetOnTabSelectedListener(null);
-            TabListener.Fragment = null;
+            if (TabLayout != null)
+            {
+                TabLayout.SetOnTabSelectedListener(null);
+            }
+            if (TabListener != null)
+            {
+                TabListener.Fragment = null;
+            }
             base.Dispose(disposing);
         }
 
