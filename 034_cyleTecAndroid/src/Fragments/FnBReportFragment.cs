@@ -54,7 +54,7 @@ namespace cyleTec.Android.Fragments
 
 			InteractionMode = ListViewInteraction.MultipleSelection;
 
-			// The three menu-only items come first, so the view toggle is menu item index 2; the
+			// The three menu-only items come first, so the view toggle is menu item index 3; the
 			// icon swap below relies on that order.
 			AddBarItem(new BarItem("DimensionButton", "Select Dimensions") {
 				ShowAsAction = global::Android.Views.ShowAsAction.Never
@@ -91,9 +91,9 @@ namespace cyleTec.Android.Fragments
 			if(e.PropertyName == "CurrentTabIndex")
 			{
 				if (this.ViewModel.CurrentTabIndex == 0)
-					this.Toolbar.Menu.GetItem(2).SetIcon(Resource.Drawable.Grid);
+					this.Toolbar.Menu.GetItem(3).SetIcon(Resource.Drawable.Grid);
 				else
-					this.Toolbar.Menu.GetItem(2).SetIcon(Resource.Drawable.Chart);
+					this.Toolbar.Menu.GetItem(3).SetIcon(Resource.Drawable.Chart);
 			}
 		}
 
