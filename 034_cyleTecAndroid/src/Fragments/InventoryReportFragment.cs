@@ -57,7 +57,7 @@ namespace cyleTec.Android.Fragments
 
 			InteractionMode = ListViewInteraction.MultipleSelection;
 
-			// The order of the menu items matters: the view toggle must stay at menu index 2 for
+			// The order of the menu items matters: the view toggle must stay at menu index 3 for
 			// the icon change below.
 			AddBarItem(new BarItem("DimensionButton", "Select Dimensions")
 			{
@@ -96,9 +96,9 @@ namespace cyleTec.Android.Fragments
 			if (e.PropertyName == "CurrentTabIndex")
 			{
 				if (this.ViewModel.CurrentTabIndex == 0)
-					this.Toolbar.Menu.GetItem(2).SetIcon(Resource.Drawable.Grid);
+					this.Toolbar.Menu.GetItem(3).SetIcon(Resource.Drawable.Grid);
 				else
-					this.Toolbar.Menu.GetItem(2).SetIcon(Resource.Drawable.Chart);
+					this.Toolbar.Menu.GetItem(3).SetIcon(Resource.Drawable.Chart);
 			}
 		}
 
