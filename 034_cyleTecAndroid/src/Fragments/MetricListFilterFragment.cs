@@ -48,7 +48,7 @@ namespace cyleTec.Android.Fragments
 		{
 			base.Initialize();
 
-			InteractionMode = ListViewInteraction.SimpleSelection;
+			InteractionMode = ListViewInteraction.ChoiceInput;
 			// Multiple choice lets a report show several metrics at once.
 			ChoiceInputMode = ChoiceInputMode.MultipleChoice;
 			CellStyle = CellStyle.Small;
