@@ -54,8 +54,10 @@ namespace cyleTec.Android.Fragments
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            TabLayout.SetOnTabSelectedListener(null);
-            TabListener.Fragment = null;
+            if (TabLayout != null)
+                TabLayout.SetOnTabSelectedListener(null);
+            if (TabListener != null)
+                TabListener.Fragment = null;
 
             base.Dispose(disposing);
         }
@@ -240,8 +242,8 @@ namespace cyleTec.Android.Fragments
         {
             if (CartFooterLayout != null)
             {
-                // The id maps are created only when missing and are kept across later calls, so
-                // ids already recorded survive a footer rebuild.
+                // The id maps are created only when missing and are emptied with the footer below,
+                // so charge rows are rebuilt into the new containers.
                 if (IndividualOrderAdditionalLayoutDictionary == null)
                 {
                     IndividualOrderAdditionalLayoutDictionary = new Dictionary<System.Guid, AdditionalChargeItemLayout>();
@@ -260,6 +262,9 @@ namespace cyleTec.Android.Fragments
                 // Clears any earlier footer so that a second call does not stack a duplicate set
                 // of rows.
                 CartFooterLayout.RemoveAllViews();
+                IndividualOrderAdditionalLayoutDictionary.Clear();
+                IndividualSubtotalAdditionalLayoutDictionary.Clear();
+                IndividualTotalAdditionalLayoutDictionary.Clear();
 
                 GenerateOrderAdditionalChargeLayout();
 
