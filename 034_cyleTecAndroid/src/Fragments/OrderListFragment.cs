@@ -46,7 +46,7 @@ namespace cyleTec.Android.Fragments
 			// Runs on the UI thread because views can only be touched there.
 			ServiceProvider.GetService<IViewService>().RunOnUIThread(() =>
 			{
-				SearchView.ClearFocus();
+				SearchView?.ClearFocus();
 			});
 				
 			return false;
