@@ -54,7 +54,7 @@ namespace cyleTec.Android.Fragments
 			InteractionMode = ListViewInteraction.MultipleSelection;
 
 			// Three menu-only items come before the view toggle, which keeps the toggle at menu
-			// index 2 as the icon update expects.
+			// index 3 as the icon update expects.
 			AddBarItem(new BarItem("DimensionButton", "Select Dimensions") {
 				ShowAsAction = global::Android.Views.ShowAsAction.Never
 			});
@@ -88,9 +88,9 @@ namespace cyleTec.Android.Fragments
 			if(e.PropertyName == "CurrentTabIndex")
 			{
 				if (this.ViewModel.CurrentTabIndex == 0)
-					this.Toolbar.Menu.GetItem(2).SetIcon(Resource.Drawable.Grid);
+					this.Toolbar.Menu.GetItem(3).SetIcon(Resource.Drawable.Grid);
 				else
-					this.Toolbar.Menu.GetItem(2).SetIcon(Resource.Drawable.Chart);
+					this.Toolbar.Menu.GetItem(3).SetIcon(Resource.Drawable.Chart);
 			}
 		}
 
