@@ -107,14 +107,14 @@ namespace cyleTec.Android.Fragments
         {
             base.OnViewModelPropertyChanged (e);
 
-            // Finds the item to re-icon by fixed menu position 2. Adding, removing or reordering
+            // Finds the item to re-icon by fixed menu position 3. Adding, removing or reordering
             // bar items in Initialize changes which item gets the icon.
             if(e.PropertyName == "CurrentTabIndex")
             {
                 if (ViewModel.CurrentTabIndex == 0) //GridView
-                    Toolbar.Menu.GetItem (2).SetIcon (Resource.Drawable.ic_table_white_48dp);
+                    Toolbar.Menu.GetItem (3).SetIcon (Resource.Drawable.ic_table_white_48dp);
                 else  //ChartView
-                    Toolbar.Menu.GetItem (2).SetIcon (Resource.Drawable.ic_graph_white);
+                    Toolbar.Menu.GetItem (3).SetIcon (Resource.Drawable.ic_graph_white);
             }
         }
 
