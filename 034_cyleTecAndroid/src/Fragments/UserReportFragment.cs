@@ -100,14 +100,14 @@ namespace cyleTec.Android.Fragments
         {
             base.OnViewModelPropertyChanged (e);
 
-            // Swaps the icon on the item at menu position 2. Reordering the bar items above moves
+            // Swaps the icon on the item at menu position 3. Reordering the bar items above moves
             // the icon to a different item.
             if(e.PropertyName == "CurrentTabIndex")
             {
                 if (ViewModel.CurrentTabIndex == 0) //GridView
-                    Toolbar.Menu.GetItem (2).SetIcon (Resource.Drawable.ic_table_white_48dp);
+                    Toolbar.Menu.GetItem (3).SetIcon (Resource.Drawable.ic_table_white_48dp);
                 else  //ChartView
-                    Toolbar.Menu.GetItem (2).SetIcon (Resource.Drawable.ic_graph_white);
+                    Toolbar.Menu.GetItem (3).SetIcon (Resource.Drawable.ic_graph_white);
             }
         }
 
