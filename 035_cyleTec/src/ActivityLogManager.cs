@@ -98,15 +98,16 @@ namespace cyleTec
         /// </summary>
         public async void Save()
         {
+            var pending = this.Logs;
+            this.Logs = new List<PosActivityLog>();
             try
             {
-                foreach (var log in this.Logs)
+                foreach (var log in pending)
                 {
                     ActivityLogRepository.Insert(log);
                 }
                 
                 await this.ActivityLogRepository.SaveChangesAsync();
-                this.Logs.Clear();
 
                 // Sync runs only after a successful local save.
                 AppViewModel.SyncActivityLog();
@@ -114,6 +115,7 @@ namespace cyleTec
             }
             catch (Exception)
             {
+                this.Logs.InsertRange(0, pending);
             }
         }
 
