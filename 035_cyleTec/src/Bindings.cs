@@ -88,11 +88,13 @@ namespace cyleTec
             AddBinding("MonthLayout", BindableProperties.IsVisibleProperty, "Sender.MonthVisible");
             AddBinding("HourLayout", BindableProperties.IsVisibleProperty, "Sender.HourVisible");
             AddBinding("RegionLayout", BindableProperties.IsVisibleProperty, "Sender.RegionVisible");
+            AddBinding("ChannelLayout", BindableProperties.IsVisibleProperty, "Sender.ChannelVisible");
             AddBinding("DayValueLabel", BindableProperties.TextProperty, "Item.Day");
             AddBinding("YearValueLabel", BindableProperties.TextProperty, "Item.Year");
             AddBinding("MonthValueLabel", BindableProperties.TextProperty, "Item.Month");
             AddBinding("HourValueLabel", BindableProperties.TextProperty, "Item.Hour");
             AddBinding("RegionValueLabel", BindableProperties.TextProperty, "Item.Region");
+            AddBinding("ChannelValueLabel", BindableProperties.TextProperty, "Item.Channel");
             AddBinding("TitleLabel", BindableProperties.TextProperty, "Item.Title");
             AddBinding("RightValueLabel", BindableProperties.TextProperty, new BindingDescription("Item.TotalTaxes") { Converter = currencyFormatConverter });
             AddBinding("TaxValueLabel", BindableProperties.TextProperty, "Item.Tax");
