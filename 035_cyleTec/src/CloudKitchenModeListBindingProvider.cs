@@ -24,7 +24,7 @@ namespace cyleTec
 			// cannot set it from code.
 			AddBinding("TableView", ItemsSourceProperty, "Items");
 			AddBinding("TableView", ItemTemplateBindingProperty, itemBinding);
-			AddBinding("TableView", SelectedCommandProperty, "SelectedCommand", BindingMode.OneWayToSource);
+			AddBinding("TableView", SelectedCommandProperty, "SelectedCommand");
 			AddBinding("TableView", SelectedItemProperty, "SelectedItem", BindingMode.OneWayToSource);
 			AddBinding("TableView", SelectedItemsProperty, "SelectedItems", BindingMode.OneWayToSource);
 		}
