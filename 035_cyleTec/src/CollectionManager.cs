@@ -270,7 +270,8 @@ namespace cyleTec
                     }
                     try
                     {
-                        var productRepository = ProductRepository as LocalEntityRepository<Product>;
+                        var repository = ProductRepository;
+                        var productRepository = repository as LocalEntityRepository<Product>;
 
                         // Incremental loading is switched on only for a LocalEntityRepository, and
                         // only when lazy loading is enabled.
@@ -280,7 +281,7 @@ namespace cyleTec
                             productRepository.LoadFromContainerWhenAvailable = false;
                         }
 
-                        var finalResult = await productRepository.GetAllAsync(selectParameter);
+                        var finalResult = await repository.GetAllAsync(selectParameter);
                     
                         resultProducts.Products = finalResult.Items.ToObservable<Product>();
                         if (commerceAppSettings.GeneralSettings.EnableLazyLoading && viewQuery != null)
