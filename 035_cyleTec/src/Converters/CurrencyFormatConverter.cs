@@ -83,7 +83,7 @@ namespace cyleTec.Converters
                 }
                 else if (currencyFormatModel.Format == "0.###")
                 {
-                    result = string.Concat(value);
+                    result = string.Format(culture, "{0:0.###}", value);
                 }
             }
             else
