@@ -66,9 +66,10 @@ namespace cyleTec.Core.BindingProviders
 
             this.AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             this.AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, itemTemplate, true);
-            // Selection bindings are OneWayToSource: the table pushes taps and selections into the
-            // view model, and the view model cannot set the selection back through them.
-            this.AddBinding("TableView", BindableProperties.SelectedCommandProperty, "SelectedCommand", BindingMode.OneWayToSource);
+            // The selected command flows from the view model to the table. Item selection bindings
+            // are OneWayToSource: the table pushes selections into the view model, and the view
+            // model cannot set the selection back through them.
+            this.AddBinding("TableView", BindableProperties.SelectedCommandProperty, "SelectedCommand", BindingMode.OneWay);
             this.AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.OneWayToSource);
             this.AddBinding("TableView", BindableProperties.SelectedItemsProperty, "SelectedItems", BindingMode.OneWayToSource);
 
