@@ -87,8 +87,7 @@ namespace Intersoft.Fensalix
                 adapter.Initialize(binding.Target);
                 adapter.Attach(binding.Target, binding);
 
-                // A command goes to the view whatever the mode: the view runs it and has none to hand back (the lists bind
-                // their SelectedCommand OneWayToSource).
+                // A command goes to the view whatever the mode: the view runs it and has none to hand back.
                 var toTarget = binding.Binding.Mode != BindingMode.OneWayToSource
                     || BindingPath.GetValue(binding.Binding.Source, binding.Binding.Path) is System.Windows.Input.ICommand;
                 if (toTarget)
