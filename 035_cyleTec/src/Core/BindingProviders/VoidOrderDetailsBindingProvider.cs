@@ -17,8 +17,8 @@ namespace cyleTec.Core.BindingProviders
             this.AddBinding("NoteLabel", BindableProperties.TextProperty, "NoteCaption", BindingMode.OneWay);
 
             this.AddBinding("TextNote", BindableProperties.IsVisibleProperty, "IsTextNoteVisible", BindingMode.OneWay);
-            // One-way, so text typed into the note box is not pushed back to Note by this binding.
-            this.AddBinding("TextNote", BindableProperties.TextProperty, "Note", BindingMode.OneWay);
+            // Two-way, so text typed into the note box is pushed back to Note by this binding.
+            this.AddBinding("TextNote", BindableProperties.TextProperty, "Note", BindingMode.TwoWay);
         }
     }
 }
