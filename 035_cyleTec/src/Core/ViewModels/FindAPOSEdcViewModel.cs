@@ -67,8 +67,10 @@ namespace cyleTec.Core.ViewModels
         {
             
 
-            // BluetoothService is not null-checked here, even though LoadDataAsync allows for its
-            // absence.
+            // BluetoothService may be absent, as LoadDataAsync allows; nothing is added then.
+            if (this.BluetoothService == null)
+                return;
+
             foreach(var pairedDevice in this.BluetoothService.GetPairedDevices(""))
             {
                 if (!string.IsNullOrEmpty(pairedDevice.Name) && pairedDevice.Name.StartsWith("APOS"))
