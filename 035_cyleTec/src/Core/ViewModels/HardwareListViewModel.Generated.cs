@@ -337,12 +337,12 @@ namespace cyleTec.Core.ViewModels
 			    // a delete while an earlier connect was still awaited.
 			    if (Items.Contains(item))
 			    {
-					// Only Bluetooth devices are checked for IsConnected first; this assumes
-					// item.Device is set for them. Any other interface is always asked to connect.
+					// Only Bluetooth devices are checked for IsConnected first; one with no
+					// device yet is asked to connect. Any other interface is always asked to connect.
 					if (item.InterfaceType == "bluetooth")
 					{
 						/*don't try to connect if its already connected*/
-						if (!item.Device.IsConnected)
+						if (item.Device == null || !item.Device.IsConnected)
 						{
 							await AppViewModel.ConnectPeripheralAsync(item);
 						}
@@ -372,7 +372,7 @@ namespace cyleTec.Core.ViewModels
 					if (peripheral.InterfaceType == "bluetooth")
 					{
 						/*don't try to connect if its already connected*/
-						if (!peripheral.Device.IsConnected)
+						if (peripheral.Device == null || !peripheral.Device.IsConnected)
 						{
 							await AppViewModel.ConnectPeripheralAsync(peripheral);
 						}
