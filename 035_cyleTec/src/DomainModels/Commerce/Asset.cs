@@ -107,7 +107,7 @@ namespace cyleTec.DomainModels.Commerce
             }
         }
         /// <summary>
-        /// This override does not call the base implementation. The only thing it does for a
+        /// This override calls the base implementation. Before that, the only thing it does for a
         /// changed property name is drop the cached model when Properties changes.
         /// </summary>
         protected override void OnPropertyChanged(String propertyName)
@@ -116,6 +116,7 @@ namespace cyleTec.DomainModels.Commerce
             {
                 _assetPropertiesModel = null;
             }
+            base.OnPropertyChanged(propertyName);
         }
         public Asset()
         {
