@@ -59,8 +59,8 @@ namespace cyleTec.DomainModels.Commerce {
 
             //*** Navigational Property Metadata Registration
 
-            CollectionManualSortPropertyMetadata = EntityMetadata.Register((new NavigationScalarEntityProperty<CollectionManualSortItem, CollectionManualSort>("CollectionManualSort", false,	"", QueryDirection.Ascending)));
-            CollectionPropertyMetadata = EntityMetadata.Register((new NavigationScalarEntityProperty<CollectionManualSortItem, Collection>("Collection", false,	"", QueryDirection.Ascending)));
+            CollectionManualSortPropertyMetadata = EntityMetadata.Register((new NavigationScalarEntityProperty<CollectionManualSortItem, CollectionManualSort>("CollectionManualSort", false,	"", QueryDirection.Backward)));
+            CollectionPropertyMetadata = EntityMetadata.Register((new NavigationScalarEntityProperty<CollectionManualSortItem, Collection>("Collection", false,	"", QueryDirection.Backward)));
 
             //*** Entity Initialization
 
