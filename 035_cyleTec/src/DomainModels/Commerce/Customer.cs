@@ -817,7 +817,7 @@ namespace cyleTec.DomainModels.Commerce
             {
                 // This reads MetaFieldsModel, which can be null when the stored JSON fails to
                 // parse.
-                if (!string.IsNullOrEmpty(MetaFieldsModel.ImageUrl))
+                if (MetaFieldsModel != null && !string.IsNullOrEmpty(MetaFieldsModel.ImageUrl))
                 {
                     // Without server settings no absolute address can be built, so a customer who
                     // does have an image falls back to the square placeholder.
