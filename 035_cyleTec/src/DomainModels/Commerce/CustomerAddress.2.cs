@@ -28,7 +28,7 @@ namespace cyleTec.DomainModels.Commerce
         {
             try
             {
-                string sql = "select count(CustomerId) from CustomerAddress,Address where CustomerAddress.AddressId = Address.AddressId and Address.Country = ? and CustomerId = ?";
+                string sql = "select count(CustomerId) from CustomerAddress,Address where CustomerAddress.AddressId = Address.AddressId and CustomerAddress.IsDeleted = 0 and Address.Country = ? and CustomerId = ?";
                 // A null country is sent as an empty string, and the customer id is passed as text
                 // to match how the table stores it.
                 var count = await ServiceProvider.GetService<ISQLiteService>().OpenDefaultConnection().ExecuteScalarAsync<int>(sql, country ?? string.Empty, customerId.ToString());
