@@ -352,6 +352,7 @@ namespace cyleTec.DomainModels.Commerce
         {
             if (propertyName == "FormData1")
                 _formDataModel = null;
+            base.OnPropertyChanged(propertyName);
         }
 
     #endregion Properties
