@@ -160,6 +160,7 @@ namespace cyleTec.DomainModels.Commerce
                 // repository load, would leave PropertyModel showing the old values.
                 this._propertyModel = null;
             }
+            base.OnPropertyChanged(propertyName);
         }
         /// <summary>
         /// Initializes a new instance of the <see cref="Fulfillment"/> class.
