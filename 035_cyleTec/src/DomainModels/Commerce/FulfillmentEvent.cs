@@ -119,6 +119,8 @@ namespace cyleTec.DomainModels.Commerce
             {
                 this._propertiesModel = null;
             }
+
+            base.OnPropertyChanged(propertyName);
         }
 
         /// <summary>
