@@ -148,6 +148,8 @@ namespace cyleTec.DomainModels.Commerce
             {
                 _propertiesModel = null;
             }
+            
+            base.OnPropertyChanged(propertyName);
         }
         
         // Static constructor
