@@ -83,12 +83,17 @@ namespace cyleTec.DomainModels.Commerce
         public string GetCertificateSubjectString()
         {
             var nameValuePairs = "CN=" + CommonName;
-            if (!string.IsNullOrEmpty(Organization)) nameValuePairs += ",O=" + Organization;
-            if (!string.IsNullOrEmpty(OrganizationUnit)) nameValuePairs += ",OU=" + OrganizationUnit;
+            if (!string.IsNullOrEmpty(Organization)) nameValuePairs += ",O=" + EscapeDnValue(Organization);
+            if (!string.IsNullOrEmpty(OrganizationUnit)) nameValuePairs += ",OU=" + EscapeDnValue(OrganizationUnit);
             nameValuePairs += ",C=" + Country;
-            nameValuePairs += ",ST=" + State;
-            nameValuePairs += ",L=" + City;
+            nameValuePairs += ",ST=" + EscapeDnValue(State);
+            nameValuePairs += ",L=" + EscapeDnValue(City);
             return nameValuePairs;
+        }
+
+        private static string EscapeDnValue(string value)
+        {
+            return value == null ? null : value.Replace("\\", "\\\\").Replace(",", "\\,");
         }
 
         [IgnoreDataMember]
