@@ -1089,7 +1089,7 @@ namespace cyleTec.DomainModels.Commerce {
                 {
                     if (ProcessedDate.HasValue)
                     {
-                        if ((ProcessedDate.Value - DateTime.Now).TotalMinutes > 30)
+                        if ((DateTime.Now - ProcessedDate.Value).TotalMinutes > 30)
                         {
                             return ItemCount; // Order is already done, dont add any message
                         }
@@ -2186,7 +2186,7 @@ namespace cyleTec.DomainModels.Commerce {
         {
             get
             {
-                return OrderDetails.FirstOrDefault().Vendor;
+                return OrderDetails.FirstOrDefault()?.Vendor;
             }
         }
 
