@@ -80,9 +80,9 @@ namespace cyleTec.DomainModels.Commerce
         {
             get
             {
-                // This shows the first line item's image. The getter expects at least one order
-                // detail to be present.
-                return OrderDetails.FirstOrDefault().ProductImage;
+                // This shows the first line item's image. It gives null when no order detail is
+                // present.
+                return OrderDetails?.FirstOrDefault()?.ProductImage;
             }
         }
 
@@ -93,7 +93,7 @@ namespace cyleTec.DomainModels.Commerce
             {
                 // This formats the first line item as quantity, "x ", then the name, for example 2
                 // and "Tea" give "2x Tea".
-                return OrderDetails.FirstOrDefault().Quantity.ToString() + "x " + OrderDetails.FirstOrDefault().ProductName;
+                return OrderDetails?.FirstOrDefault() == null ? null : OrderDetails.FirstOrDefault().Quantity.ToString() + "x " + OrderDetails.FirstOrDefault().ProductName;
             }
         }
 
