@@ -129,10 +129,10 @@ namespace cyleTec.DomainModels.Commerce
         }
 
         [IgnoreDataMember]
-        public string ProductImage { get { return OrderDetails.FirstOrDefault().ProductImage; } }
+        public string ProductImage { get { return OrderDetails?.FirstOrDefault()?.ProductImage; } }
 
         [IgnoreDataMember]
-        public string ProductName { get { return OrderDetails.FirstOrDefault().Quantity.ToString() + "x " + OrderDetails.FirstOrDefault().ProductName; } }
+        public string ProductName { get { var first = OrderDetails?.FirstOrDefault(); return first == null ? null : first.Quantity.ToString() + "x " + first.ProductName; } }
 
         [IgnoreDataMember]
         public string OtherProductNameLabel
