@@ -1684,7 +1684,10 @@ namespace cyleTec.DomainModels.Commerce
                                 if (string.IsNullOrEmpty(name))
                                 {
                                     var productHeader = productRepository.EntityContainer.GetEntity<ProductHeader>(product.ProductHeaderId);
-                                    includedProductsText = includedProductsText + productHeader.Name + "/";
+                                    if (productHeader != null)
+                                    {
+                                        includedProductsText = includedProductsText + productHeader.Name + "/";
+                                    }
                                 }
                             }
                         }
@@ -1732,7 +1735,10 @@ namespace cyleTec.DomainModels.Commerce
                                 if (string.IsNullOrEmpty(name))
                                 {
                                     var productHeader = productRepository.EntityContainer.GetEntity<ProductHeader>(product.ProductHeaderId);
-                                    includedProductsText = includedProductsText + productHeader.Name + "/";
+                                    if (productHeader != null)
+                                    {
+                                        includedProductsText = includedProductsText + productHeader.Name + "/";
+                                    }
                                 }
                             }
                         }
