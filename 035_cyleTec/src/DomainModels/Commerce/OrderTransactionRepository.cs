@@ -80,9 +80,9 @@ namespace cyleTec.DomainModels.Commerce
                     {
                         // get all order detail that will be finalized
                         var param = new SelectParameter();
-                        // The in-memory check uses "fulfill" while the stored rows are filtered on
-                        // "fulfilled", so a detail is stamped only when both values hold for it.
-                        param.QueryDescriptor.FilterDescriptors.Add(new FilterDescriptor("FulfillmentStatus", FilterOperator.IsEqualTo, "fulfilled"));
+                        // The stored rows are filtered on the same "fulfill" status as the
+                        // in-memory check, so a detail is stamped only when its stored row holds it.
+                        param.QueryDescriptor.FilterDescriptors.Add(new FilterDescriptor("FulfillmentStatus", FilterOperator.IsEqualTo, "fulfill"));
                         var q = new CompositeFilterDescriptor();
                         q.LogicalOperator = FilterCompositionLogicalOperator.Or;
                         for (int i = j; i < j + n; i++)
