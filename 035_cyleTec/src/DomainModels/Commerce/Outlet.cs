@@ -301,6 +301,7 @@ namespace cyleTec.DomainModels.Commerce
 		{
 			if (propertyName == "Properties")
 				this._propertiesModel = null;
+			base.OnPropertyChanged(propertyName);
 		}
 	}
 }
