@@ -242,10 +242,12 @@ namespace cyleTec.DomainModels.Commerce
             if (propertyName == "CustomSettings")
             {
                 // Clears the cached model whenever the raw JSON changes, so the next read of
-                // OutletCustomSettingModel parses the new text. Base OnPropertyChanged is not
-                // called here, so no other handling of the change runs through this override.
+                // OutletCustomSettingModel parses the new text. Base OnPropertyChanged is still
+                // called for every property, so other handling of the change runs as usual.
                 _outletCustomSettingModel = null;
             }
+
+            base.OnPropertyChanged(propertyName);
         }
     }
 }
