@@ -111,6 +111,8 @@ namespace cyleTec.DomainModels.Commerce
             {
                 _paymentTypePropertiesModel = null;
             }
+
+            base.OnPropertyChanged(propertyName);
         }
 
         #endregion
