@@ -150,10 +150,11 @@ namespace cyleTec.DomainModels.Commerce
                 {
                     saveError.UserId = appViewModel.ActiveUser.UserId.ToString();
                 }
-                SQLSaveErrorDataRepository.Insert(saveError);
+                var saveErrorRepository = SQLSaveErrorDataRepository;
+                saveErrorRepository.Insert(saveError);
                 // The error record is written before the failed entities are accepted. If writing
                 // it throws, the entities stay pending.
-                await SQLSaveErrorDataRepository.SaveChangesAsync();
+                await saveErrorRepository.SaveChangesAsync();
 
                 //Accept changes for failed local save so sync will continue to process next record(s)
                 if (entities != null)
