@@ -448,9 +448,9 @@ namespace cyleTec.DomainModels.Commerce
             }
             set
             {
-                // Assigning the instance already cached is a no-op. Edits made to the returned
-                // model therefore reach Properties only when a different instance is assigned.
-                if (!object.ReferenceEquals(_propertiesModel, value))
+                // Assigning the instance already cached serializes it again, so edits made to the
+                // returned model reach Properties when it is assigned back.
+                if (value != null || !object.ReferenceEquals(_propertiesModel, value))
                 {
                     _propertiesModel = value;
                     // Assigning null stores null in Properties, and the next read builds a fresh
