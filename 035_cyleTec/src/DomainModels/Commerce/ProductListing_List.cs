@@ -67,10 +67,9 @@ namespace cyleTec.DomainModels.Commerce
 			MappingIdPropertyMetadata = Intersoft.Fensalix.Data.EntityModel.EntityMetadata.Register(new Intersoft.Fensalix.Data.EntityModel.DataEntityProperty<ProductListing_List, System.Nullable<System.Guid>>("MappingId", true, false, false, "", "", null, true, false, false));
 			LinkedProductHeaderIdPropertyMetadata = Intersoft.Fensalix.Data.EntityModel.EntityMetadata.Register(new Intersoft.Fensalix.Data.EntityModel.DataEntityProperty<ProductListing_List, System.Nullable<System.Guid>>("LinkedProductHeaderId", true, false, false, "", "", null, true, false, false));
 			LinkedProductNamePropertyMetadata = Intersoft.Fensalix.Data.EntityModel.EntityMetadata.Register(new Intersoft.Fensalix.Data.EntityModel.DataEntityProperty<ProductListing_List, string>("LinkedProductName", true, false, false, "", "", null, true, false, false));
-			// Unlike the other nullable properties, LinkedProductPrice passes false as its second
-			// argument, the same as the non-nullable properties. Check which pattern you intend to
-			// follow before copying this line.
-			LinkedProductPricePropertyMetadata = Intersoft.Fensalix.Data.EntityModel.EntityMetadata.Register(new Intersoft.Fensalix.Data.EntityModel.DataEntityProperty<ProductListing_List, System.Nullable<decimal>>("LinkedProductPrice", false, false, false, "", "", null, true, false, false));
+			// Like the other nullable properties, LinkedProductPrice passes true as its second
+			// argument, unlike the non-nullable properties.
+			LinkedProductPricePropertyMetadata = Intersoft.Fensalix.Data.EntityModel.EntityMetadata.Register(new Intersoft.Fensalix.Data.EntityModel.DataEntityProperty<ProductListing_List, System.Nullable<decimal>>("LinkedProductPrice", true, false, false, "", "", null, true, false, false));
 			ExternalReferenceIdPropertyMetadata = Intersoft.Fensalix.Data.EntityModel.EntityMetadata.Register(new Intersoft.Fensalix.Data.EntityModel.DataEntityProperty<ProductListing_List, string>("ExternalReferenceId", true, false, false, "", "", null, true, false, false));
 			ChannelStatusPropertyMetadata = Intersoft.Fensalix.Data.EntityModel.EntityMetadata.Register(new Intersoft.Fensalix.Data.EntityModel.DataEntityProperty<ProductListing_List, string>("ChannelStatus", true, false, false, "", "", null, true, false, false));
 			// IsValid is a non-nullable bool registered with false as its second and third
