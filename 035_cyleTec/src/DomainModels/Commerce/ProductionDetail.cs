@@ -82,7 +82,7 @@ namespace cyleTec.DomainModels.Commerce
 		}
 		/// <summary>
 		/// Keeps the cached model in step with Properties however that string is changed. The base
-		/// method is not called.
+		/// method is then called.
 		/// </summary>
 		protected override void OnPropertyChanged(string propertyName)
 		{
@@ -90,6 +90,7 @@ namespace cyleTec.DomainModels.Commerce
 			{
 				_propertiesModel = null;
 			}
+			base.OnPropertyChanged(propertyName);
 		}
 		
 		public ProductionDetail() : base()
