@@ -151,10 +151,9 @@ namespace cyleTec.DomainModels.Commerce
 			}
 			set
 			{
-				// Assigning the same instance again skips serialization, so changes made directly
-				// to the cached model are written to Properties only when a different instance is
-				// assigned.
-				if (_propertiesModel != value)
+				// Assigning the same instance again serializes it as well, so changes made directly
+				// to the cached model are written to Properties when it is assigned back.
+				if (_propertiesModel != value || value != null)
 				{
 					_propertiesModel = value;
 					// Writing Properties raises a change for it, and OnPropertyChanged then clears
@@ -199,7 +198,7 @@ namespace cyleTec.DomainModels.Commerce
 			{
 				// Because setting Policy clears the cache, reading PolicyModel after this setter
 				// gives a freshly parsed copy rather than the assigned object.
-				if (_policyModel != value)
+				if (_policyModel != value || value != null)
 				{
 					_policyModel = value;
 					// A null model stores a null Policy, which the metadata registers as nullable;
