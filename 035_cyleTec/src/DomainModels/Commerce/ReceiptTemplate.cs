@@ -76,6 +76,8 @@ namespace cyleTec.DomainModels.Commerce
         {
             if (propertyName == "Properties")
                 _propertiesModel = null;
+
+            base.OnPropertyChanged(propertyName);
         }
 
         protected override void Initialize()
