@@ -260,9 +260,8 @@ namespace cyleTec.DomainModels.Commerce
 		public string PrimaryKey
 		{
 			get {
-			    // This returns the register's id, not the RegisterUserId key. Two history rows for
-			    // the same register therefore report the same value.
-			    return this.RegisterId.ToString();
+			    // This returns the RegisterUserId key, so each history row reports its own value.
+			    return this.RegisterUserId.ToString();
 			}
 			
 		}
