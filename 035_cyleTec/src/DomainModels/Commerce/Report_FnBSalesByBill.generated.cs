@@ -315,13 +315,13 @@ namespace cyleTec.DomainModels.Commerce
         }
 
         /// <summary>
-        /// The registered type is Decimal? while the property is typed decimal. The getter casts
-        /// the stored value straight to decimal.
+        /// The registered type is Decimal? while the property is typed decimal. The getter reads
+        /// the stored value as Decimal? and returns zero when it is null.
         /// </summary>
         public static EntityProperty MetricGrossSalesPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<Report_FnBSalesByBill, Decimal?>(name: "MetricGrossSales", isRequired: false, isReadOnly: false, isDataMember: false, description: "", label: "", defaultValueProvider: null, isTracked: true, allowNavigationProperty: false, allowComplexProperty: false));
         public decimal MetricGrossSales
         {
-            get { return (decimal)GetValue(MetricGrossSalesPropertyMetadata); }
+            get { return ((decimal?)GetValue(MetricGrossSalesPropertyMetadata)).GetValueOrDefault(); }
             set { SetValue(MetricGrossSalesPropertyMetadata, value); }
         }
 
@@ -332,7 +332,7 @@ namespace cyleTec.DomainModels.Commerce
         public static EntityProperty MetricDiscountsPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<Report_FnBSalesByBill, Decimal?>(name: "MetricDiscounts", isRequired: false, isReadOnly: false, isDataMember: false, description: "", label: "", defaultValueProvider: null, isTracked: true, allowNavigationProperty: false, allowComplexProperty: false));
         public decimal MetricDiscounts
         {
-            get { return (decimal)GetValue(MetricDiscountsPropertyMetadata); }
+            get { return ((decimal?)GetValue(MetricDiscountsPropertyMetadata)).GetValueOrDefault(); }
             set { SetValue(MetricDiscountsPropertyMetadata, value); }
         }
 
@@ -354,7 +354,7 @@ namespace cyleTec.DomainModels.Commerce
         public static EntityProperty MetricPromotionsPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<Report_FnBSalesByBill, Decimal?>(name: "MetricPromotions", isRequired: false, isReadOnly: false, isDataMember: false, description: "", label: "", defaultValueProvider: null, isTracked: true, allowNavigationProperty: false, allowComplexProperty: false));
         public decimal MetricPromotions
         {
-            get { return (decimal)GetValue(MetricPromotionsPropertyMetadata); }
+            get { return ((decimal?)GetValue(MetricPromotionsPropertyMetadata)).GetValueOrDefault(); }
             set { SetValue(MetricPromotionsPropertyMetadata, value); }
         }
 
