@@ -439,7 +439,7 @@ namespace cyleTec.DomainModels.Commerce
             set { SetValue(HasBuyingPricePropertyMetadata, value); }
         }
 
-        public static EntityProperty StoreSalesChannelIdPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<Report_ProfitnLossSNSale, bool>(
+        public static EntityProperty StoreSalesChannelIdPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<Report_ProfitnLossSNSale, System.Guid?>(
                   "StoreSalesChannelId", false, false, false, "", "", (object) null, true));
 
         public System.Guid? StoreSalesChannelId
