@@ -723,7 +723,7 @@ namespace cyleTec.DomainModels.Commerce {
         /// must match that type for the getter's cast to succeed.
         /// </summary>
         public static EntityProperty StoreSalesChannelIdPropertyMetadata = EntityMetadata.Register(
-        new DataEntityProperty<Report_ProfitnLossSale, Boolean>("StoreSalesChannelId", false, false, false, "", "", null, true, false, false));
+        new DataEntityProperty<Report_ProfitnLossSale, System.Nullable<Guid>>("StoreSalesChannelId", false, false, false, "", "", null, true, false, false));
 
         /// <summary>
         /// Gets / sets the value of the StoreSalesChannelId property.
