@@ -465,10 +465,10 @@ namespace cyleTec.DomainModels.Commerce
                 return _propertiesModel;
             }
             // Only assignment writes back to Properties. Edits made on the returned model are not
-            // stored until a model is assigned again, and an assignment that compares equal to the
-            // current value with != is skipped.
+            // stored until a model is assigned again, and assigning null while the cached model is
+            // already null is skipped.
             set {
-                if (_propertiesModel != value)
+                if (_propertiesModel != value || value != null)
                 {
                     _propertiesModel = value;
                     // Null clears the stored JSON. The next read then creates an empty model.
