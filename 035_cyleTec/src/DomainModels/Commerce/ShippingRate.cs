@@ -228,11 +228,11 @@ namespace cyleTec.DomainModels.Commerce
                 // edits.
                 if (_propertiesModel != value)
                 {
-                    _propertiesModel = value;
                     // Setting the model also rewrites the stored text, which keeps Properties and
                     // the cache in step; assigning null clears Properties to null, and the next
                     // read stays null because the getter only parses non-empty text.
-                    Properties = _propertiesModel != null ? SimpleJson.SerializeObject(_propertiesModel) : null;
+                    Properties = value != null ? SimpleJson.SerializeObject(value) : null;
+                    _propertiesModel = value;
                 }
             }
         }
@@ -426,13 +426,12 @@ namespace cyleTec.DomainModels.Commerce
         }
 
         /// <summary>
-        /// Clears the cached model only when the notification names "PropertiesModel"; a change to
-        /// Properties or Type alone leaves the cached model in place, so the getter keeps returning
-        /// the old typed settings until something raises "PropertiesModel".
+        /// Clears the cached model when the notification names "PropertiesModel", "Properties" or
+        /// "Type", so the next read of the getter parses the current stored text again.
         /// </summary>
         protected override void OnPropertyChanged(string propertyName)
         {
-            if (propertyName == "PropertiesModel")
+            if (propertyName == "PropertiesModel" || propertyName == "Properties" || propertyName == "Type")
             {
                 _propertiesModel = null;
             }
