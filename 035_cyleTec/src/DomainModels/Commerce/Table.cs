@@ -349,6 +349,7 @@ namespace cyleTec.DomainModels.Commerce
             // JSON.
             if (propertyName == "Properties")
                 _tablePropertiesModel = null;
+            base.OnPropertyChanged(propertyName);
         }
 
         #endregion
