@@ -88,7 +88,7 @@ namespace cyleTec.DomainModels.Commerce
         }
 
         /// <summary>
-        /// The base is not called. A Properties change drops the cached model so that it is parsed
+        /// The base is called after the override. A Properties change drops the cached model so that it is parsed
         /// again from the new JSON.
         /// </summary>
         protected override void OnPropertyChanged(String propertyName)
@@ -97,6 +97,7 @@ namespace cyleTec.DomainModels.Commerce
             {
                 _tableLayoutPropertiesModel = null;
             }
+            base.OnPropertyChanged(propertyName);
         }
 
         /// <summary>
