@@ -232,8 +232,8 @@ namespace cyleTec.DomainModels.Commerce
             }
             set
             {
-                // Identity check. Reassigning the same instance does not re-serialize it.
-                if (_propertiesModel != value)
+                // Reassigning the same instance re-serializes it, so edits to its members are kept.
+                if (_propertiesModel != value || value != null)
                 {
                     // Assigned before Properties is written, because writing Properties may route
                     // back through OnPropertyChanged.
