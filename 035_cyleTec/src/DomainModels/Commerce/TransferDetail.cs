@@ -173,6 +173,8 @@ namespace cyleTec.DomainModels.Commerce
             {
                 _propertiesModel = null;
             }
+            
+            base.OnPropertyChanged(propertyName);
         }
         
         // Static constructor
