@@ -93,8 +93,8 @@ namespace cyleTec.DomainModels.Commerce
 		}
 		/// <summary>
 		/// Invalidates the cached model when the raw JSON changes from any path, including loads
-		/// and direct assignment. The base implementation is not called here, so any base handling
-		/// for this hook is skipped.
+		/// and direct assignment. The base implementation is then called so its handling for this
+		/// hook still runs.
 		/// </summary>
 		protected override void OnPropertyChanged(string propertyName)
 		{
@@ -102,6 +102,7 @@ namespace cyleTec.DomainModels.Commerce
 			{
 				_propertiesModel = null;
 			}
+			base.OnPropertyChanged(propertyName);
 		}
 		
 		/// <summary>
