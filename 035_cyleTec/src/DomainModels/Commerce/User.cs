@@ -162,7 +162,7 @@ namespace cyleTec.DomainModels.Commerce
 		}
 
 		/// <summary>
-		/// This override does not call the base implementation. The only thing it does is drop the
+		/// This override calls the base implementation and also drops the
 		/// cached settings model when the raw JSON changes.
 		/// </summary>
 		protected override void OnPropertyChanged(string propertyName)
@@ -171,6 +171,7 @@ namespace cyleTec.DomainModels.Commerce
 			{
 				_userPropertiesModel = null;
 			}
+			base.OnPropertyChanged(propertyName);
 		}
 	}
 }
