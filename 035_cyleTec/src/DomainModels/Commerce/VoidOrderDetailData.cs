@@ -292,11 +292,11 @@ namespace cyleTec.DomainModels.Commerce
 		[global::Intersoft.Fensalix.Data.ComponentModel.ForeignKeyAttribute(typeof(global::cyleTec.DomainModels.Commerce.Product), "ProductId", "Product", Name="FK_OrderDetails_Products")]
 		public global::System.Nullable<global::System.Guid> ProductId
 		{
-			// Any Guid read from storage is wrapped in a new Nullable, so this getter returns a
-			// value with HasValue true. The property is typed Guid? while its metadata is
+			// A stored Guid is read back as a Guid? with HasValue true, and a missing value reads
+			// as null. The property is typed Guid? while its metadata is
 			// registered as a plain Guid, so the stored type and the exposed type differ. A caller
 			// testing for null will not see null from a stored Guid.
-			get { return new global::System.Nullable<global::System.Guid>((global::System.Guid)(object)GetValue(ProductIdPropertyMetadata)); }
+			get { return (global::System.Nullable<global::System.Guid>)(object)GetValue(ProductIdPropertyMetadata); }
 			// The setter passes the Guid? straight through to the value store. What it stores is
 			// whatever SetValue does with a nullable value, including null.
 			set { SetValue(ProductIdPropertyMetadata, value); }
