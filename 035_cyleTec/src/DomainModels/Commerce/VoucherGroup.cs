@@ -65,7 +65,7 @@ namespace cyleTec.DomainModels.Commerce
 			}
 			set
 			{
-				if(_propertiesModel != value)
+				if(_propertiesModel != value || value != null)
 				{
 					_propertiesModel = value;
 					Properties = _propertiesModel != null ? SimpleJson.SerializeObject(_propertiesModel) : null;				
