@@ -252,7 +252,7 @@ namespace cyleTec.DomainModels.CommerceSystem
 			ExternalReferenceIdPropertyMetadata = EntityMetadata.Register(new DataEntityProperty<PaymentLog, String>("ExternalReferenceId", true, false, false, "", "", null, true, false, false));
 			// The detail list is registered after all data properties. Only its metadata is set
 			// here; each instance creates the list itself in Initialize.
-			PaymentLogDetailsPropertyMetadata = EntityMetadata.Register(new NavigationListEntityProperty<PaymentLog, RelatedList<PaymentLogDetail>>("PaymentLogDetails", false, "", QueryDirection.Ascending));
+			PaymentLogDetailsPropertyMetadata = EntityMetadata.Register(new NavigationListEntityProperty<PaymentLog, RelatedList<PaymentLogDetail>>("PaymentLogDetails", false, "", QueryDirection.Forward));
 
 			// This runs last, after every metadata field above is assigned. The static constructor
 			// itself runs once per type, before any instance exists.
