@@ -57,6 +57,8 @@ namespace cyleTec.DomainModels.CommerceSystem {
         protected override void Initialize() {
             base.Initialize();
             this.PayoutDetails = new RelatedList<PayoutDetail>(this, PayoutDetailsPropertyMetadata);
+            this.PayoutLinks = new RelatedList<PayoutLink>(this, PayoutLinksPropertyMetadata);
+            this.PayoutLinks1 = new RelatedList<PayoutLink>(this, PayoutLinks1PropertyMetadata);
         }
         
         /// <summary>
