@@ -59,8 +59,8 @@ namespace cyleTec.DomainModels.CommerceSystem
         }
 
         /// <summary>
-        /// Does not call the base method, so any handling the base class does for OnPropertyChanged
-        /// is skipped for this type.
+        /// Calls the base method after the type-specific handling, so the base class handling for
+        /// OnPropertyChanged still runs for this type.
         /// </summary>
         protected override void OnPropertyChanged(string propertyName)
         {
@@ -72,6 +72,8 @@ namespace cyleTec.DomainModels.CommerceSystem
                     _propertiesModel = null;
                     break;
             }
+
+            base.OnPropertyChanged(propertyName);
         }
     }
 }
