@@ -460,7 +460,7 @@ namespace cyleTec.DomainModels.Models
                     return true;
                 case "VariantSKU":
                     return true;
-                case "VariantPrice":
+                case "VariantTitle":
                     return true;
                 case "Price":
                     return true;
@@ -509,7 +509,7 @@ namespace cyleTec.DomainModels.Models
                     return typeof(string);
                 case "VariantSKU":
                     return typeof(string);
-                case "VariantPrice":
+                case "VariantTitle":
                     return typeof(string);
                 case "Vendor":
                     return typeof(string);
