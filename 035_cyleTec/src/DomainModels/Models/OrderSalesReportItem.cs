@@ -473,6 +473,12 @@ namespace cyleTec.DomainModels.Models
                 return;
             }
 
+            if (propertyName == "PaymentStatus")
+            {
+                PaymentStatus = (System.String)value;
+                return;
+            }
+
             if (propertyName == "Refunds")
             {
                 Refunds = (System.Decimal)value;
@@ -758,6 +764,11 @@ namespace cyleTec.DomainModels.Models
                 return true;
             }
 
+            if (propertyName == "Register")
+            {
+                return true;
+            }
+
             if (propertyName == "Rounding")
             {
                 return true;
@@ -888,6 +899,11 @@ namespace cyleTec.DomainModels.Models
             if (propertyName == "Refunds")
             {
                 return typeof(System.Decimal);
+            }
+
+            if (propertyName == "Register")
+            {
+                return typeof(System.String);
             }
 
             if (propertyName == "Rounding")
