@@ -64,6 +64,7 @@ namespace cyleTec.DomainModels.Models
         [IgnoreDataMember]
         public decimal PaidAmount { get; set; }
 
+        [DataMember]
         public string ResponseString { get; set; }
 
         [IgnoreDataMember]
@@ -77,10 +78,13 @@ namespace cyleTec.DomainModels.Models
 
         [IgnoreDataMember]
         public string PaymentMethodMessage { get; set; }
+        [DataMember]
         public string CustomerPhoneNumber { get; set; }
 
+        [DataMember]
         public string MarkPaidBy { get; set; }
 
+        [DataMember]
         public Guid? MarkPaidByAdminId { get; set; }
     }
 
