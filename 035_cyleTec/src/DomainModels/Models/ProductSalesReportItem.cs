@@ -521,6 +521,7 @@ namespace cyleTec.DomainModels.Models
                 case "ProductType": this.ProductType = (string)value; break;
                 case "VariantSKU": this.VariantSKU = (string)value; break;
                 case "VariantTitle": this.VariantTitle = (string)value; break;
+                case "PaymentStatus": this.PaymentStatus = (string)value; break;
                 case "Vendor": this.Vendor = (string)value; break;
                 // Requires a boxed decimal; a double such as 12.5 does not unbox to decimal.
                 case "Price": this.Price = (decimal)value; break;                
@@ -608,6 +609,12 @@ namespace cyleTec.DomainModels.Models
                 case "VariantSKU":
                     return true;
                 case "VariantPrice":
+                    return true;
+                case "VariantTitle":
+                    return true;
+                case "Register":
+                    return true;
+                case "PaymentStatus":
                     return true;
                 case "Price":
                     return true;
