@@ -234,8 +234,7 @@ namespace cyleTec.DomainModels.Models
         }
 
         /// <summary>
-        /// The base implementation is not called, so this override runs only the cache reset and
-        /// passes no notice on to the base class.
+        /// Runs the cache reset, then passes the notice on to the base class.
         /// </summary>
         protected override void OnPropertyChanged(string propertyName)
         {
@@ -248,6 +247,7 @@ namespace cyleTec.DomainModels.Models
                 _appDataPropertiesModel = null;
                 _appDataDictionary = null;
             }
+            base.OnPropertyChanged(propertyName);
         }
     }
     #endregion App Data
