@@ -55,9 +55,8 @@ namespace cyleTec.DomainModels
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
             var response = await this.RestClient.ExecuteAsync(request, cts.Token);
-            // The body is parsed before the status is looked at, so parsing runs for error replies
-            // too. Its result is kept only when the status is OK.
-            UltraVoucherInquiryResult model = SimpleJson.DeserializeObject<UltraVoucherInquiryResult>(response.Content);
+            // The body is parsed only when the status is OK.
+            UltraVoucherInquiryResult model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<UltraVoucherInquiryResult>(response.Content) : null;
 
             if (response.StatusCode == HttpStatusCode.OK)
                 return model;
