@@ -435,16 +435,15 @@ namespace cyleTec.DomainModels
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
             // The raw response is read and deserialized by hand instead of through the typed
-            // overload. Deserialization happens before the status check, so a non-JSON error body
-            // can throw here before HandleErrorResponse runs.
+            // overload. Deserialization happens only after a 200 status, so an error body always
+            // reaches HandleErrorResponse.
             var response = await RestClient.ExecuteAsync(request);
-            var data = SimpleJson.DeserializeObject<bool>(response.Content);
 
             if ((int)response.StatusCode == 200)
             {
                 // Only an HTTP 200 passes the server's boolean through; every other status is
                 // reported and counts as a failed validation.
-                return data;
+                return SimpleJson.DeserializeObject<bool>(response.Content);
             }
             else
             {
@@ -457,7 +456,7 @@ namespace cyleTec.DomainModels
             var request = new RestRequest("RequestOtp", HttpMethod.POST);
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
-            // Same pattern as ValidateOtp: content is deserialized first, then the status decides
+            // Unlike ValidateOtp, content is deserialized first, then the status decides
             // whether the value or false is returned.
             var response = await RestClient.ExecuteAsync(request);
             var data = SimpleJson.DeserializeObject<bool>(response.Content);
