@@ -47,7 +47,11 @@ namespace cyleTec.Infrastructure
             var appviewmodel = Container.Current.Resolve<AppViewModel>();
             if (appviewmodel.IsStart)
             {
-                this.BaseUrl = this.BaseUrl.Replace("https:", "http:");
+                // Plain HTTP only where the settings ask for it.
+                if (CommerceAppSettings != null && CommerceAppSettings.GeneralSettings != null && CommerceAppSettings.GeneralSettings.HttpMode == AppViewModel.HTTP)
+                {
+                    this.BaseUrl = this.BaseUrl.Replace("https:", "http:");
+                }
                 return;
             }
 
