@@ -18,10 +18,10 @@ namespace cyleTec.ModelServices
             RestRequest request = new RestRequest("GetRegister", HttpMethod.Get);
             request.AddParameter("id", id);
             IRestResponse<Register> response = await ExecuteAsync<Register>(request);
-            // A non-OK response throws ErrorException, which may be null for HTTP errors that
-            // carry no transport exception.
+            // A non-OK response throws ErrorException, or an exception carrying the HTTP status
+            // when no transport exception is attached.
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
-                throw response.ErrorException;
+                throw response.ErrorException ?? new Exception("Request failed with status " + response.StatusCode);
             else
                 return response.Data;
         }
@@ -35,7 +35,7 @@ namespace cyleTec.ModelServices
             request.AddParameter("outletId", outletId);
             IRestResponse<List<Register>> response = await ExecuteAsync<List<Register>>(request);
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
-                throw response.ErrorException;
+                throw response.ErrorException ?? new Exception("Request failed with status " + response.StatusCode);
             else
                 return response.Data;
         }
