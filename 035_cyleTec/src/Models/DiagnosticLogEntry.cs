@@ -163,9 +163,9 @@ namespace cyleTec.Models
                             {
                                 // Each element of a collection becomes its own row with an empty
                                 // Display, so the key name is lost. For example, "tags": ["a","b"]
-                                // gives two rows with Detail "a" and "b". A null element would
-                                // throw here.
-                                Extras.Add(new ExtraData { Display = "", Detail = element.ToString() });
+                                // gives two rows with Detail "a" and "b". A null element gives
+                                // a row with an empty Detail.
+                                Extras.Add(new ExtraData { Display = "", Detail = element != null ? element.ToString() : "" });
                             }
                         }
                         else
