@@ -13,7 +13,7 @@ namespace cyleTec.Models
         /// </summary>
         public class CashAmount
         {
-            [Editor(EditorType.Decimal,CustomEditorIdentifier="CurrencyEditor",CustomEditorSource=CustomEditorSource.LocalAssembly)]
+            [Editor(EditorType.Custom,CustomEditorIdentifier="CurrencyEditor",CustomEditorSource=CustomEditorSource.LocalAssembly)]
             [CurrencyEditorMaxValueBinding(Path = "MaxAmount")]
             [Layout(Style = LayoutStyle.Expanded)]
             [Display(Caption = "Quantity")]
