@@ -331,10 +331,11 @@ namespace cyleTec.Models.FormsModel
                 if (_typeModel != value)
                 {
                     _typeModel = value;
-                    // The name raised here is "TypeModel", not the property name
-                    // InterfaceTypeModel, and no change is raised for InterfaceType or
-                    // IsUsbDevice; bindings on those names are not refreshed by this setter.
-                    OnPropertyChanged("TypeModel");
+                    // InterfaceType and IsUsbDevice are computed from this model, so their
+                    // changes are raised along with the property itself.
+                    OnPropertyChanged("InterfaceTypeModel");
+                    OnPropertyChanged("InterfaceType");
+                    OnPropertyChanged("IsUsbDevice");
                     // IsBluetoothDevice depends on InterfaceType, which reads this model, so it
                     // must be re-announced whenever the model changes.
                     OnPropertyChanged("IsBluetoothDevice");
