@@ -64,6 +64,9 @@ namespace Intersoft.Fensalix.Android.BindingAdapters
 						picker.CurrentMinute = new Java.Lang.Integer(time.Minute);
 					});
 
+					// The base keeps the full DateTime so GetValue can restore its date.
+					base.SetValue(obj, property, value);
+
 					// Returns false so the base does not treat the value as fully applied.
 					return false;
 				}
