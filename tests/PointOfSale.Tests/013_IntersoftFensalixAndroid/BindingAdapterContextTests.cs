@@ -35,6 +35,18 @@ namespace PointOfSale.Tests
         }
 
         [Fact]
+        public void DatePickerKeepsTheBoundTimeOfDayWhenTheDateChanges()
+        {
+            var picker = new DatePicker(Android.App.Application.Context);
+            var context = new DatePickerBindingAdapterContext();
+
+            context.SetValue(picker, BindableProperties.ValueProperty, new DateTime(2024, 3, 15, 10, 30, 0));
+            picker.UpdateDate(2024, 3, 20);
+
+            Assert.Equal(new DateTime(2024, 4, 20, 10, 30, 0), context.GetValue(picker, BindableProperties.ValueProperty));
+        }
+
+        [Fact]
         public void ToggleRunsItsCommandWithTheCheckedStateOnlyWhenPressed()
         {
             var button = new ToggleButton(Android.App.Application.Context);
