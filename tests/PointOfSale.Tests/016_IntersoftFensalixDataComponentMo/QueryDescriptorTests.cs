@@ -12,6 +12,14 @@ namespace PointOfSale.Tests
             public decimal Price { get; set; }
         }
 
+        public enum Size { Small, Medium, Large }
+
+        public class SizedItem
+        {
+            public string Name { get; set; }
+            public Size Size { get; set; }
+        }
+
         [Fact]
         public void Parse_FiltersThenSortsThenPages()
         {
@@ -28,6 +36,21 @@ namespace PointOfSale.Tests
             query.PageDescriptor.PageIndex = 0;
 
             Assert.Equal(new[] { "d", "c" }, items.Parse(query).Select(i => i.Name).ToArray());
+        }
+
+        [Fact]
+        public void Parse_SortsByAnEnumProperty()
+        {
+            var items = new[]
+            {
+                new SizedItem { Name = "a", Size = Size.Large }, new SizedItem { Name = "b", Size = Size.Small },
+                new SizedItem { Name = "c", Size = Size.Medium }
+            }.AsQueryable();
+
+            var query = new QueryDescriptor();
+            query.SortDescriptors.Add(new SortDescriptor("Size", ListSortDirection.Ascending));
+
+            Assert.Equal(new[] { "b", "c", "a" }, items.Parse(query).Select(i => i.Name).ToArray());
         }
     }
 }
