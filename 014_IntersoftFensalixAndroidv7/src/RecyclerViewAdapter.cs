@@ -335,7 +335,8 @@ namespace Intersoft.Fensalix.Android.v7
 					var detailButton = viewHolder.ItemView.FindItemView<ImageButton>(0, out name, DetailButtonViewName);
 					if (detailButton != null)
 					{
-						viewHolder.Views.Add(name, detailButton);
+						if (!viewHolder.Views.ContainsKey(name))
+							viewHolder.Views.Add(name, detailButton);
 						viewHolder.DetailButton = detailButton;
 						detailButton.Click += OnDetailButtonClick;
 					}
