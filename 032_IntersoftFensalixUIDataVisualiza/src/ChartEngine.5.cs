@@ -412,12 +412,12 @@ namespace Intersoft.Fensalix.UI.DataVisualization
                             ((DateTimeAxis)this.ChartArea.DependentAxis).Maximum = ((DateTimeAxis)this.ChartArea.DependentAxis).Date[dateCounter];
                         }
 
-                // Date.Count - 1 is the number of gaps between dates. A single date makes this
-                // divisor zero.
+                // Date.Count - 1 is the number of gaps between dates; a single date counts as one
+                // gap.
                 if (this.ChartArea.DependentAxis.Orientation == Orientations.X)
-                    maximumOffset = (int)availableWidth / (((DateTimeAxis)this.ChartArea.DependentAxis).Date.Count - 1);
+                    maximumOffset = (int)availableWidth / Math.Max(1, ((DateTimeAxis)this.ChartArea.DependentAxis).Date.Count - 1);
                 else
-                    maximumOffset = (int)availableHeight / (((DateTimeAxis)this.ChartArea.DependentAxis).Date.Count - 1);
+                    maximumOffset = (int)availableHeight / Math.Max(1, ((DateTimeAxis)this.ChartArea.DependentAxis).Date.Count - 1);
 
                 //Calculate the valueTextHeight.
                 valueTextHeight = this.ChartView.GetTextHeight(dependentAxisValueFont);
