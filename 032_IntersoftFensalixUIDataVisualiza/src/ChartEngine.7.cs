@@ -18,8 +18,8 @@ namespace Intersoft.Fensalix.UI.DataVisualization
         #region For DateTime Axis
         /// <summary>
         /// Fixes the dependent date axis line, storing SpaceBetweenTick and LineWidth on the axis
-        /// as side effects. The axis needs at least two dates, because the spacing divides by
-        /// Date.Count - 1 and one date gives integer division by zero.
+        /// as side effects. The spacing divides by Date.Count - 1, and one date uses the whole
+        /// length.
         /// </summary>
         public Rectangle DrawDateTimeAxisLine(float scale)
         {
@@ -30,11 +30,11 @@ namespace Intersoft.Fensalix.UI.DataVisualization
             {
                 // For example, a width of 305 with 11 dates gives 305 / 10 = 30 pixels per tick,
                 // before scaling.
-                this.ChartArea.DependentAxis.SpaceBetweenTick = ((int)this.ChartArea.DependentAxis.Area.Width) / ((((DateTimeAxis)this.ChartArea.DependentAxis).Date.Count) - 1);
+                this.ChartArea.DependentAxis.SpaceBetweenTick = ((int)this.ChartArea.DependentAxis.Area.Width) / Math.Max(1, (((DateTimeAxis)this.ChartArea.DependentAxis).Date.Count) - 1);
             }
             else
             {
-                this.ChartArea.DependentAxis.SpaceBetweenTick = ((int)this.ChartArea.DependentAxis.Area.Height) / ((((DateTimeAxis)this.ChartArea.DependentAxis).Date.Count) - 1);
+                this.ChartArea.DependentAxis.SpaceBetweenTick = ((int)this.ChartArea.DependentAxis.Area.Height) / Math.Max(1, (((DateTimeAxis)this.ChartArea.DependentAxis).Date.Count) - 1);
             }
 
             // Scale applies after the integer division, and the result is truncated again. For
