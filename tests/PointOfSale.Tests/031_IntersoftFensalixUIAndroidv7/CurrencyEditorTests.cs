@@ -1,3 +1,4 @@
+using System.Globalization;
 using Android.Views;
 using Intersoft.Fensalix.UI.Android.v7;
 using Xunit;
@@ -39,6 +40,25 @@ namespace PointOfSale.Tests
             Type(editor, Keycode.Num1, Keycode.Period, Keycode.Num2, Keycode.Num3, Keycode.Num4);
 
             Assert.Equal(1.23m, editor.Value);
+        }
+
+        [Fact]
+        public void SeparatorKeyInACommaDecimalCultureStartsTheFraction()
+        {
+            var previous = CultureInfo.CurrentUICulture;
+            CultureInfo.CurrentUICulture = new CultureInfo("id-ID");
+            try
+            {
+                var editor = new CurrencyEditor(new Android.App.Activity()) { Format = "N2" };
+
+                Type(editor, Keycode.Num1, Keycode.Num2, Keycode.Comma, Keycode.Num5);
+
+                Assert.Equal(12.5m, editor.Value);
+            }
+            finally
+            {
+                CultureInfo.CurrentUICulture = previous;
+            }
         }
     }
 }
