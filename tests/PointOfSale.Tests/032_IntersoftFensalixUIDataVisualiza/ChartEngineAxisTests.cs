@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Intersoft.Fensalix.UI.DataVisualization;
 using Xunit;
@@ -41,6 +42,23 @@ namespace PointOfSale.Tests
 
             Assert.Equal(83, axis.SpaceBetweenTick);
             Assert.Equal(249, axis.LineWidth);
+        }
+
+        [Fact]
+        public void DateAxisWithASingleDateTakesTheWholeWidth()
+        {
+            var engine = new ChartEngine(new View());
+            var axis = new DateTimeAxis(engine.ChartArea)
+            {
+                Orientation = Orientations.Vertical,
+                Area = new Rectangle(0, 0, 300, 40)
+            };
+            axis.Date.Add(0, new DateTime(2026, 12, 15));
+            engine.ChartArea.DependentAxis = axis;
+
+            engine.DrawDateTimeAxisLine(1f);
+
+            Assert.Equal(300, axis.SpaceBetweenTick);
         }
     }
 }
