@@ -35,13 +35,14 @@ namespace cyleTec.Diagnostics
             {
                 //do insert to log
                 var log = logEntry.ToDiagnosticLogEntry();
-                // Insert and SaveChangesAsync each read the property, so with no registered
-                // repository they act on two separate instances.
-                Repository.Insert(log);
+                // Insert and SaveChangesAsync share one read of the property, so both act on
+                // the same instance.
+                var repository = Repository;
+                repository.Insert(log);
 
                 // The method is async void, so callers cannot await the save or observe its
                 // failure.
-                await Repository.SaveChangesAsync();
+                await repository.SaveChangesAsync();
             }
         }
 
