@@ -168,8 +168,9 @@ namespace cyleTec.DomainModels.Commerce
                 // With no signed-in user the record is stored without a user id.
                 if (funds.ActiveUser != null)
                     data.UserId = funds.ActiveUser.UserId.ToString();
-                SQLSaveErrorDataRepository.Insert(data);
-                await SQLSaveErrorDataRepository.SaveChangesAsync();
+                var saveErrorRepository = SQLSaveErrorDataRepository;
+                saveErrorRepository.Insert(data);
+                await saveErrorRepository.SaveChangesAsync();
 
                 // For an SQLite save failure the pending changes are accepted afterwards, so the
                 // same rows are not retried on the next save; other failures leave them pending.
