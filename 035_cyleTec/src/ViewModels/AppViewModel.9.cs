@@ -363,8 +363,9 @@ namespace cyleTec.ViewModels
                                                     // in.
                                                     if (ActiveUser != null)
                                                         sqlSaveErrorData.UserId = ActiveUser.UserId.ToString();
-                                                    SQLSaveErrorDataRepository.Insert(sqlSaveErrorData);
-                                                    await SQLSaveErrorDataRepository.SaveChangesAsync();
+                                                    var saveErrorRepository = SQLSaveErrorDataRepository;
+                                                    saveErrorRepository.Insert(sqlSaveErrorData);
+                                                    await saveErrorRepository.SaveChangesAsync();
                                                 }
                                                 catch (Exception err)
                                                 {
