@@ -498,8 +498,9 @@ namespace cyleTec
 
                     sqlSaveError.Entities = Intersoft.Fensalix.SimpleJson.SerializeObject(cloneEntities);
 
-                    SQLSaveErrorDataRepository.Insert(sqlSaveError);
-                    await SQLSaveErrorDataRepository.SaveChangesAsync();
+                    var saveErrorRepository = SQLSaveErrorDataRepository;
+                    saveErrorRepository.Insert(sqlSaveError);
+                    await saveErrorRepository.SaveChangesAsync();
                 }
             }
             catch (Exception)
