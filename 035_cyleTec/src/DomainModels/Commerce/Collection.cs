@@ -111,6 +111,7 @@ namespace cyleTec.DomainModels.Commerce
             {
                 _propertiesModel = null;
             }
+            base.OnPropertyChanged(propertyName);
         }
         
         [System.Runtime.Serialization.IgnoreDataMember]
