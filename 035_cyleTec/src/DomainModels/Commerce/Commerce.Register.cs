@@ -134,8 +134,8 @@ namespace cyleTec.DomainModels.Commerce
             if (propertyName == "CustomSettings")
             {
                 _registerSettingsModel = null;
-                return;
             }
+            base.OnPropertyChanged(propertyName);
         }
 
 
