@@ -249,6 +249,7 @@ namespace cyleTec.DomainModels.Commerce
                 // older JSON.
                 _propertiesModel = null;
             }
+            base.OnPropertyChanged(propertyName);
         }
 
         #endregion //Methods
