@@ -149,6 +149,7 @@ namespace cyleTec.DomainModels.Commerce
                 // Properties.
                 _propertiesModel = null;
             }
+            base.OnPropertyChanged(propertyName);
         }
     
         /// <summary> Parameterless Constructor.   </summary>
