@@ -110,6 +110,7 @@ namespace cyleTec.DomainModels.Commerce
 			if (propertyName == PropertiesPropertyMetadata.Name)
 				_propertiesModel = null;
 
+			base.OnPropertyChanged(propertyName);
 		}
 		#endregion
 
