@@ -100,6 +100,7 @@ namespace cyleTec.DomainModels.Commerce {
             {
                 _metaFieldsModel = null;
             }
+            base.OnPropertyChanged(propertyName);
         }
 
         public Order()
