@@ -74,6 +74,7 @@ namespace cyleTec.DomainModels.Commerce
             {
                 _propertiesModel = null;
             }
+            base.OnPropertyChanged(propertyName);
         }
         
         #endregion Method Overrides
