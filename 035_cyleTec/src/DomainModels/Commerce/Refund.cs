@@ -123,6 +123,7 @@ namespace cyleTec.DomainModels.Commerce
             {
                 _propertiesModel = null;
             }
+            base.OnPropertyChanged(propertyName);
         }
 
         // ----------------------------------------
