@@ -317,6 +317,7 @@ namespace cyleTec.DomainModels.Commerce
 			// returning a stale model.
 			if (propertyName == "Properties")
 				_propertiesModel = null;
+			base.OnPropertyChanged(propertyName);
 		}
 	}
 }
