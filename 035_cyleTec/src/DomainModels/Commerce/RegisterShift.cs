@@ -164,11 +164,12 @@ namespace cyleTec.DomainModels.Commerce
         protected override void OnPropertyChanged(string propertyName)
         {
             // Any write to the raw column, including one made by sync or load, drops the parsed
-            // model so it can't go stale. The base implementation is not called from here.
+            // model so it can't go stale. The base implementation is then called.
             if (propertyName == "Properties")
             {
                 _registerShiftPropertiesModel = null;
             }
+            base.OnPropertyChanged(propertyName);
         }
 
         #region Entity Metadata
