@@ -993,7 +993,7 @@ namespace cyleTec.DomainModels.Commerce
 		/// of that model parses the new text instead of returning stale data. NotificationSettings
 		/// is not in this list, so after NotificationSettings is set directly the
 		/// NotificationSettingModel getter keeps returning the model parsed before. The base
-		/// OnPropertyChanged is not called here.
+		/// OnPropertyChanged is then called.
 		/// </summary>
 		protected override void OnPropertyChanged(string propertyName)
         {
@@ -1016,6 +1016,7 @@ namespace cyleTec.DomainModels.Commerce
             {
                 _businessSettingModel = null;
             }
+            base.OnPropertyChanged(propertyName);
 		}
 
 		/// <summary>
