@@ -453,6 +453,7 @@ namespace cyleTec.DomainModels.Commerce
 			{
 				this._propertiesModel = null;
 			}
+			base.OnPropertyChanged(propertyName);
 		}
 
 		#endregion
