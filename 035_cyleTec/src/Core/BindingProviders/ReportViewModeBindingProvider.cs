@@ -16,7 +16,7 @@ namespace cyleTec.Core.BindingProviders
             };
             this.AddBinding("TableView", BindableProperties.ItemsSourceProperty, "Items");
             this.AddBinding("TableView", BindableProperties.ItemTemplateBindingProperty, itemTemplate, true);
-            this.AddBinding("TableView", BindableProperties.SelectedCommandProperty, "SelectedCommand", BindingMode.OneWayToSource);
+            this.AddBinding("TableView", BindableProperties.SelectedCommandProperty, "SelectedCommand");
             this.AddBinding("TableView", BindableProperties.SelectedItemProperty, "SelectedItem", BindingMode.OneWayToSource);
             this.AddBinding("TableView", BindableProperties.SelectedItemsProperty, "SelectedItems", BindingMode.OneWayToSource);
         }
