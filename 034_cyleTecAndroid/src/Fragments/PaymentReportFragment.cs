@@ -85,8 +85,8 @@ namespace cyleTec.Android.Fragments
 			
             this.InteractionMode = Intersoft.Fensalix.Android.ListViewInteraction.Navigation;
 
-			// The order of bar items matters: the View button is added fourth but is looked up as
-			// menu item 2 when the tab changes, so reordering or adding items here changes which
+			// The order of bar items matters: the View button is added fourth and is looked up as
+			// menu item 3 when the tab changes, so reordering or adding items here changes which
 			// item gets its icon swapped.
 			this.AddBarItem(new BarItem("DimensionButton", "Select Dimensions") { ShowAsAction = ShowAsAction.Never});
 			this.AddBarItem(new BarItem("MetricButton", "Select Metrics") { ShowAsAction = ShowAsAction.Never});
@@ -119,13 +119,12 @@ namespace cyleTec.Android.Fragments
             {
                 if (ViewModel.CurrentTabIndex == 0)
                 {
-                    // Menu index 2 is taken as the View button; this depends on how many of the
-                    // items added in Initialize end up in the toolbar menu.
-                    this.Toolbar.Menu.GetItem(2).SetIcon(Resource.Drawable.view);
+                    // Menu index 3 is the View button, the fourth item added in Initialize.
+                    this.Toolbar.Menu.GetItem(3).SetIcon(Resource.Drawable.view);
                 }
                 else
                 {
-                    this.Toolbar.Menu.GetItem(2).SetIcon(Resource.Drawable.bar_chart);
+                    this.Toolbar.Menu.GetItem(3).SetIcon(Resource.Drawable.bar_chart);
                 }
             }
         }
