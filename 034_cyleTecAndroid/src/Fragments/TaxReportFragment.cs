@@ -83,7 +83,7 @@ namespace cyleTec.Android.Fragments
             this.AddBarItem(new BarItem("DimensionButton", "Select Dimensions") { ShowAsAction = ShowAsAction.Never });
             this.AddBarItem(new BarItem("MetricButton", "Select Metrics") { ShowAsAction = ShowAsAction.Never });
             this.AddBarItem(new BarItem("SaveReportButton", "Saved Filters") { ShowAsAction = ShowAsAction.Never });
-            // The View button must stay the fourth item; its icon is changed through menu item 2.
+            // The View button must stay the fourth item; its icon is changed through menu item 3.
             this.AddBarItem(new BarItem("ViewButton", "View", Resource.Drawable.view));
 
             this.Appearance.Padding = new Intersoft.Fensalix.Android.v7.ComponentModels.Thickness(0, 0, 0, 0);
@@ -109,11 +109,11 @@ namespace cyleTec.Android.Fragments
             {
                 if (ViewModel.CurrentTabIndex == 0)
                 {
-                    this.Toolbar.Menu.GetItem(2).SetIcon(Resource.Drawable.view);
+                    this.Toolbar.Menu.GetItem(3).SetIcon(Resource.Drawable.view);
                 }
                 else
                 {
-                    this.Toolbar.Menu.GetItem(2).SetIcon(Resource.Drawable.bar_chart);
+                    this.Toolbar.Menu.GetItem(3).SetIcon(Resource.Drawable.bar_chart);
                 }
             }
         }
