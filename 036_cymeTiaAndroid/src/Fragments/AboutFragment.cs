@@ -82,9 +82,9 @@ namespace cymeTia.Android.Fragments
         public override global::Android.Views.View OnCreateView(global::Android.Views.LayoutInflater inflater, global::Android.Views.ViewGroup container, global::Android.OS.Bundle savedInstanceState)
         {
             WifiManager wifiManager = global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.WifiService) as WifiManager;
-            // Wi-Fi is used only when the supplicant is in some state other than Disconnected;
-            // otherwise the network interfaces are scanned.
-            if (wifiManager != null && wifiManager.ConnectionInfo.SupplicantState != SupplicantState.Disconnected)
+            // Wi-Fi is used only when the supplicant is in some state other than Disconnected and
+            // it has an address; otherwise the network interfaces are scanned.
+            if (wifiManager != null && wifiManager.ConnectionInfo.SupplicantState != SupplicantState.Disconnected && wifiManager.ConnectionInfo.IpAddress != 0)
             {
                 // WifiInfo.IpAddress packs the IPv4 octets with the first octet in the lowest
                 // byte.
