@@ -112,9 +112,9 @@ namespace pelleNor.Android.Fragments
         {
             var wifi = global::Android.App.Application.Context.GetSystemService("wifi") as WifiManager;
             // The Wi-Fi path is used only when the supplicant is in some state other than
-            // Disconnected. Otherwise the address is looked up across all network interfaces
+            // Disconnected and it has an address. Otherwise the address is looked up across all network interfaces
             // instead.
-            if (wifi != null && wifi.ConnectionInfo.SupplicantState != SupplicantState.Disconnected)
+            if (wifi != null && wifi.ConnectionInfo.SupplicantState != SupplicantState.Disconnected && wifi.ConnectionInfo.IpAddress != 0)
             {
                 var result = wifi.ConnectionInfo.IpAddress;
  
