@@ -21,5 +21,22 @@ namespace PointOfSale.Tests
                 CurrencyFormatConverter.CurrencyFormatModel = null;
             }
         }
+
+        [Fact]
+        public void TheOptionalDecimalsFormatDropsTrailingZerosAndRoundsToThreeDecimals()
+        {
+            CurrencyFormatConverter.CurrencyFormatModel = new CurrencyFormatModel("$", "0.###");
+            try
+            {
+                var converter = new CurrencyFormatConverter();
+
+                Assert.Equal("$12.5", converter.Convert(12.50m, false, true));
+                Assert.Equal("$1.235", converter.Convert(1.23456m, false, true));
+            }
+            finally
+            {
+                CurrencyFormatConverter.CurrencyFormatModel = null;
+            }
+        }
     }
 }
