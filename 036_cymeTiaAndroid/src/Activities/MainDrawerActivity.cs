@@ -122,7 +122,7 @@ namespace cymeTia.Android.Activities
             // Keeps the screen from dimming or locking while this activity is in front.
             Window.AddFlags(WindowManagerFlags.KeepScreenOn);
 
-            // Subscribed here and removed in Dispose, so the handler lives only as long as this
+            // Subscribed here and removed in OnDestroy, so the handler lives only as long as this
             // activity instance.
             AppViewModel.PropertyChanged += AppViewModel_PropertyChanged;
 
@@ -144,6 +144,12 @@ namespace cymeTia.Android.Activities
             CheckLogFile();
 
             AppViewModel.DeviceModel = Build.Model;
+        }
+
+        protected override void OnDestroy()
+        {
+            AppViewModel.PropertyChanged -= AppViewModel_PropertyChanged;
+            base.OnDestroy();
         }
 
         protected override void Dispose(bool disposing)
