@@ -75,7 +75,7 @@ namespace cyleTec.DomainModels
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
             var response = await this.RestClient.ExecuteAsync(request, cts.Token);
-            UltraVoucherChargeResult model = SimpleJson.DeserializeObject<UltraVoucherChargeResult>(response.Content);
+            UltraVoucherChargeResult model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<UltraVoucherChargeResult>(response.Content) : null;
 
             if (response.StatusCode == HttpStatusCode.OK)
                 return model;
@@ -96,7 +96,7 @@ namespace cyleTec.DomainModels
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
             var response = await this.RestClient.ExecuteAsync(request, cts.Token);
-            DanaChargeResult model = SimpleJson.DeserializeObject<DanaChargeResult>(response.Content);
+            DanaChargeResult model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<DanaChargeResult>(response.Content) : null;
 
             if (response.StatusCode == HttpStatusCode.OK)
                 return model;
@@ -117,7 +117,7 @@ namespace cyleTec.DomainModels
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
             var response = await this.RestClient.ExecuteAsync(request, cts.Token);
-            LinkAjaChargeResult model = SimpleJson.DeserializeObject<LinkAjaChargeResult>(response.Content);
+            LinkAjaChargeResult model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<LinkAjaChargeResult>(response.Content) : null;
 
             if (response.StatusCode == HttpStatusCode.OK)
                 return model;
@@ -135,7 +135,7 @@ namespace cyleTec.DomainModels
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
             var response = await this.RestClient.ExecuteAsync(request, cts.Token);
-            TadaInquiryResult model = SimpleJson.DeserializeObject<TadaInquiryResult>(response.Content);
+            TadaInquiryResult model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<TadaInquiryResult>(response.Content) : null;
 
             if (response.StatusCode == HttpStatusCode.OK)
                 return model;
@@ -152,7 +152,7 @@ namespace cyleTec.DomainModels
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
             var response = await this.RestClient.ExecuteAsync(request, cts.Token);
-            TadaChargeResult model = SimpleJson.DeserializeObject<TadaChargeResult>(response.Content);
+            TadaChargeResult model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<TadaChargeResult>(response.Content) : null;
 
             if (response.StatusCode == HttpStatusCode.OK)
                 return model;
@@ -172,7 +172,7 @@ namespace cyleTec.DomainModels
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
             var response = await this.RestClient.ExecuteAsync(request, cts.Token);
-            TadaTopUpResult model = SimpleJson.DeserializeObject<TadaTopUpResult>(response.Content);
+            TadaTopUpResult model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<TadaTopUpResult>(response.Content) : null;
 
             if (response.StatusCode == HttpStatusCode.OK)
                 return model;
@@ -189,7 +189,7 @@ namespace cyleTec.DomainModels
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
             var response = await this.RestClient.ExecuteAsync(request, cts.Token);
-            TadaRefundResult model = SimpleJson.DeserializeObject<TadaRefundResult>(response.Content);
+            TadaRefundResult model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<TadaRefundResult>(response.Content) : null;
 
 
             if (response.StatusCode == HttpStatusCode.OK)
@@ -399,7 +399,7 @@ namespace cyleTec.DomainModels
             request.AddBody(p);
             // Runs without a token, unlike the cts-based calls.
             var response = await this.RestClient.ExecuteAsync(request);
-            bool model = SimpleJson.DeserializeObject<bool>(response.Content);
+            bool model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<bool>(response.Content) : false;
 
             if (response.StatusCode == HttpStatusCode.OK)
                 return model;
@@ -420,7 +420,7 @@ namespace cyleTec.DomainModels
             p.StoreId = storeId;
             request.AddBody(p);
             var response = await this.RestClient.ExecuteAsync(request, cts.Token);
-            OvoReferenceAndBatchModel model = SimpleJson.DeserializeObject<OvoReferenceAndBatchModel>(response.Content);
+            OvoReferenceAndBatchModel model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<OvoReferenceAndBatchModel>(response.Content) : null;
 
             if (response.StatusCode == HttpStatusCode.OK)
                 return model;
@@ -437,7 +437,7 @@ namespace cyleTec.DomainModels
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
             var response = await this.RestClient.ExecuteAsync(request, cts.Token);
-            OvoResponseModel model = SimpleJson.DeserializeObject<OvoResponseModel>(response.Content);
+            OvoResponseModel model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<OvoResponseModel>(response.Content) : null;
 
             if (response.StatusCode == HttpStatusCode.OK)
                 return model;
@@ -494,7 +494,7 @@ namespace cyleTec.DomainModels
             request.AddBody(parameter);
             // Runs without a token, like SentOvoFailed.
             var response = await this.RestClient.ExecuteAsync(request);
-            OvoResponseModel model = SimpleJson.DeserializeObject<OvoResponseModel>(response.Content);
+            OvoResponseModel model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<OvoResponseModel>(response.Content) : null;
 
             if (response.StatusCode == HttpStatusCode.OK)
                 return model;
@@ -515,7 +515,7 @@ namespace cyleTec.DomainModels
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
             var response = await this.RestClient.ExecuteAsync(request, cts.Token);
-            OvoResponseModel model = SimpleJson.DeserializeObject<OvoResponseModel>(response.Content);
+            OvoResponseModel model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<OvoResponseModel>(response.Content) : null;
 
             if (response.StatusCode == HttpStatusCode.OK)
                 return model;
@@ -536,7 +536,7 @@ namespace cyleTec.DomainModels
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
             var response = await this.RestClient.ExecuteAsync(request, cts.Token);
-            ShopeePayChargeResult model = SimpleJson.DeserializeObject<ShopeePayChargeResult>(response.Content);
+            ShopeePayChargeResult model = response.StatusCode == HttpStatusCode.OK ? SimpleJson.DeserializeObject<ShopeePayChargeResult>(response.Content) : null;
 
             if (response.StatusCode == HttpStatusCode.OK)
                 return model;
