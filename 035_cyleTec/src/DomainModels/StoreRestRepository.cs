@@ -456,14 +456,13 @@ namespace cyleTec.DomainModels
             var request = new RestRequest("RequestOtp", HttpMethod.POST);
             request.RequestFormat = RequestDataFormat.Json;
             request.AddBody(parameter);
-            // Unlike ValidateOtp, content is deserialized first, then the status decides
-            // whether the value or false is returned.
+            // Like ValidateOtp, content is deserialized only after a 200 status; any other status
+            // is reported and gives false.
             var response = await RestClient.ExecuteAsync(request);
-            var data = SimpleJson.DeserializeObject<bool>(response.Content);
 
             if ((int)response.StatusCode == 200)
             {
-                return data;
+                return SimpleJson.DeserializeObject<bool>(response.Content);
             }
             else
             {
@@ -622,13 +621,11 @@ namespace cyleTec.DomainModels
             request.AddBody(parameter);
 
             var response = await RestClient.ExecuteAsync(request, cts.Token);
-            // Deserialized before the status is checked, so a non-200 response whose body is not
-            // valid JSON for this type may throw rather than reach HandleErrorResponse.
-            var data = SimpleJson.DeserializeObject<Commerce.GetCustomerResponse2>(response.Content);
-
+            // Deserialized only after a 200 status, so a non-200 response always reaches
+            // HandleErrorResponse.
             if ((int)response.StatusCode == 200)
             {
-                return data;
+                return SimpleJson.DeserializeObject<Commerce.GetCustomerResponse2>(response.Content);
             }
             else
             {
@@ -682,13 +679,10 @@ namespace cyleTec.DomainModels
             request.AddBody(parameter);
 
             var response = await RestClient.ExecuteAsync(request, cts.Token);
-            // Same ordering as GetWebhookCustomer: the body is parsed first and returned only when
-            // the status is 200.
-            var data = SimpleJson.DeserializeObject<Commerce.GetHybridSourceResponse>(response.Content);
-
+            // Same ordering as GetWebhookCustomer: the body is parsed only when the status is 200.
             if ((int)response.StatusCode == 200)
             {
-                return data;
+                return SimpleJson.DeserializeObject<Commerce.GetHybridSourceResponse>(response.Content);
             }
             else
             {
