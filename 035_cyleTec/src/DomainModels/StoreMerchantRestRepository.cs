@@ -24,7 +24,7 @@ namespace cyleTec.DomainModels
 
         /// <summary>
         /// Fetches the store's merchant settings; any status other than 200 rethrows the exception
-        /// captured by the REST client rather than returning null.
+        /// captured by the REST client, or one carrying the HTTP status, rather than returning null.
         /// </summary>
         public async Task<StoreMerchantSetting> GetStoreMerchantSettings()
         {
@@ -34,7 +34,7 @@ namespace cyleTec.DomainModels
             {
                 return response.Data;
             }
-            throw response.ErrorException;
+            throw response.ErrorException ?? new Exception("Request failed with status " + response.StatusCode);
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace cyleTec.DomainModels
             {
                 return true;
             }
-            throw response.ErrorException;
+            throw response.ErrorException ?? new Exception("Request failed with status " + response.StatusCode);
         }
     }
 }
