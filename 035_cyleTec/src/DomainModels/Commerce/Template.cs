@@ -256,6 +256,7 @@ namespace cyleTec.DomainModels.Commerce
                     _propertiesModel = null;
                     break;
             }
+            base.OnPropertyChanged(propertyName);
         }
         #endregion
     }
