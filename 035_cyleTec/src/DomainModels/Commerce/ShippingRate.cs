@@ -435,6 +435,7 @@ namespace cyleTec.DomainModels.Commerce
             {
                 _propertiesModel = null;
             }
+            base.OnPropertyChanged(propertyName);
         }
     }
 
