@@ -90,5 +90,38 @@ namespace PointOfSale.Tests
             Assert.Equal(3, sent.OrderDetails.Count);
             Assert.Equal(58000m, sent.Transactions.Single().Amount);
         }
+
+        [Fact]
+        public async Task AWalletPaymentIsStoredWithTheWalletsReplyInItsPaymentInfo()
+        {
+            var settings = new CommerceAppSettings { AppKind = "fb_express", GeneralSettings = new GeneralSetting(), StoreSettings = new StoreSetting() };
+            settings.AdditionalCharges = new List<AdditionalCharge>();
+            settings.Promotions = new List<Promotion>();
+            Container.Current.RegisterInstance(settings);
+            Container.Current.RegisterInstance(new AppEcosystemListing());
+            Directory.CreateDirectory(_folder);
+            ServiceProvider.AddService<ISQLiteService>(new TempSQLiteService(_folder));
+            ServiceProvider.AddService<IAccountService>(new WebApiAccountService());
+            LocalStorageService.RootFolder = _folder;
+            ServiceProvider.AddService<IMobileService>(new MobileService(null, new LocalStorageService()));
+            EntityContainer.Version = Intersoft.Fensalix.Data.Version.V5_4;
+            var app = new AppViewModel { ActiveUser = new User { UserId = Guid.NewGuid() } };
+            Container.Current.RegisterInstance(app);
+            var cart = new OrderViewModel();
+            Container.Current.RegisterInstance(cart);
+
+            cart.AddProductToCart(Product("Iced Coffee", 25000m));
+            var payment = new TransactionViewModel();
+            // The wallet's reply as the cloud gives it back (PaymentDataModel.ResponseString), kept with the payment.
+            payment.Items.Add(new PaymentMethod(payment, new PaymentType { PaymentTypeId = Guid.NewGuid(), Name = "GoPay", Gateway = "gopay" }, 25000m, "gopay.png")
+            {
+                PaymentDataModel = new PaymentDataModel("{\"Id\":\"T-1\",\"Status\":\"pending\"}", 25000m)
+            });
+            await app.SaveData(app.GeneratePrintData(payment.Items.ToList()));
+
+            var stored = await new OrderTransactionRepository(new EntityContainer()).GetSingleAsync(cart.Order.OrderId, "OrderDetails", "Transactions");
+            var info = SimpleJson.DeserializeObject<PaymentDataModel>(stored.Transactions.Single().PaymentInfo);
+            Assert.Equal("{\"Id\":\"T-1\",\"Status\":\"pending\"}", info.ResponseString);
+        }
     }
 }
