@@ -53,8 +53,8 @@ namespace PointOfSale.Tests
             return product;
         }
 
-        [Fact]
-        public async Task ACompletedSaleIsStoredAndSentWithItsLinesAndItsCashPaymentLessTheChange()
+        /// <summary>A POS Express app with an empty cart over a local store in a folder of its own.</summary>
+        private (AppViewModel, OrderViewModel) StartSale()
         {
             var settings = new CommerceAppSettings { AppKind = "fb_express", GeneralSettings = new GeneralSetting(), StoreSettings = new StoreSetting() };
             settings.AdditionalCharges = new List<AdditionalCharge>();
@@ -72,6 +72,13 @@ namespace PointOfSale.Tests
             Container.Current.RegisterInstance(app);
             var cart = new OrderViewModel();
             Container.Current.RegisterInstance(cart);
+            return (app, cart);
+        }
+
+        [Fact]
+        public async Task ACompletedSaleIsStoredAndSentWithItsLinesAndItsCashPaymentLessTheChange()
+        {
+            var (app, cart) = StartSale();
             var coffee = Product("Iced Coffee", 25000m);
 
             cart.AddProductToCart(coffee);
@@ -94,21 +101,7 @@ namespace PointOfSale.Tests
         [Fact]
         public async Task AWalletPaymentIsStoredWithTheWalletsReplyInItsPaymentInfo()
         {
-            var settings = new CommerceAppSettings { AppKind = "fb_express", GeneralSettings = new GeneralSetting(), StoreSettings = new StoreSetting() };
-            settings.AdditionalCharges = new List<AdditionalCharge>();
-            settings.Promotions = new List<Promotion>();
-            Container.Current.RegisterInstance(settings);
-            Container.Current.RegisterInstance(new AppEcosystemListing());
-            Directory.CreateDirectory(_folder);
-            ServiceProvider.AddService<ISQLiteService>(new TempSQLiteService(_folder));
-            ServiceProvider.AddService<IAccountService>(new WebApiAccountService());
-            LocalStorageService.RootFolder = _folder;
-            ServiceProvider.AddService<IMobileService>(new MobileService(null, new LocalStorageService()));
-            EntityContainer.Version = Intersoft.Fensalix.Data.Version.V5_4;
-            var app = new AppViewModel { ActiveUser = new User { UserId = Guid.NewGuid() } };
-            Container.Current.RegisterInstance(app);
-            var cart = new OrderViewModel();
-            Container.Current.RegisterInstance(cart);
+            var (app, cart) = StartSale();
 
             cart.AddProductToCart(Product("Iced Coffee", 25000m));
             var payment = new TransactionViewModel();
