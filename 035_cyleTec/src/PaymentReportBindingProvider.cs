@@ -69,9 +69,9 @@ namespace cyleTec
 				this.AddBinding("CenterFooterLabel", BindableProperties.TextProperty, "REFUND AMOUNT", true);
 				this.AddBinding("RightFooterLabel", BindableProperties.TextProperty, "PAYMENT AMOUNT", true);
 
-				// On iOS the transaction total goes through the currency converter, while the
-				// other branch shows it unformatted; changing one does not change the other.
-				this.AddBinding("LeftFooterValueLabel", BindableProperties.TextProperty, new BindingDescription("TotalTransaction") { Converter = convCurrency });
+				// On iOS the transaction total is shown unformatted, as in the other branch;
+				// changing one does not change the other.
+				this.AddBinding("LeftFooterValueLabel", BindableProperties.TextProperty, "TotalTransaction");
 				// Footer totals bind the view model's own RefundAmount and PaymentAmount, the same
 				// names the row template reads from each item.
 				this.AddBinding("CenterFooterValueLabel", BindableProperties.TextProperty, new BindingDescription("RefundAmount") { Converter = convCurrency });
