@@ -62,10 +62,10 @@ namespace cyleTec
             AddBinding("TagValueLabel", BindableProperties.TextProperty, "Item.Tag");
 
             // Product
-            AddBinding("TagLayout", BindableProperties.IsVisibleProperty, "Sender.PaymentMethodVisible");
-            // This pairs the payment method with TagLayout and TagValueLabel, the same view names
-            // the tag binding above uses, so both bindings target one layout and one label.
-            AddBinding("TagValueLabel", BindableProperties.TextProperty, "Item.PaymentMethod");
+            AddBinding("PaymentMethodLayout", BindableProperties.IsVisibleProperty, "Sender.PaymentMethodVisible");
+            // This pairs the payment method with its own layout and label, separate from the
+            // view names the tag binding above uses.
+            AddBinding("PaymentMethodValueLabel", BindableProperties.TextProperty, "Item.PaymentMethod");
             AddBinding("TotalItemsLayout", BindableProperties.IsVisibleProperty, "Sender.TotalItemsVisible");
             AddBinding("TotalItemsValueLabel", BindableProperties.TextProperty, "Item.TotalItems");
             AddBinding("ProductTypeLayout", BindableProperties.IsVisibleProperty, "Sender.ProductTypeVisible");
