@@ -52,7 +52,7 @@ namespace cyleTec.Utilities
                 commands.Add("-t");
                 // logcat expects month-day and time with milliseconds, for example 03-07
                 // 14:05:09.000; the year is dropped and milliseconds are always zero.
-                commands.Add(StartTime.Value.ToString("MM-dd HH:mm:ss") + ".000");
+                commands.Add(StartTime.Value.ToString("MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + ".000");
             }
 
             return commands;
