@@ -383,6 +383,11 @@ namespace cyleTec.ViewModels
             // every language.
             string action = actions[result];
 
+            if (User == null)
+            {
+                return;
+            }
+
             if (action == this.Resources.GetString("Email"))
             {
                 // Uses the owner loaded by LoadOwner; User is null if no store or owner was found.
