@@ -225,7 +225,7 @@ namespace cyleTec.ViewModels
 
                                 if (table != null)
                                 {
-                                    TableDictionary.Add(order.MetaFieldsModel.TableId, table);
+                                    TableDictionary[order.MetaFieldsModel.TableId] = table;
                                 }
                             }
 
