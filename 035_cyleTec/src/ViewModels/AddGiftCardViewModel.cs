@@ -129,7 +129,7 @@ namespace cyleTec.ViewModels
                         }
                         else
                         {
-                            var privateKey = CalculateMD5Hash(cardName);
+                            var privateKey = Guid.NewGuid().ToString("N");
                             GiftCard newItem = new GiftCard();
                             newItem.GiftCardId = Guid.NewGuid();
                             newItem.Balance = decimal.Zero;
