@@ -42,26 +42,33 @@ namespace cyleTec.ViewModels
         /// </summary>
         private async void ContinuePayment()
         {
-            // Convert.ToInt32 rounds to the nearest whole amount, with halves going to the even
-            // number, e.g. 10.5 becomes 10 and 11.5 becomes 12.
-            var amount = Convert.ToInt32(PayModel.Amount);
-            var result = await AppViewModel.StartAposEdcTransactionCore(amount);
-            if (result != null && result.Status == bluetooth.client.server.Status.OK)
+            try
             {
-                // Succeeds only when the terminal reports OK and its data parses; every other
-                // outcome shows the same message.
-                var paymentData = Intersoft.Fensalix.SimpleJson.DeserializeObject<bluetooth.client.server.AposTransactionData>(result.Data);
-                if (paymentData != null)
+                // Convert.ToInt32 rounds to the nearest whole amount, with halves going to the even
+                // number, e.g. 10.5 becomes 10 and 11.5 becomes 12.
+                var amount = Convert.ToInt32(PayModel.Amount);
+                var result = await AppViewModel.StartAposEdcTransactionCore(amount);
+                if (result != null && result.Status == bluetooth.client.server.Status.OK)
                 {
-                    CyleTecPayInfo = paymentData;
-                    Success();
+                    // Succeeds only when the terminal reports OK and its data parses; every other
+                    // outcome shows the same message.
+                    var paymentData = Intersoft.Fensalix.SimpleJson.DeserializeObject<bluetooth.client.server.AposTransactionData>(result.Data);
+                    if (paymentData != null)
+                    {
+                        CyleTecPayInfo = paymentData;
+                        Success();
+                    }
+                    else
+                    {
+                        Error("Payment Failed");
+                    }
                 }
                 else
                 {
                     Error("Payment Failed");
                 }
             }
-            else
+            catch (Exception)
             {
                 Error("Payment Failed");
             }
