@@ -150,7 +150,7 @@ namespace cyleTec.ViewModels {
 										if (CommerceAppSettings.GeneralSettings != null && CommerceAppSettings.GeneralSettings.EnableLogCat)
 											LogCatService.Log("PrintRegisterShift" + printId.ToString());
 
-										ExecutePrintRegisterShift(transactions, registerShift, printData, registerShiftData, true, null);
+										ExecutePrintRegisterShift(transactions, registerShift, printData, registerShiftData, false, printDataOnline);
 
 										var printEndTime = DateTime.Now;
 										if (CommerceAppSettings.GeneralSettings != null && CommerceAppSettings.GeneralSettings.EnableLogCat)
