@@ -285,11 +285,11 @@ namespace cyleTec.ViewModels
                             foundItem.Count = foundItem.Count + item.Count;
                             foundItem.Sales = foundItem.Sales + item.Sales;
                             foundItem.Refund = foundItem.Refund + item.Refund;
-                            // This branch is entered when either side has details, but it then
-                            // iterates item.Details and writes to foundItem.Details without its
-                            // own null checks on either dictionary.
-                            if ((foundItem.Details != null && foundItem.Details.Count > 0) || (item.Details != null && item.Details.Count > 0))
+                            // This branch is entered when the incoming entry has details, and
+                            // foundItem.Details is created first if the group has none yet.
+                            if (item.Details != null && item.Details.Count > 0)
                             {
+                                foundItem.Details = foundItem.Details ?? new Dictionary<string, decimal>();
                                 foreach (var p in item.Details)
                                 {
                                     // The nullable cast makes FirstOrDefault return null when the
@@ -317,8 +317,9 @@ namespace cyleTec.ViewModels
                                 }
                             }
 
-                            if ((foundItem.CountDetails != null && foundItem.CountDetails.Count > 0) || (item.CountDetails != null && item.CountDetails.Count > 0))
+                            if (item.CountDetails != null && item.CountDetails.Count > 0)
                             {
+                                foundItem.CountDetails = foundItem.CountDetails ?? new Dictionary<string, int>();
                                 foreach (var p in item.CountDetails)
                                 {
                                     // This uses the same nullable-cast presence test as for
