@@ -35,7 +35,8 @@ namespace cyleTec.ViewModels
 				}
 			}
 
-			ServiceProvider.GetService<IViewService>().RunOnBackgroundThread(() =>
+			var printDone = new TaskCompletionSource<bool>();
+			ServiceProvider.GetService<IViewService>().RunOnBackgroundThread(async () =>
 			{
 				var dtStart = DateTime.Now;
 				// This id pairs the start and end log lines of one print run.
@@ -43,7 +44,14 @@ namespace cyleTec.ViewModels
 				if (CommerceAppSettings.GeneralSettings != null &&
 					CommerceAppSettings.GeneralSettings.EnableLogCat)
 					LogCatService.Log("ExecutePrintCore " + strId);
-                ExecutePrintCore(parameter, printData, true, false, 0, null);
+                try
+                {
+                    await ExecutePrintCore(parameter, printData, retry, false, copyNumber, null);
+                }
+                finally
+                {
+                    printDone.TrySetResult(true);
+                }
 
                 var dtEnd = DateTime.Now;
                 if (CommerceAppSettings.GeneralSettings != null &&
@@ -63,6 +71,7 @@ namespace cyleTec.ViewModels
 				if (IsAutoDisconnect(MainPeripheralModel.SelectedPrinterDevice))
 				{
 					// Disconnect failures are ignored so that printing still counts as finished.
+					await printDone.Task;
 					await System.Threading.Tasks.Task.Run(async () =>
 					{
 						try
