@@ -98,13 +98,13 @@ namespace cyleTec.ViewModels
 								refundViewModel = new OrderViewModel();
 								refundViewModel.Order = this.OrderViewModel.Order.Clone() as Order;
 								if (!isForRefund) {
-									refundViewModel.Order = printData.Order;
+									refundViewModel.Order = printData.Order.Clone() as Order;
 								}
 								if (refundViewModel.Order.OrderDetails != null) {
 									// Works on a list copy so that removing fully refunded lines
 									// does not change the order's own OrderDetails collection. The
-									// detail objects themselves are shared, so quantity edits
-									// reach them.
+									// order is a clone with its own detail objects, so quantity
+									// edits stay local.
 									var temporaryOrderDetails = refundViewModel.Order.OrderDetails.ToList();
 									foreach ( var item in temporaryOrderDetails) {
 										item.OriginalQuantity = item.Quantity;
@@ -1117,7 +1117,7 @@ namespace cyleTec.ViewModels
 								// footer
 								if (model.PropertiesModel.PrintFooterMainReceiptOnly != null && model.PropertiesModel.PrintFooterMainReceiptOnly == true) {
 									if ( printedCopyNumber == 0) {
-										if (model.FooterText.Contains("\\n"))
+										if (!string.IsNullOrEmpty(model.FooterText) && model.FooterText.Contains("\\n"))
 										{
 											foreach (string footerLine in model.FooterText.Split(new string[] { "\\n" }, StringSplitOptions.None))
 											{
@@ -1132,7 +1132,7 @@ namespace cyleTec.ViewModels
 										}
 									}
 								} else {
-									if (model.FooterText.Contains("\\n"))
+									if (!string.IsNullOrEmpty(model.FooterText) && model.FooterText.Contains("\\n"))
 									{
 										foreach (string footerLine in model.FooterText.Split(new string[] { "\\n" }, StringSplitOptions.None))
 										{
