@@ -538,7 +538,7 @@ namespace cyleTec.ViewModels
                                         {
                                             List<ProductBundleItemDetailModel> pl = new List<ProductBundleItemDetailModel>();
 
-                                            if (bundle.IncludedProduct.Type == "composite")
+                                            if (bundle.IncludedProduct != null && bundle.IncludedProduct.Type == "composite")
                                             {
                                                 if (bundle.IncludedProduct.ProductBundles != null)
                                                 {
@@ -951,14 +951,13 @@ namespace cyleTec.ViewModels
                     if (orderData.Order.Channel == "pos")
                     {
                         // Only pos orders record a fulfillment, and only for lines with a server
-                        // id. The fulfillment takes its order id from the view model's order, not
-                        // from orderData.Order.
+                        // id. The fulfillment takes its order id from orderData.Order.
                         var orderListHasServerId = orderDetailList.Where(o => o.ServerId != null && o.ServerId != Guid.Empty).ToList();
                         if (orderListHasServerId != null && orderListHasServerId.Count > 0)
                         {
                             var fulfillment = new Fulfillment();
                             fulfillment.FulfillmentId = Guid.NewGuid();
-                            fulfillment.OrderId = this.OrderViewModel.Order.OrderId;
+                            fulfillment.OrderId = orderData.Order.OrderId;
                             fulfillment.Status = "success";
                             if (this.ActiveUser != null)
                             {
