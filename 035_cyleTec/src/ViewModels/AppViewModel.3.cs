@@ -296,16 +296,15 @@ namespace cyleTec.ViewModels
                         // from the try block is out of scope. If GetReceiptPrinter returns null at
                         // this point, GetDevice throws inside the catch block.
                         OnPrinterPrintFailed((orderAndReceiptPrinter ?? GetReceiptPrinter(false)).GetDevice(), ex,
-                                             (action) =>
+                                             async (action) =>
                                                  {
                                                      // Button 0 (RETRY) runs the whole print again with
-                                                     // retry set to true. It is not awaited and does not
-                                                     // pass orderAndReceiptPrinter, so the retry goes to
-                                                     // the default receipt printer. Button 1 (CLOSE) does
+                                                     // retry set to true, on the same printer that was
+                                                     // passed in, if any. Button 1 (CLOSE) does
                                                      // nothing. Any other button sends the logcat output.
                                                      if (action == 0)
                                                      {
-                                                         ExecutePrintCore(parameter, printData, true, isAutomatically, copyNumber);
+                                                         await ExecutePrintCore(parameter, printData, true, isAutomatically, copyNumber, orderAndReceiptPrinter);
                                                      }
                                                      else if (action == 1)
                                                      {
@@ -792,7 +791,7 @@ namespace cyleTec.ViewModels
                     LogCatService.Log("ExecutePrint " + GUID);
                 }
 
-                Peripheral printer = GetReceiptPrinter(false);
+                Peripheral printer = GetReceiptPrinter(false) ?? orderAndReceiptPrinter;
                 if (printer == null)
                 {
                     taskCompletionSource.TrySetResult(true);
