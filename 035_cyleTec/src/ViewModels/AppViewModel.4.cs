@@ -71,9 +71,8 @@ public partial class AppViewModel : ViewModelBase, IPeripheralListener, IBluetoo
           {
             DomainModels.Commerce.PosMerchantSettings posSetting = PaymentStoreMerchantSettings.PropertiesModel as DomainModels.Commerce.PosMerchantSettings;
 
-            // TransactionUrl is dereferenced without a check once posSetting is non-null, so a
-            // null URL throws here.
-            if (posSetting != null && posSetting.TransactionUrl.Contains("d-pay"))
+            // A null TransactionUrl falls back to the default logo.
+            if (posSetting != null && posSetting.TransactionUrl != null && posSetting.TransactionUrl.Contains("d-pay"))
               data = GetPreloadedImage("i_seller_pay_logo_indosat");
             else
               data = GetPreloadedImage("i_seller_pay_logo");
