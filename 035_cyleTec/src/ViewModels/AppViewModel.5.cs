@@ -363,7 +363,7 @@ namespace cyleTec.ViewModels
         /// </summary>
         public async void PrintGiftCardTransaction(List<GiftCardTransaction> transactions, decimal currentAmount, bool retry = false, bool fromRefund = false, int copy = 1)
         {
-            var printCurrencySymbol = CommerceAppSettings.GeneralSettings.PrintCurrencySymbolInAmount;
+            var printCurrencySymbol = CommerceAppSettings.GeneralSettings?.PrintCurrencySymbolInAmount;
             var receiptPrinterPeripheral = GetReceiptPrinter();
             if (receiptPrinterPeripheral == null)
                 return;
