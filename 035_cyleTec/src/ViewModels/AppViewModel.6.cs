@@ -193,10 +193,6 @@ namespace cyleTec.ViewModels
                 PrinterService.FeedPaper(printerDevice);
                 FeedAndPartialCutPaper(printerDevice);
 
-                // The cash drawer opens as part of the batch, so it opens only when the slip
-                // itself is sent.
-                PrinterService.OpenCashDrawer(printerDevice);
-
                 PrintBatchData(printerDevice);
 
                 // IsPrinting is reset only on success; the catch block leaves it set.
@@ -412,8 +408,6 @@ namespace cyleTec.ViewModels
                 PrinterService.FeedPaper(printerDevice);
 
                 FeedAndPartialCutPaper(printerDevice);
-
-                PrinterService.OpenCashDrawer(printerDevice);
 
                 PrintBatchData(printerDevice);
 
