@@ -238,6 +238,8 @@ namespace cyleTec.ViewModels
             if (!this.IsLoadingData)
             {
                 this.IsLoadingData = true;
+                try
+                {
                 
                 // When general settings fail to load, the error is rethrown only on first load,
                 // after clearing the busy flag. On later loads it is swallowed and loading goes on
@@ -331,7 +333,11 @@ namespace cyleTec.ViewModels
                 {
                     await LoadTableLayouts();
                 }
-                IsLoadingData = false;
+                }
+                finally
+                {
+                    IsLoadingData = false;
+                }
             }
 
 
