@@ -747,8 +747,13 @@ namespace cyleTec.ViewModels
                             {
                                 var outlets = loginResult.Outlets;
                                 // IsPrimary is nullable. A null value is treated as not primary.
-                                account.Properties["OutletId"] = outlets.FirstOrDefault(o => (o.IsPrimary != null) && (bool)o.IsPrimary).OutletId;
-                                return await ExecuteLogin(account, viewModel);
+                                var primaryOutlet = outlets.FirstOrDefault(o => (o.IsPrimary != null) && (bool)o.IsPrimary);
+                                if (primaryOutlet != null)
+                                {
+                                    account.Properties["OutletId"] = primaryOutlet.OutletId;
+                                    return await ExecuteLogin(account, viewModel);
+                                }
+                                viewModel.MessagePresenter.Show(domainEx.GetExceptionMessage(), this.Resources.GetString("LoginFailedTitle"));
                             }
                             else if (domainEx.MessageKey == "AppEditionMismatch")
                             {
