@@ -147,6 +147,7 @@ namespace cyleTec.ViewModels
                                 {
                                     diagResult.ShouldClose = false;
                                     viewModel.MessagePresenter.Show(viewModel.ErrorMessage);
+                                    return;
                                 }
                             }
                         }
