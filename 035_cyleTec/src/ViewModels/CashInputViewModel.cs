@@ -254,11 +254,11 @@ namespace cyleTec.ViewModels
                         MaxPoint = Point;
                         Payed = Point * (LoyaltyEgalmezaAmount / LoyaltyEgalmezaPoint);
 
-                        // Caps the money amount at what the customer's whole point balance is
-                        // worth, independent of points already used in other lines.
-                        if ((decimal)(Sender.OrderViewModel.Order.Customer.LoyaltyPoints / LoyaltyEgalmezaPoint * LoyaltyEgalmezaAmount) < maxAmount)
+                        // Caps the money amount at what the customer's point balance is worth,
+                        // less points already used in other lines.
+                        if ((decimal)((Sender.OrderViewModel.Order.Customer.LoyaltyPoints - ex) / LoyaltyEgalmezaPoint * LoyaltyEgalmezaAmount) < maxAmount)
                         {
-                            maxAmount = (decimal)(Sender.OrderViewModel.Order.Customer.LoyaltyPoints / LoyaltyEgalmezaPoint * LoyaltyEgalmezaAmount);
+                            maxAmount = (decimal)((Sender.OrderViewModel.Order.Customer.LoyaltyPoints - ex) / LoyaltyEgalmezaPoint * LoyaltyEgalmezaAmount);
                         }
                     }
                     Item.MaxAmount = maxAmount;
