@@ -448,9 +448,9 @@ namespace cyleTec.ViewModels
                     navigationResult = await this.NavigationService.NavigateAsync<UserPinInputViewModel>(new Intersoft.Fensalix.NavigationParameter(user2) { NavigationMode = Intersoft.Fensalix.NavigationMode.New });
                 }
 
-                // Any result other than Saved (for example a cancelled PIN entry) sets performNav,
-                // so the picker closes even though no user was confirmed.
-                if (navigationResult.Action != Intersoft.Fensalix.NavigationResultAction.Saved)
+                // An Accept result (a confirmed PIN) sets performNav, so the picker closes once the
+                // user is confirmed; a cancelled PIN entry leaves performNav as it was.
+                if (navigationResult.Action == Intersoft.Fensalix.NavigationResultAction.Accept)
                 {
                     performNav = true;
                 }
