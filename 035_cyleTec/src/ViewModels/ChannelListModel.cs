@@ -59,8 +59,8 @@ namespace cyleTec.ViewModels
 
 
                     // The series switch shows only when "All" channels is selected in chart view.
-                    // A null assignment throws here because Value is read without a check.
-                    if (_selectedItem.Value == ReportChannelFilterDisplay.All.Value && IsInChartView)
+                    // A null selection hides the switch.
+                    if (_selectedItem != null && _selectedItem.Value == ReportChannelFilterDisplay.All.Value && IsInChartView)
                         SwitchVisible = true;
                     else
                         SwitchVisible = false;
