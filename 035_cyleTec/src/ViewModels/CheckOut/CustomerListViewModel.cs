@@ -146,18 +146,24 @@ namespace cyleTec.ViewModels.CheckOut
                                 errorMessage = errorMessage.Substring(0, errorMessage.Length - 1);
                             }
 
-                            if (!string.IsNullOrEmpty(viewModel.Item.Phone))
+                            if (canSave && !string.IsNullOrEmpty(viewModel.Item.Phone))
                             {
-                                // Phone existence is checked through AppViewModel whenever a phone
-                                // is given. A non-empty ErrorMessage in the reply replaces any
-                                // earlier message and blocks the save.
+                                // Phone existence is checked through AppViewModel when the input is
+                                // valid and a phone is given. The dialog is marked to close before
+                                // the lookup awaits, so a non-empty ErrorMessage in the reply is
+                                // shown through MessagePresenter and blocks the save.
                                 var request = new CheckExistingCustomerRequest() { PhoneNumber = viewModel.Item.Phone };
+                                dialogResult.ShouldClose = true;
                                 var response = await this.AppViewModel.CheckExistingCustomer(request);
 
                                 if (response != null && !string.IsNullOrEmpty(response.ErrorMessage))
                                 {
-                                    errorMessage = response.ErrorMessage;
-                                    canSave = false;
+                                    if (this.MessagePresenter != null)
+                                    {
+                                        this.MessagePresenter.Show(response.ErrorMessage);
+                                    }
+
+                                    return;
                                 }
                             }
 
