@@ -461,7 +461,7 @@ namespace cyleTec.ViewModels
                                 break;
                             }
                         }
-                        else if (!string.IsNullOrEmpty(item.TrackingNumber) && item.TrackingNumber.ToLower() == checkInModel.OrderNumber.ToLower() )
+                        if (!string.IsNullOrEmpty(item.TrackingNumber) && item.TrackingNumber.ToLower() == checkInModel.OrderNumber.ToLower() )
                         {
                             order  = item;
                             break;
@@ -579,14 +579,14 @@ namespace cyleTec.ViewModels
                             {
                                 this.ToastPresenter.Show("Update success");
                             }
-                            // Completed orders leave both lists. Items is cast to
-                            // ObservableCollection here, while other paths assign a List to it.
+                            // Completed orders leave both lists. Items is rebuilt without the
+                            // order, since other paths assign a List to it.
                             if (parameter1.Status == "completed")
                             {
                                 this.SourceItems.Remove(order);
                                 if (this.Items.Where(o => o.OrderId == order.OrderId).FirstOrDefault() != null)
                                 {
-                                    ((ObservableCollection<Order>)this.Items).Remove(order);
+                                    this.Items = this.Items.Where(o => o.OrderId != order.OrderId).ToList();
                                 }
                             }
                             else
@@ -905,7 +905,7 @@ namespace cyleTec.ViewModels
                                 continue;
                             }
                         }
-                        else if (!string.IsNullOrEmpty(item.DriverName))
+                        if (!string.IsNullOrEmpty(item.DriverName))
                         {
                             if (item.DriverName.ToLower().Contains(this.Query.ToLower()))
                             {
