@@ -69,7 +69,7 @@ namespace cyleTec.ViewModels
             }
             this.Items = checkerItemDetailList;
             this.SourceItems = checkerItemDetailList;
-            this.CustomerName = order.MetaFieldsModel.CustomerName;
+            this.CustomerName = order.MetaFieldsModel?.CustomerName;
             // Vendor comes from the first order line, so the order must have at least one line.
             this.VendorName = order.OrderDetails.FirstOrDefault().Vendor;
 
