@@ -75,6 +75,7 @@ namespace cyleTec.ViewModels
             base.Navigated(parameter);
             // Reset on every navigation, so a screen that earlier hid the amount shows it again.
             AmountVisible = true;
+            InputVisible = false;
             if (parameter.Data != null && parameter.Data is PaymentType)
             {
                 var paymentType = parameter.Data as PaymentType;
