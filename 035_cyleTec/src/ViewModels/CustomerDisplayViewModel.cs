@@ -193,12 +193,19 @@ namespace cyleTec.ViewModels
 		private async void InitializeSettings()
 		{
 			var userSettingsService = this.GetService<Intersoft.AppFramework.IUserSettingsService>();
-			var customerDisplaySetting = await userSettingsService.Load<CustomerDisplaySettings>();
+			try
+			{
+				var customerDisplaySetting = await userSettingsService.Load<CustomerDisplaySettings>();
 
-			Intersoft.AppFramework.Container.Current.RegisterInstance<CustomerDisplaySettings>(customerDisplaySetting);
+				Intersoft.AppFramework.Container.Current.RegisterInstance<CustomerDisplaySettings>(customerDisplaySetting);
+			}
+			finally
+			{
+				_settingsLoaded.TrySetResult(true);
+			}
 		}
 
-		public override void Navigated(NavigatedParameter parameter)
+		public override async void Navigated(NavigatedParameter parameter)
 		{
 			base.Navigated(parameter);
 			
@@ -206,6 +213,7 @@ namespace cyleTec.ViewModels
 			this.StoreName = this.Resources.GetString("StoreName");
 			this.InitializeCustomerDisplay();
 
+			await _settingsLoaded.Task;
 			this.InitializePointOfSale();
 			this.AdsMode = this.CustomerDisplaySettings.AdsMode;
 		}
@@ -815,6 +823,7 @@ namespace cyleTec.ViewModels
 
         #endregion
 
+		private readonly TaskCompletionSource<bool> _settingsLoaded = new TaskCompletionSource<bool>();
 		private AdsMode _adsMode;
 		private string _cashierName;
 		private string _dateTime;
