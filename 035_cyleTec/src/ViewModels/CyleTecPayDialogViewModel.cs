@@ -21,6 +21,7 @@ namespace cyleTec.ViewModels
 	public class CyleTecPayDialogViewModel : CyleTecPayDialogViewModelBase
 	{
 		private bool _isAddSignatureCommandVisible;
+		private bool _isPaymentStarted;
 
 		public CyleTecPayDialogViewModel()
 		{
@@ -378,6 +379,11 @@ namespace cyleTec.ViewModels
 		{
 			if (PayModel != null)
 			{
+				if (_isPaymentStarted)
+				{
+					return;
+				}
+				_isPaymentStarted = true;
 				if (AppViewModel.IsJalrania( AppViewModel.CardReaderDevice ))
 				{
 					// Swipe is shown before the payment starts so the user sees instructions while
@@ -401,22 +407,32 @@ namespace cyleTec.ViewModels
 			}
 			else
 			{
-				// Success is shown even when Result is null or Finalize throws, and also when the
-				// user closes the retry prompt.
+				// Success is shown only when the acknowledgement completes. Otherwise an error is
+				// shown.
+				bool acknowledged = false;
 				if (Result != null)
 				{
 					try
 					{
-						await Finalize( Result, item.Signature );
+						acknowledged = await Finalize( Result, item.Signature );
 						this.Signature = item.Signature;
 						IsAddSignatureCommandVisible = false;
 					}
-					catch
+					catch (Exception ex)
 					{
+						Error( ex.Message );
+						return;
 					}
 
 				}
-				Success();
+				if (acknowledged)
+				{
+					Success();
+				}
+				else
+				{
+					Error( "Unable to connect to payment host." );
+				}
 			}
 		}
 
@@ -424,8 +440,8 @@ namespace cyleTec.ViewModels
 		{
 			base.OnReceiveSerialStatus( status );
 
-			// CardReady starts the payment. Because it can come again from the reader, it can
-			// start another payment on the same dialog.
+			// CardReady starts the payment. It can come again from the reader, but only one
+			// payment is started on the same dialog.
 			if (status == CardReaderState.DeviceDetected || status == CardReaderState.RequeststartCyleTecPay)
 			{
 				WaitingCardReader();
