@@ -230,8 +230,8 @@ namespace cyleTec.ViewModels.DialogPresenter
         }
 
         /// <summary>
-        /// The setter raises "SelectedDiscounts" rather than "SelectedDiscount", so bindings must
-        /// listen for that name.
+        /// The setter raises both "SelectedDiscount" and "SelectedDiscounts", so bindings may
+        /// listen for either name.
         /// </summary>
         public Discount SelectedDiscount
         {
@@ -244,6 +244,7 @@ namespace cyleTec.ViewModels.DialogPresenter
                 if (_selectedDiscounts != value)
                 {
                     _selectedDiscounts = value;
+                    OnPropertyChanged("SelectedDiscount");
                     OnPropertyChanged("SelectedDiscounts");
 
                     if (value != null)
@@ -366,7 +367,7 @@ namespace cyleTec.ViewModels.DialogPresenter
 
                 // Only a preset discount skips approval; both custom modes go through the
                 // elevation prompt.
-                if (SelectedMode == InputMode.Predefined)
+                if (SelectedMode == InputMode.Predefined && SelectedDiscount != _customDiscount)
                 {
                     hasAccess = true;
                 }
