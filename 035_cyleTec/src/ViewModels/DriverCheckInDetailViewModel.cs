@@ -114,9 +114,8 @@ namespace cyleTec.ViewModels
             // throws.
             var order = parameter.Data as Order;
 
-            // MetaFieldsModel is dereferenced here without a null check, although later lines
-            // guard it.
-            CustomerName = order.MetaFieldsModel.CustomerName;
+            // MetaFieldsModel may be null here, as the later lines also allow.
+            CustomerName = order.MetaFieldsModel?.CustomerName;
             OrderNumber = order.OrderNumber.ToString();
             if (order.MetaFieldsModel?.OnlineOrderState?.DeliveryData != null)
             {
