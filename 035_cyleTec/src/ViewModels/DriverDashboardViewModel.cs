@@ -125,7 +125,7 @@ namespace cyleTec.ViewModels
         /// </summary>
         public void StartCloudKitchenTime()
         {
-            var interval = 60;
+            var interval = 60 * 1000;
             if (AppViewModel.CommerceAppSettings.GeneralSettings != null)
             {
                 interval = AppViewModel.CommerceAppSettings.GeneralSettings.RefreshTime * 1000;
