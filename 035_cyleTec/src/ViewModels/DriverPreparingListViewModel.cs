@@ -88,6 +88,7 @@ namespace cyleTec.ViewModels
         protected override void Dispose(bool isDisposing)
         {
             AppViewModel.PropertyChanged -= AppViewModel_PropertyChanged;
+            StopCloudKitchenTimer();
             base.Dispose(isDisposing);
         }
 
@@ -154,6 +155,8 @@ namespace cyleTec.ViewModels
                     else
                     {
                         // No preparing orders: the list is cleared and the counter shows "0/0".
+                        Pages = null;
+                        TotalPage = 0;
                         SourceItems = orders.ToList();
                         Items = orders.ToList();
                         PageText = "0/0";
