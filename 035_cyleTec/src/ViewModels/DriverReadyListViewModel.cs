@@ -131,6 +131,8 @@ namespace cyleTec.ViewModels
                     }
                     else
                     {
+                        this.Pages = null;
+                        this.TotalPage = 0;
                         this.SourceItems = orders.ToList();
                         this.Items = orders.ToList();
                         this.PageText = "0/0";
