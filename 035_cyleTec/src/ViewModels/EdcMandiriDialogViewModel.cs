@@ -507,10 +507,10 @@ namespace cyleTec.ViewModels
                                         }
                                     }
                                 }
-                                // Promotions are checked only when no discount BIN matched. The
+                                // Promotions are checked only when no discount BIN rule applies. The
                                 // first promotion whose prefix matches is applied, in dictionary
                                 // order.
-                                if (!canCharge && RequiredPromoBins != null && RequiredPromoBins.Any())
+                                if (!canCharge && !BinFromDiscount && RequiredPromoBins != null && RequiredPromoBins.Any())
                                 {
                                     foreach (var promo in RequiredPromoBins)
                                     {
