@@ -61,9 +61,8 @@ namespace cyleTec.ViewModels
                 OnPropertyChanged("ChangeTableVisible");
                 OnPropertyChanged("AdditionalTableVisible");
 
-                // This assumes OrderViewModel.Order is not null. A type change with no order
-                // throws here.
-                if (Item.Type.Value != ExpressOrderTypeListViewModel.DineIn.Value && Item.Type.Value != ExpressOrderTypeListViewModel.TakeAway.Value)
+                // The order's table meta fields are cleared only when an order is present.
+                if (OrderViewModel.Order != null && Item.Type.Value != ExpressOrderTypeListViewModel.DineIn.Value && Item.Type.Value != ExpressOrderTypeListViewModel.TakeAway.Value)
                 {
                     OrderViewModel.Order.MetaFieldsModel.Table = "";
                     OrderViewModel.Order.MetaFieldsModel.TableId = Guid.Empty;
@@ -394,6 +393,8 @@ namespace cyleTec.ViewModels
 
                 UpdateCustomerInfo();
 
+                OnPropertyChanged("CustomerName");
+                OnPropertyChanged("IsDineIn");
                 OnPropertyChanged("TableName");
                 OnPropertyChanged("AdditionalTableName");
                 OnPropertyChanged("TableVisible");
