@@ -466,10 +466,10 @@ namespace cyleTec.ViewModels
                 SummeryItem newChanges = (SummeryItem)parameter;
                 bool changes = false;
                 var result = await DialogPresenter.ShowAsync<FilterDetailListViewModel>(new NavigationParameter(parameter), options);
-                // The dialog's negative button is the one labelled "Confirm", because
-                // PositiveButtonText is set to "Cancel" above. So Negative is the path that
+                // The dialog's positive button is the one labelled "Confirm", because
+                // PositiveButtonText is set to "Confirm" above. So Positive is the path that
                 // applies the changes.
-                if (result.Button == DialogButton.Negative)
+                if (result.Button == DialogButton.Positive)
                 {
                     var viewModel = (FilterDetailListViewModel)result.ViewModel;
                     // If no detail is marked done, the error message reopens the dialog for the
