@@ -587,8 +587,19 @@ namespace cyleTec.ViewModels {
                 }
 
                 if (isCardChanged) {
+                    this.UpdateAmountSuccess = false;
                     if (this.MessagePresenter!=null){
                     this.MessagePresenter.Show("Card changed/removed or connection lost please click rescan first");
+                    }
+                    return;
+                }
+            }
+
+            if (this.GiftCard == null) {
+                this.GiftCard = await AppViewModel.GetGiftCard(CardNumber, "Customer");
+                if (this.GiftCard == null) {
+                    if (this.MessagePresenter!=null){
+                    this.MessagePresenter.Show("Gift card can’t be found");
                     }
                     return;
                 }
@@ -651,6 +662,7 @@ namespace cyleTec.ViewModels {
                     IsSuccess = true;
                     this.NavigationService.Close();
                 } else {
+                    this.ShouldSuccess = false;
                     if (this.ToastPresenter!=null){
                     this.ToastPresenter.Show("Please check your connection");
                     }
