@@ -338,7 +338,7 @@ namespace cyleTec.ViewModels
                     // download completed or failed
                     if (downloadStatus.Status == "download_status_successful")
                     {
-                        if (ServiceProvider.GetService<IDownloadService>().UnpackZip(AppViewModel.InventoryWebviewDownloadContext))
+                        if (ServiceProvider.GetService<IDownloadService>().UnpackZip(AppViewModel.InventoryWebviewDownloadContext) && this.CommerceAppSettings.GeneralSettings != null)
                         {
                             // change whats-new version
                             var container = new EntityContainer();
