@@ -601,8 +601,11 @@ namespace cyleTec.ViewModels
 
                    
                 }          
-                // If chartSeries stayed null, a null entry is still added to the collection.
-                charSeries.Add(chartSeries);
+                // If chartSeries stayed null, no entry is added to the collection.
+                if (chartSeries != null)
+                {
+                    charSeries.Add(chartSeries);
+                }
 
                 Chart.Series = charSeries;
                 Chart.Refresh();
