@@ -35,7 +35,7 @@ namespace cyleTec.ViewModels
                 if (_dictionary != value)
                 {
                     _dictionary = value;
-                    OnPropertyChanged("dict");
+                    OnPropertyChanged("Dict");
                 }
             }
         }
