@@ -875,8 +875,8 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Filters newly synced items by product type before the sound check. Unlike OnDataLoaded,
-        /// it reads Product and GeneralSettings without null checks.
+        /// Filters newly synced items by product type before the sound check; items without a
+        /// product are dropped. Unlike OnDataLoaded, it reads GeneralSettings without a null check.
         /// </summary>
         protected override void OnPrepareDataSynchronized(ISynchronizationResult result, IList<OrderDetail> newItems, IList<OrderDetail> updatedItems)
         {
@@ -886,7 +886,7 @@ namespace cyleTec.ViewModels
             {
                 foreach (var od in newItems.ToList())
                 {
-                    if (od.Product.ProductTypeId.HasValue)
+                    if (od.Product != null && od.Product.ProductTypeId.HasValue)
                     {
                         if (OrderViewModel.CommerceAppSettings.GeneralSettings.KitchenProductTypeFilter.Contains(od.Product.ProductTypeId.Value))
                         {
@@ -920,7 +920,7 @@ namespace cyleTec.ViewModels
                         {
                             foreach (var orderDetail in orderDetailList)
                             {
-                                if (orderDetail.Product.ProductTypeId.HasValue)
+                                if (orderDetail.Product != null && orderDetail.Product.ProductTypeId.HasValue)
                                 {
                                     if (OrderViewModel.CommerceAppSettings.GeneralSettings.KitchenProductTypeFilter.Contains(orderDetail.Product.ProductTypeId.Value))
                                     {
