@@ -121,7 +121,8 @@ namespace cyleTec.ViewModels
 				var appService = (CommonAppService)GetService<IApplicationService>();
 				// A "staging/" prefix on the user name saves test-server mode and switches the
 				// environment; otherwise production is selected on every attempt.
-				if(Username != null && Username.StartsWith("staging/"))
+				var userName = Username;
+				if(userName != null && userName.StartsWith("staging/"))
 				{
 					var generalSetting = await GetService<IUserSettingsService>().Load<GeneralSetting>();
 					generalSetting.BeginEdit();
@@ -131,7 +132,7 @@ namespace cyleTec.ViewModels
 
 					appService.ChangeAppSetting(CommonAppService.AppEnvironment.Staging);
 					// Drops the 8 characters of "staging/", so "staging/anna" becomes "anna".
-					Username = Username.Remove(0, 8); // remove staging/
+					userName = userName.Remove(0, 8); // remove staging/
 				}
 				else
 				{
@@ -147,7 +148,7 @@ namespace cyleTec.ViewModels
 					IsLoginClicked = false;
 					return;
 				}
-				else if(string.IsNullOrEmpty(Username) || string.IsNullOrEmpty(Password))
+				else if(string.IsNullOrEmpty(userName) || string.IsNullOrEmpty(Password))
 				{
 					if(MessagePresenter != null)
 						MessagePresenter.Show(Resources.GetString("EnterUsernameAndPasswordNotification"));
@@ -155,7 +156,7 @@ namespace cyleTec.ViewModels
 					return;
 				}
 
-				IAccount account = AccountService.CreateEncryptedAccount(Username, Password);
+				IAccount account = AccountService.CreateEncryptedAccount(userName, Password);
 
 				// A retry passes the account from the earlier attempt, so its StoreName,
 				// RegisterId and OutletId properties carry over.
@@ -222,18 +223,17 @@ namespace cyleTec.ViewModels
 								if(outletList != null && outletList.Count > 0)
 								{
 									// Admin and cloud kitchen builds pick the primary outlet
-									// without asking; FirstOrDefault returns null when none is
-									// primary, and reading OutletId then throws.
+									// without asking, or the first outlet when none is primary.
 									if(this.IsAdmin())
 									{
 										var listOutlet = outletList;
-										account.Properties["OutletId"] = listOutlet.FirstOrDefault(o => o.IsPrimary.HasValue && o.IsPrimary.Value).OutletId;
+										account.Properties["OutletId"] = (listOutlet.FirstOrDefault(o => o.IsPrimary.HasValue && o.IsPrimary.Value) ?? listOutlet.First()).OutletId;
 										ExecuteLogin(account);
 									}
 									else if(this.IsCloudKitchen())
 									{
 										var listOutlet = outletList;
-										account.Properties["OutletId"] = listOutlet.FirstOrDefault(o => o.IsPrimary.HasValue && o.IsPrimary.Value).OutletId;
+										account.Properties["OutletId"] = (listOutlet.FirstOrDefault(o => o.IsPrimary.HasValue && o.IsPrimary.Value) ?? listOutlet.First()).OutletId;
 										ExecuteLogin(account);
 									}
 									else
@@ -321,6 +321,10 @@ namespace cyleTec.ViewModels
 							{
 								MessagePresenter.Show(domainEx.GetExceptionMessage(), Resources.GetString("LoginFailedTitle"));
 							}
+						}
+						else
+						{
+							MessagePresenter.Show(domainEx.GetExceptionMessage(), Resources.GetString("LoginFailedTitle"));
 						}
 					}
 					else
