@@ -617,6 +617,7 @@ namespace cyleTec.ViewModels
 				}
 				catch
 				{
+					await Task.Delay(TimeSpan.FromSeconds(1));
 				}
 			}
 		}
@@ -698,6 +699,8 @@ namespace cyleTec.ViewModels
 
 		async void GetCardOrder()
 		{
+			try
+			{
 			if (GiftCard != null)
 			{
 				var qd = new QueryDescriptor();
@@ -723,6 +726,10 @@ namespace cyleTec.ViewModels
 					LastOrder = last.StartBalance - last.EndBalance;
 				}
 				TotalTransaction = total;
+			}
+			}
+			catch
+			{
 			}
 		}
 
