@@ -523,8 +523,8 @@ namespace cyleTec.ViewModels
         /// <summary>
         /// Builds print data on the calling thread, then prints on a background thread. The kitchen
         /// printers that pass IsAutoDisconnect are connected first and disconnected afterwards. The
-        /// task completes only when the background work reaches its end; if that work throws, the
-        /// task is never completed.
+        /// task completes with true when the background work reaches its end, and with false if
+        /// that work throws.
         /// </summary>
         public Task<bool> PrintToKitchen(OrderViewModel orderViewModel = null)
         {
@@ -559,6 +559,8 @@ namespace cyleTec.ViewModels
 
                 this.GetService<IViewService>().RunOnBackgroundThread(async () =>
                 {
+                    try
+                    {
                     DateTime startDateTime = DateTime.Now;
 
                     var guid = Guid.NewGuid();
@@ -622,6 +624,11 @@ namespace cyleTec.ViewModels
                         this.AppViewModel.LogCatService.Log("PrintToKichen end " + guid.ToString() + " takes " + (endDateTime - startDateTime).TotalSeconds.ToString() + " seconds");
                     }
                     tsc.TrySetResult(true);
+                    }
+                    catch
+                    {
+                        tsc.TrySetResult(false);
+                    }
                 });
 
 
@@ -1054,10 +1061,18 @@ namespace cyleTec.ViewModels
                 }
                 else if (Order.Customer != null && Order.Customer.CustomerAddresses != null && Order.Customer.CustomerAddresses.Any())
                 {
-                    // Throws if the customer has addresses but none is marked as default, because
-                    // FirstOrDefault then returns null.
-                    var address = Order.Customer.CustomerAddresses.Where(c => c.IsDefault == true).FirstOrDefault().Address;
-                    CustomerAddress = address.Address1 + ", " + address.Address2;
+                    // The customer may have addresses with none marked as default, in which case
+                    // FirstOrDefault returns null.
+                    var defaultAddress = Order.Customer.CustomerAddresses.Where(c => c.IsDefault == true).FirstOrDefault();
+                    var address = defaultAddress != null ? defaultAddress.Address : null;
+                    if (address != null)
+                    {
+                        CustomerAddress = address.Address1 + ", " + address.Address2;
+                    }
+                    else
+                    {
+                        CustomerAddress = !string.IsNullOrEmpty(Order.O2OShippingAddress) ? Order.O2OShippingAddress : "";
+                    }
                 }
                 else if (!string.IsNullOrEmpty(Order.O2OShippingAddress))
                 {
@@ -1083,8 +1098,9 @@ namespace cyleTec.ViewModels
             // Lines that are absent from the order-detail repository are new and will be fired on
             // Accept. A line whose status here is "none" while the stored copy has some other
             // status is collected as an anomaly, so that Accept fires it again.
-            if (Order.MetaFieldsModel.OnlineOrderState.CurrentState == "new" ||
-                Order.MetaFieldsModel.OnlineOrderState.CurrentState == "process")
+            if (Order.MetaFieldsModel.OnlineOrderState != null &&
+                (Order.MetaFieldsModel.OnlineOrderState.CurrentState == "new" ||
+                Order.MetaFieldsModel.OnlineOrderState.CurrentState == "process"))
             {
                 var newItems = new List<OrderDetail>();
                 var anomaliItems = new List<OrderDetail>();
