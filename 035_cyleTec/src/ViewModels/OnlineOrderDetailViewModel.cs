@@ -53,6 +53,7 @@ namespace cyleTec.ViewModels
         private bool _fulfillmentStatusVisible;
         private string _itemCountAndDeliveryService;
         private OnlineOrderListTimelineViewModel _onlineOrderListTimelineViewModel;
+        private bool _isReloadingDeliveryData;
 
         #endregion
 
@@ -1046,12 +1047,13 @@ namespace cyleTec.ViewModels
             
 
             // Delivery data without a driver name triggers a reload. ReloadDeliveryData calls
-            // OnOrderLoaded again only when state data comes back, so a response that still has no
-            // name will request again.
+            // OnOrderLoaded again only when state data comes back; that refresh does not request
+            // again, even if the response still has no name.
             if (Order.MetaFieldsModel.OnlineOrderState.Type == "delivery" &&  
                  Order.MetaFieldsModel.OnlineOrderState.CurrentState != "new"  && 
                  Order.MetaFieldsModel.OnlineOrderState.DeliveryData != null && 
-                 string.IsNullOrEmpty(Order.MetaFieldsModel.OnlineOrderState.DeliveryData.Name))
+                 string.IsNullOrEmpty(Order.MetaFieldsModel.OnlineOrderState.DeliveryData.Name) &&
+                 !_isReloadingDeliveryData)
             {
                 ReloadDeliveryData();
             }
@@ -1062,7 +1064,15 @@ namespace cyleTec.ViewModels
             var updateOnlineOrderResponse = await AppViewModel.GetDeliveryData(Order);
             if(updateOnlineOrderResponse != null && updateOnlineOrderResponse.OnlineOrderState != null)
             {
-                this.OnOrderLoaded();
+                _isReloadingDeliveryData = true;
+                try
+                {
+                    this.OnOrderLoaded();
+                }
+                finally
+                {
+                    _isReloadingDeliveryData = false;
+                }
             }
         }
 
@@ -1085,7 +1095,7 @@ namespace cyleTec.ViewModels
         /// <summary>
         /// Swaps an item for a product with the same price. The selected line is replaced by the
         /// chosen product for the changed quantity plus a remainder line for the rest, and the
-        /// whole original line is refunded. The swap is refused for completed orders, for lines
+        /// not yet refunded part of the original line is refunded. The swap is refused for completed orders, for lines
         /// that are already fully refunded, and for child lines (those with a ParentOrderDetailId).
         /// </summary>
         protected override async void ExecuteSelect(object parameter)
@@ -1238,28 +1248,28 @@ namespace cyleTec.ViewModels
                                         }
 
                                     }
-                                    res.RefundedQuantity = orderDetail.Quantity;
+                                    res.RefundedQuantity = orderDetail.Quantity - refundedQuantity;
                                     res.FulfillmentStatus = "fulfilled";
                                     itemsToRefund.Add(res);
 
                                     // END REFUND ITEMS
 
-                                    decimal totalRefundAmount = res.OriginalPrice * res.Quantity;
+                                    decimal totalRefundAmount = res.OriginalPrice * res.RefundedQuantity;
 
                                     // When only part of the quantity is changed, the rest stays as
                                     // a new line with a fresh id. For example, 5 ordered with 2
                                     // changed leaves a remainder line of 3.
-                                    if (orderDetail.Quantity - changedQuantity > 0)
+                                    if (orderDetail.Quantity - refundedQuantity - changedQuantity > 0)
                                     {
                                         //REMAINING ITEMS
                                         var remainingOrderDetail = orderDetail.Clone();
                                         remainingOrderDetail.OrderDetailId = Guid.NewGuid();
                                         remainingOrderDetail.Product = orderDetail.Product;
-                                        remainingOrderDetail.OriginalQuantity = orderDetail.Quantity - changedQuantity;
-                                        remainingOrderDetail.Quantity = orderDetail.Quantity - changedQuantity;
-                                        remainingOrderDetail.RefundMaxValue = orderDetail.Quantity - changedQuantity;
-                                        remainingOrderDetail.Quantity = orderDetail.Quantity - changedQuantity;
-                                        remainingOrderDetail.DetailQuantity = orderDetail.Quantity - changedQuantity;
+                                        remainingOrderDetail.OriginalQuantity = orderDetail.Quantity - refundedQuantity - changedQuantity;
+                                        remainingOrderDetail.Quantity = orderDetail.Quantity - refundedQuantity - changedQuantity;
+                                        remainingOrderDetail.RefundMaxValue = orderDetail.Quantity - refundedQuantity - changedQuantity;
+                                        remainingOrderDetail.Quantity = orderDetail.Quantity - refundedQuantity - changedQuantity;
+                                        remainingOrderDetail.DetailQuantity = orderDetail.Quantity - refundedQuantity - changedQuantity;
                                         remainingOrderDetail.FulfillmentStatus = orderDetail.FulfillmentStatus;
                                         remainingOrderDetail.TotalDiscountAmount = 0;
                                         remainingOrderDetail.MetaFields = orderDetail.MetaFields;
@@ -1418,7 +1428,12 @@ namespace cyleTec.ViewModels
 
             // The refund only runs once the save has succeeded. processChangeItem returns false
             // only when FromMakePayment is set and SendDto fails.
-            if (await processChangeItem(entitiesInScope, orderData))
+            var changeSaved = await processChangeItem(entitiesInScope, orderData);
+            if (this.ActivityPresenter != null)
+            {
+                this.ActivityPresenter.Hide();
+            }
+            if (changeSaved)
             {
                 if (itemsToRefund != null && itemsToRefund.Count > 0)
                 {
