@@ -381,8 +381,7 @@ namespace cyleTec.ViewModels
         /// <summary>
         /// On navigation, the tab being shown is awaited first so it appears quickly, and the other
         /// two lists load on a background thread; a tab opened before they finish shows an empty
-        /// list until the next load. On reload or timer, ongoing is not fetched again here, and
-        /// only scheduled and history are.
+        /// list until the next load. On reload or timer, all three lists are fetched again here.
         /// </summary>
         public async Task LoadAllData(bool fromReload = false, bool fromTimer = false, bool fromNavigated = false)
         {
@@ -421,6 +420,9 @@ namespace cyleTec.ViewModels
             }
             else
             {
+                this.OngoingOrders = await this.AppViewModel.GetOnlineOrder();
+                this.OngoingCount = this.OngoingOrders != null ? this.OngoingOrders.Count() : 0;
+
                 this.ScheduledOrders = await this.AppViewModel.GetScheduledOrder();
                 this.HistoryOrders = await this.AppViewModel.GetHistoryOrder();
 
@@ -555,9 +557,12 @@ namespace cyleTec.ViewModels
         {
             base.OnSelectedItemChanged(newItem);
 
-            // Called without an order; on a phone this navigates with null Data, so phone
-            // navigation with the order comes from ExecuteSelect.
-            HandleSelectedItem();
+            // Only the tablet detail pane is updated here; phone navigation with the order comes
+            // from ExecuteSelect.
+            if (!this.IsPhone())
+            {
+                HandleSelectedItem();
+            }
         }
 
         public Order SelectedOrder { get; set; }
