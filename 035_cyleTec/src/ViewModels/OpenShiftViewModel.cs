@@ -146,11 +146,11 @@ namespace cyleTec.ViewModels
                 lastMoney = oldReg.RegisterClosedHistory.Counted;
 
                 // Only the first "close" transaction is compared against; if the shift has none,
-                // the date comparison below dereferences null.
+                // no adjustment is applied.
                 var closeTransaction = oldReg.RegisterShiftTransactions.Where(o => o.Type == "close").FirstOrDefault();
                 // An adjustment dated after the close is added to the counted amount, e.g. counted
                 // 500 plus a later adjustment of -50 suggests a float of 450.
-                var lastAdjustment = oldReg.RegisterShiftTransactions.Where(o => o.Type == "adjustment" && o.TransactionDate > closeTransaction.TransactionDate).FirstOrDefault();
+                var lastAdjustment = oldReg.RegisterShiftTransactions.Where(o => o.Type == "adjustment" && closeTransaction != null && o.TransactionDate > closeTransaction.TransactionDate).FirstOrDefault();
 
                 if (lastAdjustment != null)
                 {
