@@ -398,11 +398,23 @@ namespace cyleTec.ViewModels
                     if (actions[resultIndex] == yes)
                     {
                         // Status and submit date are set on the shared parameter before the
-                        // request, so if the update fails they still read as submitted in memory.
+                        // request, and restored if the update fails.
+                        var previousStatus = OpnameParameter.Status;
+                        var previousSubmitDate = OpnameParameter.SubmitDate;
                         OpnameParameter.Status = "submitted";
                         OpnameParameter.SubmitDate = System.DateTime.Now;
 
-                        if (await StockOpnameRepository.UpdateOpname(OpnameParameter))
+                        bool updated = false;
+                        try
+                        {
+                            updated = await StockOpnameRepository.UpdateOpname(OpnameParameter);
+                        }
+                        catch (Exception)
+                        {
+                            updated = false;
+                        }
+
+                        if (updated)
                         {
                             if (this.ToastPresenter != null)
                                 this.ToastPresenter.Show("Stock session successfully submited");
@@ -410,6 +422,13 @@ namespace cyleTec.ViewModels
                             // Raising "Close" asks the bound view to close this screen after a
                             // successful submit.
                             OnPropertyChanged("Close");
+                        }
+                        else
+                        {
+                            OpnameParameter.Status = previousStatus;
+                            OpnameParameter.SubmitDate = previousSubmitDate;
+                            if (this.ToastPresenter != null)
+                                this.ToastPresenter.Show("Unable to submit stock session. Please check your Internet connection.");
                         }
                     }
                 });
