@@ -638,15 +638,15 @@ namespace cyleTec.ViewModels
             {
                 // Only when the report type is the sales summary, the seven summary metrics are
                 // appended to Metrics on each load, before UpdateMetrics runs so their columns
-                // become visible. Nothing here removes earlier entries or checks for ones already
-                // present, so repeated loads on a summary report add the same names again.
-                Metrics.Add(new MetricItem("Discounts", "MetricDiscounts"));
-                Metrics.Add(new MetricItem("Refunds", "MetricRefunds"));
-                Metrics.Add(new MetricItem("Additional Charges", "MetricAdditionalCharges"));
-                Metrics.Add(new MetricItem("Taxes", "MetricTaxes"));
-                Metrics.Add(new MetricItem("Shipping", "MetricShippings"));
-                Metrics.Add(new MetricItem("Rounding", "MetricRoundings"));
-                Metrics.Add(new MetricItem("Net Sales", "MetricNetSales"));
+                // become visible. A metric already present is not added again, so repeated loads
+                // on a summary report keep one entry per name.
+                if (!Metrics.Any(o => o.Value == "MetricDiscounts")) Metrics.Add(new MetricItem("Discounts", "MetricDiscounts"));
+                if (!Metrics.Any(o => o.Value == "MetricRefunds")) Metrics.Add(new MetricItem("Refunds", "MetricRefunds"));
+                if (!Metrics.Any(o => o.Value == "MetricAdditionalCharges")) Metrics.Add(new MetricItem("Additional Charges", "MetricAdditionalCharges"));
+                if (!Metrics.Any(o => o.Value == "MetricTaxes")) Metrics.Add(new MetricItem("Taxes", "MetricTaxes"));
+                if (!Metrics.Any(o => o.Value == "MetricShippings")) Metrics.Add(new MetricItem("Shipping", "MetricShippings"));
+                if (!Metrics.Any(o => o.Value == "MetricRoundings")) Metrics.Add(new MetricItem("Rounding", "MetricRoundings"));
+                if (!Metrics.Any(o => o.Value == "MetricNetSales")) Metrics.Add(new MetricItem("Net Sales", "MetricNetSales"));
             }
 
             // The metric, dimension and chart updates run after both requests finish, because
