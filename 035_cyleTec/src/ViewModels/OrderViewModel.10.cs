@@ -618,6 +618,10 @@ namespace cyleTec.ViewModels
                     }
                 }
                 // The stored order properties are appended to Properties, then sorted by position.
+                if (Order.Properties == null)
+                {
+                    Order.Properties = new List<OrderProperty>();
+                }
                 foreach (OrderProperty op in Order.OrderProperties.ToList())
                 {
                     Order.Properties.Add(op);
