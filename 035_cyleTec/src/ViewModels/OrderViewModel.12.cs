@@ -79,6 +79,7 @@ namespace cyleTec.ViewModels
 							if (failedTask > 0 && MessagePresenter != null)
 							{
 								MessagePresenter.Show("Failed synchronizing order changes to server due to connection issue. Please make sure your Internet connection is available and retry again.");
+								ExecuteSubmitClicked = false;
 								// Stops before fetching a price when any pending change failed to
 								// sync, so the server never prices an order that is missing local
 								// edits.
@@ -158,7 +159,7 @@ namespace cyleTec.ViewModels
                     TotalPrice = order.TotalAmount;
 					SubtotalPrice = order.SubTotal;
 
-                    if (order.TotalAdditionalSubTotalAmount.HasValue)
+                    if (order.TotalAdditionalFinalAmount.HasValue)
 					{
 						FinalAdditionalChargePrice = order.TotalAdditionalFinalAmount.Value;
 					}
@@ -237,7 +238,10 @@ namespace cyleTec.ViewModels
 								CustomTaxName = viewModel.CustomTaxName;
 								// Writes the custom rate back into the selected tax object, so
 								// AppliedTax carries it.
-								viewModel.SelectedTaxes.TaxRate = CustomTaxPercentage;
+								if (viewModel.SelectedTaxes != null)
+								{
+									viewModel.SelectedTaxes.TaxRate = CustomTaxPercentage;
+								}
 							}
 							Tax = percentage;
 							AppliedTax = viewModel.SelectedTaxes;
