@@ -259,10 +259,9 @@ namespace cyleTec.ViewModels {
 						|| entity is User || entity is PaymentType || entity is CollectionProduct || entity is ReceiptTemplate || entity is Outlet || entity is Tag || entity is CustomerTag 
 						|| entity is CustomerDiscount || entity is CustomerGroup || entity is PriceBook) {
 						shouldNotifyUpdate = true;
-						// The loop breaks at the first settings-type entity, so any Discount,
-						// Promotion, StoreSetting or User after it in the batch is not reset or
-						// backed up.
-						break;
+						// The loop goes through the whole batch, so every Discount, Promotion,
+						// StoreSetting or User in it is reset or backed up.
+						continue;
 					}
 				}
 				
@@ -363,7 +362,7 @@ namespace cyleTec.ViewModels {
 			}
 
 			if(ActivePage == ActivePage.Home) {
-				if (CommerceAppSettings.StoreSettings != null && CommerceAppSettings.StoreSettings.TaxSettingModel != null) {
+				if (Order != null && CommerceAppSettings.StoreSettings != null && CommerceAppSettings.StoreSettings.TaxSettingModel != null) {
 					// Tax inclusiveness is copied onto the open order before recalculating, so
 					// totals follow the new store setting.
 					Order.TaxInclusive = CommerceAppSettings.StoreSettings.TaxSettingModel.IsIncludeTaxInPrice;
@@ -681,7 +680,9 @@ namespace cyleTec.ViewModels {
 			// Otherwise "other tax" is added when any line carries a nonzero rate that differs
 			// from AppliedTax.
 			if (ActivePage == ActivePage.OrderDetail || this.IsAdmin()) {
-				result = String.Format(Resources.GetString("Tax"), Order.MetaFieldsModel.TaxPercentage);
+				if (Order != null && Order.MetaFieldsModel != null) {
+					result = String.Format(Resources.GetString("Tax"), Order.MetaFieldsModel.TaxPercentage);
+				}
 				if (Order != null && Order.Properties != null)
 				{
 					var taxProperty = Order.Properties.Where(o => o.Type == "tax").FirstOrDefault();
