@@ -81,6 +81,8 @@ namespace cyleTec.ViewModels
             if (CustomDiscountAmount > 0 )
             {
                 decimal total = totalOrderPrice;
+                if (CommerceAppSettings.GeneralSettings.CannotCombinedDiscountOrPromotion && items != null)
+                    total = items.Where(i => !i.HaveItemDiscountOrPromotion).Sum(i => i.DisplayPrice);
 
                 if (total > 0)
                 {
@@ -323,7 +325,7 @@ namespace cyleTec.ViewModels
                         {
                             // A before_tax state tax is charged on the price before the order
                             // discount, so the discount is added back to the taxable base.
-                            p += orderDetail.DiscountOrderAmount;
+                            p += discountOrderAmount;
                         }
                         orderDetail.ActualTax = Convert.ToDecimal(Tax) / (100 + Convert.ToDecimal(Tax)) * p;
                     }
@@ -369,7 +371,7 @@ namespace cyleTec.ViewModels
                         decimal p = orderDetail.PriceBeforeTax;
                         if (AppliedTax != null && !String.IsNullOrEmpty(AppliedTax.StateTaxType) && AppliedTax.StateTaxType.Contains("before_tax"))
                         {
-                            p += orderDetail.DiscountOrderAmount;
+                            p += discountOrderAmount;
                             // The tax type is stamped on the line so a later refund can rebuild
                             // the same taxable base.
                             orderDetail.OrderDetailPropertiesModel.TaxType = "before_tax";
