@@ -261,11 +261,12 @@ namespace cyleTec.ViewModels
 
                         // If the non-rewardable lines alone fall short, a second pass recounts
                         // from zero over every eligible line and stops adding once the requirement
-                        // is met. Lines added in the first pass may be added to sourceList again.
+                        // is met. The first-pass source list is discarded before the recount.
                         if (totalCollectionQty < property.RequiredQuantity)
                         {
                             //reset and count the required qty even already been calculated or applied
                             totalCollectionQty = 0;
+                            sourceList.Clear();
                             foreach (var item in items)
                             {
                                 var isInCollection = CollectionManager.IsProductInCollection(tobeRewardCollection, item.Product);
@@ -475,12 +476,12 @@ namespace cyleTec.ViewModels
 							
 							// When promotions are picked manually, the units left over on the
 							// target line are split into their own line. For example, quantity 5
-							// and result 2 split off 1.
+							// and result 2 split off 3.
 							if (!CommerceAppSettings.GeneralSettings.ApplyPromotionAutomatically)
 							{
-								if (quantity % result > 0)
+								if (quantity - result > 0)
 								{
-									var remain = quantity % result;
+									var remain = quantity - result;
 									SplitItem(reward, remain);
 								}
 							}
