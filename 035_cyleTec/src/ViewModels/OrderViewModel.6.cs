@@ -286,6 +286,7 @@ namespace cyleTec.ViewModels
                 if (CommerceAppSettings.GeneralSettings.PrintReceiptAutomatically == false)
                 {
                     newOrder.MetaFieldsModel.PrintReceiptCount = 0;
+                    CommerceModelBaseExtensions.Update(newOrder.MetaFieldsModel, newOrder, "MetaFields");
                 }
             }
 
