@@ -152,6 +152,7 @@ namespace cyleTec.ViewModels
                     {
                         entity.FulfillmentStatus = "fulfill";
                         entity.MetaFieldsModel.DoneDate = DateTime.Now;
+                        entity.MetaFieldsModel.Update(entity, "MetaFields");
                         UpdatePayAndSendToKitchennVisibility();
                         AddLog("Done " + entity.ProductName, entity.OrderDetailId);
                     }
