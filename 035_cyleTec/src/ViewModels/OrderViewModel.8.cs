@@ -402,11 +402,11 @@ namespace cyleTec.ViewModels
             {
                 foreach (var order in orders)
                 {
-                    // An order with no details ends processing, and the rows gathered so far are
-                    // returned.
+                    // An order with no details is skipped, and processing moves on to the next
+                    // order.
                     if (order == null || order.OrderDetails == null)
                     {
-                        return result;
+                        continue;
                     }
 
                     // Orders that have fulfillment records are not counted by this method.
@@ -465,8 +465,9 @@ namespace cyleTec.ViewModels
                                                             if (productBundle.IncludedProduct != null && productBundle.IncludedProduct.ProductInventories != null && productBundle.IncludedProduct.ProductInventories.FirstOrDefault() != null)
                                                             {
                                                                 // Bundle components are merged into report rows by
-                                                                // product name alone.
-                                                                var item = result.Where(o => o.ProductName == productBundle.IncludedProduct.ProductHeader.Name).FirstOrDefault();
+                                                                // product name, and also by order type when the
+                                                                // by-order-type setting is on.
+                                                                var item = result.Where(o => o.ProductName == productBundle.IncludedProduct.ProductHeader.Name && (!this.CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType || o.OrderType == orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper())).FirstOrDefault();
 
                                                                 if (item != null)
                                                                 {
@@ -474,8 +475,8 @@ namespace cyleTec.ViewModels
                                                                     // order type gets its own row instead of being
                                                                     // merged. The type label is the detail's Status with
                                                                     // underscores turned into spaces, in upper case, so
-                                                                    // "dine_in" becomes "DINE IN". Only the first row
-                                                                    // with the same name is compared.
+                                                                    // "dine_in" becomes "DINE IN". A row with the same
+                                                                    // name and order type is merged into.
                                                                     if(this.CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType &&  item.OrderType != orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper()){
                                                                         var orderType = orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper();
                                                                         result.Add(new Commerce.RegisterShiftStockModel(productBundle.IncludedProduct, quantity, productBundle.IncludedProduct.ProductHeader.Name, orderDetail.ProductVariantName, orderDetail.ComboSet){
@@ -505,7 +506,7 @@ namespace cyleTec.ViewModels
 
                                                     if (modifier.Product != null && modifier.Product.ProductInventories != null && modifier.Product.ProductInventories.FirstOrDefault() != null)
                                                     {
-                                                        var item = result.Where(o => o.ProductName == modifier.Product.ProductHeader.Name).FirstOrDefault();
+                                                        var item = result.Where(o => o.ProductName == modifier.Product.ProductHeader.Name && (!this.CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType || o.OrderType == orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper())).FirstOrDefault();
 
                                                         if (item != null)
                                                         {
@@ -563,7 +564,7 @@ namespace cyleTec.ViewModels
                                                                     // Child quantities are taken as stored in the detail
                                                                     // model and are not multiplied by the line quantity.
                                                                     var qty = (double)model.Quantity;
-                                                                    var item = result.Where(o => o.ProductName == model.ProductName).FirstOrDefault();
+                                                                    var item = result.Where(o => o.ProductName == model.ProductName && (!this.CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType || o.OrderType == orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper())).FirstOrDefault();
 
                                                                     if (item != null)
                                                                     {
@@ -603,7 +604,7 @@ namespace cyleTec.ViewModels
                                                                             // Grandchild rows are matched by their Comboset
                                                                             // field and stored with an empty product name, so
                                                                             // they never merge with rows keyed by product name.
-                                                                            var comboItem = result.Where(o => o.Comboset == grandChildModel.ProductName).FirstOrDefault();
+                                                                            var comboItem = result.Where(o => o.Comboset == grandChildModel.ProductName && (!this.CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType || o.OrderType == orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper())).FirstOrDefault();
 
                                                                             if (comboItem != null)
                                                                             {
@@ -645,7 +646,7 @@ namespace cyleTec.ViewModels
                                                     {
                                                         // Plain products are merged by both product name and
                                                         // variant name, so each variant gets its own row.
-                                                        var item = result.Where(o => o.ProductName == orderDetail.ProductName && o.ProductVariant == orderDetail.ProductVariantName).FirstOrDefault();
+                                                        var item = result.Where(o => o.ProductName == orderDetail.ProductName && o.ProductVariant == orderDetail.ProductVariantName && (!this.CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType || o.OrderType == orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper())).FirstOrDefault();
 
                                                         if (item != null)
                                                         {
