@@ -89,16 +89,15 @@ namespace cyleTec.ViewModels
 
                                                     var checkInvetnory =
                                                         inventorySold.Where(
-                                                            o => o.ProductId == productBundle.IncludedProduct.ProductId)
+                                                            o => o.ProductId == productBundle.IncludedProduct.ProductId && (!CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType || o.OrderType == orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper()))
                                                             .FirstOrDefault();
                                                     if (checkInvetnory != null)
                                                     {
                                                         // The setting splits rows by order type. The status
                                                         // is normalized by turning underscores into spaces
                                                         // and upper-casing, so "dine_in" becomes "DINE IN".
-                                                        // The lookup above returns the first entry with this
-                                                        // product, so it is that entry's order type that
-                                                        // gets compared.
+                                                        // When split, the lookup above returns the entry with
+                                                        // this product and this order type.
                                                         if (CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType && checkInvetnory.OrderType != orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper())
                                                         {
                                                             var status = orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper();
@@ -106,7 +105,7 @@ namespace cyleTec.ViewModels
                                                         }
                                                         else
                                                         {
-                                                            // Reached when the split is off, or when the first
+                                                            // Reached when the split is off, or when the found
                                                             // entry already has the same order type, so the
                                                             // quantity is added to it.
                                                             checkInvetnory.Quantity += totalQty;
@@ -138,12 +137,12 @@ namespace cyleTec.ViewModels
                                         {
                                             var checkInvetnory =
                                                         inventorySold.Where(
-                                                            o => o.ProductId == modifier.Product.ProductId)
+                                                            o => o.ProductId == modifier.Product.ProductId && (!CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType || o.OrderType == orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper()))
                                                             .FirstOrDefault();
                                             if (checkInvetnory != null)
                                             {
                                                 // Same order-type split as for bundle components,
-                                                // keyed on the first entry found for this product.
+                                                // keyed on the entry for this product and order type.
                                                 if (this.CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType && checkInvetnory.OrderType != orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper())
                                                 {
                                                     var status = orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper();
@@ -192,9 +191,8 @@ namespace cyleTec.ViewModels
                                                     orderDetail.Product.Type == "composite")
                                                 {
                                                     // A null TrackInventory is treated the same as
-                                                    // false. Note that the flag is read before
-                                                    // IncludedProduct is null-checked on the line below.
-                                                    if (productBundle.IncludedProduct.TrackInventory.HasValue)
+                                                    // false. A missing IncludedProduct is skipped.
+                                                    if (productBundle.IncludedProduct != null && productBundle.IncludedProduct.TrackInventory.HasValue)
                                                     {
                                                         if (productBundle.IncludedProduct.TrackInventory.Value)
                                                         {
@@ -209,12 +207,12 @@ namespace cyleTec.ViewModels
                                                                     inventorySold.Where(
                                                                         o =>
                                                                             o.ProductId ==
-                                                                            productBundle.IncludedProduct.ProductId)
+                                                                            productBundle.IncludedProduct.ProductId && (!CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType || o.OrderType == orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper()))
                                                                         .FirstOrDefault();
                                                                 if (checkInvetnory != null)
                                                                 {
                                                                     // Same order-type split as above, comparing against
-                                                                    // the first entry for this product.
+                                                                    // the entry for this product and order type.
                                                                     if (this.CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType && checkInvetnory.OrderType != orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper())
                                                                     {
                                                                         // For a bundle component, the component's own header
@@ -256,12 +254,12 @@ namespace cyleTec.ViewModels
                                                 {
                                                     var checkInvetnory =
                                                         inventorySold.Where(
-                                                            o => o.ProductId == orderDetail.Product.ProductId)
+                                                            o => o.ProductId == orderDetail.Product.ProductId && (!CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType || o.OrderType == orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper()))
                                                             .FirstOrDefault();
                                                     if (checkInvetnory != null)
                                                     {
                                                         // Same order-type split as above, comparing against
-                                                        // the first entry for this product.
+                                                        // the entry for this product and order type.
                                                         if (this.CommerceAppSettings.GeneralSettings.ShowInventoryReportAndSalesReportByOrderType && checkInvetnory.OrderType != orderDetail.MetaFieldsModel.Status.Replace("_", " ").ToUpper())
                                                         {
                                                             var comboset = orderDetail.ComboSet;
