@@ -317,7 +317,7 @@ namespace cyleTec.ViewModels
                                 {
                                     additionalCharge += (exist.Amount * item.OriginalPrice) / this.Order.TotalOrderAmount.Value;
                                 }
-                                else
+                                else if (totalLineItemsPrice != decimal.Zero)
                                 {
                                     additionalCharge += (exist.Amount * item.DisplayPrice) / totalLineItemsPrice;
                                 }
@@ -336,7 +336,7 @@ namespace cyleTec.ViewModels
 
             // Charge properties are recorded once per charge, against the summed display prices,
             // after all lines have been processed.
-            if (this.ActivePage != ViewModels.ActivePage.OrderDetail)
+            if (this.ActivePage != ViewModels.ActivePage.OrderDetail && this.CommerceAppSettings.AdditionalCharges != null)
             {
                 foreach (var additional in this.CommerceAppSettings.AdditionalCharges)
                 {
@@ -571,7 +571,7 @@ namespace cyleTec.ViewModels
                 {
                     if (this.Order.DiscountPercentage.Value > 0 && isDiscountExcludeAdditionalCharge == false)
                     {
-                        var additionalCharges = this.CommerceAppSettings.AdditionalCharges.Where(o => o.Position == "order" && o.IsDisabled == false).ToList();
+                        var additionalCharges = this.CommerceAppSettings.AdditionalCharges == null ? null : this.CommerceAppSettings.AdditionalCharges.Where(o => o.Position == "order" && o.IsDisabled == false).ToList();
                         if (additionalCharges != null)
                         {
                             if (additionalCharges.Count > 0)
