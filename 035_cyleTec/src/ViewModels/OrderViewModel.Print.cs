@@ -69,7 +69,7 @@ namespace cyleTec.ViewModels
                     // Items, whatever its FulfillmentStatus.
                     if (this.IsFnB())
                     {
-                        if (printOrderDetail.FulfillmentStatus == "cancel")
+                        if (printOrderDetail.FulfillmentStatus == "cancel" || printOrderDetail.FulfillmentStatus == "cancelled")
                         {
                             isCanceled = true;
                         }
@@ -271,7 +271,7 @@ namespace cyleTec.ViewModels
                         // children and a quantity above one. For example, with quantity 3 and base
                         // price 10, the product row loses its value and the extra row shows "@ 10"
                         // with the line total.
-                        if (printOrderDetail.Quantity > 1 && this.CommerceAppSettings.GeneralSettings.ShowIndividualPriceInReceipt && printOrderDetail.OrderDetail1 == null && printOrderDetail.OrderDetails1.Count <= 0)
+                        if (printOrderDetail.Quantity > 1 && this.CommerceAppSettings.GeneralSettings.ShowIndividualPriceInReceipt && printOrderDetail.OrderDetail1 == null && (printOrderDetail.OrderDetails1 == null || printOrderDetail.OrderDetails1.Count <= 0))
                         {
                             var rowIndividualPrice = new OrderReceiptTemplateRow();
                             rowIndividualPrice.Type = "detail";
