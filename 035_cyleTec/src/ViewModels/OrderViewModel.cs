@@ -415,7 +415,7 @@ namespace cyleTec.ViewModels
                     }
                     else
                     {
-                        canBeUsed = true;
+                        canBeUsed = false;
                     }
 
                     if (canBeUsed)
