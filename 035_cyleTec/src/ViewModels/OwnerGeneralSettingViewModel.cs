@@ -88,12 +88,16 @@ namespace cyleTec.ViewModels
 
                 try
                 {
-                    // Save errors are swallowed and the saved toast is shown anyway.
+                    // The saved toast is shown only when the save succeeds.
                     await GetService<Intersoft.AppFramework.IUserSettingsService>().Save(this.Item);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    if (ToastPresenter != null)
+                    {
+                        ToastPresenter.Show(ex.Message);
+                    }
+                    return;
                 }
 
                 if (ToastPresenter != null)
