@@ -414,6 +414,9 @@ namespace cyleTec.ViewModels
             OnPropertyChanged("ShippingAddressVisible");
             OnPropertyChanged("CustomerAddress");
             OnPropertyChanged("CustomerAddressNote");
+            OnPropertyChanged("CustomerAddressName");
+            OnPropertyChanged("CustomerEmailVisible");
+            OnPropertyChanged("CustomerPhoneVisible");
             // Only the exact channel "pos" sets IsPosOrder. Channel above treats every non-online
             // value as Point of Sale, so the two can differ.
             if(OrderViewModel.Order.Channel == "pos")
