@@ -127,6 +127,7 @@ namespace cyleTec.ViewModels
 
                                     // Restores the session of the account that was active before
                                     // the loop.
+                                    this.AppViewModel.SetRestClientAccount(currentAccount as Intersoft.Fensalix.Account);
                                     await commerceAccountService.SignInAsync(currentAccount);
                                 }
                             }
