@@ -183,6 +183,8 @@ namespace cyleTec.ViewModels
             if (parameter.Data != null && parameter.Data is Order)
             {
                 Order = (parameter.Data as Order);
+                OnPropertyChanged("IsPaid");
+                OnPropertyChanged("IsNotPaid");
 
                 // ToString without a format uses the current culture, so the displayed date layout
                 // depends on device settings.
