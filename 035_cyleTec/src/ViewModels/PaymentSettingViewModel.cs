@@ -132,7 +132,7 @@ namespace cyleTec.ViewModels {
 
         /// <summary>
         /// The activated list is replaced with a copy of the current selection before EndEdit.
-        /// Unlike the general settings save, an exception from Save is not caught here.
+        /// An exception from Save is caught and reported through the toast presenter.
         /// </summary>
         protected async override void ExecuteSave(object parameter) {
             Validate();
@@ -142,7 +142,13 @@ namespace cyleTec.ViewModels {
                 // saved list until the next save.
                 this.Item.ActivatedCustomPaymentTypes = SelectedCustomPayments.ToList();
                 Item.EndEdit();
-                await GetService<IUserSettingsService>().Save(Item);
+                try {
+                    await GetService<IUserSettingsService>().Save(Item);
+                } catch (Exception ex) {
+                    if (ToastPresenter != null)
+                        ToastPresenter.Show(ex.Message);
+                    return;
+                }
                 if (ToastPresenter != null)
                     ToastPresenter.Show(Resources.GetString("ChangesSaved"));
             } else if (ToastPresenter != null)
