@@ -152,13 +152,13 @@ namespace cyleTec.ViewModels{
               }
               var source = CommerceAppSettings.PaymentTypes.Where(o => o.Gateway == "external_debit").ToList();
               var source2 = CommerceAppSettings.PaymentTypes.Where(o => o.Gateway == "external_credit").ToList();
-              if (source != null && source.Any())
+              if (source != null && source.Any() && CommerceAppSettings.StoreSettings.PaymentSettingsModel.PosPaymentSetting.ExternalDebitEnabled && CommerceAppSettings.PaymentSettings.EnableExternalDebit)
                 if (source.FirstOrDefault(o => o.PaymentTypeId == supportedPaymentModel.PaymentTypeId) != null){
                   useChoiceExtDebit = true;
                   continue;
                 }
 
-              if (source2 != null && source2.Any())
+              if (source2 != null && source2.Any() && CommerceAppSettings.StoreSettings.PaymentSettingsModel.PosPaymentSetting.ExternalCreditEnabled && CommerceAppSettings.PaymentSettings.EnableExternalCredit)
                 if (source2.FirstOrDefault(o => o.PaymentTypeId == supportedPaymentModel.PaymentTypeId) != null){
                   useChoiceExtCredit = true;
                   continue;
