@@ -92,9 +92,10 @@ namespace cyleTec.ViewModels
                             var item = this.SourceItems.Where(o => o.ChannelName.Equals(result.ChannelName)).FirstOrDefault();
                             if (item != null)
                             {
-                                // Only the local variable is reassigned; the entry in SourceItems
-                                // stays the same object, and OnDataChanged is raised with the new
-                                // one.
+                                // The entry in SourceItems is replaced with the new object, and
+                                // OnDataChanged is raised with the new one.
+                                SourceItems = this.SourceItems.Select(o => object.ReferenceEquals(o, item) ? syncInfo : o).ToList();
+                                OnPropertyChanged("ReloadDataSource");
                                 item = syncInfo;
                                 this.OnDataChanged(item);
                             }
