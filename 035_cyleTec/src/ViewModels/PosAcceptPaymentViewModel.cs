@@ -505,7 +505,7 @@ namespace cyleTec.ViewModels
                 if (Mode == 2)
                     return Convert.ToInt32(Left) - Convert.ToInt32(Right);
                 if (Mode == 3)
-                    return Convert.ToInt32(Left) * Convert.ToInt32(Right);
+                    return (decimal)Convert.ToInt32(Left) * Convert.ToInt32(Right);
                 return Convert.ToInt32(Left) / Convert.ToInt32(Right);
             }
         }
