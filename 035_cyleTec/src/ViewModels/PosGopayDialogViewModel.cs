@@ -278,14 +278,14 @@ namespace cyleTec.ViewModels
                 }
                 else
                 {
-                    // Only an error message resets the flag and restarts polling. A failure
-                    // without a message leaves MarkPaidShowing set.
+                    // A failed check resets the flag and restarts polling. An error message,
+                    // if any, is shown.
+                    MarkPaidShowing = false;
                     if (!string.IsNullOrEmpty(errorMessage))
                     {
-                        MarkPaidShowing = false;
                         ToastPresenter.Show(errorMessage);
-                        CheckInquiry();
                     }
+                    CheckInquiry();
 
 
                 }
@@ -397,7 +397,10 @@ namespace cyleTec.ViewModels
                         // After an error, polling restarts 2 seconds later on the UI thread.
                         ServiceProvider.GetService<IViewService>().RunOnUIThread(() =>
                         {
-                            CheckInquiry();
+                            if (!IsDisposed)
+                            {
+                                CheckInquiry();
+                            }
                         }, 2000);
 
 
