@@ -219,7 +219,10 @@ namespace cyleTec.ViewModels
                     // this screen keeps polling until paid or disposed.
                     ViewService.RunOnUIThread(() =>
                     {
-                        CheckInquiry();
+                        if (!IsDisposed)
+                        {
+                            CheckInquiry();
+                        }
 
                     }, 2000);
 
