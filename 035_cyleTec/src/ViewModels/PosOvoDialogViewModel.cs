@@ -455,7 +455,7 @@ namespace cyleTec.ViewModels
                         var error = paymentResponse.ErrorMessage;
                         // A raw response containing responseCode 17 is shown as a decline instead
                         // of its JSON text.
-                        if (error.Contains("\"responseCode\":\"17\""))
+                        if (error != null && error.Contains("\"responseCode\":\"17\""))
                         {
                             error = "Transaction Declined";
                         }
