@@ -249,8 +249,8 @@ namespace cyleTec.ViewModels
             {
                 if (payment != null)
                 {
-                    // A fixed QRIS payload is shown until the backend's QR string replaces it.
-                    Data = "0002010102125404100002164076620009000916041650899900000002865204545453033605802ID5910samplemart6015Example Town A610512760621801068929300704121263044458";
+                    // The previous QR string is cleared until the backend's QR string replaces it.
+                    Data = null;
                     var token = new System.Threading.CancellationTokenSource();
                     // The timer cancels the token after 75 s, so a hung request ends as a
                     // canceled-task error instead of waiting forever.
