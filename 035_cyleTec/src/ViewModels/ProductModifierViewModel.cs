@@ -60,6 +60,8 @@ namespace cyleTec.ViewModels
         public void ExecuteClear(object parameter)
         {
             Reset();
+            UpdateDictionary();
+            CheckMinSelection();
             OnPropertyChanged("Items");
         }
 
@@ -177,9 +179,10 @@ namespace cyleTec.ViewModels
             // revert if exceeding max selection
             if (ExceedMaxSelection(modifier))
             {
-                // Only the count is reverted; the group total stays one over until the next
-                // UpdateDictionary, and the description keeps the higher count.
+                // The count is reverted, then the group total and description are recomputed.
                 modifier.Count -= 1;
+                UpdateDictionary();
+                modifier.Description = modifier.ConstructDescription();
                 MessagePresenter.Show(string.Format(Resources.GetString("MaxModifierSelection"), modifier.ModifierGroup.MaxSelection));
             }
 
