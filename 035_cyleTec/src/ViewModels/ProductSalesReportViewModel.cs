@@ -694,6 +694,10 @@ namespace cyleTec.ViewModels
                             {
                                 _serie = new BarSeries();
                             }
+                            else
+                            {
+                                _serie = new ColumnSeries();
+                            }
                         }
                         else
                         {
