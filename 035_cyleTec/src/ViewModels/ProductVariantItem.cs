@@ -34,7 +34,7 @@ namespace cyleTec.ViewModels
                 foreach (Product product in Value.Products)
                 {
 
-                    if (product.ProductInventories.FirstOrDefault() != null && product.ProductInventories.FirstOrDefault().UnitInStock > 0)
+                    if (product.ProductInventories != null && product.ProductInventories.FirstOrDefault() != null && product.ProductInventories.FirstOrDefault().UnitInStock > 0)
                     {
                         return false;
 
@@ -67,7 +67,7 @@ namespace cyleTec.ViewModels
                         }
                     }
 
-                    if (product.ProductInventories.FirstOrDefault() != null && product.ProductInventories.FirstOrDefault().UnitInStock > 0)
+                    if (product.ProductInventories != null && product.ProductInventories.FirstOrDefault() != null && product.ProductInventories.FirstOrDefault().UnitInStock > 0)
                     {
                         return false;
 
