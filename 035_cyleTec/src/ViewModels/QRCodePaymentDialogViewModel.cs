@@ -352,12 +352,12 @@ namespace cyleTec.ViewModels
                 if (parameter.Data is UltraVoucherParameter)
                 {
                     Parameter = parameter.Data as UltraVoucherParameter;
-                    // The inquiry starts before the waiting flags are set; its result can arrive
-                    // only after an await, so these flags are set first in practice.
-                    CheckInquiry();
-
+                    // The waiting flags are set before the inquiry starts, so an inquiry that
+                    // ends at once still hides the waiting indicator.
                     WaitingVisible = true;
                     SuccessVisible = false;
+
+                    CheckInquiry();
                 }
             }
         }
@@ -397,12 +397,14 @@ namespace cyleTec.ViewModels
                     ErrorVisible = true;
                 }
 
+                WaitingVisible = false;
                 OkVisible = true;
             }
             catch (Exception ex)
             {
                 ErrorMessage = ex.Message;
                 ErrorVisible = true;
+                WaitingVisible = false;
                 OkVisible = true;
             }
         }
