@@ -227,10 +227,11 @@ namespace cyleTec.ViewModels
                         return;
                     }
 
-                    // This early return leaves CanExecuteOpenRegister false, so the button stays
-                    // disabled after the toast.
+                    // This early return sets CanExecuteOpenRegister back to true, so the button is
+                    // enabled again after the toast.
                     if (await AppViewModel.IsAnyRegisterShiftOpen(false))
                     {
+                        CanExecuteOpenRegister = true;
                         if (ToastPresenter != null)
                         {
                             ToastPresenter.Show("Please close open shift before open another shift");
