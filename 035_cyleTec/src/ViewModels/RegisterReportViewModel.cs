@@ -399,21 +399,21 @@ namespace cyleTec.ViewModels
                             if (key != "adjustment")
                                 key = "profit";
                             var index = item.ShiftDate.IndexOf(' ');
-                            // Assumes ShiftDate holds a space; without one IndexOf returns -1 and
-                            // Substring throws.
+                            // Items whose ShiftDate has no space are left off the chart.
+                            if (index < 0)
+                                continue;
                             var open = item.ShiftDate.Substring(0, index);
                             if (groupBy.ContainsKey(key))
                             {
                                 var subItem = groupBy[key];
-                                // The negated "open" amount is held in amount, but the point added
-                                // below uses RightAmount unchanged.
+                                // "open" amounts are negated before being charted.
                                 decimal amount = item.RightAmount;
                                 if (item.Type == "open")
                                     amount = decimal.MinusOne * amount;
                                 // As with closures, only the first amount per series and date is
                                 // kept.
                                 if(!subItem.ContainsKey(open))
-                                    subItem.Add(open, item.RightAmount);
+                                    subItem.Add(open, amount);
                                 groupBy[key] = subItem;
                             }
                         }
