@@ -352,13 +352,16 @@ namespace cyleTec.ViewModels
         }
 
         public bool HandlingSelectedItem { get; set; }
+
+        private bool _selectionChangedWhileHandling;
         
         private async void HandleSelectedItem()
         {
             // Re-entrancy guard: a second selection arriving while activity is still loading is
-            // dropped, not queued, so the shown activity can belong to the earlier shift.
+            // remembered and handled once the current load finishes.
             if (HandlingSelectedItem)
             {
+                _selectionChangedWhileHandling = true;
                 return;
             }
 
@@ -397,6 +400,12 @@ namespace cyleTec.ViewModels
             // Reset after the try/catch so a failed load never leaves the guard stuck and blocks
             // all later selections.
             HandlingSelectedItem = false;
+
+            if (_selectionChangedWhileHandling)
+            {
+                _selectionChangedWhileHandling = false;
+                HandleSelectedItem();
+            }
         }
 
         public async Task<List<RegisterShiftTransaction>> LoadActivityFromRegisterShift(Guid registerShiftId)
