@@ -43,9 +43,9 @@ namespace cyleTec.ViewModels
             if (AppViewModel.ActiveUser != null)
                 permission = AppViewModel.ActiveUser.Permissions;
 
-            // Matching is by substring, so a permission name containing another also grants it;
-            // "product_sales_report" contains "sales_report".
-            if (string.IsNullOrEmpty(permission) || permission.Contains("sales_report"))
+            // Matching is by substring; "product_sales_report" contains "sales_report", so it is
+            // set aside before checking for "sales_report".
+            if (string.IsNullOrEmpty(permission) || permission.Replace("product_sales_report", "").Contains("sales_report"))
                 items.Add(new NavigationItem("Sales Report", typeof(OrderSalesReportViewModel)) { Image="salesreport" });
             if (string.IsNullOrEmpty(permission) || permission.Contains("product_sales_report"))
                 items.Add(new NavigationItem("Product Sales Report", typeof(ProductSalesReportViewModel)) { Image = "productsalesreport" });
