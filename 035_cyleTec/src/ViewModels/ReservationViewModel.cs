@@ -377,6 +377,7 @@ namespace cyleTec.ViewModels
             OnPropertyChanged("SelectMenuVisible");
             OnPropertyChanged("TableName");
             OnPropertyChanged("CustomerName");
+            OnPropertyChanged("PaxText");
         }
 
         protected void ExecuteAddTable(object parameter)
@@ -418,7 +419,7 @@ namespace cyleTec.ViewModels
                         }
                         Item.Customer = customerListViewModel.NewCustomer;
                     }
-                    else
+                    else if (customerListViewModel.SelectedItem != null || dialogResult.Button == Intersoft.Fensalix.DialogButton.OK)
                     {
                         Item.Customer = customerListViewModel.SelectedItem;
                     }
@@ -436,10 +437,14 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Assumes OrderViewModel.Order is set, since its OrderId is read without a check.
+        /// Logs only when OrderViewModel.Order is set, since its OrderId is recorded.
         /// </summary>
         public void AddLog(string transactionType)
         {
+            if (OrderViewModel.Order == null)
+            {
+                return;
+            }
             AppViewModel.AddActivityLog(transactionType, "Table Layout", "Order", OrderViewModel.Order.OrderId);
         }
 
