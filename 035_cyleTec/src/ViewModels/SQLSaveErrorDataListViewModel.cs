@@ -76,9 +76,14 @@ namespace cyleTec.ViewModels
 
                             await connection.ClearTableAsync<SQLSaveErrorData>();
 
-                            // The table clear does not update the bound list, so the visible Items
-                            // are emptied by hand. This only happens when Items is a separate
-                            // collection from SourceItems that implements IList.
+                            // The table clear does not update the bound lists, so the source rows
+                            // and the visible Items are emptied by hand. Items is cleared on its own
+                            // only when it is a separate collection from SourceItems that implements IList.
+                            if (this.SourceItems is IList)
+                            {
+                                ((IList)this.SourceItems).Clear();
+                            }
+
                             if (this.Items != this.SourceItems && this.Items is IList)
                             {
                                 ((IList)this.Items).Clear();
