@@ -83,12 +83,16 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// The dialog edits the passed filter object directly, so Cancel does not undo changes
-        /// already made in the dialog.
+        /// The dialog edits the passed filter object directly, so Cancel puts back its name,
+        /// sharing and default values.
         /// </summary>
         public void ExecuteEdit(object parameter)
         {
-            var param = new NavigationParameter(parameter as UserSavedFilter);
+            var item = parameter as UserSavedFilter;
+            var param = new NavigationParameter(item);
+            string oldName = item != null ? item.Name : null;
+            var oldUserId = item != null ? item.UserId : null;
+            var oldIsDefault = item != null ? item.IsDefault : null;
 
             DialogOptions options = new DialogOptions("Saved Filters")
             {
@@ -100,6 +104,12 @@ namespace cyleTec.ViewModels
             DialogPresenter.Show<AddSavedReportViewModel>(param, options, async dialogResult =>
             {
                 var vm = (AddSavedReportViewModel)dialogResult.ViewModel;
+                if (dialogResult.Button != DialogButton.Positive && item != null)
+                {
+                    item.Name = oldName;
+                    item.UserId = oldUserId;
+                    item.IsDefault = oldIsDefault;
+                }
                 if (dialogResult.Button == DialogButton.Positive)
                 {
                     vm.UserSavedFilter.ModifiedDate = DateTime.Now;
