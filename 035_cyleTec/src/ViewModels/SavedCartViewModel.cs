@@ -185,6 +185,8 @@ namespace cyleTec.ViewModels
                     {
                         // get order in db
                         var currentOrder = todayOpenOrders.FirstOrDefault(o => o.OrderId == ord.OrderId);
+                        if (currentOrder == null)
+                            continue;
 
                         var currentOccupyingTable = Intersoft.Fensalix.SimpleJson.SerializeObject(currentOrder.MetaFieldsModel.OccupyingTableId);
 
@@ -460,9 +462,9 @@ namespace cyleTec.ViewModels
                         // matches server time.
                         this.CommerceAppSettings.GeneralSettings.LastGetDraftOrder = draftOrderResult.Date;
                         OnlineDraftOrderRetreived = true;
-                        // Passes the online orders so the list shows only those that are also
-                        // stored locally.
-                        LoadData(false, draftOrderResult.Orders, newMergeLengthOrder);
+                        // Reloads every local draft; the count of newly inserted orders feeds
+                        // the message.
+                        LoadData(false, null, newMergeLengthOrder);
                     }
                     else
                     {
@@ -471,7 +473,7 @@ namespace cyleTec.ViewModels
                         if (draftOrderResult != null && String.IsNullOrEmpty(draftOrderResult.ErrorMessage))
                         {
                             OnlineDraftOrderRetreived = true;
-                            LoadData(false, new List<Order>());
+                            LoadData(false);
                         }
                     }
                     if (this.ActivityPresenter != null)
@@ -518,10 +520,11 @@ namespace cyleTec.ViewModels
                 {
                     var compositeFilterBoth = new CompositeFilterDescriptor() { LogicalOperator = FilterCompositionLogicalOperator.Or };
                     var compositeFilterOccupyingTable = new CompositeFilterDescriptor() { LogicalOperator = FilterCompositionLogicalOperator.And };
-                    // Both MetaFields conditions sit in an And group. That group is then OR-ed
-                    // with the customer condition below, so either side can admit an order.
-                    compositeFilterOccupyingTable.FilterDescriptors.Add(new FilterDescriptor("MetaFields", FilterOperator.Contains, "\"OccupyingTableId\":null"));
-                    compositeFilterOccupyingTable.FilterDescriptors.Add(new FilterDescriptor("MetaFields", FilterOperator.Contains, "\"OccupyingTableId\":[]"));
+                    // Both MetaFields conditions sit in an And group that keeps orders occupying a
+                    // table, as the SQLite query below does. That group is then OR-ed with the
+                    // customer condition below, so either side can admit an order.
+                    compositeFilterOccupyingTable.FilterDescriptors.Add(new FilterDescriptor("MetaFields", FilterOperator.DoesNotContain, "\"OccupyingTableId\":null"));
+                    compositeFilterOccupyingTable.FilterDescriptors.Add(new FilterDescriptor("MetaFields", FilterOperator.DoesNotContain, "\"OccupyingTableId\":[]"));
 
                     compositeFilterBoth.FilterDescriptors.Add(compositeFilterOccupyingTable);
                     if (this.CommerceAppSettings.GeneralSettings.UseCustomerInsteadOfFillTable)
@@ -664,7 +667,7 @@ namespace cyleTec.ViewModels
             // The message is only set once an online fetch has succeeded.
             if (OnlineDraftOrderRetreived)
             {
-                if (onlineOrders != null && onlineOrders.Any() && newOrder > 0)
+                if (newOrder > 0)
                 {
                     // Example: 12 listed and 3 inserted gives "Displaying 12 items. Found 3 new
                     // orders from cyleTec Cloud".
