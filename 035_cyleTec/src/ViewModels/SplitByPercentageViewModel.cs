@@ -39,15 +39,16 @@ namespace cyleTec.ViewModels
                     if (SplitQuantity > 1)
                     {
                         List<PercentageSplitModel> data = new List<PercentageSplitModel>();
-                        // Integer division, so the parts may not sum to 100. For example, 3 parts
-                        // give 33 each, totalling 99. SplitQuantity of 1 or less keeps the old
-                        // list.
+                        // Integer division, so the parts may not sum to 100 before Recalculate,
+                        // which gives the remainder to the last part. For example, 3 parts give
+                        // 33, 33 and 34. SplitQuantity of 1 or less keeps the old list.
                         int parcel = 100 / SplitQuantity;
                         for (int i = 1; i <= SplitQuantity; i++)
                         {
                             data.Add(new PercentageSplitModel(parcel));
                         }
                         Items = data;
+                        Recalculate();
                     }
                 }
             }
