@@ -134,6 +134,8 @@ namespace cyleTec.ViewModels
 
         private bool IsLoadingItem { get; set; }
 
+        private int _loadVersion;
+
         public DelegateCommand RefreshTableLayoutCommand { get; set; }
 
         public Timer Timer { get; set; }
@@ -546,6 +548,7 @@ namespace cyleTec.ViewModels
             // IsLoadingItem is cleared only at the end. An exception before that leaves it set,
             // and the refresh command then does nothing.
             IsLoadingItem = true;
+            int loadVersion = Interlocked.Increment(ref _loadVersion);
 
             // Seated mode places orders on tables by parsing their MetaFields. Upcoming mode marks
             // reservations instead. If neither list is visible, tables keep the empty state set by
@@ -559,6 +562,10 @@ namespace cyleTec.ViewModels
                 if (!useCache || OrdersWithTable == null)
                 {
                     orders = await OrderViewModel.GetOrdersWithTable(2, false);
+                    if (loadVersion != Volatile.Read(ref _loadVersion))
+                    {
+                        return;
+                    }
                     OrdersWithTable = orders;
                 }
 
