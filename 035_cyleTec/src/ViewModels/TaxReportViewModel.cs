@@ -252,8 +252,10 @@ namespace cyleTec.ViewModels
                             }
                         }
 
-                        // Reached even when serie is null, which happens when a defined SeriesType
-                        // is not "Bar".
+                        // serie is null when a defined SeriesType is not "Bar"; no series is added
+                        // then.
+                        if (serie == null)
+                            continue;
                         serie.IsDataLabelVisible = true;
 
                         if (i == 1)
