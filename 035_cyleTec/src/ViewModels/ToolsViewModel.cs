@@ -317,34 +317,43 @@
                     if (info != null)
                     {
                         // The activity indicator is shown and hidden once per transaction. If
-                        // SendAcknowledgeAsync throws, Hide is never reached and the exception
-                        // escapes the async void method.
+                        // SendAcknowledgeAsync throws, the indicator is still hidden and the
+                        // error message is shown.
                         ActivityPresenter.Show();
-                        var transactionResult = info.ToResult();
-
-                        var response = await AppViewModel.SendAcknowledgeAsync(transactionResult.TransactionData, info.Signature);
-                        if (response.Success)
+                        try
                         {
-                            MessagePresenter.Show("OK");
-                        }
-                        else
-                        {
-                            // This default text is kept unless the response carries its own error
-                            // message. The response code, when present, is appended after a space.
-                            string message = "Unable to connect to payment host.";
-                            string responseCode = "";
-                            if (!string.IsNullOrEmpty(response.ErrorMessage))
-                            {
-                                message = response.ErrorMessage;
-                            }
-                            if (!string.IsNullOrEmpty(response.ResponseCode))
-                            {
-                                responseCode = response.ResponseCode;
-                            }
-                            MessagePresenter.Show(message + " " + responseCode);
-                        }
+                            var transactionResult = info.ToResult();
 
-                        ActivityPresenter.Hide();
+                            var response = await AppViewModel.SendAcknowledgeAsync(transactionResult.TransactionData, info.Signature);
+                            if (response.Success)
+                            {
+                                MessagePresenter.Show("OK");
+                            }
+                            else
+                            {
+                                // This default text is kept unless the response carries its own error
+                                // message. The response code, when present, is appended after a space.
+                                string message = "Unable to connect to payment host.";
+                                string responseCode = "";
+                                if (!string.IsNullOrEmpty(response.ErrorMessage))
+                                {
+                                    message = response.ErrorMessage;
+                                }
+                                if (!string.IsNullOrEmpty(response.ResponseCode))
+                                {
+                                    responseCode = response.ResponseCode;
+                                }
+                                MessagePresenter.Show(message + " " + responseCode);
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            MessagePresenter.Show(ex.Message);
+                        }
+                        finally
+                        {
+                            ActivityPresenter.Hide();
+                        }
                     }
                 }
             }
@@ -551,10 +560,11 @@
                 {
                     IZipService zipService = ServiceProvider.GetService<cyleTec.Infrastructure.IZipService>();
 
-                    // Only the first match's FullName is used; if no file matches, FirstOrDefault
-                    // returns null and this line throws, which leaves the async void method with
-                    // nothing catching it.
-                    string path = (await MobileService.LocalStorage.GetFilesAsync("cyleTecPoo.db3")).FirstOrDefault().FullName;
+                    // Only the first match's FullName is used; if no file matches, there is
+                    // nothing to send.
+                    string path = (await MobileService.LocalStorage.GetFilesAsync("cyleTecPoo.db3")).FirstOrDefault()?.FullName;
+                    if (path == null)
+                        return;
                     // The folder part of the path is kept, trailing slash included, so the zip is
                     // written next to the database. Example: "/data/app/cyleTecPoo.db3" gives
                     // "/data/app/". If there is no "/", LastIndexOf returns -1 and the result is
