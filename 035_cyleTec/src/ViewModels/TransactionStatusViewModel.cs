@@ -896,11 +896,13 @@ namespace cyleTec.ViewModels
             }
 
             // The online pay link is offered only when pay-online is enabled and nothing has been
-            // paid yet. This line dereferences OrderData outside the main try block.
+            // paid yet. This line reads OrderData outside the main try block, so it is checked
+            // for null first.
             if (CommerceAppSettings.StoreSettings != null
                 && CommerceAppSettings.StoreSettings.PaymentSettingsModel != null
                 && CommerceAppSettings.StoreSettings.PaymentSettingsModel.PosPaymentSetting != null
                 && CommerceAppSettings.StoreSettings.PaymentSettingsModel.PosPaymentSetting.EnablePayOnline
+                && OrderData != null
                 && OrderData.TotalPayed == 0)
             {
                 EnableCyletecPayLink = true;
