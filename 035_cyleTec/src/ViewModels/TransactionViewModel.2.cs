@@ -154,8 +154,8 @@ namespace cyleTec.ViewModels
                 return;
             }
 
-            // The card terminal is charged the order's total amount, not the remaining balance.
-            AddEdcMandiriPaymentCore(paymentType, OrderViewModel.Order.TotalAmount);
+            // The card terminal is charged the remaining balance of the order.
+            AddEdcMandiriPaymentCore(paymentType, OrderViewModel.Remaining);
         }
 
         // 1 - CASH
@@ -367,9 +367,8 @@ namespace cyleTec.ViewModels
 
                     paymentType.AdditionalInfo = viewModel.Input;
 
-                    // PaymentTypePropertiesModel is dereferenced here without the null check used
-                    // above.
-                    if (paymentType.PaymentTypePropertiesModel.IsCheckPaymentCode)
+                    // PaymentTypePropertiesModel is checked for null here as above.
+                    if (paymentType.PaymentTypePropertiesModel != null && paymentType.PaymentTypePropertiesModel.IsCheckPaymentCode)
                     {
                         var storeRestRepository = Container.Current.Resolve<IStoreRestRepository>();
 
@@ -394,8 +393,13 @@ namespace cyleTec.ViewModels
                             {
                                 MessagePresenter.Show(errorMessage);
                             }
-                            // On a refused voucher the method returns without closing the dialog's
-                            // promo state; ApplyPaymentPromo stays as set.
+                            // On a refused voucher the promotion accepted for this payment is
+                            // rolled back before returning.
+                            if (OrderViewModel.ApplyPaymentPromo)
+                            {
+                                OrderViewModel.ApplyPaymentPromo = false;
+                                OrderViewModel.UpdateCalculation();
+                            }
                             return;
                         }
                         else
@@ -408,6 +412,11 @@ namespace cyleTec.ViewModels
                                 if (MessagePresenter != null)
                                 {
                                     MessagePresenter.Show("Voucher already used");
+                                }
+                                if (OrderViewModel.ApplyPaymentPromo)
+                                {
+                                    OrderViewModel.ApplyPaymentPromo = false;
+                                    OrderViewModel.UpdateCalculation();
                                 }
                                 return;
                             }
