@@ -213,7 +213,7 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Copies the pending state from a DANA, GoPay or ShopeePay dialog onto the payment method.
+        /// Copies the pending state from a DANA, GoPay, ShopeePay or Yukk dialog onto the payment method.
         /// Any other sender leaves isPending false and clears the method's pending flag.
         /// </summary>
         public void SetMarkPaidData(cyleTec.Core.PaymentMethod paymentMethod, IViewModel sender)
@@ -238,6 +238,13 @@ namespace cyleTec.ViewModels
             if (sender is PosShopeePayDialogViewModel)
             {
                 var viewModel = sender as PosShopeePayDialogViewModel;
+                isPending = viewModel.IsPending;
+                customerPhoneNumber = viewModel.CustomerPhoneNumber;
+                markPaidBy = viewModel.MarkPaidBy;
+            }
+            if (sender is PosYukkDialogViewModel)
+            {
+                var viewModel = sender as PosYukkDialogViewModel;
                 isPending = viewModel.IsPending;
                 customerPhoneNumber = viewModel.CustomerPhoneNumber;
                 markPaidBy = viewModel.MarkPaidBy;
@@ -402,8 +409,8 @@ namespace cyleTec.ViewModels
                     AppViewModel.UpdateCustomerDisplay(orderReceiptModel, "YAP_RESULT");
                 }
 
-                // A Yukk dialog is not one of the sender types handled in SetMarkPaidData, so a
-                // pending Yukk payment ends up with IsPending set to false.
+                // A Yukk dialog is one of the sender types handled in SetMarkPaidData, so a
+                // pending Yukk payment keeps IsPending set to true.
                 if (innerViewModel.IsAuthenticated || innerViewModel.IsPending)
                 {
                     var paymentMethod = new cyleTec.Core.PaymentMethod(this, paymentType, amount, "yukk.png", null, null) { PaymentDataModel = innerViewModel.PaymentDataModel };
