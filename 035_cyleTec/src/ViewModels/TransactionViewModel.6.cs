@@ -183,10 +183,8 @@ namespace cyleTec.ViewModels
 
                 this.Items.Add(new PaymentMethod(this, paymentType, nominal, "cash", null, null));
 
-                // TotalPayed is set to this nominal alone rather than added to it. Adding the item
-                // has already triggered OnCollectionChanged, which recomputes the total from every
-                // item.
-                OrderViewModel.TotalPayed = nominal;
+                // TotalPayed is recomputed from every item, including the one just added.
+                RecalculateTotalPayed();
 
                 GetService<IViewService>().RunOnUIThread(() =>
                 {
@@ -267,8 +265,10 @@ namespace cyleTec.ViewModels
                         new DialogOptions(Resources.GetString("EditPayment")),
                         (dialogResult) =>
                         {
-                            // This runs for every dialog result and never checks the button, so
-                            // the amount from the dialog is always applied.
+                            // The amount from the dialog is applied only when the dialog is confirmed.
+                            if (dialogResult.Button != DialogButton.OK)
+                                return;
+
                             var vm = (CashInputViewModel)dialogResult.ViewModel;
 
                             this.OrderViewModel.TotalPayed -= selected.PaymentAmount;
@@ -444,14 +444,19 @@ namespace cyleTec.ViewModels
         {
             RecalculateTotalPayed();
             UpdateState();
-            OrderViewModel.Order.PaymentMethods = Items.ToList();
+            var paymentMethods = Items.ToList();
+            if (this.OrderViewModel.FromMakePayment && SourceItems != null)
+            {
+                paymentMethods.AddRange(SourceItems.Where(o => o.PaymentType != null && o.PaymentType.Gateway == "account_balance" && !paymentMethods.Contains(o)));
+            }
+            OrderViewModel.Order.PaymentMethods = paymentMethods;
         }
 
         protected override void OnCollectionChanged(System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
             base.OnCollectionChanged(e);
             // Every add or remove recalculates the total and the state, then copies Items back to
-            // Order.PaymentMethods, so the order always mirrors the list.
+            // Order.PaymentMethods, keeping account-balance payments hidden in make-payment mode.
             Recalculate();
 
             if (HasGiftCardPayment())
