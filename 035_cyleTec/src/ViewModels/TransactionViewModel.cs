@@ -842,6 +842,14 @@ namespace cyleTec.ViewModels
                                   }
                               });
                         }
+                        else
+                        {
+                            if (OrderViewModel.ApplyPaymentPromo == true)
+                            {
+                                OrderViewModel.ApplyPaymentPromo = false;
+                                OrderViewModel.UpdateCalculation();
+                            }
+                        }
                     });
         }
     }
