@@ -684,9 +684,9 @@ namespace cyleTec.ViewModels
                 // through ToLower. Runs only after the base filter and when Items is loaded.
                 FilterItems = Items.Where((o) => 
                     {
-                        return o.MetaFieldsModel.TableAlias.ToLower().Contains(query.ToLower()) ||
+                        return (o.MetaFieldsModel.TableAlias != null && o.MetaFieldsModel.TableAlias.ToLower().Contains(query.ToLower())) ||
                             (o.Customer != null && o.Customer.FullName.ToLower().Contains(query.ToLower()))
-                            || o.MetaFieldsModel.CustomerName.ToLower().Contains(query.ToLower())
+                            || (o.MetaFieldsModel.CustomerName != null && o.MetaFieldsModel.CustomerName.ToLower().Contains(query.ToLower()))
                             ;
                     }).ToList();
             }
