@@ -246,7 +246,15 @@ namespace cyleTec.ViewModels
          
 		 private async void ExecuteOtp(object parameter)
 		 {
-             // Throws if User is null. Navigated leaves User null when no user is clocked in.
+             // Navigated leaves User null when no user is clocked in, so no code can be requested.
+             if (User == null)
+             {
+                 if (MessagePresenter != null)
+                 {
+                     MessagePresenter.Show(Resources.GetString("NoUserClockedIn"));
+                 }
+                 return;
+             }
              var confirmResult = await AppViewModel.RequestOtp(User.UserId);
              if (ToastPresenter != null)
              {
