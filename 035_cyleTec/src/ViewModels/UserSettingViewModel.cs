@@ -82,11 +82,12 @@ namespace cyleTec.ViewModels
                     // edited properties are included in the save.
                     v.Item.UserPropertiesModel.Update(v.Item, "Properties");
 
-                    UserRepository.Update(v.Item);
+                    var repository = UserRepository;
+                    repository.Update(v.Item);
 
                     // The save is awaited before the sync starts, so the catch-up sends the
                     // committed changes.
-                    await UserRepository.SaveChangesAsync();
+                    await repository.SaveChangesAsync();
 
 
                     var syncChannel = SynchronizationService.GetSynchronizationChannel("User");
