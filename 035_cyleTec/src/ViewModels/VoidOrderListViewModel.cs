@@ -193,9 +193,8 @@ namespace cyleTec.ViewModels
                         Items = new List<OrderDetail>()
                     };
                     await AppViewModel.SyncPooOrderAndTransaction(false, data);
-                    // The log uses the current OrderViewModel order's id, not SelectedItem's, so
-                    // the two should refer to the same order.
-                    AppViewModel.AddActivityLog(Resources.GetString("VoidOrder"), "Check out", "Order", OrderViewModel.Order.OrderId);
+                    // The log uses the voided order's id.
+                    AppViewModel.AddActivityLog(Resources.GetString("VoidOrder"), "Check out", "Order", SelectedItem.OrderId);
                     MoreActionViewModel.DialogPresenter.Dismiss();
                 }
             }
