@@ -88,6 +88,12 @@ namespace cyleTec.ViewModels
 						var connection = sqliteService.OpenConnection("cyleTec.db3");
 						await connection.ClearTableAsync<VoidOrderDetailData>();
 
+						if (SourceItems is IList)
+						{
+							var sourceList = (SourceItems as IList);
+							sourceList.Clear();
+						}
+
 						// Items is cleared as well when it is a separate list from SourceItems, so
 						// the screen shows empty without a reload.
 						if (Items != SourceItems)
