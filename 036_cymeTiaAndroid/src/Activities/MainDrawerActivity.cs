@@ -321,7 +321,7 @@ namespace cymeTia.Android.Activities
             // product list depending on settings.
             var exit = false;
 
-            if (commerceViewModel != null && commerceViewModel.GeneralSettings != null)
+            if (commerceViewModel != null && commerceViewModel.GeneralSettings != null && menu != null)
             {
                 if (commerceViewModel.GeneralSettings.UseAcceptPaymentAsDefault)
                 {
