@@ -147,6 +147,7 @@ namespace cymeTia.Android
             if (String.IsNullOrEmpty(Text) || parentWidth == 0 || parentHeight == 0)
                 return;
 
+            var originalTextSize = TextSize;
             var textPaint = Paint;
             textPaint.TextSize = TextSize;
 
@@ -188,7 +189,7 @@ namespace cymeTia.Android
             // restores.
             if (DefaultTextSize == 0)
             {
-                DefaultTextSize = (int)TextSize;
+                DefaultTextSize = (int)originalTextSize;
             }
 
             // Applied in pixels to match the Paint measurements above.
