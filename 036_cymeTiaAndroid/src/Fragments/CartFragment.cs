@@ -281,9 +281,8 @@ namespace cymeTia.Android.Fragments
                     AdditionalChargeButtonDictionary = new Dictionary<OrderProperty, Button>();
                 }
 
-                // Properties is iterated here before the null check further down, so a null
-                // Properties list throws at this point and the RefreshBinding caller swallows the
-                // exception.
+                // A null Properties list is skipped here, as in the lookup further down.
+                if (this.ViewModel.OrderViewModel.Order.Properties != null)
                 foreach (var property in this.ViewModel.OrderViewModel.Order.Properties)
                 {
                     if(property.Type == "additional_charge" && property.AdditionalCharge != null)
@@ -392,8 +391,8 @@ namespace cymeTia.Android.Fragments
             valueLabel.SetTextColor(Color.Black);
 
             // A null property gets the localized fallback title and a value of "0"; the map insert
-            // below is skipped, but the null key still reaches
-            // AdditionalChargeButtonDictionary.Add, which throws for a null key.
+            // below is skipped, but the null key still reaches the
+            // AdditionalChargeButtonDictionary indexer, which throws for a null key.
             if (property != null)
             {
                 titleLabel.Text = property.Name;
@@ -469,8 +468,8 @@ namespace cymeTia.Android.Fragments
             this.OrderAdditionalChargeTextLayout.AddView(frameLayout);
 
             // Keyed by the property instance, so the click handler can hand that exact property
-            // back to ExecuteAdditionalCharge; adding the same instance twice throws.
-            AdditionalChargeButtonDictionary.Add(property, button);
+            // back to ExecuteAdditionalCharge; the same instance again replaces its button.
+            AdditionalChargeButtonDictionary[property] = button;
         }
 
         /// <summary>
@@ -584,7 +583,7 @@ namespace cymeTia.Android.Fragments
 
             this.SubtotalAdditionalChargeTextLayout.AddView(frameLayout);
 
-            AdditionalChargeButtonDictionary.Add(property, button);
+            AdditionalChargeButtonDictionary[property] = button;
         }
 
         /// <summary>
@@ -696,7 +695,7 @@ namespace cymeTia.Android.Fragments
 
             this.TotalAdditionalChargeTextLayout.AddView(frameLayout);
 
-            AdditionalChargeButtonDictionary.Add(property, button);
+            AdditionalChargeButtonDictionary[property] = button;
         }
 
         /// <summary>
@@ -1031,8 +1030,9 @@ namespace cymeTia.Android.Fragments
                     this.PromotionButton.Click -= PromotionButton_Click;
                 }
 
-                // The individual id maps are not cleared here, so rows already known will not be
-                // regenerated into the new containers unless ClearAdditionalCharge runs too.
+                // The individual id maps are cleared with the old rows, so known rows are
+                // regenerated into the new containers on the next refresh.
+                ClearAdditionalCharge();
                 this.CartFooterLayout.RemoveAllViews();
 
                 // The call order sets the vertical order of the footer: order charges, promotion,
