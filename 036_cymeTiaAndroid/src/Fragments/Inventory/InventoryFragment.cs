@@ -179,6 +179,8 @@ namespace cymeTia.Android.Fragments.Inventory
             }
             catch(Exception ex)
             {
+                if (data != null)
+                    this.UpdateWeb(new OpResult { Id = data.Id });
                 return;
             }
         }
