@@ -243,8 +243,8 @@ namespace cymeTia.Android.Fragments
                             {
                                 //writing to Sector 8 Block 32-33
                                 var block = mifare.SectorToBlock(8);
-                                var sectorEightBlockOne = sectorFiveData.Take(16).ToArray();
-                                var sectorEightBlockTwo = sectorFiveData.Skip(16).Take(16).ToArray();
+                                var sectorEightBlockOne = sectorFiveData.Concat(Enumerable.Repeat((byte)0x20, 16)).Take(16).ToArray();
+                                var sectorEightBlockTwo = sectorFiveData.Skip(16).Concat(Enumerable.Repeat((byte)0x20, 16)).Take(16).ToArray();
                                 mifare.WriteBlock(block, sectorEightBlockOne);
                                 mifare.WriteBlock(block + 1, sectorEightBlockTwo);
                                 ((INfcViewModel)ViewModel).OnWriteResult(true);
@@ -252,7 +252,7 @@ namespace cymeTia.Android.Fragments
                         }
                         catch(System.Exception exc)
                         {
-
+                            ((INfcViewModel)ViewModel).OnWriteResult(false);
                         }
                     }
 
@@ -263,6 +263,7 @@ namespace cymeTia.Android.Fragments
             }
             catch (Exception ex)
             {
+                ((INfcViewModel)ViewModel).OnWriteResult(false);
                 mifare.Close();
             }
         }
