@@ -327,10 +327,13 @@ namespace cymeTia.Android.Fragments
                 SearchViewOnClickListenerVariable.TitleLabel = null;
             if (SearchViewOnCloseListenerVariable != null)
                 SearchViewOnCloseListenerVariable.TitleLabel = null;
-            // Assumes OnViewCreated set SearchView; otherwise this line throws.
-            SearchView.SetOnSearchClickListener(null);
-            SearchView.SetOnCloseListener(null);
-            SearchView.QueryTextChange -= this.SearchView_QueryTextChange;
+            // SearchView is only set once OnViewCreated has found it.
+            if (SearchView != null)
+            {
+                SearchView.SetOnSearchClickListener(null);
+                SearchView.SetOnCloseListener(null);
+                SearchView.QueryTextChange -= this.SearchView_QueryTextChange;
+            }
             base.Dispose(disposing);
         }
 
