@@ -947,8 +947,11 @@ namespace cymeTia.Android.Fragments
             if (CartFooterLayout != null)
             {
                 // All views are removed first, so a second call does not duplicate rows. The id
-                // maps are not cleared here.
+                // maps are cleared with them, so the next refresh creates new rows.
                 CartFooterLayout.RemoveAllViews();
+                IndividualOrderAdditionalLayoutDictionary.Clear();
+                IndividualSubtotalAdditionalLayoutDictionary.Clear();
+                IndividualTotalAdditionalLayoutDictionary.Clear();
 
                 // Every Generate call replaces the matching container and label properties.
                 // RefreshBinding must run afterwards for the new labels to show values rather than
