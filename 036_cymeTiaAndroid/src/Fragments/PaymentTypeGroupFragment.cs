@@ -108,7 +108,7 @@ namespace cymeTia.Android.Fragments
             // The transaction is assigned before HideQuickCash is checked, because that branch
             // goes through ViewModel.TransactionViewModel.
             ViewModel.TransactionViewModel = TransactionViewModel;
-            if (ViewModel.HideQuickCash)
+            if (ViewModel.HideQuickCash && ViewModel.TransactionViewModel != null)
             {
                 ViewModel.TransactionViewModel.QuickCashVisible = false;
             }
