@@ -1185,13 +1185,14 @@ namespace cymeTia.Android.Fragments
 					delay = 100;
 				}
 
-				if (ViewModel.CommerceAppSettings.GeneralSettings == null)
+				if (ViewModel.CommerceAppSettings.GeneralSettings == null
+					|| ViewModel.CommerceAppSettings.GeneralSettings.ProductView == null)
 				{
 					return;
 				}
 
-				// ProductView is read with .Value without a null check, unlike
-				// OnPrepareOptionsMenu, so a null ProductView throws here.
+				// ProductView is read with .Value after the null check above, as in
+				// OnPrepareOptionsMenu.
 				if (ViewModel.CommerceAppSettings.GeneralSettings.ProductView.Value == cyleTec.ProductView.List)
 				{
 					SetLayoutType(1, delay);

@@ -228,8 +228,8 @@ namespace pelleNor.Android.Fragments
 
 			ModifierLayout = View.FindViewById<LinearLayout> (Resource.Id.productlistview_layout_modifier);
 			ModifierListFragment = new ModifierListFragment ();
-			// A key that is already registered keeps its first fragment, so the newly created
-			// instance is not used in the fragment table.
+			// A key that is already registered keeps its first fragment, and the property is
+			// pointed back at that registered fragment instead of the newly created one.
 			if (!Fragments.ContainsKey (Resource.Id.productlistview_layout_modifier)) {
 				Fragments.Add (Resource.Id.productlistview_layout_modifier, ModifierListFragment);
 			}

@@ -1,4 +1,4 @@
-// Stand-in for the Fensalix framework's v7 child fragment list (a fragment's Fragments: the fragments it shows inside its own view, by the id of the container view each goes in): written from its callers (034-040 fragments: ContainsKey, Add).
+// Stand-in for the Fensalix framework's v7 child fragment list (a fragment's Fragments: the fragments it shows inside its own view, by the id of the container view each goes in): written from its callers (034-040 fragments: ContainsKey, Add, the indexer).
 using System.Collections.Generic;
 using SupportFragment = Android.Support.V4.App.Fragment;
 
@@ -21,6 +21,11 @@ namespace Intersoft.Fensalix.Android.v7
         public bool ContainsKey(int containerId)
         {
             return fragments.ContainsKey(containerId);
+        }
+
+        public SupportFragment this[int containerId]
+        {
+            get { return fragments[containerId]; }
         }
 
         public void Add(int containerId, SupportFragment fragment)
