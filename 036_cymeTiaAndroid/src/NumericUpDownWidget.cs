@@ -51,7 +51,7 @@ namespace cymeTia.Android
                 }
             }
 
-            if (CommandBindingAttribute != null)
+            if (CommandBindingAttribute != null && numericStepper != null)
             {
                 ConfigureBinding(numericStepper.NumericBox, BindableProperties.CommandProperty, CommandBindingAttribute);
             }
