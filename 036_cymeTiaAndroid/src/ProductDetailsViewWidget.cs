@@ -71,16 +71,16 @@ namespace cymeTia.Android
 
                 if (layoutAttribute != null)
                 {
-                    // Any positive height from the layout attribute becomes wrap-content; the
-                    // number itself is not used. Width works the same way, becoming match-parent.
+                    // Any positive height from the layout attribute is in dp and is scaled by the
+                    // screen density to pixels. Width works the same way.
                     if (layoutAttribute.Height > 0)
                     {
-                        productDetails.LayoutParameters.Height = LayoutParams.WrapContent;
+                        productDetails.LayoutParameters.Height = (int)(layoutAttribute.Height * displayMetrics.Density);
                     }
 
                     if (layoutAttribute.Width > 0)
                     {
-                        productDetails.LayoutParameters.Width = LayoutParams.MatchParent;
+                        productDetails.LayoutParameters.Width = (int)(layoutAttribute.Width * displayMetrics.Density);
                     }
                 }
 
