@@ -50,7 +50,7 @@ namespace cymeTia.Android
 
                     // A weight of 0 or 1 leaves the panels as they are, so the waiting panel stays
                     // visible.
-                    if (ScaleModel.Weight > 1)
+                    if (ScaleModel != null && ScaleModel.Weight > 1)
                     {
                         var weight = ScaleModel.Weight;
                         var price = ScaleModel.Price;
@@ -135,6 +135,11 @@ namespace cymeTia.Android
         public async void SetWeightAndPrice()
         {
             var weight = await AppViewModel.ScaleService.GetWeightAsync(AppViewModel.ScaleDevice);
+
+            if (ScaleModel == null)
+            {
+                return;
+            }
 
             // A missing or non-positive reading counts as a failed weighing.
             if (!weight.HasValue || weight <= 0)
