@@ -139,7 +139,7 @@ namespace pelleNor.Android
             if (string.IsNullOrEmpty(this.Text) || width == 0 || height == 0)
                 return;
 
-            TextPaint paint = this.Paint;
+            TextPaint paint = new TextPaint(this.Paint);
             paint.TextSize = this.TextSize;
             Rect bounds = new Rect();
             paint.GetTextBounds(text, 0, text.Length, bounds);
