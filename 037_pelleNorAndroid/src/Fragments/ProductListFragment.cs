@@ -232,12 +232,16 @@ namespace pelleNor.Android.Fragments
 			// pointed back at that registered fragment instead of the newly created one.
 			if (!Fragments.ContainsKey (Resource.Id.productlistview_layout_modifier)) {
 				Fragments.Add (Resource.Id.productlistview_layout_modifier, ModifierListFragment);
+			} else {
+				ModifierListFragment = Fragments [Resource.Id.productlistview_layout_modifier] as ModifierListFragment ?? ModifierListFragment;
 			}
 
 			BundleLayout = View.FindViewById<LinearLayout> (Resource.Id.productlistview_layout_bundle);
 			BundleListFragment = new BundleListFragment ();
 			if (!Fragments.ContainsKey (Resource.Id.productlistview_layout_bundle)) {
 				Fragments.Add (Resource.Id.productlistview_layout_bundle, BundleListFragment);
+			} else {
+				BundleListFragment = Fragments [Resource.Id.productlistview_layout_bundle] as BundleListFragment ?? BundleListFragment;
 			}
 
 			// Table layout and upcoming reservation views are hosted inside this screen only on
