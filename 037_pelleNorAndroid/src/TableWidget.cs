@@ -235,6 +235,15 @@ namespace pelleNor.Android
                     }
                 }
             }
+            else if (Data.TablePropertiesModel.Type == "round")
+            {
+                BackgroundLayout.SetBackgroundResource(2131231167);
+                LinearLayout.SetBackgroundResource(2131231228);
+            }
+            else
+            {
+                LinearLayout.SetBackgroundResource(2131231227);
+            }
             if (Data.Orders != null && Data.Orders.Count > 0)
             {
                 TableNameLabel.SetTextColor(Color.White);
@@ -254,18 +263,18 @@ namespace pelleNor.Android
                     if (personNumberIndex >= 22)
                     {
                         int personNumberLength = 0;
-                        var c = order.MetaFields[personNumberIndex + personNumberLength];
+                        var c = personNumberIndex < order.MetaFields.Length ? order.MetaFields[personNumberIndex] : ' ';
 
-                        // The digits must be followed by a space, as in "4 Persons".
-                        // Convert.ToInt32 throws if the collected text is not an integer.
-                        while (c != ' ')
+                        // Reads the leading digits, as in "4 Persons".
+                        // Collection stops at the first non-digit character or the end of the text.
+                        while (c >= '0' && c <= '9')
                         {
                             personNumberLength++;
-                            c = order.MetaFields[personNumberIndex + personNumberLength];
+                            c = personNumberIndex + personNumberLength < order.MetaFields.Length ? order.MetaFields[personNumberIndex + personNumberLength] : ' ';
                         }
 
                         var personNumberString = order.MetaFields.Substring(personNumberIndex, personNumberLength);
-                        var personNumber = Convert.ToInt32(personNumberString);
+                        var personNumber = personNumberLength > 0 ? Convert.ToInt32(personNumberString) : 0;
 
                         totalPax = totalPax + personNumber;
                     }
