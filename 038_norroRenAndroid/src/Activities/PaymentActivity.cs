@@ -91,7 +91,18 @@ namespace norroRen.Android.Activities
                 {
                     if(ViewModel!=null && ViewModel.OrderViewModel.HasGiftCardPayment)
                     {
-                        ViewModel.MessagePresenter.Show("Please remove gitt card transaction before back");
+                        if (ViewModel.MessagePresenter != null)
+                        {
+                            ViewModel.MessagePresenter.Show("Please remove gitt card transaction before back");
+                        }
+                        else if (ViewModel.ToastPresenter != null)
+                        {
+                            ViewModel.ToastPresenter.Show("Please remove gitt card transaction before back");
+                        }
+                        else
+                        {
+                            global::Android.Widget.Toast.MakeText(this, "Please remove gitt card transaction before back", ToastLength.Short).Show();
+                        }
                         return;
                     }
                 }
