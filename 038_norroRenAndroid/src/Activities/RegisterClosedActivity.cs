@@ -165,9 +165,9 @@ namespace norroRen.Android.Activities
             int width = options.OutWidth;
             int inSampleSize = 1;
 
-            // An image that is already small enough in both dimensions is left at full size with a
-            // sample size of 1.
-            if (height > reqHeight || width > reqWidth)
+            // An image that is already small enough in both dimensions, or a request of zero in
+            // both (a view not laid out yet), is left at full size with a sample size of 1.
+            if ((height > reqHeight || width > reqWidth) && (reqHeight > 0 || reqWidth > 0))
             {
                 var halfHeight = height / 2;
                 var halfWidth = width / 2;
@@ -204,6 +204,8 @@ namespace norroRen.Android.Activities
         protected override Java.Lang.Object DoInBackground(params Java.Lang.Object[] parameters)
         {
             var imageView = ImageViewReference.Get() as ImageView;
+            if (imageView == null)
+                return null;
             // The view's current size is used, so a view not yet laid out reports 0 in both
             // dimensions.
             return DecodeByteArray(ImageSource, imageView.Width, imageView.Height);
@@ -213,7 +215,7 @@ namespace norroRen.Android.Activities
             base.OnPostExecute(result);
             var imageView = ImageViewReference.Get() as ImageView;
             var bitmap = result as Bitmap;
-            if (bitmap != null)
+            if (bitmap != null && imageView != null)
             {
                 imageView.SetImageBitmap(bitmap);
             }
