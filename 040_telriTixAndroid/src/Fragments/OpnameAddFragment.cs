@@ -209,7 +209,10 @@ namespace telriTix.Android.Fragments
             // A handler is added each time the list changes, so after several reloads one
             // selection runs onItemSelected several times.
             Spin.ItemSelected += new EventHandler<AdapterView.ItemSelectedEventArgs>(onItemSelected);
-            Spin.SetSelection(ViewModel.OpnameGroupList.IndexOf(openopnameGroup));
+            if (ViewModel.OpnameGroupList != null)
+            {
+                Spin.SetSelection(ViewModel.OpnameGroupList.IndexOf(openopnameGroup));
+            }
         }
 
         /// <summary>
