@@ -369,6 +369,7 @@ namespace cyleTec.ViewModels {
                         break;
                     }
                 } catch {
+                    await Task.Delay(TimeSpan.FromSeconds(1));
                 }
             }
         }
@@ -444,6 +445,7 @@ namespace cyleTec.ViewModels {
                     }
 
                 } catch {
+                    await Task.Delay(TimeSpan.FromSeconds(1));
                 }
             }
         }
