@@ -848,8 +848,9 @@ namespace cyleTec.ViewModels
                             }
                         }
 
-                        // series is used here outside the null check above, so this line relies on
-                        // a series having been created for the report type.
+                        // A report type whose chart definition is not "Bar" gets no series.
+                        if (series == null)
+                            continue;
                         series.IsDataLabelVisible = true;
 
                         if (i == 1)
