@@ -358,14 +358,17 @@ namespace cyleTec.ViewModels
                 Intersoft.Fensalix.UI.DataVisualization.Series series = null;
 
                 // A report type listed in the dictionary gets a bar series only when its
-                // SeriesType is "Bar"; listed types with any other SeriesType leave series null,
-                // and a null series is still added to the collection below. Unlisted types get a
-                // column series.
+                // SeriesType is "Bar"; listed types with any other SeriesType, and unlisted types,
+                // get a column series.
                 if(CharDefinitiontDictionary.ContainsKey(this.ReportType.Value))
                 {
                     if (CharDefinitiontDictionary[this.ReportType.Value].SeriesType=="Bar")
                     {
                         series = new Intersoft.Fensalix.UI.DataVisualization.BarSeries();
+                    }
+                    else
+                    {
+                        series = new Intersoft.Fensalix.UI.DataVisualization.ColumnSeries();
                     }
                 }
                 else
