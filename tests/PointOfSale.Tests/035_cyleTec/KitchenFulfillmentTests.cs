@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -29,6 +30,28 @@ namespace PointOfSale.Tests
             public override ISQLiteAsyncConnection OpenConnection(string databaseName)
             {
                 return new SQLiteEntityConnection(Path.Combine(_folder, databaseName));
+            }
+        }
+
+        /// <summary>The kitchen's item dialog (FilterDetailListViewModel), closed by the given button with every line ticked done.</summary>
+        private class ItemDialog : IDialogPresenter
+        {
+            private readonly DialogButton _button;
+
+            public ItemDialog(DialogButton button)
+            {
+                _button = button;
+            }
+
+            public void Show(NavigationTarget target, DialogOptions options, Action<DialogResult> callback)
+            {
+                var item = (SummeryItem)target.Parameter.Data;
+                item.Details.ForEach(o => o.IsFulfill = true);
+                callback(new DialogResult(_button, new FilterDetailListViewModel { SummeryItem = item }));
+            }
+
+            public void Dismiss()
+            {
             }
         }
 
@@ -66,6 +89,27 @@ namespace PointOfSale.Tests
             var stored = await new PooOrderDetailRepository(new EntityContainer()).GetAllAsync();
             Assert.All(stored.Items, o => Assert.Equal("fulfill", o.FulfillmentStatus));
             Assert.Equal(2, stored.Items.Count());
+        }
+
+        // The item dialog's Cancel button (its negative one) leaves the item's lines as they were: only Confirm marks them done.
+        [Fact]
+        public void CancellingTheKitchenItemDialogLeavesItsLinesToBeMade()
+        {
+            Container.Current.RegisterInstance(new CommerceAppSettings { AppKind = "hospitality_pos", GeneralSettings = new GeneralSetting() });
+            Container.Current.RegisterInstance(new AppViewModel());
+            var line = new OrderDetail { OrderDetailId = Guid.NewGuid(), FulfillmentStatus = "fire" };
+            var item = new SummeryItem { Name = "Iced Coffee", Details = new List<SummeryDetail> { new SummeryDetail { OrderDetailId = line.OrderDetailId } } };
+            Container.Current.RegisterInstance<IDialogPresenter>(new ItemDialog(DialogButton.Negative));
+            try
+            {
+                new FilterListViewModel { OrderDetails = new List<OrderDetail> { line } }.SelectCommand.Execute(item);
+            }
+            finally
+            {
+                Container.Current.RegisterInstance<IDialogPresenter>(new DefaultPresenter());
+            }
+
+            Assert.Equal("fire", line.FulfillmentStatus);
         }
     }
 }
