@@ -206,15 +206,20 @@ namespace cymeTia.Android.Fragments
 
 			ModifierLayout = View.FindViewById<LinearLayout>(Resource.Id.productModifierFragment);
 			// New modifier and bundle fragments are created on each call, but each is registered
-			// only the first time its container id is seen.
+			// only the first time its container id is seen; later calls point the property back
+			// at the registered one.
 			ModifierListFragment = new ModifierListFragment();
 			if (!Fragments.ContainsKey(Resource.Id.productModifierFragment))
 				Fragments.Add(Resource.Id.productModifierFragment, ModifierListFragment);
+			else
+				ModifierListFragment = Fragments[Resource.Id.productModifierFragment] as ModifierListFragment ?? ModifierListFragment;
 
 			BundleLayout = View.FindViewById<LinearLayout>(Resource.Id.productBundleFragment);
 			BundleListFragment = new BundleListFragment();
 			if (!Fragments.ContainsKey(Resource.Id.productBundleFragment))
 				Fragments.Add(Resource.Id.productBundleFragment, BundleListFragment);
+			else
+				BundleListFragment = Fragments[Resource.Id.productBundleFragment] as BundleListFragment ?? BundleListFragment;
 		}
 
 		/// <summary>
