@@ -332,11 +332,15 @@ namespace cymeTia.Android.Fragments
 			// A new payment type fragment is built on every view initialization, but it is
 			// registered only if no fragment already holds the container.
 			PaymentTypeGroupFragment = new PaymentTypeGroupFragment(this.ViewModel);
-			// When the container is already registered, the property points to a fragment that is
-			// not the one shown there.
+			// When the container is already registered, the property points back at the fragment
+			// shown there.
 			if (!this.Fragments.ContainsKey(Resource.Id.paymentTypeGroupFragmentContainer))
 			{
 				this.Fragments.Add(Resource.Id.paymentTypeGroupFragmentContainer, PaymentTypeGroupFragment);
+			}
+			else
+			{
+				PaymentTypeGroupFragment = this.Fragments[Resource.Id.paymentTypeGroupFragmentContainer] as PaymentTypeGroupFragment ?? PaymentTypeGroupFragment;
 			}
 		}
 
