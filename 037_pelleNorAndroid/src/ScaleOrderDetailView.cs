@@ -87,12 +87,15 @@ namespace pelleNor.Android
 
         /// <summary>
         /// Reads the scale (kilograms) and stores the weight in grams on the model; no reading
-        /// shows the failed panel and stores 0. The order hears of the change either way.
+        /// shows the failed panel and stores 0. The order hears of the change either way; with no
+        /// model bound yet nothing is shown or stored.
         /// </summary>
         public async void SetWeightAndPrice()
         {
             var appViewModel = Container.Current.Resolve<AppViewModel>();
             var weight = await appViewModel.ScaleService.GetWeightAsync(appViewModel.ScaleDevice);
+            if (ScaleModel == null)
+                return;
 
             if (!weight.HasValue || weight <= 0)
             {
