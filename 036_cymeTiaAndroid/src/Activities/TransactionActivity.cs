@@ -198,7 +198,10 @@ namespace cymeTia.Android.Activities
                     if (ViewModel != null && ViewModel.OrderViewModel.HasGiftCardPayment)
                     {
                         // Back is refused while a gift-card payment is attached to the order.
-                        ViewModel.MessagePresenter.Show("Please remove gitt card transaction before back");
+                        if (ViewModel.MessagePresenter != null)
+                            ViewModel.MessagePresenter.Show("Please remove gitt card transaction before back");
+                        else
+                            global::Android.Widget.Toast.MakeText(this, "Please remove gitt card transaction before back", global::Android.Widget.ToastLength.Short).Show();
                         return;
                     }
                 }
