@@ -223,7 +223,8 @@ namespace cymeTia.Android.Activities
 
             var inSampleSize = 1;
 
-            if (height > reqHeight || width > reqWidth)
+            // A request of zero in both (a view not laid out yet) keeps the full size.
+            if ((height > reqHeight || width > reqWidth) && (reqHeight > 0 || reqWidth > 0))
             {
                 var halfHeight = height / 2;
                 var halfWidth = width / 2;
@@ -254,9 +255,10 @@ namespace cymeTia.Android.Activities
 
         protected override Java.Lang.Object DoInBackground(params Java.Lang.Object[] @params)
         {
-            // Weak reference: if the view was collected, Get returns null and reading Width
-            // throws.
+            // Weak reference: if the view was collected, Get returns null and nothing is decoded.
             var imageView = ImageViewReference.Get() as ImageView;
+            if (imageView == null)
+                return null;
             return DecodeByteArray(ImageSource, imageView.Width, imageView.Height);
         }
 
@@ -266,8 +268,8 @@ namespace cymeTia.Android.Activities
 
             var imageView = ImageViewReference.Get() as ImageView;
             var img = result as Bitmap;
-            // The view is not checked for null here; a null result skips the update.
-            if (img != null)
+            // A null result or a collected view skips the update.
+            if (img != null && imageView != null)
             {
                 imageView.SetImageBitmap(img);
             }
