@@ -46,17 +46,16 @@ namespace cymeTia.Android
 
                 if (layoutAttr != null)
                 {
-                    // Only whether the declared size is positive matters. A positive height gives
-                    // wrap-content and a positive width gives match-parent; the numbers themselves
-                    // are not applied.
+                    // A positive declared size is in dp and is scaled by the screen density to
+                    // pixels.
                     if (layoutAttr.Height > 0)
                     {
-                        scaleOrderDetailView.LayoutParameters.Height = ViewGroup.LayoutParams.WrapContent;
+                        scaleOrderDetailView.LayoutParameters.Height = (int)(layoutAttr.Height * dimension.Density);
                     }
 
                     if (layoutAttr.Width > 0)
                     {
-                        scaleOrderDetailView.LayoutParameters.Width = ViewGroup.LayoutParams.MatchParent;
+                        scaleOrderDetailView.LayoutParameters.Width = (int)(layoutAttr.Width * dimension.Density);
                     }
                 }
 
