@@ -55,12 +55,12 @@ namespace pelleNor.Android
                 LayoutAttribute layout = this.GetAttribute<LayoutAttribute>();
                 if (layout != null)
                 {
-                    // -2 and -1 are the Android WRAP_CONTENT and MATCH_PARENT constants. Any
-                    // positive layout size is replaced by them rather than applied as given.
+                    // A positive layout size is in dp and is scaled by the screen density to
+                    // pixels.
                     if (layout.Height > 0f)
-                        productDetailView.LayoutParameters.Height = -2;
+                        productDetailView.LayoutParameters.Height = (int)(layout.Height * displayMetrics.Density);
                     if (layout.Width > 0f)
-                        productDetailView.LayoutParameters.Width = -1;
+                        productDetailView.LayoutParameters.Width = (int)(layout.Width * displayMetrics.Density);
                 }
 
                 var binding = this.GetAttribute<BindingAttribute>();
