@@ -69,17 +69,16 @@ namespace pelleNor.Android
 
                 if (layoutAttribute != null)
                 {
-                    // The attribute's values only act as switches: any positive height gives
-                    // WrapContent and any positive width gives MatchParent, whatever numbers are
-                    // given.
+                    // A positive height or width is in dp and is scaled by the screen density to
+                    // pixels.
                     if (layoutAttribute.Height > 0f)
                     {
-                        itemView.LayoutParameters.Height = global::Android.Views.ViewGroup.LayoutParams.WrapContent;
+                        itemView.LayoutParameters.Height = (int)(layoutAttribute.Height * metrics.Density);
                     }
 
                     if (layoutAttribute.Width > 0f)
                     {
-                        itemView.LayoutParameters.Width = global::Android.Views.ViewGroup.LayoutParams.MatchParent;
+                        itemView.LayoutParameters.Width = (int)(layoutAttribute.Width * metrics.Density);
                     }
 
                 }
