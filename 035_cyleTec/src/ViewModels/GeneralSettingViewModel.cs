@@ -534,8 +534,8 @@ namespace cyleTec.ViewModels {
 
 
         /// <summary>
-        /// The language is applied and EndEdit commits before the save call. A failed save is
-        /// ignored, so the changes stay in memory and "ChangesSaved" still shows.
+        /// The language is applied and EndEdit commits before the save call. A failed save shows
+        /// its error instead of "ChangesSaved"; the changes stay in memory.
         /// </summary>
         protected async override void ExecuteSave(object parameter) {
             Validate();
@@ -544,9 +544,11 @@ namespace cyleTec.ViewModels {
                 ApplicationService.InitializeLanguage(Item.Language);
                 Item.EndEdit();
 
+                string saveError = null;
                 try {
                     await GetService<IUserSettingsService>().Save(Item);
-                } catch {
+                } catch (Exception ex) {
+                    saveError = ex.Message;
                 }
                 // The lock timer follows the saved setting: it runs only when auto lock is set and
                 // not Off.
@@ -557,7 +559,7 @@ namespace cyleTec.ViewModels {
                 }
 
                 if (ToastPresenter != null)
-                    ToastPresenter.Show(Resources.GetString("ChangesSaved"));
+                    ToastPresenter.Show(saveError ?? Resources.GetString("ChangesSaved"));
             } else if (ToastPresenter != null)
                 ToastPresenter.Show(ErrorMessage);
 
