@@ -90,7 +90,15 @@ namespace cyleTec.ViewModels
 				// EndEdit comes before the save so the service receives the committed values.
 				// After this, Cancel no longer reverts them.
 				Item.EndEdit();
-				await GetService<IUserSettingsService>().Save( Item );
+				try
+				{
+					await GetService<IUserSettingsService>().Save( Item );
+				}
+				catch ( Exception ex )
+				{
+					ToastPresenter.Show( ex.Message );
+					return;
+				}
 
 				ToastPresenter.Show( Resources.GetString( "ChangesSaved" ) );
 			}
