@@ -229,7 +229,15 @@ namespace cyleTec.ViewModels
                 return;
             }
             Item.EndEdit();
-            await GetService<IUserSettingsService>().Save(Item);
+            try
+            {
+                await GetService<IUserSettingsService>().Save(Item);
+            }
+            catch (Exception ex)
+            {
+                ToastPresenter.Show(ex.Message);
+                return;
+            }
             NavigationService.Close();
         }
 
