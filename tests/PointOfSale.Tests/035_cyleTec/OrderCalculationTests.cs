@@ -91,6 +91,22 @@ namespace PointOfSale.Tests
         }
 
         [Fact]
+        public void ACustomDiscountAmount_ThatCannotCombine_IsSharedInFullOverTheLinesWithoutTheirOwnDiscount()
+        {
+            _settings.GeneralSettings.CannotCombinedDiscountOrPromotion = true;
+            var cart = Cart(0, (10000m, 1), (10000m, 1), (20000m, 1));
+            var ownDiscount = cart.Items.First();
+            ownDiscount.DiscountPercentage = 10;
+            cart.CustomDiscountAmount = 3000m;
+
+            cart.UpdateCalculation();
+
+            Assert.Equal(0m, ownDiscount.DiscountOrderAmount);
+            Assert.Equal(3000m, cart.Items.Sum(o => o.DiscountOrderAmount));
+            Assert.Equal(36000m, cart.TotalPrice);
+        }
+
+        [Fact]
         public void DiscountOrderPromotion_IsSharedOverTheLines_AndTakenOffTheSubtotal()
         {
             var promotion = new Promotion { PromotionId = Guid.NewGuid(), Name = "Hemat 3000", Type = "discount_order" };
