@@ -103,7 +103,7 @@ namespace cyleTec.ViewModels
 
         public void StartCloudKitchenTime()
         {
-            var interval = 60;
+            var interval = 60 * 1000;
             if (AppViewModel.CommerceAppSettings.GeneralSettings != null)
             {
                 // SlideShowTime is in seconds and becomes milliseconds, e.g. 10 becomes 10000.
