@@ -70,6 +70,7 @@ namespace cyleTec.ViewModels
         protected override void Dispose(bool isDisposing)
         {
             this.AppViewModel.PropertyChanged -= AppViewModel_PropertyChanged;
+            this.StopCloudKitchenTimer();
             base.Dispose(isDisposing);
         }
 
