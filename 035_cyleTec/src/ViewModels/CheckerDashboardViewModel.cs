@@ -101,6 +101,12 @@ namespace cyleTec.ViewModels
             this.StatusFilterText = "All Status";
             this.VendorFilter = "All Tenants";
         }
+
+        protected override void Dispose(bool isDisposing)
+        {
+            this.StopCloudKitchenTimer();
+            base.Dispose(isDisposing);
+        }
         public void ExecuteSort(object parameter)
         {
             this.DialogPresenter.Show<SortListViewModel>(new NavigationParameter(this.SortMode), new DialogOptions("Sort") { HideButtons = false }, dialogResult =>
