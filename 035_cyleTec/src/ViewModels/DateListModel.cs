@@ -74,8 +74,8 @@ namespace cyleTec.ViewModels
                     _selectedItem = value;
 
                     // The preset 14, 21 and 28 day ranges appear to share Custom's Value, so Name
-                    // separates them from a real custom range. A null assignment throws here.
-                    if (_selectedItem.Value == ReportDateFilterDisplay.Custom.Value && _selectedItem.Name != ReportDateFilterDisplay.Last14Days.Name
+                    // separates them from a real custom range. A null selection hides the switch.
+                    if (_selectedItem != null && _selectedItem.Value == ReportDateFilterDisplay.Custom.Value && _selectedItem.Name != ReportDateFilterDisplay.Last14Days.Name
                         && _selectedItem.Name != ReportDateFilterDisplay.Last21Days.Name
                         && _selectedItem.Name != ReportDateFilterDisplay.Last28Days.Name)
                         SwitchVisible = true;
