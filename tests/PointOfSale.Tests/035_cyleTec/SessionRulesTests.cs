@@ -10,6 +10,7 @@ using cyleTec.Models;
 using cyleTec.ModelServices;
 using cyleTec.ViewModels;
 using Intersoft.AppFramework;
+using Intersoft.AppFramework.Identity;
 using Intersoft.AppFramework.Services;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data.EntityModel;
@@ -84,6 +85,16 @@ namespace PointOfSale.Tests
 
             app.WaitingUserElevation = false;
             Assert.True(await new AppViewModel { ActiveUser = supervisor }.OpenElevation("Void Order"));
+        }
+
+        [Fact]
+        public async Task ASettingsLoadThatFailsDoesNotStopTheNextOne()
+        {
+            // Signed in to no outlet yet, so the load fails; the next load runs again rather than returning at once.
+            ServiceProvider.AddService<IAccountService>(new WebApiAccountService());
+            var app = new AppViewModel();
+            await Assert.ThrowsAsync<Exception>(() => app.LoadSettings());
+            await Assert.ThrowsAsync<Exception>(() => app.LoadSettings());
         }
 
         [Fact]
