@@ -139,6 +139,26 @@ namespace PointOfSale.Tests
             Assert.Equal(new[] { "Visa", "Voucher (pending)" }, _printer.Rows.Select(r => r.Item1));
         }
 
+        // The fulfillment slip printed after a checkout carries no payment: it leaves the drawer shut.
+        [Fact]
+        public void AFulfillmentSlipDoesNotOpenTheDrawer()
+        {
+            _settings.ReceiptTemplate = new ReceiptTemplate();
+            _settings.GeneralSettings.KeepPrinterConnectionAlive = true;
+            var device = Printer(PaperSize.Wide);
+            var connection = DispatchProxy.Create<IPeripheralConnection, Recorder>();
+            ((Recorder)(object)connection).Answer = (method, args) => method.Name == "get_State" ? (object)ConnectionState.Connected : null;
+            device.Connection = connection;
+            var receipt = new Peripheral { PeripheralId = Guid.NewGuid(), Name = "Receipt", Type = "printer", PropertiesModel = new PeripheralProperties { PrinterType = "receipt" }, Device = device };
+            var app = new AppViewModel { ActiveUser = new User { UserId = Guid.NewGuid() } };
+            app.Peripherals = new Dictionary<string, Intersoft.Fensalix.Data.EntityModel.IEntity> { { receipt.PeripheralId.ToString(), receipt } };
+
+            app.PrintFulfillmentCore(new OrderData { Order = new Order { OrderReference = "#1001" } }, new List<OrderDetail> { new OrderDetail { ProductName = "Latte" } });
+
+            Assert.Contains(_printer.Calls, c => c.Key == "EndBatch");
+            Assert.DoesNotContain(_printer.Calls, c => c.Key == "OpenCashDrawer");
+        }
+
         [Fact]
         public void KitchenTicketsGoToThePrintersWhoseTypeIncludesTheKitchen()
         {
