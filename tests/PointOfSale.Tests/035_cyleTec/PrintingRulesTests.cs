@@ -85,6 +85,17 @@ namespace PointOfSale.Tests
             return new PeripheralDevice("Receipt", "192.0.2.10", "printer", 9100) { PaperSize = paperSize };
         }
 
+        /// <summary>A receipt printer peripheral whose device is connected (its connection answers Connected).</summary>
+        private Peripheral ConnectedReceiptPrinter()
+        {
+            _settings.GeneralSettings.KeepPrinterConnectionAlive = true;
+            var device = Printer(PaperSize.Wide);
+            var connection = DispatchProxy.Create<IPeripheralConnection, Recorder>();
+            ((Recorder)(object)connection).Answer = (method, args) => method.Name == "get_State" ? (object)ConnectionState.Connected : null;
+            device.Connection = connection;
+            return new Peripheral { PeripheralId = Guid.NewGuid(), Name = "Receipt", Type = "printer", PropertiesModel = new PeripheralProperties { PrinterType = "receipt" }, Device = device };
+        }
+
         [Fact]
         public void AReceiptRowFillsThePaperWidthAndItsModifierIsIndentedUnderIt()
         {
@@ -144,12 +155,7 @@ namespace PointOfSale.Tests
         public void AFulfillmentSlipDoesNotOpenTheDrawer()
         {
             _settings.ReceiptTemplate = new ReceiptTemplate();
-            _settings.GeneralSettings.KeepPrinterConnectionAlive = true;
-            var device = Printer(PaperSize.Wide);
-            var connection = DispatchProxy.Create<IPeripheralConnection, Recorder>();
-            ((Recorder)(object)connection).Answer = (method, args) => method.Name == "get_State" ? (object)ConnectionState.Connected : null;
-            device.Connection = connection;
-            var receipt = new Peripheral { PeripheralId = Guid.NewGuid(), Name = "Receipt", Type = "printer", PropertiesModel = new PeripheralProperties { PrinterType = "receipt" }, Device = device };
+            var receipt = ConnectedReceiptPrinter();
             var app = new AppViewModel { ActiveUser = new User { UserId = Guid.NewGuid() } };
             app.Peripherals = new Dictionary<string, Intersoft.Fensalix.Data.EntityModel.IEntity> { { receipt.PeripheralId.ToString(), receipt } };
 
@@ -157,6 +163,22 @@ namespace PointOfSale.Tests
 
             Assert.Contains(_printer.Calls, c => c.Key == "EndBatch");
             Assert.DoesNotContain(_printer.Calls, c => c.Key == "OpenCashDrawer");
+        }
+
+        // The sale receipt of an order with a refunded line works out what remains on a copy: the order's line keeps its quantity.
+        [Fact]
+        public async Task ASaleReceiptOfAPartlyRefundedOrderLeavesTheOrdersLineAsItWas()
+        {
+            Container.Current.RegisterInstance(new cyleTec.Services.AppEcosystemListing());
+            var order = new Order { OrderId = Guid.NewGuid() };
+            var line = new OrderDetail { OrderDetailId = Guid.NewGuid(), Quantity = 3, Order = order };
+            var sold = new OrderDetail { OrderDetailId = line.OrderDetailId, Quantity = 3 };
+            sold.RefundDetails.Add(new RefundDetail { Quantity = 1 });
+            var app = new AppViewModel { OrderViewModel = new OrderViewModel { Order = order } };
+
+            await app.PrintReceipt(false, new OrderData { Order = order, Items = new List<OrderDetail> { sold }, OrderReceiptModel = new OrderReceiptModel() }, false, 0, ConnectedReceiptPrinter());
+
+            Assert.Equal(3, order.OrderDetails.Single().Quantity);
         }
 
         [Fact]
