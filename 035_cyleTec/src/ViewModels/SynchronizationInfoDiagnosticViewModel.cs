@@ -108,8 +108,10 @@ namespace cyleTec.ViewModels
                         var item = this.SourceItems.FirstOrDefault(o => o.ChannelName.Equals(result.ChannelName));
                         if (item != null)
                         {
-                            // This only reassigns the local variable, so the list keeps its old
-                            // item object; OnDataChanged receives the new object.
+                            // The entry in SourceItems is replaced with the new object, and
+                            // OnDataChanged is raised with the new one.
+                            this.SourceItems = this.SourceItems.Select(o => object.ReferenceEquals(o, item) ? syncInfo : o).ToList();
+                            this.OnPropertyChanged("ReloadDataSource");
                             item = syncInfo;
                             OnDataChanged(item);
                         }
