@@ -153,9 +153,8 @@ namespace cyleTec.ViewModels
             {
                 if (paymentData != null)
                 {
-                    // Data gets this placeholder payload before the request, so the QR view has
-                    // content while the charge URL is being fetched.
-                    Data = "0002010102125404100002164076620009000916041650899900000002865204545453033605802ID5910demo store6015Example Street610512760621801068929300704121263044458";
+                    // The previous QR string is cleared until the charge URL replaces it.
+                    Data = null;
                     CancellationTokenSource token = new CancellationTokenSource();
                     var timer = ServiceProvider.GetService<IApplicationService>().ExecuteTimeout(new Action<object>((state) => {
                         token.Cancel();
