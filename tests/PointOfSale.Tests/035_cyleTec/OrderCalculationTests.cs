@@ -206,6 +206,21 @@ namespace PointOfSale.Tests
         }
 
         [Fact]
+        public void AcceptPaymentKeypad_MultipliesTwoFiveDigitAmountsWithoutWrapping()
+        {
+            _settings.PaymentSettings = new PaymentSetting();
+            Container.Current.RegisterInstance(Cart(0));
+            var keypad = new PosAcceptPaymentViewModel();
+            foreach (char digit in "99999")
+                keypad.AddNumberCommand.Execute(digit.ToString());
+            keypad.TimesCommand.Execute(null);
+            foreach (char digit in "99999")
+                keypad.AddNumberCommand.Execute(digit.ToString());
+
+            Assert.Equal(9999800001m, keypad.Amount);
+        }
+
+        [Fact]
         public void ShiftInventoryReport_SumsTheFulfilledQuantitiesOfAProductOverTheShiftsOrders()
         {
             var cart = new OrderViewModel();
