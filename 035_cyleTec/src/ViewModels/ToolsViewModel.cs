@@ -594,8 +594,10 @@
                 {
                     IZipService zipService = ServiceProvider.GetService<cyleTec.Infrastructure.IZipService>();
                     // The same lookup as for the Poo database: a missing cyleTecActivityLog.db3
-                    // makes FirstOrDefault return null and FullName throw.
-                    string path = (await MobileService.LocalStorage.GetFilesAsync("cyleTecActivityLog.db3")).FirstOrDefault().FullName;
+                    // leaves nothing to send.
+                    string path = (await MobileService.LocalStorage.GetFilesAsync("cyleTecActivityLog.db3")).FirstOrDefault()?.FullName;
+                    if (path == null)
+                        return;
                     string zippath = path.Substring(0, path.LastIndexOf("/") + 1);
                     zipService.Zip(new List<string>() { path }, zippath, "cyleTecActivityLog.zip");
                     var data = await MobileService.LocalStorage.ReadFileAsync("cyleTecActivityLog.zip");
@@ -617,9 +619,11 @@
                 if (localStorageService != null)
                 {
                     IZipService zipService = ServiceProvider.GetService<cyleTec.Infrastructure.IZipService>();
-                    // The same lookup as for the Poo database: a missing cyleTecLog.db3 makes
-                    // FirstOrDefault return null and FullName throw.
-                    string path = (await MobileService.LocalStorage.GetFilesAsync("cyleTecLog.db3")).FirstOrDefault().FullName;
+                    // The same lookup as for the Poo database: a missing cyleTecLog.db3 leaves
+                    // nothing to send.
+                    string path = (await MobileService.LocalStorage.GetFilesAsync("cyleTecLog.db3")).FirstOrDefault()?.FullName;
+                    if (path == null)
+                        return;
                     string zippath = path.Substring(0, path.LastIndexOf("/") + 1);
                     zipService.Zip(new List<string>() { path }, zippath, "cyleTecLog.zip");
                     var data = await MobileService.LocalStorage.ReadFileAsync("cyleTecLog.zip");
