@@ -414,8 +414,9 @@ namespace cyleTec.ViewModels
              // SyncTime is set before saving so sync sees the record as changed.
              User.SyncTime = DateTime.Now;
              User.UserPropertiesModel.Update(User, "Properties");
-             UserRepository.Update( User);
-             await UserRepository.SaveChangesAsync();
+             var userRepository = UserRepository;
+             userRepository.Update( User);
+             await userRepository.SaveChangesAsync();
              var userSyncChannel = SynchronizationService.GetSynchronizationChannel("User");
              if (userSyncChannel != null)
              {
