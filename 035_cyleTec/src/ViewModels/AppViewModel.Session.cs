@@ -2122,8 +2122,9 @@ namespace cyleTec.ViewModels
                     var user = SimpleJson.DeserializeObject<User>(await storage.ReadTextFileAsync(SYSTEM_USER_BACKUP, LocalFolderKind.Data));
                     if (user != null)
                     {
-                        UserRepository.Insert(user);
-                        await UserRepository.SaveChangesAsync();
+                        var userRepository = UserRepository;
+                        userRepository.Insert(user);
+                        await userRepository.SaveChangesAsync();
                     }
                 }
                 if (storage.IsFileExisted(SYSTEM_STORE_SETTING_BACKUP, LocalFolderKind.Data))
