@@ -78,8 +78,12 @@ namespace cyleTec.ViewModels
                             .OpenConnection("cyleTec.db3");
                     await sqlite.ClearTableAsync<OrderDetailData>();
 
-                    // Items is only cleared when it is a separate list from SourceItems;
-                    // SourceItems itself is left as loaded.
+                    if (SourceItems is IList)
+                    {
+                        ((IList)SourceItems).Clear();
+                    }
+
+                    // Items is cleared as well when it is a separate list from SourceItems.
                     if (!ReferenceEquals(Items, SourceItems) && Items is IList)
                     {
                         ((IList)Items).Clear();
