@@ -148,7 +148,7 @@ namespace cymeTia.Android
                 return;
 
             var originalTextSize = TextSize;
-            var textPaint = Paint;
+            var textPaint = new TextPaint(Paint);
             textPaint.TextSize = TextSize;
 
             Rect rect = new Rect();
