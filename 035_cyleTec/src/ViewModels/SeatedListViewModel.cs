@@ -211,9 +211,9 @@ namespace cyleTec.ViewModels
             if (Items != null)
             {
                 FilterItems = Items.Where(o =>
-                 o.MetaFieldsModel.TableAlias.ToLower().Contains(query.ToLower()) ||
+                 (o.MetaFieldsModel.TableAlias != null && o.MetaFieldsModel.TableAlias.ToLower().Contains(query.ToLower())) ||
                  (o.Customer != null && o.Customer.FullName.ToLower().Contains(query.ToLower())) ||
-                 o.MetaFieldsModel.CustomerName.ToLower().Contains(query.ToLower())).ToList();
+                 (o.MetaFieldsModel.CustomerName != null && o.MetaFieldsModel.CustomerName.ToLower().Contains(query.ToLower()))).ToList();
             }
         }
     }
