@@ -38,8 +38,9 @@ namespace cyleTec.ViewModels
         public override void Filter(string query, string scope)
         {
             base.Filter(query, scope);
-            // The filter is case-insensitive on the table alias. A null query or alias throws.
-            FilterItems = Items.Where(o => o.MetaFieldsModel.TableAlias.ToLower().Contains(query.ToLower())).ToList();
+            // The filter is case-insensitive on the table alias; an order without one never
+            // matches. A null query throws.
+            FilterItems = Items.Where(o => o.MetaFieldsModel.TableAlias != null && o.MetaFieldsModel.TableAlias.ToLower().Contains(query.ToLower())).ToList();
         }
 
     }
