@@ -9,6 +9,8 @@ using cyleTec.Models;
 using cyleTec.Services;
 using cyleTec.ViewModels;
 using Intersoft.AppFramework;
+using Intersoft.Fensalix;
+using Intersoft.Fensalix.Android;
 using Xunit;
 
 namespace PointOfSale.Tests
@@ -187,6 +189,23 @@ namespace PointOfSale.Tests
             // Paid 30000 for 27500: nothing remains, 2500 is owed back.
             Assert.Equal(30000m, cart.TotalPayed);
             Assert.Equal(-2500m, cart.Remaining);
+        }
+
+        [Fact]
+        public void QuickCashAfterAnotherPayment_AddsToWhatIsPaid()
+        {
+            var cart = Cart(10, (10000m, 2), (5000m, 1));
+            cart.UpdateCalculation();
+            Container.Current.RegisterInstance(cart);
+            ServiceProvider.AddService<IViewService>(new AndroidViewService());
+            var payment = new TransactionViewModel();
+            payment.Items.Add(new PaymentMethod(payment, new PaymentType { PaymentTypeId = Guid.NewGuid(), Name = "Bank Transfer", Gateway = "custom" }, 10000m, "cash", null, null));
+
+            payment.ExecuteRecommendedCash(10000m);
+
+            // 10000 by transfer and 10000 in quick cash of 27500.
+            Assert.Equal(20000m, cart.TotalPayed);
+            Assert.Equal(7500m, cart.Remaining);
         }
 
         [Fact]
