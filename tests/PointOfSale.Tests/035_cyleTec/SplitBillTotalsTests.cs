@@ -112,5 +112,15 @@ namespace PointOfSale.Tests
             var bills = (await new PooOrderRepository(new EntityContainer()).GetAllAsync()).Items.Select(o => o.TotalAmount).OrderBy(o => o);
             Assert.Equal(new[] { 19800m, 27500m }, bills);
         }
+
+        [Fact]
+        public void ABillSplitByPercentageIntoThreeCoversTheWholeOrder()
+        {
+            var split = new SplitByPercentageViewModel();
+
+            split.SplitQuantity = 3;
+
+            Assert.Equal(new[] { 33, 33, 34 }, split.Items.Select(o => o.Percentage));
+        }
     }
 }
