@@ -209,6 +209,22 @@ namespace PointOfSale.Tests
         }
 
         [Fact]
+        public void AYukkPaymentMarkedPaid_StaysPendingWithWhoMarkedIt()
+        {
+            var cart = Cart(10, (25000m, 1));
+            Container.Current.RegisterInstance(cart);
+            var payment = new TransactionViewModel();
+            var yukk = new PosYukkDialogViewModel { IsPending = true, CustomerPhoneNumber = "081234567890", MarkPaidBy = "Ana" };
+            var method = new PaymentMethod(payment, new PaymentType { PaymentTypeId = Guid.NewGuid(), Name = "Yukk", Gateway = "yukk" }, 27500m, "yukk.png", null, null) { PaymentDataModel = new cyleTec.DomainModels.Models.PaymentDataModel() };
+
+            payment.SetMarkPaidData(method, yukk);
+
+            Assert.True(method.IsPending);
+            Assert.Equal("081234567890", method.PaymentDataModel.CustomerPhoneNumber);
+            Assert.Equal("Ana", method.PaymentDataModel.MarkPaidBy);
+        }
+
+        [Fact]
         public void APaymentOfTheWholeTotal_TellsThePaymentScreenNothingRemains()
         {
             var cart = Cart(10, (25000m, 1));
