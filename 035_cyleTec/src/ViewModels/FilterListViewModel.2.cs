@@ -524,6 +524,7 @@ namespace cyleTec.ViewModels
                     {
                         cur.FulfillmentStatus = "fulfill";
                         cur.MetaFieldsModel.DoneDate = DateTime.Now;
+                        cur.MetaFieldsModel.Update(cur, "MetaFields");
                         changed = true;
                     }
                 }
