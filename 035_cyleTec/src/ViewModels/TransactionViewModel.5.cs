@@ -642,7 +642,7 @@ namespace cyleTec.ViewModels
 									{
 										NavigationMode = NavigationMode.Modal
 									});
-									if (navigationResult.Action != NavigationResultAction.Success)
+									if (navigationResult.Action != NavigationResultAction.Accept)
 									{
 										return;
 									}
