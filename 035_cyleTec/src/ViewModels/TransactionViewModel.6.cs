@@ -301,13 +301,13 @@ namespace cyleTec.ViewModels
                                 if (OrderViewModel.Order != null && OrderViewModel.Order.Customer != null && !string.IsNullOrEmpty(OrderViewModel.Order.Customer.MetaFieldsModel.PinHash))
                                 {
                                     // A customer with a PIN hash must pass PIN entry before store
-                                    // credit is added. A non-success result adds nothing.
+                                    // credit is added. A result other than Accept (a confirmed PIN) adds nothing.
                                     var result = await AppViewModel.HostViewModel.NavigationService.NavigateAsync<UserPinInputViewModel>(new NavigationParameter(OrderViewModel.Order.Customer)
                                     {
                                         NavigationMode = NavigationMode.New
                                     });
 
-                                    if (result.Action != Intersoft.Fensalix.NavigationResultAction.Success)
+                                    if (result.Action != Intersoft.Fensalix.NavigationResultAction.Accept)
                                     {
                                         return;
                                     }
