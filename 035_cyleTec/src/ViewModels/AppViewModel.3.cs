@@ -779,10 +779,12 @@ namespace cyleTec.ViewModels
             }
 
             // The returned task completes only after all copies have printed and the printer has
-            // been disconnected. If no printer is configured it completes straight away, and no
-            // error dialog is shown.
+            // been disconnected, or with false if that work throws. If no printer is configured it
+            // completes straight away, and no error dialog is shown.
             GetService<IViewService>().RunOnBackgroundThread(async () =>
             {
+                try
+                {
                 DateTime start = DateTime.Now;
                 Guid GUID = Guid.NewGuid();
 
@@ -843,6 +845,11 @@ namespace cyleTec.ViewModels
                     await DisconnectPrinterAsync(printerDevice, true);
 
                 taskCompletionSource.TrySetResult(true);
+                }
+                catch
+                {
+                    taskCompletionSource.TrySetResult(false);
+                }
             }, 0);
             return taskCompletionSource.Task;
         }
