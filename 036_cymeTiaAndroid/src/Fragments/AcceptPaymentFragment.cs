@@ -47,13 +47,13 @@ namespace cymeTia.Android.Fragments
 
         protected override int ContentLayoutId {
             get {
-                return 2131492893;
+                return Resource.Layout.accept_payment_layout;
             }
         }
         
         protected override int ItemLayoutId {
             get {
-                return 2131492892;
+                return Resource.Layout.accept_payment_item_layout;
             }
         }
         public ViewMode ViewMode { get; set; }
@@ -89,7 +89,7 @@ namespace cymeTia.Android.Fragments
             base.OnViewCreated();
             // The bottom sheet is optional; if the layout has no such container, sheetBehavior
             // stays null and the open and close events are ignored.
-            LinearLayout linearLayout = View.FindViewById<LinearLayout>(2131296279);
+            LinearLayout linearLayout = View.FindViewById<LinearLayout>(Resource.Id.BottomLayout);
             if (linearLayout != null)
             {
                 sheetBehavior = BottomSheetBehavior.From(linearLayout);

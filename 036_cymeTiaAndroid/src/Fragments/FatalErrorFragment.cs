@@ -36,7 +36,7 @@ namespace cymeTia.Android.Fragments
         
         protected override int ContentLayoutId {
             get {
-                return 2131492970;
+                return Resource.Layout.fatal_error_layout;
             }
         }
         private void InitializePresenter()

@@ -61,7 +61,7 @@ namespace cymeTia.Android.Fragments
         {
             get
             {
-                return 2131493129;
+                return Resource.Layout.log_list_item_layout;
             }
         }
 

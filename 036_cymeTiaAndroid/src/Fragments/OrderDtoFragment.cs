@@ -37,13 +37,13 @@ namespace cymeTia.Android.Fragments
         
         protected override int EmptyViewLayoutId {
             get {
-                return 2131492965;
+                return Resource.Layout.dto_empty_layout;
             }
         }
         
         protected override int ItemLayoutId {
             get {
-                return 2131493187;
+                return Resource.Layout.order_dto_item_layout;
             }
         }
         private void InitializePresenter()
@@ -72,7 +72,7 @@ namespace cymeTia.Android.Fragments
             
             // The empty view must already exist here, so this lookup has to come after
             // base.OnViewCreated.
-            EmptyText = EmptyView.FindViewById<TextView>(2131296438);
+            EmptyText = EmptyView.FindViewById<TextView>(Resource.Id.EmptyDtoLabel);
             if (EmptyText != null) {
                 EmptyText.SetText(ViewModel.EmptyText, TextView.BufferType.Normal);
             }

@@ -66,7 +66,7 @@ namespace cymeTia.Android.Fragments
 
         protected override int ContentLayoutId
         {
-            get { return 2131492917; }
+            get { return Resource.Layout.cart_layout; }
         }
 
         public LinearLayout DiscountButtonLayout { get; set; }
@@ -81,12 +81,12 @@ namespace cymeTia.Android.Fragments
 
         protected override int FooterLayoutId
         {
-            get { return 2131493188; }
+            get { return Resource.Layout.order_list_detail_footer_layout; }
         }
 
         protected override int HeaderLayoutId
         {
-            get { return 2131493189; }
+            get { return Resource.Layout.order_list_detail_header_layout; }
         }
 
         public Dictionary<Guid, AdditionalChargeItemLayout> IndividualOrderAdditionalLayoutDictionary { get; set; }
@@ -97,7 +97,7 @@ namespace cymeTia.Android.Fragments
 
         protected override int ItemLayoutId
         {
-            get { return 2131493185; }
+            get { return Resource.Layout.order_detail_item_layout; }
         }
 
         public LinearLayout OrderAdditionalChargeTextLayout { get; set; }
@@ -1104,7 +1104,7 @@ namespace cymeTia.Android.Fragments
             // Order lines without a modifier use OrderDetailCell, and order lines with one use
             // ModifierCell. Every other item, including a null one or an item of a different type,
             // falls through to TransactionCell.
-            this.CellTemplateSelector = new ViewTemplateSelector(new Dictionary<string, int>() { { "OrderDetailCell", 2131493185 }, { "ModifierCell", 2131493144 }, { "TransactionCell", 2131493186 } }, (indexPath, item) => 
+            this.CellTemplateSelector = new ViewTemplateSelector(new Dictionary<string, int>() { { "OrderDetailCell", Resource.Layout.order_detail_item_layout }, { "ModifierCell", Resource.Layout.modifier_order_detail_item_layout }, { "TransactionCell", Resource.Layout.order_detail_transaction_item_layout } }, (indexPath, item) => 
             {
                 OrderDetailItem orderDetailItem = item as OrderDetailItem;
 
@@ -1165,13 +1165,13 @@ namespace cymeTia.Android.Fragments
             
             // CartFooterLayout has to be found before GenerateFooterItem runs, which skips all
             // work when it is null.
-            this.CartFooterLayout = this.View.FindViewById<LinearLayout>(2131296807);
+            this.CartFooterLayout = this.View.FindViewById<LinearLayout>(Resource.Id.SubtotalAndTaxLayout);
             
             this.GenerateFooterItem();
             
             // While the data is not loaded, the content is made invisible instead of removed, so
             // it keeps its layout space. It is shown again on "RefreshBinding".
-            this.ContentLayout = this.View.FindViewById<ViewGroup>(2131296372);
+            this.ContentLayout = this.View.FindViewById<ViewGroup>(Resource.Id.ContentLayout);
             if (this.ContentLayout != null && !this.ViewModel.IsDataLoaded)
                 this.ContentLayout.Visibility = ViewStates.Invisible;
         }

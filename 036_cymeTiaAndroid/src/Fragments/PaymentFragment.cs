@@ -65,22 +65,22 @@ namespace cymeTia.Android.Fragments
 
         protected override int ContentLayoutId
         {
-            get { return 2131493204; }
+            get { return Resource.Layout.payment_ccart_layout; }
         }
 
         protected override int HeaderLayoutId
         {
-            get { return 2131492915; }
+            get { return Resource.Layout.cart_header_layout; }
         }
 
         protected override int ItemLayoutId
         {
-            get { return 2131492916; }
+            get { return Resource.Layout.cart_item_layout; }
         }
 
         protected override int FooterLayoutId
         {
-            get { return 2131493201; }
+            get { return Resource.Layout.payment_cart_footer_layout; }
         }
 
         /// <summary>
@@ -1141,8 +1141,8 @@ namespace cymeTia.Android.Fragments
             // Each template name maps to a cell layout resource, and the selector below picks the
             // name for each item.
             CellTemplateSelector = new ViewTemplateSelector(new Dictionary<string, int> {
-                { "OrderDetailCell", 2131493203 },
-                { "ModifierCell", 2131493145 },
+                { "OrderDetailCell", Resource.Layout.payment_cart_item_layout },
+                { "ModifierCell", Resource.Layout.modifier_payment_cart_layout },
             },
                 (int indexPath, object item) =>
                 {
@@ -1200,7 +1200,7 @@ namespace cymeTia.Android.Fragments
 
             // GenerateFooterItem does nothing while this lookup returns null. RefreshBinding then
             // writes to labels that GenerateFooterItem creates.
-            CartFooterLayout = View.FindViewById<LinearLayout>(2131296313);
+            CartFooterLayout = View.FindViewById<LinearLayout>(Resource.Id.CartFooterLayout);
             GenerateFooterItem();
             RefreshBinding();
         }

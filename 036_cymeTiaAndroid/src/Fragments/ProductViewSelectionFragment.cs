@@ -37,9 +37,9 @@ namespace cymeTia.Android.Fragments
 
 		protected override int ItemLayoutId
 		{
-			// A raw resource id is used as the cell layout, so it must match the generated
-			// Resource value for that layout.
-			get { return 2131493231; }
+			// The cell layout is the product view selection item layout of the generated
+			// Resource class.
+			get { return Resource.Layout.product_view_selection_item_layout; }
 		}
 
 		protected override int EmptyViewContainerId

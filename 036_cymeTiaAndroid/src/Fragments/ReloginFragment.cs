@@ -26,7 +26,7 @@ namespace cymeTia.Android.Fragments
 
         protected override int ContentLayoutId
         {
-            get { return 2131493255; }
+            get { return Resource.Layout.relogin_layout; }
         }
 
         private void InitializePresenter()

@@ -55,7 +55,7 @@ namespace cymeTia.Android.Fragments
 
         private ImageLoaderSettings ProductImageLoaderSettings { get; set; }
 
-        protected override int ItemLayoutId => 2131493227;
+        protected override int ItemLayoutId => Resource.Layout.product_list_list_item_layout;
 
         private void InitializePresenter()
         {
@@ -111,7 +111,7 @@ namespace cymeTia.Android.Fragments
             base.OnViewHolderCreated(viewHolder);
 
             var priceTextView = viewHolder.ItemView.FindViewById(Resource.Id.priceText) as TextView;
-            var displayTextView = viewHolder.ItemView.FindViewById(2131296839) as TextView;
+            var displayTextView = viewHolder.ItemView.FindViewById(Resource.Id.TextLabel) as TextView;
             var imageView = viewHolder.ItemView.FindViewById(Resource.Id.image) as ImageView;
             var productWithImageLayout = viewHolder.ItemView.FindViewById(Resource.Id.productWithImageLayout) as ViewGroup;
             var outOfStockLayout = viewHolder.ItemView.FindViewById(Resource.Id.outOfStockLayout) as ViewGroup;
@@ -120,7 +120,7 @@ namespace cymeTia.Android.Fragments
             var productWithoutImageLayout = viewHolder.ItemView.FindViewById(Resource.Id.productWithoutImageLayout) as ViewGroup;
             var outOfStockLayout2 = viewHolder.ItemView.FindViewById(Resource.Id.outOfStockLayout2) as ViewGroup;
             var lowStockLayout2 = viewHolder.ItemView.FindViewById(Resource.Id.lowStockLayout2) as ViewGroup;
-            var displayText2 = viewHolder.ItemView.FindViewById(2131296840) as TextView;
+            var displayText2 = viewHolder.ItemView.FindViewById(Resource.Id.TextLabel2) as TextView;
             var indicatorLayout = viewHolder.ItemView.FindViewById(Resource.Id.indicatorLayout) as ViewGroup;
 
             // Each view is stored only when the layout contains it, and OnBindViewHolder checks
@@ -236,7 +236,7 @@ namespace cymeTia.Android.Fragments
                             {
                                 // Products without a default image get a fixed drawable, so a
                                 // recycled holder does not keep the previous product's picture.
-                                imageView.SetImageResource(2131231061);
+                                imageView.SetImageResource(Resource.Drawable.item_placeholder);
                             }
                         }
                     }

@@ -38,7 +38,7 @@ namespace cymeTia.Android.Fragments
         
         protected override int ItemLayoutId {
             get {
-                return 2131493289;
+                return Resource.Layout.sync_info_item_layout;
             }
         }
         private void InitializePresenter()

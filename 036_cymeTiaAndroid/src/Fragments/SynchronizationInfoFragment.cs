@@ -51,7 +51,7 @@ namespace cymeTia.Android.Fragments
 
         protected override int ItemLayoutId {
             get {
-                return 2131493130;
+                return Resource.Layout.log_synchronization_item_layout;
             }
         }
         private CommerceAppSettings CommerceAppSetting

@@ -26,7 +26,7 @@ namespace cymeTia.Android.Fragments
 
         protected override int ContentLayoutId
         {
-            get { return 2131493321; }
+            get { return Resource.Layout.void_order_custom; }
         }
 
         protected override void Initialize()
