@@ -183,14 +183,14 @@ namespace pelleNor.Android
             // colour it later with SetBackgroundColor.
             if (Data.TablePropertiesModel.Type == "round")
             {
-                BackgroundLayout.SetBackgroundResource(2131231167);
-                Button.SetBackgroundResource(2131231164);
-                LinearLayout.SetBackgroundResource(2131231228);
+                BackgroundLayout.SetBackgroundResource(Resource.Drawable.rounded_accent2);
+                Button.SetBackgroundResource(Resource.Drawable.ripple_rounded);
+                LinearLayout.SetBackgroundResource(Resource.Drawable.table_layout_background_selector_circle);
             }
             else
             {
-                Button.SetBackgroundResource(2131231165);
-                LinearLayout.SetBackgroundResource(2131231227);
+                Button.SetBackgroundResource(Resource.Drawable.ripple_transparent);
+                LinearLayout.SetBackgroundResource(Resource.Drawable.table_layout_background_selector);
             }
 
             AddView(Button);
@@ -214,35 +214,35 @@ namespace pelleNor.Android
                 {
                     if (order.MetaFieldsModel.PrintBillCount > 0)
                     {
-                        BackgroundLayout.SetBackgroundResource(2131231179);
-                        LinearLayout.SetBackgroundResource(2131231229);
+                        BackgroundLayout.SetBackgroundResource(Resource.Drawable.rounded_print_bill);
+                        LinearLayout.SetBackgroundResource(Resource.Drawable.table_layout_background_selector_circle_bill);
                     }
                     else
                     {
-                        BackgroundLayout.SetBackgroundResource(2131231167);
-                        LinearLayout.SetBackgroundResource(2131231228);
+                        BackgroundLayout.SetBackgroundResource(Resource.Drawable.rounded_accent2);
+                        LinearLayout.SetBackgroundResource(Resource.Drawable.table_layout_background_selector_circle);
                     }
                 }
                 else
                 {
                     if (order.MetaFieldsModel.PrintBillCount > 0)
                     {
-                        LinearLayout.SetBackgroundResource(2131231230);
+                        LinearLayout.SetBackgroundResource(Resource.Drawable.table_layout_background_selector_print_bill);
                     }
                     else
                     {
-                        LinearLayout.SetBackgroundResource(2131231227);
+                        LinearLayout.SetBackgroundResource(Resource.Drawable.table_layout_background_selector);
                     }
                 }
             }
             else if (Data.TablePropertiesModel.Type == "round")
             {
-                BackgroundLayout.SetBackgroundResource(2131231167);
-                LinearLayout.SetBackgroundResource(2131231228);
+                BackgroundLayout.SetBackgroundResource(Resource.Drawable.rounded_accent2);
+                LinearLayout.SetBackgroundResource(Resource.Drawable.table_layout_background_selector_circle);
             }
             else
             {
-                LinearLayout.SetBackgroundResource(2131231227);
+                LinearLayout.SetBackgroundResource(Resource.Drawable.table_layout_background_selector);
             }
             if (Data.Orders != null && Data.Orders.Count > 0)
             {

@@ -130,7 +130,7 @@ namespace pelleNor.Android.Fragments
                 LinearLayout.LayoutParams iconLayoutParams = new LinearLayout.LayoutParams(iconSize, iconSize);
 
                 //container
-                this.ScrollView = this.View.FindViewById<ScrollView>(2131296785);
+                this.ScrollView = this.View.FindViewById<ScrollView>(Resource.Id.ScrollViewContainer);
 
                 // Render can be called again on every "Render" notification, so old rows are
                 // cleared first to avoid stacking duplicate timelines.
@@ -166,7 +166,7 @@ namespace pelleNor.Android.Fragments
 
                     ImageView icon = new ImageView(this.Context);
                     icon.LayoutParameters = iconLayoutParams;
-                    icon.SetImageResource(2131231203);
+                    icon.SetImageResource(Resource.Drawable.sim_wait);
 
                     container_item.AddView(container_itemTimeline);
                     container_item.AddView(container_itemTimelineContent);
