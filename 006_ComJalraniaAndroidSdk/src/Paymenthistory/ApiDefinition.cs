@@ -74,7 +74,7 @@ namespace Com.Jalrania.Android.Sdk.Paymenthistorydetail
 
     }
 
-#if false // repeat of ICLPaymentHistoryDetailHandlerCallback in Paymenthistorydetail/api.cs, which also holds its invoker
+#if false // repeat of ICLPaymentHistoryDetailHandlerCallback in Paymenthistorydetail/CLPaymentHistoryDetailResponse.cs, which also holds its invoker
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.jalrania.android.sdk.paymenthistorydetail']/interface[@name='CLPaymentHistoryDetailHandlerCallback']"
     [Register("com/jalrania/android/sdk/paymenthistorydetail/CLPaymentHistoryDetailHandlerCallback", "", "Com.Jalrania.Android.Sdk.Paymenthistorydetail.ICLPaymentHistoryDetailHandlerCallbackInvoker")]
     public interface ICLPaymentHistoryDetailHandlerCallback : IJavaObject, IDisposable
