@@ -1,6 +1,6 @@
-// Written for the build: members of AppViewModel that its first-commit pieces use or declare but none holds.
-// IPeripheralListener and IBluetoothListener (declared on the class, no members anywhere): written from the
-// interfaces; the app view model keeps the last Bluetooth states it was told and raises PropertyChanged for them.
+// AppViewModel's shared state, device services, printer helpers and listener callbacks.
+// IPeripheralListener and IBluetoothListener (declared on the class): the app view model keeps the last
+// Bluetooth states it was told and raises PropertyChanged for them.
 // CheckOrderResult: the answer of the CHECK_ORDER socket request (AppViewModel.Server, VoidOrderListViewModel).
 // Services and state: the device services are the framework's peripheral services from the service provider;
 // the row widths are the character columns of 80 mm (wide) and 58 mm (narrow) receipt paper; the rest is
@@ -271,7 +271,7 @@ namespace cyleTec.ViewModels
             get { return Intersoft.AppFramework.Container.Current.Resolve<cyleTec.ModelServices.ITaskNotificationRepository>(); }
         }
 
-        // Printer jobs: the pieces open a batch, print into it and send it with the paper cut (AppViewModel.12.cs:99).
+        // Printer jobs: open a batch, print into it and send it with the paper cut.
         public void StartPrintBatch(PeripheralDevice printerDevice)
         {
             PrinterService.StartBatch(printerDevice);
@@ -289,7 +289,7 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// Connects the printer (and tracks it in DeviceConnections). A failure answers false; with
-        /// showNotificationOnConnectingFailed (AppViewModel.14.cs names it) the user is told as well.
+        /// showNotificationOnConnectingFailed the user is told as well.
         /// </summary>
         public async Task<bool> ConnectPrinterAsync(PeripheralDevice printerDevice, bool showNotificationOnConnectingFailed = false)
         {
@@ -311,8 +311,8 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Disconnects the printer. forceDisconnect is named by AppViewModel.16.cs; the second flag's meaning
-        /// no first-commit file shows. The printer is disconnected in every case.
+        /// Disconnects the printer. Neither flag changes anything here: the printer is disconnected in
+        /// every case.
         /// </summary>
         public async Task<bool> DisconnectPrinterAsync(PeripheralDevice printerDevice, bool forceDisconnect = false, bool flag2 = true)
         {
@@ -324,9 +324,8 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// The printer that prints receipts: the first configured printer peripheral whose printer type
-        /// includes receipts ("receipt", "all", "kitchen_receipt", "order_receipt", "label_receipt", the
-        /// printer types the pieces test). With useOptionalPrinter, any printer stands in when none does.
-        /// Written like GetNfcCardReader (AppViewModel.cs).
+        /// includes receipts ("receipt", "all", "kitchen_receipt", "order_receipt", "label_receipt").
+        /// With useOptionalPrinter, any printer stands in when none does.
         /// </summary>
         public Peripheral GetReceiptPrinter(bool useOptionalPrinter = false)
         {
