@@ -944,7 +944,7 @@ namespace cyleTec.ViewModels
             }
         }
 
-        /// <summary>The register's printer set-up as the register-shift report reads it (AppViewModel.11.cs).</summary>
+        /// <summary>The register's printer set-up as the register-shift report reads it (ExecutePrintRegisterShift).</summary>
         public class RegisterDeviceModel
         {
             public PrinterConfigurationModel PrinterConfiguration { get; set; }
@@ -1433,7 +1433,7 @@ namespace cyleTec.ViewModels
         /// <summary>
         /// The kitchen ticket (copy copyIndex of numberOfCopies + 1) on each kitchen printer: the items with their
         /// modifiers and notes, no prices. The first copy marks the items printed to the kitchen. The last two
-        /// flags are passed by the auto-connect wrappers (AppViewModel.15.cs); their meaning no caller shows.
+        /// flags are passed by the auto-connect wrappers (AppViewModel.AutoConnectPrinting.cs); their meaning no caller shows.
         /// </summary>
         public async Task PrintKitchenCore(OrderData printData, int copyIndex = 0, int numberOfCopies = 0, bool retry = false, bool isAutomatically = false, bool flag6 = false, bool flag7 = false)
         {

@@ -32,7 +32,7 @@ namespace cyleTec.ViewModels
 {
     public partial class AppViewModel
     {
-        /// <summary>The values of Store.StoreStatus (DomainModels.Commerce.StoreStatus), as AppViewModel.9 compares them.</summary>
+        /// <summary>The values of Store.StoreStatus (DomainModels.Commerce.StoreStatus), as OnDataSynchronized (AppViewModel.Synchronization.cs) compares them.</summary>
         public enum OperatingStatus
         {
             pending_verification,

@@ -90,7 +90,7 @@ namespace cyleTec.ViewModels
 			}
 		}
 
-#if false // repeat: another version of ExecutePrintCore, which AppViewModel.3.cs holds and its callers fit (one passes orderAndReceiptPrinter by name without copyNumber)
+#if false // repeat: another version of ExecutePrintCore, which AppViewModel.PrintCore.cs holds and its callers fit (one passes orderAndReceiptPrinter by name without copyNumber)
 		private async Task ExecutePrintCore(object parameter, OrderData printData, bool retry, bool isAutomatically, int copyNumber, Peripheral orderAndReceiptPrinter = null)
 		{
 			AppEcosystemListing ecosystemListing = await AppEcosystemService.GetAppEcosystemListingAsync();

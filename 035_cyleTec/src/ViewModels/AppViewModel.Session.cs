@@ -66,7 +66,7 @@ namespace cyleTec.ViewModels
             get { return GetService<IAccountService>(); }
         }
 
-        /// <summary>Gives the session's current user (AppViewModel.11 reads AppManager.CurrentUser).</summary>
+        /// <summary>Gives the session's current user (ExecutePrintRegisterShift reads AppManager.CurrentUser).</summary>
         internal AppViewModel AppManager
         {
             get { return this; }

@@ -19,7 +19,7 @@ using Xunit;
 
 namespace PointOfSale.Tests
 {
-    /// <summary>A line marked done on a kitchen display reaches the POS F&amp;B's stored order (AppViewModel.10).</summary>
+    /// <summary>A line marked done on a kitchen display reaches the POS F&amp;B's stored order (AppViewModel.ServerOrderRequests).</summary>
     [Collection("035 app container")]
     public class KitchenFulfillmentTests
     {
