@@ -1,8 +1,6 @@
-// Written for the build: OrderViewModel.cs declares these backing fields, and the other pieces and the
-// binding providers use the properties, but no first-commit piece holds the properties. Each keeps its field
-// and raises PropertyChanged, like the pieces' own properties (OrderViewModel.5.cs).
-// Also written from their callers: the submit/editing flags the pieces set and test, and the can-execute
-// predicates of the customer and note commands (OrderViewModel.5.cs:146-156): enabled when the order has one.
+// The properties over the backing fields that OrderViewModel.cs declares: each keeps its field and raises
+// PropertyChanged, like those in OrderViewModel.Properties.cs. Also the submit and editing flags, and the
+// can-execute predicates of the customer and note commands: enabled when the order has one.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -157,7 +155,7 @@ namespace cyleTec.ViewModels
             }
         }
 
-        /// <summary>Set while a submit started from the cart is running (OrderViewModel.11/.12/.Submit).</summary>
+        /// <summary>Set while a submit started from the cart is running (GoToPayment, GetPriceFromServer, ExecuteSubmit).</summary>
         public bool ExecuteSubmitClicked { get; set; }
 
         public bool IsEditing { get; set; }
@@ -172,14 +170,14 @@ namespace cyleTec.ViewModels
             return Order != null && !string.IsNullOrEmpty(Order.Notes);
         }
     
-        /// <summary>Set when the last UpdateCalculation threw; GoToPayment then calculates again before paying (OrderViewModel.11).</summary>
+        /// <summary>Set when the last UpdateCalculation threw; GoToPayment then calculates again before paying.</summary>
         public bool IsLastCalculationError { get; set; }
 
-        /// <summary>The order's lines as they were when payment started (OrderViewModel.11 GoToPayment); AppViewModel.SaveOrder compares against it.</summary>
+        /// <summary>The order's lines as they were when payment started (GoToPayment); AppViewModel.SaveOrder compares against it.</summary>
         public List<OrderDetail> ClonedOrderDetails { get; set; }
 
         /// <summary>
-        /// Runs the order's calculation through the pieces of OrderViewModel.Calculation.cs, .13 and .14, in the
+        /// Runs the order's calculation through the Calculate* and ProcessOrderDetail* methods, in the
         /// order their comments ask for: promotions, each line's own price, order-level charges, the order
         /// promotion and discount share and tax of each line, then the order's promotion, discount, subtotal
         /// charges, subtotal, tax, final charges and total with rounding, and the receipt properties.
@@ -193,7 +191,7 @@ namespace cyleTec.ViewModels
         /// fromCollectionChanged - called from OnCollectionChanged (UpdateCalculationOnBackground): the
         ///   calculation runs under the collection lock so changes arriving together are taken one at a time.
         /// fromSavedOrder - the order was already calculated and saved elsewhere (an order received from a
-        ///   point of order, AppViewModel.10): its lines are rebuilt from their stored properties
+        ///   point of order, AppViewModel.PooPosServerHandleSendOrder): its lines are rebuilt from their stored properties
         ///   (CalculateFromOrderList) and the totals are those stored on the order.
         /// Totals are written back to the Order only for the cart being edited (not on the order detail page,
         /// not for refunds), because AppViewModel.SaveOrder checks Order.TotalAmount against TotalPrice.
@@ -426,7 +424,7 @@ namespace cyleTec.ViewModels
         /// <summary>The gift card product of the catalogue, found by ProductListViewModel when the product list loads.</summary>
         public Product GiftCardProduct { get; set; }
 
-        /// <summary>Shows the empty-cart placeholder when the cart has no line (OrderViewModel.7 after removing the last line, .Submit after sending).</summary>
+        /// <summary>Shows the empty-cart placeholder when the cart has no line (ExecuteDeleteCore after removing the last line, ExecuteSubmit after sending).</summary>
         public void ShowPlaceholder()
         {
             PlaceholderVisible = Items == null || !Items.Any();
@@ -458,7 +456,7 @@ namespace cyleTec.ViewModels
             OnPropertyChanged("PayVisible");
         }
 
-        /// <summary>Rebuilds the order's receipt model after submitting (OrderViewModel.Submit) and shows it on the customer display when one is connected.</summary>
+        /// <summary>Rebuilds the order's receipt model after submitting (ExecuteSubmit) and shows it on the customer display when one is connected.</summary>
         public void UpdateReceiptModel()
         {
             if (Order == null)
@@ -516,7 +514,7 @@ namespace cyleTec.ViewModels
             }
         }
 
-        /// <summary>The repository the app's orders are read from: the queue (streamline) repository when asked for by queue, else the mode's own (AppViewModel.14 reads print counts).</summary>
+        /// <summary>The repository the app's orders are read from: the queue (streamline) repository when asked for by queue, else the mode's own (AppViewModel.PrintReceipt reads print counts).</summary>
         public IOrderRepository GetOrderRepository(bool BasedOnQueueId = false)
         {
             return BasedOnQueueId ? StreamlineOrderRepository : OrderRepository;
@@ -924,7 +922,7 @@ namespace cyleTec.ViewModels
             ExecuteRemoveCustomer(parameter);
         }
 
-        /// <summary>Takes the customer off the order (also when a gift card payment that brought the customer is voided, TransactionViewModel.5).</summary>
+        /// <summary>Takes the customer off the order (also when a gift card payment that brought the customer is voided, TransactionViewModel.ExecuteEditAction).</summary>
         public void ExecuteRemoveCustomer(object parameter)
         {
             if (Order == null || (Order.Customer == null && !Order.CustomerId.HasValue))
@@ -1441,7 +1439,7 @@ namespace cyleTec.ViewModels
         /// isReservation - a reservation without a menu (UpcomingListViewModel): kept as a reserve order.
         /// fromTableLayout, tableFlag - set by the table-layout callers (every table operation passes the
         ///   first, merging/transferring/splitting the second); no effect of theirs can be told from the callers.
-        /// markAsPurchased - saved on the way to payment (OrderViewModel.Submit): stamped as processed.
+        /// markAsPurchased - saved on the way to payment (ExecuteSubmit): stamped as processed.
         /// </summary>
         public async Task SaveCart(bool fromTableOperation = false, bool syncedByCaller = false, bool isReservation = false, bool fromTableLayout = false, bool tableFlag = false, bool markAsPurchased = false)
         {
@@ -1553,7 +1551,7 @@ namespace cyleTec.ViewModels
             }
         }
 
-        /// <summary>Saves the cart's order locally (AppViewModel.3 after a print count changed); the queue (streamline) store too when asked.</summary>
+        /// <summary>Saves the cart's order locally (AppViewModel.UpdateMetafieldPrintCount after a print count changed); the queue (streamline) store too when asked.</summary>
         public async Task SaveOrderAsync(bool saveToStreamLine)
         {
             if (Order == null)
@@ -2068,7 +2066,7 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Before an order completes (TransactionViewModel.4): true when a line of a product that needs serial
+        /// Before an order completes (TransactionViewModel.CompleteOrder): true when a line of a product that needs serial
         /// numbers has fewer than its quantity; the serial number input is then shown and completing waits.
         /// </summary>
         public bool CheckSerialNumber(OrderData orderData)
