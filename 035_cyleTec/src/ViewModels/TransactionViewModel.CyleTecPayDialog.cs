@@ -1,4 +1,3 @@
-// Written for the build: members of TransactionViewModel that its pieces use but none holds, written from their callers.
 using System;
 using System.Linq;
 using Intersoft.Fensalix;
@@ -11,7 +10,7 @@ namespace cyleTec.ViewModels
 {
     public partial class TransactionViewModel
     {
-        /// <summary>The payment panel's states for ChangeState (TransactionViewModel.6 UpdateState): 1 shows the multi-payment panel.</summary>
+        /// <summary>The payment panel's states for ChangeState (UpdateState): 1 shows the multi-payment panel.</summary>
         public enum TransactionViewModelState
         {
             Empty = 0,
