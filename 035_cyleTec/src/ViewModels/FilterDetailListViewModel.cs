@@ -135,7 +135,7 @@ namespace cyleTec.ViewModels
     }
 
 
-#if false // repeat of FilterListGrouping in FilterListViewModel.2.cs, which is built (its caller, FilterListViewModel.RefreshGroupItems, sits there)
+#if false // repeat of FilterListGrouping in FilterListViewModel.cs, which is built (its caller, FilterListViewModel.RefreshGroupItems, sits there)
     public class FilterListGrouping : GroupItem<SummeryItem>
     {
         public FilterListGrouping(IGrouping<string, SummeryItem> groupItem)
