@@ -54,7 +54,7 @@ namespace cyleTec.ViewModels
 					{
 						if (navigationResult.Sender is GiftCardInputViewModel)
 						{
-							GiftCardInputViewModel viewModel = (GiftCardInputViewModel)(object)navigationResult.Sender;
+							GiftCardInputViewModel viewModel = (GiftCardInputViewModel)navigationResult.Sender;
 							if (viewModel.IsSuccess)
 							{
 								// The amount comes from the amount the card screen accepted, not
@@ -631,7 +631,7 @@ namespace cyleTec.ViewModels
 						{
 						}, async delegate (DialogResult dialogResult)
 						{
-							LoyaltyPointInputViewModel viewModel = (LoyaltyPointInputViewModel)(object)dialogResult.ViewModel;
+							LoyaltyPointInputViewModel viewModel = (LoyaltyPointInputViewModel)dialogResult.ViewModel;
 							if (dialogResult.Button == DialogButton.OK)
 							{
 								// Customers with a PIN must confirm it before points are spent. If
