@@ -1,4 +1,4 @@
-// Stand-in for the Android host's android.location.LocationManager (Mono.Android): plain; 034 only names it (an alias), so it has no members yet.
+// Stand-in for the Android host's android.location.LocationManager (Mono.Android): plain; 034 only names it (an alias), so it has no members.
 using Android.Runtime;
 
 namespace Android.Locations {
