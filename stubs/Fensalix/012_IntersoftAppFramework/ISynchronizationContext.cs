@@ -3,7 +3,7 @@ namespace Intersoft.AppFramework
 {
     /// <summary>
     /// The context of a synchronization in progress; 035's AppViewModel takes one in OnDataSynchronizing and
-    /// reads nothing from it yet.
+    /// reads nothing from it.
     /// </summary>
     public interface ISynchronizationContext
     {

@@ -1,4 +1,4 @@
-// Stand-in for the ESC/POS command constants that InnerPrinteradapter uses and the first commit does not define: the same commands PrinterAdapter sends for the same steps of a bit image.
+// Stand-in for the ESC/POS command constants that InnerPrinteradapter uses and no part defines: the same commands PrinterAdapter sends for the same steps of a bit image.
 namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 {
     public partial class InnerPrinteradapter

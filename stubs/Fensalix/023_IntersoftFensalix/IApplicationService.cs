@@ -1,4 +1,4 @@
-// Stand-in for the Fensalix framework's IApplicationService: written from its callers (023's; other helpers add the members their callers use).
+// Stand-in for the Fensalix framework's IApplicationService: written from its callers.
 using System;
 
 namespace Intersoft.Fensalix

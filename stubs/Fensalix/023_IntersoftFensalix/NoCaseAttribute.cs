@@ -3,7 +3,7 @@ using System;
 
 namespace Intersoft.Fensalix
 {
-    /// <summary>Known only by its name: no caller applies it or reads it yet.</summary>
+    /// <summary>Known only by its name: no caller applies it or reads it.</summary>
     [AttributeUsage(AttributeTargets.All)]
     public sealed class NoCaseAttribute : Attribute
     {

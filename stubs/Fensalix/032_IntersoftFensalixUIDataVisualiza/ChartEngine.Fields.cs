@@ -1,4 +1,4 @@
-// Stand-in for the rest of the Fensalix framework's ChartEngine: the constructor that 033's ChartView calls, and the backing fields that ChartEngine.2.cs and ChartEngine.3.cs read (TitleArea, ChartView, Space), which no piece declares.
+// Stand-in for the rest of the Fensalix framework's ChartEngine: the constructor that 033's ChartView calls, and the backing fields that 032's pieces of it read (TitleArea, ChartView, Space) and none declares.
 namespace Intersoft.Fensalix.UI.DataVisualization
 {
     public partial class ChartEngine

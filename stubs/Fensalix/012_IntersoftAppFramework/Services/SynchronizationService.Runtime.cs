@@ -350,7 +350,7 @@ namespace Intersoft.AppFramework.Services
             try
             {
                 List<IEntity> items = (await GetPendingChangesAsync(synchronizationChannel)).ToList();
-                await PreparePendingChanges(synchronizationChannel, channelSyncInfo, (IList)items);
+                await PreparePendingChanges(synchronizationChannel, channelSyncInfo, items);
                 result.Items = items;
                 if (items.Any())
                     synchronizationChannel.PendingChangesDate = DateTime.Now;

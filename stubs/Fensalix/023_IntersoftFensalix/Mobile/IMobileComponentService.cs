@@ -9,7 +9,7 @@ namespace Intersoft.Fensalix.Mobile
     {
         bool IsSupported();
 
-        /// <summary>The view model the service presents its screen for (035 TransactionViewModel.4 before scanning); MobileComponentServiceBase keeps it as Owner.</summary>
+        /// <summary>The view model the service presents its screen for (035's TransactionViewModel.OpenS1Dialog before scanning); MobileComponentServiceBase keeps it as Owner.</summary>
         void SetOwner(object owner)
         {
         }

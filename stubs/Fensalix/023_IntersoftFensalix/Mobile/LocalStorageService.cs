@@ -1,4 +1,4 @@
-// Stand-in for the device's local storage (the platform one is not part of the first commit): each LocalFolderKind is a folder under RootFolder on the file system.
+// Stand-in for the device's local storage: each LocalFolderKind is a folder under RootFolder on the file system.
 using System;
 using System.Collections.Generic;
 using System.IO;

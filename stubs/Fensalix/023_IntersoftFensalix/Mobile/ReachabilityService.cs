@@ -1,4 +1,4 @@
-// Stand-in for the device's reachability service (the platform one is not part of the first commit): the framework's start registers it (013's PlatformInitializer.AddFrameworkServices); the state is whatever was last set, WiFi by default; setting it tells the monitoring handlers.
+// Stand-in for the device's reachability service: the framework's start registers it (013's PlatformInitializer.AddFrameworkServices); the state is whatever was last set, WiFi by default; setting it tells the monitoring handlers.
 using System;
 using System.Collections.Generic;
 

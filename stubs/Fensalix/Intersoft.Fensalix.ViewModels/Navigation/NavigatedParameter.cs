@@ -18,7 +18,7 @@ namespace Intersoft.Fensalix
             Sender = sender as IViewModel;
         }
 
-        /// <summary>Navigated with plain data (035 TransactionViewModel.4 hands an OrderData to TransactionStatusViewModel).</summary>
+        /// <summary>Navigated with plain data (035's TransactionViewModel.CompleteOrder hands an OrderData to TransactionStatusViewModel).</summary>
         public NavigatedParameter(object data, object sender) : this(new NavigationParameter(data), sender)
         {
         }
