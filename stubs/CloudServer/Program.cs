@@ -521,13 +521,13 @@ namespace CloudServer
                 case "GetServerDate":
                     return new JsonObject { ["Date"] = DateTime.Now };
                 case "GetRegister":
-                    return Find("Register", o => Id(Text(o, "RegisterId")) == Id(parameter("id"))).FirstOrDefault() ?? (JsonNode)new JsonObject();
+                    return Find("Register", o => Id(Text(o, "RegisterId")) == Id(parameter("id"))).FirstOrDefault() ?? new JsonObject();
                 case "GetRegisterInOutlet":
                     return new JsonArray(Find("Register", o => Id(Text(o, "OutletId")) == Id(parameter("outletId"))).ToArray());
                 case "GetOutlets":
                     return new JsonArray(Find("Outlet", o => true).ToArray());
                 case "GetStoreSetting":
-                    return Find("StoreSetting", o => true).FirstOrDefault() ?? (JsonNode)new JsonObject();
+                    return Find("StoreSetting", o => true).FirstOrDefault() ?? new JsonObject();
                 case "SendOrderDTO":
                     return new Orders(store).Receive(JsonNode.Parse(Text(input, "Value") ?? "{}") as JsonObject ?? new JsonObject(), session);
                 case "ChargeGoPay":
