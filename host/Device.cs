@@ -128,12 +128,12 @@ namespace PointOfSale.Host
                         // The page's script calling an object the app put on a web view: script VIEW OBJECT.METHOD ARGUMENT
                         var web = Find(words.Length > 1 ? words[1] : "") as Android.Webkit.WebView;
                         string[] call = words.Length > 2 ? words[2].Split(new[] { ' ' }, 2) : new string[0];
-                        Java.Lang.Object target2;
-                        if (web == null || call.Length < 1 || call[0].IndexOf('.') < 0 || !web.JavascriptInterfaces.TryGetValue(call[0].Split('.')[0], out target2))
+                        Java.Lang.Object scriptObject;
+                        if (web == null || call.Length < 1 || call[0].IndexOf('.') < 0 || !web.JavascriptInterfaces.TryGetValue(call[0].Split('.')[0], out scriptObject))
                             return "usage: script WEBVIEW OBJECT.METHOD ARGUMENT";
-                        var method = target2.GetType().GetMethods().FirstOrDefault(m => m.Name == call[0].Split('.')[1]
+                        var method = scriptObject.GetType().GetMethods().FirstOrDefault(m => m.Name == call[0].Split('.')[1]
                             || m.GetCustomAttributes<Java.Interop.ExportAttribute>().Any(a => a.Name == call[0].Split('.')[1]));
-                        method.Invoke(target2, method.GetParameters().Length == 0 ? new object[0] : new object[] { new Java.Lang.String(call.Length > 1 ? call[1] : "") });
+                        method.Invoke(scriptObject, method.GetParameters().Length == 0 ? new object[0] : new object[] { new Java.Lang.String(call.Length > 1 ? call[1] : "") });
                         return Screen();
                     case "swipe":
                         string swipe = words.Length < 3 ? "" : words[1] + " " + words[2], way = swipe.Substring(swipe.LastIndexOf(' ') + 1);

@@ -1,9 +1,10 @@
-// The host program: does Android's part for the POS apps (../DESIGN.md, "The start"). It creates the chosen app's
+// The host program: does Android's part for the POS apps. It creates the chosen app's
 // AndroidApp, runs the framework's start through it to the launcher activity and the first screen, prints that
 // screen, and reads typed commands that stand for the touchscreen.
 //
 //   dotnet run --project host -- express|fnb|reporting|kitchen
-//   commands: show | tap VIEW | type VIEW TEXT | back | quit      (VIEW: a view's id name, a list row's item, a button's text,
+//   commands: show | tap VIEW | type VIEW TEXT | swipe VIEW left|right | script WEBVIEW OBJECT.METHOD ARGUMENT
+//   | nfc CARD | scan CODE | back | quit      (VIEW: a view's id name, a list row's item, a button's text,
 //   or a menu item's name: the screen lists the toolbar and options-menu items as "NAME (MenuItem): title")
 using System;
 using System.IO;
