@@ -405,7 +405,7 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android.Peripheral
                 {
                     // A tick from an earlier window carries that window's task and is ignored.
                     if ((parameter is TaskCompletionSource<string> || parameter is TaskCompletionSource<byte[]>)
-                        && parameter != (object)TaskCompletionSource && parameter != (object)ByteTaskCompletionSource)
+                        && parameter != TaskCompletionSource && parameter != ByteTaskCompletionSource)
                     {
                         return;
                     }
