@@ -1,4 +1,4 @@
-// 034's R class (the app's Resource.Designer.cs, which the first commit lacks): the ids, layouts and drawables that 034's files name, with new values.
+// 034's R class: the ids, layouts and drawables that 034's files name, with new values.
 // The stand-in reads only the layouts 034 ships (Resources/layout); the values only tell the resources apart (the ids take a range that no other part's R class uses).
 
 namespace cyleTec.Android
