@@ -64,11 +64,11 @@ namespace cyleTec
 	public enum ProductView
 	{
 		MediumGrid, List, SmallGrid, LargeGrid,
-		/// <summary>Written for the build: 036's ProductListFragment lays out Grid2, Grid3 and GridCart (4, 3 and 5 columns on tablets); nothing in 035 sets them (its views are the four above).</summary>
+		/// <summary>036's ProductListFragment lays out Grid2, Grid3 and GridCart (4, 3 and 5 columns on tablets); nothing in 035 sets them (its views are the four above).</summary>
 		Grid2 = 4,
 		Grid3 = 5,
 		GridCart = 6,
-		/// <summary>Written for the build: 037's ProductListFragment lays out NormalViewByLine (one column), NormalViewByGrid, PanoramaView and PXL_GalleryView (4, 3 and 5 columns on tablets); nothing in 035 sets them.</summary>
+		/// <summary>037's ProductListFragment lays out NormalViewByLine (one column), NormalViewByGrid, PanoramaView and PXL_GalleryView (4, 3 and 5 columns on tablets); nothing in 035 sets them.</summary>
 		NormalViewByLine = 7,
 		NormalViewByGrid = 8,
 		PanoramaView = 9,
@@ -94,13 +94,13 @@ namespace cyleTec
     public enum ViewMode
     {
         CheckOut,Partial,
-        /// <summary>Written for the build: TransactionViewModel.5 tests ViewMode.Full; the full checkout is CheckOut (the default).</summary>
+        /// <summary>TransactionViewModel.ExecuteLoyaltyPoint tests ViewMode.Full; the full checkout is CheckOut (the default).</summary>
         Full = CheckOut,
-        /// <summary>Written for the build: 036's PaymentTypeGroupFragment compares TransactionViewModel.ViewMode with Select; nothing in the build sets it.</summary>
+        /// <summary>036's PaymentTypeGroupFragment compares TransactionViewModel.ViewMode with Select; nothing sets it.</summary>
         Select = 2,
-        /// <summary>Written for the build: 036's TransactionFragment closes on "Close" in Popup, the payment popup that TransactionViewModel opens over itself (Add Another Payment) and calls Partial.</summary>
+        /// <summary>036's TransactionFragment closes on "Close" in Popup, the payment popup that TransactionViewModel opens over itself (Add Another Payment) and calls Partial.</summary>
         Popup = Partial,
-        /// <summary>Written for the build: 037's PaymentTypeGroupFragment sizes its grid to the item count in Gridless mode; nothing in the build sets it.</summary>
+        /// <summary>037's PaymentTypeGroupFragment sizes its grid to the item count in Gridless mode; nothing sets it.</summary>
         Gridless = 4
     }
 }

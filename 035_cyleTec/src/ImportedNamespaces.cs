@@ -1,5 +1,5 @@
-// Namespaces that the files outside DomainModels/ and ViewModels/ import (using directives) but from which they use no type, and that nothing in the first commit defines: declared empty so that the imports resolve.
-// When an owner adds a real type to one of them, the empty declaration here may stay (namespaces may be declared many times).
+// Namespaces that the files outside DomainModels/ and ViewModels/ import (using directives) but from which they use no type: declared empty so that the imports resolve.
+// Where a namespace also holds types elsewhere, its empty declaration here does no harm (namespaces may be declared many times).
 namespace Intersoft.AppFramework.Data.Operations { }
 namespace Intersoft.AppFramework.ModelServices.Authentication { }
 namespace Intersoft.AppFramework.Models.Linq { }

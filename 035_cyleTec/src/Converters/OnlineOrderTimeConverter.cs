@@ -1,5 +1,5 @@
-// Written for the build: 036's OnlineOrderListFragment shows each online order's time through this converter, and
-// no file holds it. Written from its caller: the order's CreatedDate becomes the row's time label.
+// 036's OnlineOrderListFragment shows each online order's time through this converter:
+// the order's CreatedDate becomes the row's time label.
 using System;
 using System.Globalization;
 

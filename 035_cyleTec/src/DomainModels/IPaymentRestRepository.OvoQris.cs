@@ -4,7 +4,7 @@ using cyleTec.DomainModels.Commerce;
 
 namespace cyleTec.DomainModels
 {
-	// Written for the build: the OVO QRIS dialog (PosOvoQrisDialogViewModel) charges and polls through these.
+	// The OVO QRIS dialog (PosOvoQrisDialogViewModel) charges and polls through these.
 	public partial interface IPaymentRestRepository
 	{
 		Task<OvoQrisChargeResult> GetOvoQrisChargeUrl(OvoQrisParameter parameter, CancellationTokenSource cts);

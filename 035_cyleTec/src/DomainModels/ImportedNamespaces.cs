@@ -1,5 +1,5 @@
-// Namespaces that DomainModels' files import (using directives) but whose types none of these files use;
-// the first commit has no type in them. Declared empty here so the using directives resolve.
+// Namespaces that DomainModels' files import (using directives) but whose types none of these files use:
+// declared empty here so the using directives resolve.
 // `using Poco;` in Commerce/Transfer.cs resolves to cyleTec.DomainModels.Commerce.Poco.
 namespace Intersoft.AppFramework.Authentication { }
 namespace Intersoft.AppFramework.Data { }

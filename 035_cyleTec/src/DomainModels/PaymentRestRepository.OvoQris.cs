@@ -5,7 +5,7 @@ using cyleTec.DomainModels.Commerce;
 
 namespace cyleTec.DomainModels
 {
-    // Written for the build: OVO QRIS, in the form of the GoPay and LinkAja calls (post the parameter to the
+    // OVO QRIS, in the form of the GoPay and LinkAja calls (post the parameter to the
     // named action, return whatever the body parses to, whatever the status).
     public partial class PaymentRestRepository
     {

@@ -1,4 +1,4 @@
-// Written for the build: TransactionViewModel.4 (GenerateSqlSaveErrorData) uses ExceptionReporter, which no part holds; written from that caller.
+// Used by TransactionViewModel.GenerateSqlSaveErrorData.
 using System;
 using System.IO;
 using System.Threading.Tasks;

@@ -2,7 +2,7 @@ namespace cyleTec.Models
 {
     using Intersoft.Fensalix.Data.EntityModel;
 
-    // Written for the build: the receipt printing (AppViewModel.ExecutePrintCore) reads these settings.
+    // The receipt printing (AppViewModel.ExecutePrintCore) reads these settings.
     public partial class GeneralSetting
     {
         /// <summary>

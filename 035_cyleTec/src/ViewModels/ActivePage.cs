@@ -9,7 +9,7 @@ namespace cyleTec.ViewModels
         /// </summary>
         None,
         /// <summary>
-        /// Written for the build: OrderViewModel.13 (ReloadSettings) tests ActivePage.Home; the cashier's home
+        /// OrderViewModel.ReloadSettings tests ActivePage.Home; the cashier's home
         /// page is the product list, so Home names it.
         /// </summary>
         Home = ProductList,

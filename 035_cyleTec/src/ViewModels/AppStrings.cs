@@ -1,6 +1,5 @@
-// Written for the build: AppViewModel.3.cs shows its print messages as AppStrings.Messages.err_NoPrinter,
-// err_NoPrinterTitle and msgPrintReceipt; no file holds them and the app's resources have no such keys.
-// Written from those callers.
+// AppViewModel.ExecutePrintCore shows its print messages as AppStrings.Messages.err_NoPrinter,
+// err_NoPrinterTitle and msgPrintReceipt; the app's resources have no such keys.
 namespace cyleTec.ViewModels
 {
     public static class AppStrings

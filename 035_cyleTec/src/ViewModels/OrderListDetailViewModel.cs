@@ -1,9 +1,9 @@
-// Written for the build: the first commit uses OrderListDetailViewModel (OrderListViewModel navigates to
+// The order list's detail (OrderListViewModel navigates to
 // it, OnlineOrderDetailViewModel calls SaveRefund and its nested models, OrderListDetailBindingProvider and 036's
-// OrderListDetailFragment bind it) but holds no file for it. Written from those callers only: the order's lines and
+// OrderListDetailFragment bind it), as those callers use it: the order's lines and
 // payments as the rows the binding provider's template reads (OrderDetailItem), the order in the app's OrderViewModel
 // (the fragment's footer, RefundViewModel and FulfillViewModel read it there), its status labels, and the void,
-// refund, fulfil and make-payment commands through the dialogs the first commit holds for them; SaveRefund builds the
+// refund, fulfil and make-payment commands through the app's dialogs for them; SaveRefund builds the
 // Refund and its RefundDetails.
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
-// Written for the build: the AppViewModel pieces connect sockets as ConnectAsync(device, retry: false)
-// (AppViewModel.6.cs), a parameter name that the framework's IPeripheralService spells autoRetry.
-// Written from those callers: the flag is the service's auto-retry.
+// AppViewModel connects the customer display's socket as ConnectAsync(device, retry: false),
+// a parameter name that the framework's IPeripheralService spells autoRetry:
+// the flag is the service's auto-retry.
 using System.Threading.Tasks;
 using Intersoft.Fensalix.Services.Connectivity;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;

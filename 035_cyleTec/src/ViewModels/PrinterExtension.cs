@@ -1,7 +1,7 @@
-// Written for the build: AppViewModel.3.cs (ExecutePrintCore) prints through a printer peripheral with
+// AppViewModel.ExecutePrintCore prints through a printer peripheral with
 // printer.PrintReceiptAsync / PrintMultipleTransactionsReceiptAsync and copies its print state with
-// PrinterExtension (CopyPringerData, ConvertObjectToPrinterData, CopyInvoiceNumberFromPrinter); no file holds
-// them. Written from those callers: the receipt goes through AppViewModel.PrintReceipt on that printer, the
+// PrinterExtension (CopyPringerData, ConvertObjectToPrinterData, CopyInvoiceNumberFromPrinter):
+// the receipt goes through AppViewModel.PrintReceipt on that printer, the
 // shift's transactions through AppViewModel.PrintDataAsync, and the print state is the printer's PrinterData.
 using System.Threading.Tasks;
 using cyleTec.DomainModels.Commerce;

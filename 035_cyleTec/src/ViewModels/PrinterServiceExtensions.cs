@@ -1,6 +1,6 @@
-// Written for the build: the AppViewModel pieces print headers with
-// PrinterService.PrintText(device, text, HorizontalAlignment, TextSize) (72 calls), an overload that the
-// framework's IPrinterService lacks and no first-commit file holds. Written from those callers: the line is
+// AppViewModel prints headers with
+// PrinterService.PrintText(device, text, HorizontalAlignment, TextSize), an overload that the
+// framework's IPrinterService lacks: the line is
 // printed with the given alignment and a magnifier for the size, and the printer goes back to left alignment.
 using Intersoft.Fensalix.Services.Connectivity;
 using Intersoft.Fensalix.Services.Connectivity.Peripheral;
@@ -19,7 +19,7 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// A two-column row (left text, right text) in the given alignment and size, as the card slips print
-        /// their terminal and merchant ids (AppViewModel.4.cs); the printer goes back to left alignment.
+        /// their terminal and merchant ids (AppViewModel.PrintJalrania); the printer goes back to left alignment.
         /// </summary>
         public static void PrintText(this IPrinterService printerService, PeripheralDevice device, string left, string right, int rowWidth, bool enableElipsis, HorizontalAlignment alignment, TextSize size)
         {
@@ -30,7 +30,7 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// A receipt row (AppViewModel.14.cs): with alignFromBothSide the left text starts the row and the right
+        /// A receipt row (AppViewModel.PrintReceipt): with alignFromBothSide the left text starts the row and the right
         /// text ends it, padded to rowWidth; without it the two are printed one after the other.
         /// </summary>
         public static void PrintText(this IPrinterService printerService, PeripheralDevice device, string left, string right, int rowWidth, bool alignFromBothSide)
@@ -41,7 +41,7 @@ namespace cyleTec.ViewModels
                 printerService.PrintText(device, (left ?? string.Empty) + (string.IsNullOrEmpty(right) ? string.Empty : " " + right), 1, 1);
         }
 
-        /// <summary>PrintBarcode with the argument names AppViewModel.14.cs uses (printerDevice, barcodeType, barcodeData).</summary>
+        /// <summary>PrintBarcode with the argument names AppViewModel.PrintReceipt uses (printerDevice, barcodeType, barcodeData).</summary>
         public static void PrintBarcode(this IPrinterService printerService, PeripheralDevice printerDevice, BarcodeType barcodeType, string barcodeData)
         {
             printerService.PrintBarcode(printerDevice, barcodeType, barcodeData);

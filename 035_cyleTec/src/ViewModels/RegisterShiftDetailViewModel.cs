@@ -1,6 +1,6 @@
-// Written for the build: the first commit uses RegisterShiftDetailViewModel (RegisterShiftViewModel,
+// A register shift's detail (used by RegisterShiftViewModel,
 // CloseShiftViewModel, RegisterShiftActivityViewModel, RegisterShiftDetailBindingProvider, 036's
-// RegisterShiftDetailFragment) but holds no file for it. Written from those callers: the rows are the shift
+// RegisterShiftDetailFragment), as those callers use it: the rows are the shift
 // data's TransactionGroups, counted from the payments taken at the register while the shift was open
 // (RegisterShiftDataModel.CalculateTransactions); the totals are their sums; an adjustment and the close are stored as
 // the shift's activities (RegisterShiftTransaction "adjustment"/"close", as ManageNfcCardViewModel and the shift report read them).

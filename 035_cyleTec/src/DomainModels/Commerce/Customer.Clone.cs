@@ -2,7 +2,7 @@ using Intersoft.Fensalix.Data.EntityModel;
 
 namespace cyleTec.DomainModels.Commerce
 {
-    // Written for the build: the view models use a cloned customer as a Customer
+    // The view models use a cloned customer as a Customer
     // (`model.Customer = source.Customer.Clone()`), as they do with Order.Clone().
     public partial class Customer
     {

@@ -4,7 +4,7 @@ using Intersoft.Fensalix.Data.EntityModel;
 namespace cyleTec.DomainModels.Commerce
 {
     /// <summary>
-    /// Written for the build: the view models write a JSON model back onto its entity with the short form
+    /// The view models write a JSON model back onto its entity with the short form
     /// `model.Update(entity)` (online orders, order lines, gift card transactions). A MetaFieldsModel is kept
     /// in the entity's MetaFields, every other model (OrderDetailPropertiesModel, PropertiesModel, ...) in its
     /// Properties, as the two-argument calls name them.

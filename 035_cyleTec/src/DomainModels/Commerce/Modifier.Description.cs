@@ -2,7 +2,7 @@ using System.Runtime.Serialization;
 
 namespace cyleTec.DomainModels.Commerce
 {
-    // Written for the build: the modifier picker (ProductModifierViewModel) rebuilds the description
+    // The modifier picker (ProductModifierViewModel) rebuilds the description
     // from the selection count each time a modifier is tapped.
     public partial class Modifier
     {

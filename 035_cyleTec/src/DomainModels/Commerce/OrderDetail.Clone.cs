@@ -2,7 +2,7 @@ using Intersoft.Fensalix.Data.EntityModel;
 
 namespace cyleTec.DomainModels.Commerce
 {
-    // Written for the build: the view models use a cloned line as an OrderDetail
+    // The view models use a cloned line as an OrderDetail
     // (`var copy = orderDetail.Clone(); copy.Quantity = ...`), as they do with Order.Clone().
     public partial class OrderDetail
     {

@@ -1,6 +1,6 @@
-// Written for the build: the per-printer print state that AppViewModel.3.cs (ExecutePrintCore) keeps on a
-// printer peripheral (Peripheral.PrinterData) and copies for extra receipt copies (PrinterExtension).
-// Written from those callers: the answer to the print prompt and the invoice number last printed.
+// The per-printer print state that AppViewModel.ExecutePrintCore keeps on a
+// printer peripheral (Peripheral.PrinterData) and copies for extra receipt copies (PrinterExtension):
+// the answer to the print prompt and the invoice number last printed.
 namespace cyleTec.DomainModels.Commerce
 {
     public class PrinterDataBase

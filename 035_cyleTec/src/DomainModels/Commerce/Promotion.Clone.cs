@@ -2,7 +2,7 @@ using Intersoft.Fensalix.Data.EntityModel;
 
 namespace cyleTec.DomainModels.Commerce
 {
-    // Written for the build: the view models use a cloned promotion as a Promotion
+    // The view models use a cloned promotion as a Promotion
     // (`model.Promotion = source.Promotion.Clone()`), as they do with Order.Clone().
     public partial class Promotion
     {

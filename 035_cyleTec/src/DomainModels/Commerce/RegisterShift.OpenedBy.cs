@@ -2,7 +2,7 @@ using System.Runtime.Serialization;
 
 namespace cyleTec.DomainModels.Commerce
 {
-    // Written for the build: the register shift receipt (AppViewModel.11) names who opened the shift.
+    // The register shift receipt (AppViewModel.ExecutePrintRegisterShift) names who opened the shift.
     public partial class RegisterShift
     {
         /// <summary>

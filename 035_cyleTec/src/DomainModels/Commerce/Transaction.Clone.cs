@@ -2,7 +2,7 @@ using Intersoft.Fensalix.Data.EntityModel;
 
 namespace cyleTec.DomainModels.Commerce
 {
-    // Written for the build: the view models use a cloned transaction as a Transaction
+    // The view models use a cloned transaction as a Transaction
     // (`model.Transaction = source.Transaction.Clone()`), as they do with Order.Clone().
     public partial class Transaction
     {

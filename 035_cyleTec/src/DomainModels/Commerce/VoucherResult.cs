@@ -8,7 +8,7 @@ namespace cyleTec.DomainModels.Commerce
     {
         public bool Available { get; set; }
         public string ErrorMessage { get; set; }
-        /// <summary>The voucher's value as the server gives it (TransactionViewModel.2 pays this amount).</summary>
+        /// <summary>The voucher's value as the server gives it (TransactionViewModel.AddCustomPaymentCore pays this amount).</summary>
         public decimal Amount { get; set; }
     }
 }

@@ -1,7 +1,7 @@
-// Written for the build: AppViewModel.11.cs (ExecutePrintRegisterShift) finds the shift's user as
+// AppViewModel.ExecutePrintRegisterShift finds the shift's user as
 // `(await UserRepository.SelectAsync(o => o.UserName == name)).Results`, a query form that IUserRepository
-// lacks. Written from that caller: the users are read and those that match are the results, as
-// AppViewModel.12.cs matches them by UserName.
+// lacks: the users are read and those that match are the results, as
+// AppViewModel.PrintDataAsync matches them by UserName.
 using System;
 using System.Collections.Generic;
 using System.Linq;
