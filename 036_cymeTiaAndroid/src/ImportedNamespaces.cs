@@ -1,5 +1,5 @@
-// Namespaces that 036's files import (using directives) and that nothing in the build defines yet: declared empty so that the imports resolve.
-// A namespace whose types the files do use gets them in its own place (stubs/Mono.Android, stubs/Fensalix, 036); the empty declaration here may stay.
+// Namespaces that 036's files import (using directives): declared empty so that the imports resolve where nothing else defines them.
+// Where a namespace also holds types (stubs/Mono.Android, stubs/Fensalix, 036), its empty declaration here does no harm.
 namespace Android.App.Admin { }
 namespace Android.Preferences { }
 namespace Android.Service.Autofill { }

@@ -1025,7 +1025,7 @@ namespace cymeTia.Android {
             public const int yukk=2131231230;
         }
 
-        // Ids and layouts that 036's code uses and that no piece of this class holds (the first commit lacks them): added with new values.
+        // Ids and layouts that 036's code uses and that no piece of this class holds: added with new values.
         public partial class Color {
             public const int crimson=2131099648;
             public const int fensalix_orange=2131099649;
