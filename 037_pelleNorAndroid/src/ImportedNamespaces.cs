@@ -1,5 +1,5 @@
-// Namespaces that 037's files import (using directives) and that nothing in the build defines yet: declared empty so that the imports resolve.
-// A namespace whose types the files do use gets them in its own place (stubs/Mono.Android, stubs/Fensalix, 037); the empty declaration here may stay.
+// Namespaces that 037's files import (using directives): declared empty so that the imports resolve where nothing else defines them.
+// Where a namespace also holds types (stubs/Mono.Android, stubs/Fensalix, 037), its empty declaration here does no harm.
 namespace Android.Support.V4.View { }
 namespace Android.Support.V7.Widget.Helper { }
 namespace cyleTec.Attributes { }

@@ -1,4 +1,4 @@
-// Written for the build: 037's ProductDetailsViewWidget and ProductDetailsViewBindingAdapter show a product in a ProductDetailsView, which the first commit lacks in this app (its R holds the ProductDetails layout and the label ids below); written from those callers.
+// 037's ProductDetailsViewWidget and ProductDetailsViewBindingAdapter show a product in a ProductDetailsView (the app's R holds the ProductDetails layout and the label ids below).
 using System;
 using Android.Content;
 using Android.Util;

@@ -546,7 +546,7 @@ namespace pelleNor.Android {
 			}
 		}
 
-		// Ids, layouts and other resources that 037's code uses and that no piece of this class holds (the first commit lacks them): added with new values.
+		// Ids, layouts and other resources that 037's code uses and that no piece of this class holds: added with new values.
 		public partial class Attribute {
 			public const int TableLayoutStyle = 2130968576;
 		}
@@ -671,13 +671,13 @@ namespace pelleNor.Android {
 			public const int itemholder_footer_standard = 2131492914;
 			public const int list_separator = 2131492915;
 			public const int scale_detail_view = 2131492916;
-			// ScaleOrderDetailView inflates it (the view is written for the build; the id is new)
+			// ScaleOrderDetailView inflates it (the id is new)
 			public const int ScaleOrderDetailView = 2131492919;
-			// the home (login) screen's layout, as POS Express names it (HomeActivity is written for the build; the id is new)
+			// the home (login) screen's layout, as POS Express names it (HomeActivity; the id is new)
 			public const int activity_main_drawer = 2131492920;
-			// the import screen's layout, as POS Express names it (ImportActivity is written for the build; the id is new)
+			// the import screen's layout, as POS Express names it (ImportActivity; the id is new)
 			public const int activity_main = 2131492921;
-			// the change-user screen's layout, as POS Express names it (ChangeUserFragment is written for the build; the id is new)
+			// the change-user screen's layout, as POS Express names it (ChangeUserFragment; the id is new)
 			public const int ChangeUserView = 2131492922;
 			public const int search_date_layout = 2131492917;
 			public const int separator_label = 2131492918;

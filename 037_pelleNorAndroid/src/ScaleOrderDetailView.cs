@@ -1,4 +1,4 @@
-// Written for the build: 037's ScaleOrderDetailViewWidget and ScaleOrderDetailViewBindingAdapter show a scale reading in a ScaleOrderDetailView, which the first commit lacks in this app (its R holds the panel and button ids below); written from those callers.
+// 037's ScaleOrderDetailViewWidget and ScaleOrderDetailViewBindingAdapter show a scale reading in a ScaleOrderDetailView (the app's R holds the panel and button ids below).
 using System;
 using Android.Content;
 using Android.Util;

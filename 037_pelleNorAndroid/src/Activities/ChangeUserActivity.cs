@@ -1,4 +1,4 @@
-// Written for the build: with no user clocked in, 035's ProductListViewModel (the main screen's center) opens ChangeUserViewModel (the user picker), and the first commit holds no activity for it in this app; modelled on POS Express's tablet ChangeUserActivity, the framework finds it by its view model type and shows its ChangeUserFragment.
+// With no user clocked in, 035's ProductListViewModel (the main screen's center) opens ChangeUserViewModel (the user picker); modelled on POS Express's tablet ChangeUserActivity, the framework finds it by its view model type and shows its ChangeUserFragment.
 using System;
 using Android.App;
 using Android.Content.PM;

@@ -1,4 +1,4 @@
-// Written for the build: the F&B app's start navigates to 035's HomeViewModel (the login screen), and the first commit holds no activity for it in this app (its R holds the login screen's ids: LoginButton, UsernameTextField, ...); the framework finds this one by its view model type.
+// The F&B app's start navigates to 035's HomeViewModel (the login screen; the app's R holds its ids: LoginButton, UsernameTextField, ...); the framework finds this activity by its view model type.
 using System;
 using Android.App;
 using Android.Content.PM;

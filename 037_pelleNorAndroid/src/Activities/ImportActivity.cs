@@ -1,4 +1,4 @@
-// Written for the build: after the login, 035's HomeViewModel navigates to ImportViewModel (the store's import), and the first commit holds no activity for it in this app; modelled on POS Express's tablet ImportActivity, the framework finds it by its view model type.
+// After the login, 035's HomeViewModel navigates to ImportViewModel (the store's import); modelled on POS Express's tablet ImportActivity, the framework finds it by its view model type.
 using System;
 using Android.App;
 using Android.Content.PM;

@@ -1,4 +1,4 @@
-// Written for the build: after the import, 035's ImportViewModel navigates to DrawerViewModel (the main screen: the drawer whose center shows the product list), and the first commit holds no activity for it in this app; modelled on POS Express's tablet MainDrawerActivity, the framework finds it by its view model type.
+// After the import, 035's ImportViewModel navigates to DrawerViewModel (the main screen: the drawer whose center shows the product list); modelled on POS Express's tablet MainDrawerActivity, the framework finds it by its view model type.
 using System;
 using Android.App;
 using Android.Content.PM;

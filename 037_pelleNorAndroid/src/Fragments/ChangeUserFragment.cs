@@ -1,4 +1,4 @@
-// Written for the build: ChangeUserActivity shows ChangeUserViewModel through this fragment (the grid of the store's POS users), which the first commit lacks in this app; modelled on POS Express's ChangeUserFragment (tablet form).
+// ChangeUserActivity shows ChangeUserViewModel through this fragment (the grid of the store's POS users); modelled on POS Express's ChangeUserFragment (tablet form).
 using System;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android;

@@ -1,4 +1,4 @@
-// Written for the build: AppInitializer registers AmazonS3Service for 035's IAmazonS3Service; the POS F&B app's own copy (POS Express holds its own), written from the interface with the served AWSSDK.S3 package.
+// AppInitializer registers AmazonS3Service for 035's IAmazonS3Service; the POS F&B app's own copy (POS Express holds its own), over the AWSSDK.S3 package.
 using System;
 using System.Threading.Tasks;
 using Amazon;

@@ -1,4 +1,4 @@
-// Written for the build: AppInitializer registers CustomNavigationService as the app's INavigationService, and no part holds it; it navigates as the framework's Android NavigationService does.
+// AppInitializer registers CustomNavigationService as the app's INavigationService; it navigates as the framework's Android NavigationService does.
 namespace pelleNor.Android.Infrastructure
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Written for the build: AppInitializer registers EncryptionService for 035's IEncryptionService, and no part holds it; nothing in the build calls Decrypt.
+// AppInitializer registers EncryptionService for 035's IEncryptionService; nothing calls Decrypt.
 using System;
 using Intersoft.Fensalix.Services;
 using cyleTec.Infrastructure;

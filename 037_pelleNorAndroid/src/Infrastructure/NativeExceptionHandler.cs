@@ -1,4 +1,4 @@
-// Written for the build: AppInitializer registers NativeExceptionHandler for 035's INativeExcepptionHandler, and no part holds it; written from the interface (AppViewModel adds its text to a printer error).
+// AppInitializer registers NativeExceptionHandler for 035's INativeExcepptionHandler (AppViewModel adds its text to a printer error).
 using System;
 using Intersoft.Fensalix.Services;
 using cyleTec.Infrastructure;

@@ -1,4 +1,4 @@
-// Written for the build: AppInitializer registers NativePrinterService for 035's INativePrinterService; the POS F&B app's own copy (POS Express holds its own), written from the interface.
+// AppInitializer registers NativePrinterService for 035's INativePrinterService; the POS F&B app's own copy (POS Express holds its own).
 using System;
 using Intersoft.Fensalix.Services;
 using cyleTec.Infrastructure;

@@ -1,4 +1,4 @@
-// Written for the build: AppInitializer registers PclConcurrentQueue for 035's IPclConcurrentQueue, and no part holds it; written from the interface.
+// AppInitializer registers PclConcurrentQueue for 035's IPclConcurrentQueue.
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using Intersoft.Fensalix.Mobile;

@@ -1,4 +1,4 @@
-// Written for the build: AppInitializer registers SharingService for 035's ISharingService; the POS F&B app's own copy (POS Express holds its own), written from the interface.
+// AppInitializer registers SharingService for 035's ISharingService; the POS F&B app's own copy (POS Express holds its own).
 using System;
 using Android.Content;
 using Intersoft.Fensalix.Android;

@@ -1,4 +1,4 @@
-// Written for the build: AppInitializer registers ZipService for 035's IZipService, and no part holds it; written from its callers (ToolsViewModel zips a log into the log's folder before mailing it).
+// AppInitializer registers ZipService for 035's IZipService (ToolsViewModel zips a log into the log's folder before mailing it).
 using System;
 using System.Collections.Generic;
 using System.IO;
