@@ -5,7 +5,7 @@ namespace telriTix.Android
 {
     /// <summary>
     /// The kitchen display's order time: the time of day an item was sent to the kitchen ("HH:mm").
-    /// Written from its caller (KitchenDisplayFragment's order date label).
+    /// Used by KitchenDisplayFragment's order date label.
     /// </summary>
     public class KitchenDisplayDateConverter
     {

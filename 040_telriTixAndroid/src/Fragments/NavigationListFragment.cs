@@ -1,5 +1,5 @@
-// Written for the build: the kitchen display app's drawer shows its menu (035's NavigationViewModel, its DrawerViewModel's left view model) in
-// this list, which the first commit lacks in this app; modelled on POS Express's NavigationListFragment (without its header).
+// The kitchen display app's drawer shows its menu (035's NavigationViewModel, its DrawerViewModel's left view model) in
+// this list; modelled on POS Express's NavigationListFragment (without its header).
 using System;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Android;

@@ -1,4 +1,4 @@
-// Written for the build: 040 (the kitchen display app) has no application class in the first commit, so it gets the shortest one, as 034's.
+// The kitchen display app's application class: the shortest one, as 034's.
 using System;
 using Android.App;
 using Android.Runtime;

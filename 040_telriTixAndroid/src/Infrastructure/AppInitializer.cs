@@ -1,4 +1,4 @@
-// Written for the build: 040 (the kitchen display app) has no IApplicationInitializer in the first commit; this one hands the framework 035's KitchenDisplayAppService, as 034's hands ReportingAppService.
+// The kitchen display app's IApplicationInitializer: it hands the framework 035's KitchenDisplayAppService, as 034's hands ReportingAppService.
 using Intersoft.Fensalix;
 using cyleTec.Infrastructure;
 using cyleTec.Utilities;

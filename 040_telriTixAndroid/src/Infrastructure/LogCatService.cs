@@ -1,4 +1,4 @@
-// Written for the build: the kitchen display app's logcat service (each app registers its own; 040 has none in the first commit), shortest form: Log writes to the log, Execute keeps no file.
+// The kitchen display app's logcat service (each app registers its own), shortest form: Log writes to the log, Execute keeps no file.
 using Intersoft.Fensalix.Services;
 using cyleTec.Utilities;
 
