@@ -10,7 +10,7 @@ using Intersoft.Fensalix.Services.Connectivity;
 
 namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 {
-    public partial class InnerPrinteradapter : PrinterAdapter
+    public class InnerPrinteradapter : PrinterAdapter
     {
         #region 重载方法
 
@@ -92,11 +92,11 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                     }
                 }
 
-                buffer.AddRange(i);
+                buffer.AddRange(SetLineSpacing_24_Command);
                 // Prints in bands 24 dots tall; each band starts with the width low byte first.
                 for (int m = 0; m < height; m += 24)
                 {
-                    buffer.AddRange(h);
+                    buffer.AddRange(SelectBitImageModeCommand);
                     buffer.AddRange(new byte[] { (byte)(255 & width), (byte)((65280 & width) >> 8) });
 
                     for (int s = 0; s < width; s++)
@@ -124,14 +124,14 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
                     try
                     {
                         PeripheralConnection pcConnection = connection as PeripheralConnection;
-                        // After PrintImageWithText, the k and j bytes are sent once and the flag
+                        // After PrintImageWithText, the line spacing and line feed bytes are sent once and the flag
                         // cleared.
                         if (pcConnection != null && pcConnection.AfterImage)
                         {
                             pcConnection.AfterImage = false;
                             List<byte> chars = new List<byte>();
-                            chars.AddRange(k);
-                            chars.AddRange(j);
+                            chars.AddRange(SetLineSpacing_30_Command);
+                            chars.AddRange(FeedLineCommand);
                             this.Write(device, chars.ToArray());
                         }
                     }
