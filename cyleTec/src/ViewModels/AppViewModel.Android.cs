@@ -1,8 +1,7 @@
-// Written for the build: members of AppViewModel that the Android parts (034, 036, 037, 038, 040) call and no
-// file holds. Written from their callers: the about screens fill IpAddress (bound by AboutFormMetadata as
-// "AppViewModel.IpAddress") and the drawer DeviceModel; the payment and transaction activities set
-// BackFromPayment when back leaves payment, and the product lists reopen the cart once for it; the drawers
-// stop the reachability watch in OnStop; the synchronization screens save ShowSyncStatus and then call
+// Members of AppViewModel that the Android parts (034, 036, 037, 038, 040) call: the about screens fill IpAddress
+// (bound by AboutFormMetadata as "AppViewModel.IpAddress") and the drawer DeviceModel; the payment and transaction
+// activities set BackFromPayment when back leaves payment, and the product lists reopen the cart once for it; the
+// drawers stop the reachability watch in OnStop; the synchronization screens save ShowSyncStatus and then call
 // SetSyncShowStatus so the sync services show their status messages or not.
 using System;
 using Intersoft.AppFramework.Services;

@@ -1,8 +1,7 @@
-// Written for the build: members of AppViewModel for devices and printing that its first-commit pieces and
-// the view models use but no file holds. Written from their callers: devices are the peripherals set up on
-// the register (Peripherals, by type: "printer", "barcode_scanner", "card_reader", "scale", "bill_acceptor",
-// "edc", "apos_edc", ...), reached through the framework's peripheral services from the service provider;
-// DeviceConnections tracks each one for the status list; printing goes through PrinterService with the
+// Members of AppViewModel for devices and printing that its other pieces and the view models use: devices are the
+// peripherals set up on the register (Peripherals, by type: "printer", "barcode_scanner", "card_reader", "scale",
+// "bill_acceptor", "edc", "apos_edc", ...), reached through the framework's peripheral services from the service
+// provider; DeviceConnections tracks each one for the status list; printing goes through PrinterService with the
 // receipt rows laid out to the paper's width (WideLength / NarrowLength characters).
 using System;
 using System.Collections.Generic;

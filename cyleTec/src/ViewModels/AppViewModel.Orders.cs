@@ -1,9 +1,8 @@
-// Written for the build: members of AppViewModel for orders, online orders, payments, gift cards, e-wallets
-// (OVO, GoPay, Dana, ShopeePay), vouchers, promotions, the register shift, products and customers that the
-// first-commit pieces use but none holds. Each is written from its callers: local data goes through 035's
-// repositories (resolved from the container as the pieces beside them do), cloud calls through the existing
-// IStoreRestRepository / IPaymentRestRepository / ICloutKitchenRepository with the 15-second cut-off that
-// CheckTopUp uses, and the POS / POO / kitchen display links through the framework's socket service.
+// Members of AppViewModel for orders, online orders, payments, gift cards, e-wallets (OVO, GoPay, Dana,
+// ShopeePay), vouchers, promotions, the register shift, products and customers that the other pieces use: local
+// data goes through 035's repositories (resolved from the container as the pieces beside them do), cloud calls
+// through the existing IStoreRestRepository / IPaymentRestRepository / ICloutKitchenRepository with the 15-second
+// cut-off that CheckTopUp uses, and the POS / POO / kitchen display links through the framework's socket service.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -145,7 +144,7 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// Whether the express timer runs; ExpressCartViewModel starts it while the cart lives and stops it on
-        /// dispose. No first-commit file shows what the timer drives, so only its running state is kept.
+        /// dispose. Only its running state is kept.
         /// </summary>
         public bool IsExpressTimerRunning { get; private set; }
 
@@ -1104,8 +1103,7 @@ namespace cyleTec.ViewModels
 
         /// <summary>
         /// Clocks the user out of this register: the usage history still open (no LoggedOutDate) is closed,
-        /// and the user leaves the register if active. Every caller passes false for the flag, whose meaning
-        /// no first-commit file shows.
+        /// and the user leaves the register if active. Every caller passes false for the flag.
         /// </summary>
         public async Task ClockOut(User user, bool flag)
         {

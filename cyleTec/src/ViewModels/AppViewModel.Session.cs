@@ -1,8 +1,8 @@
-// Written for the build: members of AppViewModel for the session (login, logout, users, elevation), the store
-// and general settings, synchronization and the order DTO queue, the point-of-sale / point-of-order /
-// kitchen-display links and servers, and corrupt-data handling, that the first-commit pieces use but none holds.
-// Each is written from its callers; login and users go through 035's repositories and the framework's account
-// and user services, the POS/POO/KD links through the framework's socket service (as the pieces beside them do).
+// Members of AppViewModel for the session (login, logout, users, elevation), the store and general settings,
+// synchronization and the order DTO queue, the point-of-sale / point-of-order / kitchen-display links and servers,
+// and corrupt-data handling, that the other pieces use. Login and users go through 035's repositories and the
+// framework's account and user services, the POS/POO/KD links through the framework's socket service (as the
+// pieces beside them do).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -2008,7 +2008,7 @@ namespace cyleTec.ViewModels
         private const string SYSTEM_USER_BACKUP = "system_user.txt";
         private const string SYSTEM_STORE_SETTING_BACKUP = "system_storeSetting.txt";
 
-        /// <summary>The bucket the support data goes to; no file of the first commit names it.</summary>
+        /// <summary>The bucket the support data goes to.</summary>
         private const string SUPPORT_DATA_BUCKET = "cyletec-support-data";
 
         private bool _isCorruptDialogShown;

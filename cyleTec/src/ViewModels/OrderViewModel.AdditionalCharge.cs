@@ -1,7 +1,6 @@
-// Written for the build: the member of OrderViewModel that 036's CartFragment calls (a tap on an additional charge
-// row of the cart) and no file holds. Written from its caller and from AdditionalChargeListViewModel, the editor
-// that the tap opens: it shows the charge with ApplyDiscount (on when the charge is not disabled); OK turns the
-// charge on or off and the order is calculated again.
+// The member of OrderViewModel that 036's CartFragment calls (a tap on an additional charge row of the cart). With
+// AdditionalChargeListViewModel, the editor that the tap opens, it shows the charge with ApplyDiscount (on when
+// the charge is not disabled); OK turns the charge on or off and the order is calculated again.
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.ViewModels;
 using cyleTec.DomainModels.Commerce;

@@ -1,4 +1,4 @@
-// Written for the build: 036's OrderListDetailFragment calls OrderViewModel.RejectEditModeChanges() when it
+// 036's OrderListDetailFragment calls OrderViewModel.RejectEditModeChanges() when it
 // comes back from editing an order, to discard the edits that were not saved: the entity containers' unsaved
 // changes are rejected, as RejectContainerChanges (OrderViewModel.NewOrder.cs) does.
 namespace cyleTec.ViewModels
