@@ -137,10 +137,12 @@ namespace Intersoft.Fensalix.Data.EntityModel
 
                 if (newEntity != null)
                 {
-                    // Every newly stored or merged entity begins as Unchanged. The states for
+                    // Every newly stored or overwritten entity begins as Unchanged; a Replace merge
+                    // keeps the stored entity's state with its pending changes. The states for
                     // pending changes below are applied only while PreparingPendingChanges is set,
                     // and AddEntity overrides this state afterwards.
-                    newEntity.EntityAspect.EntityState = EntityState.Unchanged;
+                    if (newEntity == entity || conflictResolution != EntityConflictResolution.Replace)
+                        newEntity.EntityAspect.EntityState = EntityState.Unchanged;
                     if (entityReferences != null) entityReferences.Add(newEntity);
                     attachedEntities.Add(newEntity);
                     entityTypes.Add(newEntity.GetType());

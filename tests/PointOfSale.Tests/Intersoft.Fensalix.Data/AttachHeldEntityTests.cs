@@ -25,5 +25,22 @@ namespace PointOfSale.Tests
             Assert.Equal(74800m, held.TotalAmount);
             Assert.Equal(EntityState.Modified, held.EntityAspect.EntityState);
         }
+
+        // A load from the store or a synchronization attaches its copy with Replace: the held order keeps its edit and
+        // stays Modified, so the next save still writes it.
+        [Fact]
+        public void AnOrderAttachedWithReplaceWhileTheContainerHoldsItKeepsItsPendingEdit()
+        {
+            var container = new EntityContainer();
+            var id = Guid.NewGuid();
+            var held = (Order)container.AttachEntity(new Order { OrderId = id, Status = "draft" });
+            held.Status = "completed";
+
+            var attached = container.AttachEntity(new Order { OrderId = id, Status = "draft" }, EntityConflictResolution.Replace);
+
+            Assert.Same(held, attached);
+            Assert.Equal("completed", held.Status);
+            Assert.Equal(EntityState.Modified, held.EntityAspect.EntityState);
+        }
     }
 }
