@@ -15,7 +15,7 @@ namespace Intersoft.Fensalix.Android.MobileServices
     /// <summary>
     /// Opens the user's mail app with recipients, subject, body and attachments filled in. One
     /// Intent instance is reused, so extras from an earlier message stay on it unless they are
-    /// overwritten.
+    /// overwritten or removed.
     /// </summary>
     public class MailService : AndroidMobileComponentServiceBase, IMailService
     {
@@ -146,6 +146,8 @@ namespace Intersoft.Fensalix.Android.MobileServices
                                     mailIntent.PutExtra("android.intent.extra.STREAM", Uri.FromFile(file));
                                 }
                             }
+                            else
+                                mailIntent.RemoveExtra("android.intent.extra.STREAM");
                         }
 
                         // SetFlags replaces any earlier flags on the reused intent.

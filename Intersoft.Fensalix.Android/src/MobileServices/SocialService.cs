@@ -301,8 +301,10 @@ namespace Intersoft.Fensalix.Android.MobileServices
 			if (AndroidUtility.IsApplicationInstalled(context, TwitterPackageName) && delegateShareIntentWithApps != null)
 			{
 				// Both share intents are fields reused across calls, so extras and types set by an
-				// earlier post stay on them unless overwritten here.
+				// earlier post stay on them unless overwritten here; an earlier post's picture is
+				// removed first.
 				delegateShareIntentWithApps.PutExtra(Intent.ExtraText, text);
+				delegateShareIntentWithApps.RemoveExtra(Intent.ExtraStream);
 
 				if (image != null)
 				{

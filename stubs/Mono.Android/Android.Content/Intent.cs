@@ -78,6 +78,7 @@ namespace Android.Content {
 		public virtual string[] GetStringArrayExtra (string name) { return Extras == null ? null : Extras.Get (name) as string[]; }
 		public virtual long GetLongExtra (string name, long defaultValue) { object v = Extras == null ? null : Extras.Get (name); return v is long ? (long) v : defaultValue; }
 		public virtual bool HasExtra (string name) { return Extras != null && Extras.ContainsKey (name); }
+		public virtual void RemoveExtra (string name) { if (Extras != null) Extras.Values.Remove (name); }
 		public static Intent CreateChooser (Intent target, string title) { return target; }
 	}
 }
