@@ -155,9 +155,9 @@ namespace Intersoft.Fensalix.UI.Android
 			// host activity's layout.
 			MapView mapView = Activity.FindViewById<MapView>(MapViewId);
 
-			// The map is configured only once per fragment instance, so later InitializeView calls
-			// leave it unchanged.
-			if (MapView == null)
+			// The map is configured once per MapView, so later InitializeView calls on the same view
+			// leave it unchanged; a fragment view made again brings a new MapView, configured here.
+			if (MapView != mapView)
 			{
 				MapView = mapView;
 
