@@ -14,14 +14,14 @@ using Intersoft.Fensalix.Services.Connectivity;
 namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 {
     /// <summary>
-    /// Picks the connection by the device's connection type; only USB devices are handled here, any
-    /// other type falls back to the base adapter's choice.
+    /// Picks the connection by the device's connection type; only Bluetooth devices are handled here,
+    /// any other type falls back to the base adapter's choice.
     /// </summary>
     public class BarcodeScannerAdapter : PeripheralAdapter, IBarcodeScannerAdapter
     {
         protected override IPeripheralConnection CreateConnection(PeripheralDevice device)
         {
-            if (device.ConnectionType == ConnectionType.Usb)
+            if (device.ConnectionType == ConnectionType.Bluetooth)
             {
                 return new BluetoothConnection(device);
             }

@@ -8,12 +8,12 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
     public class SocketCHSAdapter : BarcodeScannerAdapter
     {
         /// <summary>
-        /// Only USB devices get a connection; any other type returns null, which replaces the
+        /// Only Bluetooth devices get a connection; any other type returns null, which replaces the
         /// inherited scanner behaviour.
         /// </summary>
         protected override IPeripheralConnection CreateConnection(PeripheralDevice device)
         {
-            if (device.ConnectionType == ConnectionType.Usb)
+            if (device.ConnectionType == ConnectionType.Bluetooth)
             {
                 return new SocketCHSConnection(device);
             }

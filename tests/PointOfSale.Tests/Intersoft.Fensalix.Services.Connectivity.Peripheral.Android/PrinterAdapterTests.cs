@@ -28,6 +28,24 @@ namespace PointOfSale.Tests
             Assert.Equal(expected, ((BluetoothConnection)device.Connection).SentData);
         }
 
+        // A barcode scanner as the hardware settings add it (found or typed in by its Bluetooth address) gets a
+        // Bluetooth link, also when its name picks the Socket CHS adapter; a USB one gets no Bluetooth link.
+        [Theory]
+        [InlineData(typeof(BarcodeScannerAdapter))]
+        [InlineData(typeof(SocketCHSAdapter))]
+        public async System.Threading.Tasks.Task ABluetoothBarcodeScannerIsConnectedOverBluetooth(Type adapterType)
+        {
+            var adapter = (IPeripheralAdapter)Activator.CreateInstance(adapterType);
+            var scanner = new PeripheralDevice("Scanner", "00:11:22:33:44:55", "00001101-0000-1000-8000-00805f9b34fb");
+            Assert.True(await adapter.ConnectAsync(scanner));
+            Assert.IsAssignableFrom<BluetoothConnection>(scanner.Connection);
+            await adapter.DisconnectAsync(scanner);
+
+            var usbScanner = new PeripheralDevice("Scanner", "/dev/bus/usb/001/002", ConnectionType.Usb);
+            await adapter.ConnectAsync(usbScanner);
+            Assert.False(usbScanner.Connection is BluetoothConnection);
+        }
+
         // A receipt printer on the network, as a custom printer added at 127.0.0.1 and a port: what 021's printer
         // service prints reaches it as the adapter's ESC/POS bytes.
         [Fact]
