@@ -550,11 +550,11 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
 			{
 				if (!device.UseImagePrinting)
 				{
-					// An 80 mm paper size gets 32 dashes; every other size gets 48.
+					// An 80 mm paper size gets 48 dashes; every other size gets 32.
 					if (device.PaperSize == PaperSize.Width80mm)
-						Write(device, '-', 32);
-					else
 						Write(device, '-', 48);
+					else
+						Write(device, '-', 32);
 				}
 			}
 		}

@@ -28,6 +28,21 @@ namespace PointOfSale.Tests
             Assert.Equal(expected, ((BluetoothConnection)device.Connection).SentData);
         }
 
+        // A separator fills the paper's width in characters: 48 on 80 mm paper, 32 on 58 mm paper.
+        [Theory]
+        [InlineData(PaperSize.Width80mm, 48)]
+        [InlineData(PaperSize.Mm58, 32)]
+        public async System.Threading.Tasks.Task PrintLine_DrawsAsManyDashesAsThePaperHasColumns(PaperSize paperSize, int dashes)
+        {
+            var device = new PeripheralDevice("Printer", "00:11:22:33:44:55", ConnectionType.Bluetooth) { PaperSize = paperSize };
+            var adapter = new PrinterAdapter();
+            Assert.True(await adapter.ConnectAsync(device));
+
+            adapter.PrintLine(device);
+
+            Assert.Equal(Encoding.ASCII.GetBytes(new string('-', dashes)), ((BluetoothConnection)device.Connection).SentData);
+        }
+
         // A barcode scanner as the hardware settings add it (found or typed in by its Bluetooth address) gets a
         // Bluetooth link, also when its name picks the Socket CHS adapter; a USB one gets no Bluetooth link.
         [Theory]
