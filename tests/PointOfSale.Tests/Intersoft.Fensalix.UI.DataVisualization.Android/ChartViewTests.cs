@@ -1,7 +1,10 @@
 using System.Linq;
 using Android.App;
 using Intersoft.Fensalix.UI.DataVisualization;
+using Intersoft.Fensalix.UI.DataVisualization.Android;
 using ChartView = Intersoft.Fensalix.UI.DataVisualization.Android.ChartView;
+using Color = Intersoft.Fensalix.Drawing.Color;
+using Colors = Intersoft.Fensalix.Drawing.Colors;
 using Xunit;
 
 namespace PointOfSale.Tests
@@ -18,6 +21,14 @@ namespace PointOfSale.Tests
             view.SetCurrentPaletteIndex();
 
             Assert.Equal(new[] { 3, 1, 7, 2, 4, 5, 6, 8, 9, 10 }, view.PaletteOrder.ToArray());
+        }
+
+        // A translucent fill and a transparent background keep their alpha on the way to Android.
+        [Fact]
+        public void ToAndroidColor_KeepsTheAlpha()
+        {
+            Assert.Equal(unchecked((int)0x802676CB), Color.FromArgb(0x80, 0x26, 0x76, 0xCB).ToAndroidColor().ToArgb());
+            Assert.Equal(0x00FFFFFF, Colors.Transparent.ToAndroidColor().ToArgb());
         }
     }
 }

@@ -5,11 +5,11 @@ namespace Intersoft.Fensalix.UI.DataVisualization.Android
 	public static class ColorExtensions
 	{
 		/// <summary>
-		/// Only red, green and blue are copied, so the result is always fully opaque.
+		/// Red, green, blue and alpha are copied, so a translucent colour stays translucent.
 		/// </summary>
 		internal static global::Android.Graphics.Color ToAndroidColor (this Color color)
 		{
-			return new global::Android.Graphics.Color (color.R, color.G, color.B);
+			return new global::Android.Graphics.Color (color.R, color.G, color.B, color.A);
 		} 
 	}
 }
