@@ -38,14 +38,13 @@ internal class DataPointSeries : PieSeries
                 if (!(color is SolidColor))
                 {
                     var colorCast = color as GradientColor;
-                    // This writes the gradient's end colour into the passed SolidColor instance,
-                    // so the object the caller passed in is changed.
-                    solidColor.Color = colorCast.EndColor;
+                    // A gradient point is drawn in a new solid colour of the gradient's end colour,
+                    // so neither the caller's nor the selector's SolidColor is changed.
+                    solidColor = new SolidColor(colorCast.EndColor);
                 }
                 else
                 {
-                    // From here on solidColor refers to the selector's object, so later gradient
-                    // results are written into it.
+                    // From here on solidColor refers to the selector's object; it is only read.
                     solidColor = color as SolidColor;
                 }
             }

@@ -30,5 +30,28 @@ namespace PointOfSale.Tests
             Assert.Equal(unchecked((int)0x802676CB), Color.FromArgb(0x80, 0x26, 0x76, 0xCB).ToAndroidColor().ToArgb());
             Assert.Equal(0x00FFFFFF, Colors.Transparent.ToAndroidColor().ToArgb());
         }
+
+        // A style selector that gives a gradient to some points and its own solid colour to others: drawing the
+        // points leaves both that solid colour and the series' colour as they were.
+        [Fact]
+        public void DrawDataPoint_LeavesTheSelectorsAndTheSeriesColoursAsTheyWere()
+        {
+            var view = new ChartView(Application.Context);
+            var selectorColor = new SolidColor(Color.FromArgb(0xFF, 0x26, 0x76, 0xCB));
+            var seriesColor = new SolidColor(Color.FromArgb(0xFF, 0xFE, 0xA5, 0x3D));
+            var series = new global::DataPointSeries
+            {
+                ChartArea = view.ChartArea,
+                StyleSelectors = new StyleSelector { Selector = (category, value) => value < 0 ? new GradientColor(Colors.White, Colors.Red) : (ColorBase)selectorColor }
+            };
+            series.DataPoints.Add(new global::ChartDataPoint("Mon", -5));
+            series.DataPoints.Add(new global::ChartDataPoint("Tue", 10));
+            series.DataPoints.Add(new global::ChartDataPoint("Wed", -5));
+
+            series.DrawDataPoint(seriesColor, 0, 0, 1, 1, 1, new Font(), 4);
+
+            Assert.Equal(Color.FromArgb(0xFF, 0x26, 0x76, 0xCB), selectorColor.Color);
+            Assert.Equal(Color.FromArgb(0xFF, 0xFE, 0xA5, 0x3D), seriesColor.Color);
+        }
     }
 }
