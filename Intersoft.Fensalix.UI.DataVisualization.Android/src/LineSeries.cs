@@ -69,7 +69,7 @@ internal class LineSeries : LineSeries4
 
 			if (DependentAxis.Orientation == Orientations.Vertical)
 			{
-				if (ChartArea.ChartView.DependentAxisAppearance.AxisPosition == AxisPositions.Bottom)
+				if (ChartArea.ChartView.DependentAxisAppearance.AxisPosition == AxisPositions.Left)
 				{
 					YPrevLine[k] = DependentAxis.Area.Bottom + (int)LastHeight[k];
 				}

@@ -1,5 +1,9 @@
 using System.Linq;
 using Android.App;
+using Android.Graphics;
+using Intersoft.AppFramework;
+using Intersoft.Fensalix;
+using Intersoft.Fensalix.Android;
 using Intersoft.Fensalix.UI.DataVisualization;
 using Intersoft.Fensalix.UI.DataVisualization.Android;
 using ChartView = Intersoft.Fensalix.UI.DataVisualization.Android.ChartView;
@@ -52,6 +56,55 @@ namespace PointOfSale.Tests
 
             Assert.Equal(Color.FromArgb(0xFF, 0x26, 0x76, 0xCB), selectorColor.Color);
             Assert.Equal(Color.FromArgb(0xFF, 0xFE, 0xA5, 0x3D), seriesColor.Color);
+        }
+    }
+
+    // The series' labels ask the application's context for the platform, as the app's start registers it.
+    [Collection("Android application context")]
+    public class LineSeriesTests
+    {
+        private class ObservedLineSeries : global::LineSeries
+        {
+            internal float[] Baseline { get { return YPrevLine; } }
+        }
+
+        // A 100% stacked line beside bars has its categories on the vertical dependent axis, on the left as usual:
+        // its baseline is taken from the axis area's bottom, as a stacked line's is (LineSeries2).
+        [Fact]
+        public void Draw_WithTheCategoriesOnTheLeftTakesTheBaselineFromTheAxisBottom()
+        {
+            ServiceProvider.AddService<IApplicationService>(new ApplicationServiceBase(new AndroidApplicationContext(new AndroidApplication())));
+            try
+            {
+                var view = new ChartView(Application.Context);
+                view.SeriesView.Canvas = new Canvas();
+                view.SeriesView.Area = new Rectangle(40, 10, 440, 310);
+                view.DependentAxisAppearance = new Axis { AxisPosition = AxisPositions.Left };
+                view.IndependentAxisAppearance = new Axis { AxisPosition = AxisPositions.Bottom };
+                view.ChartEngine = new ChartEngine(view);
+                view.ChartEngine.ChartArea.DependentAxis = new CategoryAxis(view.ChartEngine.ChartArea) { Orientation = Orientations.Vertical };
+                view.ChartEngine.ChartArea.IndependentAxis = new NumericAxis(view.ChartEngine.ChartArea) { Minimum = 0, Maximum = 100, LineWidth = 400 };
+                var dependent = new global::DependentAxisRenderer(view.ChartArea) { Orientation = Orientations.Vertical, Area = new Rectangle(0, 10, 40, 310) };
+                var independent = new global::AxisPainter(view.ChartArea) { Minimum = 0, Maximum = 100, LineWidth = 400 };
+                var series = new ObservedLineSeries
+                {
+                    ChartArea = view.ChartArea,
+                    DependentAxis = dependent,
+                    IndependentAxis = independent,
+                    PaletteResources = new PaletteResources(new SolidColor(Colors.Green)),
+                    Font = new Font()
+                };
+                series.DataPoints.Add(new global::ChartDataPoint("Mon", 50));
+
+                series.Draw(new double[] { 50 }, new double[] { 100 });
+
+                // The axis bottom (310), plus the 50 of 100 stacked below over the axis' 400 (200), less the series' top (10).
+                Assert.Equal(500, series.Baseline[0]);
+            }
+            finally
+            {
+                ServiceProvider.RemoveService<IApplicationService>();
+            }
         }
     }
 }
