@@ -885,97 +885,95 @@ namespace cyleTec.DomainModels.Services
 
                     orderDto.OrderDetails.Add(orderDetailDto);
                 }
+            }
 
-                // Transactions and order properties are converted inside the order detail block,
-                // so an order with no details goes out with empty Transactions, Charges,
-                // Promotions, AdminFees and Shippings lists and with no tax or discount fields
-                // set.
-                if (order.Transactions != null && order.Transactions.Any())
+            // Transactions and order properties are converted whether or not the order has
+            // detail lines.
+            if (order.Transactions != null && order.Transactions.Any())
+            {
+                foreach (var transaction in order.Transactions)
                 {
-                    foreach (var transaction in order.Transactions)
-                    {
-                        var transactionDto = new TransactionDTO();
-                        transactionDto.TransactionId = transaction.TransactionId;
-                        transactionDto.PaymentTypeId = transaction.PaymentTypeId;
-                        transactionDto.Type = transaction.Type;
-                        transactionDto.Status = transaction.Status;
-                        transactionDto.Message = transaction.Message;
-                        transactionDto.Gateway = transaction.Gateway;
-                        transactionDto.Currency = transaction.Currency;
-                        transactionDto.Amount = transaction.Amount;
-                        transactionDto.PaymentInfo = transaction.PaymentInfo;
-                        transactionDto.CreatedDate = transaction.CreatedDate;
-                        orderDto.Transactions.Add(transactionDto);
-                    }
+                    var transactionDto = new TransactionDTO();
+                    transactionDto.TransactionId = transaction.TransactionId;
+                    transactionDto.PaymentTypeId = transaction.PaymentTypeId;
+                    transactionDto.Type = transaction.Type;
+                    transactionDto.Status = transaction.Status;
+                    transactionDto.Message = transaction.Message;
+                    transactionDto.Gateway = transaction.Gateway;
+                    transactionDto.Currency = transaction.Currency;
+                    transactionDto.Amount = transaction.Amount;
+                    transactionDto.PaymentInfo = transaction.PaymentInfo;
+                    transactionDto.CreatedDate = transaction.CreatedDate;
+                    orderDto.Transactions.Add(transactionDto);
                 }
+            }
 
-                if (order.OrderProperties != null && order.OrderProperties.Any())
+            if (order.OrderProperties != null && order.OrderProperties.Any())
+            {
+                foreach (var orderProperty in order.OrderProperties)
                 {
-                    foreach (var orderProperty in order.OrderProperties)
+                    if (orderProperty.Type == "tax")
                     {
-                        if (orderProperty.Type == "tax")
-                        {
-                            // A "tax" property must carry a TaxId, since Value throws when it is
-                            // null. If several tax properties exist, each one overwrites the
-                            // single tax fields and only the last one is sent.
-                            orderDto.TaxId = orderProperty.TaxId.Value;
-                            orderDto.TaxPropertyId = orderProperty.OrderPropertyId;
-                            orderDto.TaxName = orderProperty.Name;
-                            orderDto.TaxAmount = orderProperty.Amount;
-                        }
-                        else if (orderProperty.Type == "discount")
-                        {
-                            // A "discount" property must carry a DiscountId for the same reason,
-                            // and only the last discount property is kept in the single discount
-                            // fields.
-                            orderDto.DiscountId = orderProperty.DiscountId.Value;
-                            orderDto.DiscountPropertyId = orderProperty.OrderPropertyId;
-                            orderDto.DiscountName = orderProperty.Name;
-                            orderDto.DiscountAmount = orderProperty.Amount;
-                        }
-                        else if (orderProperty.Type == "additional_charge")
-                        {
-                            var charge = new AdditionalChargeDTOModel();
-                            charge.OrderPropertyId = orderProperty.OrderPropertyId;
-                            if (orderProperty.AdditionalChargeId.HasValue)
-                                charge.AdditionalChargeId = orderProperty.AdditionalChargeId.Value;
-                            charge.AdditionalChargePosition = orderProperty.AdditionalChargePosition;
-                            charge.Amount = orderProperty.Amount;
-                            charge.Name = orderProperty.Name;
-                            orderDto.Charges.Add(charge);
-                        }
-                        else if (orderProperty.Type == "promotion")
-                        {
-                            var promo = new PromotionDTOModel();
-                            promo.OrderPropertyId = orderProperty.OrderPropertyId;
-                            if (orderProperty.PromotionId.HasValue)
-                                promo.PromotionId = orderProperty.PromotionId.Value;
-                            promo.Amount = orderProperty.Amount;
-                            promo.Name = orderProperty.Name;
-                            promo.Properties = orderProperty.Properties;
-                            orderDto.Promotions.Add(promo);
-                        }
-                        else if (orderProperty.Type == "admin_fee")
-                        {
-                            var adminFeePromo = new AdminFeeDTOModel();
-                            adminFeePromo.OrderPropertyId = orderProperty.OrderPropertyId;
-                            adminFeePromo.Amount = orderProperty.Amount;
-                            adminFeePromo.Name = orderProperty.Name;
-                            // Admin fees and shipping share one DTO model and differ only by the
-                            // list they are placed in.
-                            if (orderDto.AdminFees != null)
-                                orderDto.AdminFees.Add(adminFeePromo);
-                        }
-                        else if (orderProperty.Type == "shipping")
-                        {
-                            var adminFeePromo = new AdminFeeDTOModel();
-                            adminFeePromo.OrderPropertyId = orderProperty.OrderPropertyId;
-                            adminFeePromo.Amount = orderProperty.Amount;
-                            adminFeePromo.Name = orderProperty.Name;
+                        // A "tax" property must carry a TaxId, since Value throws when it is
+                        // null. If several tax properties exist, each one overwrites the
+                        // single tax fields and only the last one is sent.
+                        orderDto.TaxId = orderProperty.TaxId.Value;
+                        orderDto.TaxPropertyId = orderProperty.OrderPropertyId;
+                        orderDto.TaxName = orderProperty.Name;
+                        orderDto.TaxAmount = orderProperty.Amount;
+                    }
+                    else if (orderProperty.Type == "discount")
+                    {
+                        // A "discount" property must carry a DiscountId for the same reason,
+                        // and only the last discount property is kept in the single discount
+                        // fields.
+                        orderDto.DiscountId = orderProperty.DiscountId.Value;
+                        orderDto.DiscountPropertyId = orderProperty.OrderPropertyId;
+                        orderDto.DiscountName = orderProperty.Name;
+                        orderDto.DiscountAmount = orderProperty.Amount;
+                    }
+                    else if (orderProperty.Type == "additional_charge")
+                    {
+                        var charge = new AdditionalChargeDTOModel();
+                        charge.OrderPropertyId = orderProperty.OrderPropertyId;
+                        if (orderProperty.AdditionalChargeId.HasValue)
+                            charge.AdditionalChargeId = orderProperty.AdditionalChargeId.Value;
+                        charge.AdditionalChargePosition = orderProperty.AdditionalChargePosition;
+                        charge.Amount = orderProperty.Amount;
+                        charge.Name = orderProperty.Name;
+                        orderDto.Charges.Add(charge);
+                    }
+                    else if (orderProperty.Type == "promotion")
+                    {
+                        var promo = new PromotionDTOModel();
+                        promo.OrderPropertyId = orderProperty.OrderPropertyId;
+                        if (orderProperty.PromotionId.HasValue)
+                            promo.PromotionId = orderProperty.PromotionId.Value;
+                        promo.Amount = orderProperty.Amount;
+                        promo.Name = orderProperty.Name;
+                        promo.Properties = orderProperty.Properties;
+                        orderDto.Promotions.Add(promo);
+                    }
+                    else if (orderProperty.Type == "admin_fee")
+                    {
+                        var adminFeePromo = new AdminFeeDTOModel();
+                        adminFeePromo.OrderPropertyId = orderProperty.OrderPropertyId;
+                        adminFeePromo.Amount = orderProperty.Amount;
+                        adminFeePromo.Name = orderProperty.Name;
+                        // Admin fees and shipping share one DTO model and differ only by the
+                        // list they are placed in.
+                        if (orderDto.AdminFees != null)
+                            orderDto.AdminFees.Add(adminFeePromo);
+                    }
+                    else if (orderProperty.Type == "shipping")
+                    {
+                        var adminFeePromo = new AdminFeeDTOModel();
+                        adminFeePromo.OrderPropertyId = orderProperty.OrderPropertyId;
+                        adminFeePromo.Amount = orderProperty.Amount;
+                        adminFeePromo.Name = orderProperty.Name;
 
-                            if (orderDto.Shippings != null)
-                                orderDto.Shippings.Add(adminFeePromo);
-                        }
+                        if (orderDto.Shippings != null)
+                            orderDto.Shippings.Add(adminFeePromo);
                     }
                 }
             }
