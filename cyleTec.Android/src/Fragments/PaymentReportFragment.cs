@@ -184,8 +184,8 @@ namespace cyleTec.Android.Fragments
             {
                 PaymentReportItem item = viewHolder.Item as PaymentReportItem;
 
-                // An item with no dynamic titles leaves the text untouched, so a recycled row can
-                // still show the previous item's text.
+                // An item with no dynamic titles gets an empty text, so a recycled row does not
+                // keep the previous item's text.
                 if (viewHolder.Views.ContainsKey("dynamicText"))
                 {
                     string str = "";
@@ -203,12 +203,12 @@ namespace cyleTec.Android.Fragments
                             // CurrencyFormatConverter).
                             str = str + item.DynamicValuesTitle[i] + "  <font color='#000000'>" + converter.Convert(val, false, false) + "</font><br><br>";
                         }
+                    }
 
-                        TextView txt = viewHolder.Views["dynamicText"] as TextView;
-                        if (txt != null)
-                        {
-                            txt.SetText(global::Android.Text.Html.FromHtml(str), TextView.BufferType.Spannable);
-                        }
+                    TextView txt = viewHolder.Views["dynamicText"] as TextView;
+                    if (txt != null)
+                    {
+                        txt.SetText(global::Android.Text.Html.FromHtml(str), TextView.BufferType.Spannable);
                     }
                 }
             }
