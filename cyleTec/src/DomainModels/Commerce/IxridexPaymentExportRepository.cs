@@ -5,9 +5,9 @@ using System;
 namespace cyleTec.DomainModels.Commerce
 {
     /// <summary>
-    /// Repository for IxridexPaymentExport entities, keyed by a string rather than a Guid.
+    /// Repository for IxridexPaymentExport entities, keyed by their TransactionId, a Guid.
     /// </summary>
-    public class IxridexPaymentExportRepository : EditableEntityRepository<IxridexPaymentExport, String>, IIxridexPaymentExportRepository
+    public class IxridexPaymentExportRepository : EditableEntityRepository<IxridexPaymentExport, Guid>, IIxridexPaymentExportRepository
     {
         public IxridexPaymentExportRepository(IEntityContainer entityContainer)
             : base(entityContainer)

@@ -6,7 +6,7 @@ namespace cyleTec.DomainModels.Commerce
     /// <summary>
     /// The IxridexPaymentExport repository (read and saved through the cloud service), as the view models resolve it; IxridexPaymentExportRepository implements it.
     /// </summary>
-    public interface IIxridexPaymentExportRepository : IEditableEntityRepository<IxridexPaymentExport, String>
+    public interface IIxridexPaymentExportRepository : IEditableEntityRepository<IxridexPaymentExport, Guid>
     {
     }
 }
