@@ -1521,8 +1521,8 @@ namespace Intersoft.Fensalix.Data.EntityModel
                     {
                         // Only the first auto-incrementing data property is remapped. Its
                         // temporary value is swapped for the real one before AcceptChanges, so the
-                        // accepted value is the real key. The dictionary entry stays under its old
-                        // key string.
+                        // accepted value is the real key. SetValue moves the dictionary entry to the
+                        // real key string.
                         var map = EntityMetadataStore.GetEntityMetadata(entity.EntityAspect.EntityType).DataProperties;
                         var property = map.FirstOrDefault(o => o.IsAutoIncrementing);
                         if (property != null)
