@@ -488,10 +488,9 @@ namespace cyleTec.ViewModels
 
             Order oldOrder = item.Order;
             Order newOrder = this.GenerateNewOrder();
-            // The new order gets the same MetaFieldsModel object as the old order, not a copy, so
-            // setting SplitFrom and NumberOfPerson here also changes what the old order's model
-            // holds.
-            newOrder.MetaFieldsModel = oldOrder.MetaFieldsModel;
+            // The new order gets a copy of the old order's MetaFieldsModel, so setting SplitFrom and
+            // NumberOfPerson here leaves what the old order's model holds.
+            newOrder.MetaFieldsModel = SimpleJson.DeserializeObject<MetaFieldsModel>(SimpleJson.SerializeObject(oldOrder.MetaFieldsModel));
             newOrder.MetaFieldsModel.SplitFrom = oldOrder.OrderId;
             newOrder.MetaFieldsModel.Update(newOrder, "MetaFields");
             // In customer mode the new bill keeps the customer and the old guest count is left

@@ -7,9 +7,12 @@ using cyleTec;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.DomainModels.Models;
 using cyleTec.Models;
+using cyleTec.Models.FormsModel;
 using cyleTec.ModelServices;
+using cyleTec.Services;
 using cyleTec.ViewModels;
 using Intersoft.AppFramework;
+using Intersoft.AppFramework.Identity;
 using Intersoft.AppFramework.Services;
 using Intersoft.Fensalix;
 using Intersoft.Fensalix.Data.EntityModel;
@@ -313,6 +316,41 @@ namespace PointOfSale.Tests
             var retried = new OrderDTO { OrderId = orderDto.OrderId, OrderReference = "WEB-7", Notes = "no onion" };
             Assert.Null(await app.UpdateOnlineOrderFromPosCore(retried, true));
             Assert.Single(await app.LoadSyncNotification(0));
+        }
+
+        [Fact]
+        public async Task ABillSplitOffAnOrderWithACustomerPointsBackToTheOldBillAndKeepsItsOwnGuests()
+        {
+            _settings.AppKind = "hospitality_pos";
+            _settings.GeneralSettings.UseCustomerInsteadOfFillTable = true;
+            _settings.StoreSettings = new StoreSetting();
+            _settings.AdditionalCharges = new List<AdditionalCharge>();
+            _settings.Promotions = new List<Promotion>();
+            Container.Current.RegisterInstance(new AppEcosystemListing());
+            ServiceProvider.AddService<IAccountService>(new WebApiAccountService());
+            var poo = new EntityContainer();
+            Container.Current.Register<IPooOrderRepository>(c => new PooOrderRepository(poo));
+            Container.Current.Register<IPooOrderDetailRepository>(c => new PooOrderDetailRepository(poo));
+            Container.Current.Register<IPooOrderTransactionRepository>(c => new PooOrderTransactionRepository(poo));
+            Container.Current.RegisterInstance(new AppViewModel { ActiveUser = new User { UserId = Guid.NewGuid() } });
+            var cart = new OrderViewModel();
+            Container.Current.RegisterInstance(cart);
+            cart.Order = cart.GenerateNewOrder();
+            var old = cart.Order;
+            var croissant = new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = old.OrderId, ProductName = "Butter Croissant", BasePrice = 18000m, Quantity = 1, CreatedDate = DateTime.Now };
+            cart.Items = new List<OrderDetail> { new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = old.OrderId, ProductName = "Iced Coffee", BasePrice = 25000m, Quantity = 1, CreatedDate = DateTime.Now }, croissant };
+            await cart.SaveCart();
+
+            cart.SplitBill(new SplitBillModel { Order = old, NumberOfPerson = 1, ItemToSplit = new List<OrderDetail> { croissant } });
+            for (int i = 0; i < 100 && (await new PooOrderRepository(new EntityContainer()).GetAllAsync()).Items.Count < 2; i++)
+                await Task.Delay(50);
+            await Task.Delay(500);
+
+            var bills = (await new PooOrderRepository(new EntityContainer()).GetAllAsync()).Items;
+            var oldBill = bills.Single(o => o.OrderId == old.OrderId).MetaFieldsModel;
+            var newBill = bills.Single(o => o.OrderId != old.OrderId).MetaFieldsModel;
+            Assert.Equal((0, (Guid?)null), (oldBill.NumberOfPerson, oldBill.SplitFrom));
+            Assert.Equal((1, (Guid?)old.OrderId), (newBill.NumberOfPerson, newBill.SplitFrom));
         }
     }
 }
