@@ -278,11 +278,10 @@ namespace cyleTec.ViewModels
 					// one. For example, a base price of 4.50 with quantity 3 gives 13.50.
 					cloneOrderDetail.OriginalPrice = ((decimal)orderDetail.BasePrice) * orderDetail.Quantity;
 					cloneOrderDetail.Promotions = orderDetail.Promotions.ToList();
-					// These reward lists are shared with the source item, not copied, so the Add
-					// calls below also grow the source item's lists; running this again appends
-					// the same rewards again.
-					cloneOrderDetail.DiscountProductRewards = orderDetail.DiscountProductRewards;
-					cloneOrderDetail.BuyGetRewards = orderDetail.BuyGetRewards;
+					// These reward lists are copied from the source item, so the Add calls below
+					// leave the source item's lists as they are.
+					cloneOrderDetail.DiscountProductRewards = orderDetail.DiscountProductRewards.ToList();
+					cloneOrderDetail.BuyGetRewards = orderDetail.BuyGetRewards.ToList();
 					cloneOrderDetail.OrderDetailProperties = orderDetail.OrderDetailProperties;
 					if (orderDetail.OrderDetailProperties != null && orderDetail.OrderDetailProperties.Count > 0)
 					{
@@ -453,8 +452,8 @@ namespace cyleTec.ViewModels
 						cloneOrderDetail.OriginalQuantity = orderDetail.OriginalQuantity;
 						cloneOrderDetail.OriginalPrice = ((decimal)orderDetail.BasePrice) * orderDetail.Quantity;
 						cloneOrderDetail.Promotions = orderDetail.Promotions.ToList();
-						cloneOrderDetail.DiscountProductRewards = orderDetail.DiscountProductRewards;
-						cloneOrderDetail.BuyGetRewards = orderDetail.BuyGetRewards;
+						cloneOrderDetail.DiscountProductRewards = orderDetail.DiscountProductRewards.ToList();
+						cloneOrderDetail.BuyGetRewards = orderDetail.BuyGetRewards.ToList();
 						cloneOrderDetail.OrderDetailProperties = orderDetail.OrderDetailProperties;
 						if (orderDetail.OrderDetailProperties != null && orderDetail.OrderDetailProperties.Count > 0)
 						{

@@ -276,5 +276,27 @@ namespace PointOfSale.Tests
             var row = Assert.Single(report);
             Assert.Equal(5d, row.Quantity);
         }
+
+        [Fact]
+        public void ARefundsTotalStaysTheSameWhenItsItemIsPickedAgain()
+        {
+            var cart = Cart(0, (10000m, 2));
+            cart.UpdateCalculation();
+            var line = cart.Items.Single();
+            line.FulfillmentStatus = "fulfilled";
+            line.RefundMaxValue = 2;
+            line.OrderDetailProperties.Add(new OrderDetailProperty { Type = "promotion", Name = "Promo", Amount = 2000m });
+            Container.Current.RegisterInstance(cart);
+            var refund = new RefundViewModel();
+            refund.Navigated(new NavigatedParameter(cart.Order, null));
+
+            refund.SelectedItems.Add(refund.SourceItems.Single());
+            var first = refund.TotalRefund;
+            refund.SelectedItems.Clear();
+            refund.SelectedItems.Add(refund.SourceItems.Single());
+
+            Assert.Equal(18000m, first);
+            Assert.Equal(18000m, refund.TotalRefund);
+        }
     }
 }
