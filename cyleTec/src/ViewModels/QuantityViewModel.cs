@@ -762,7 +762,7 @@ namespace cyleTec.ViewModels
                                 {
                                     foreach (var otn in plm.OrderTypes)
                                     {
-                                        if (OrderViewModel.Order.StatusProcessed == otn.OrderTypeId)
+                                        if (orderdetail.StatusProcessed == otn.OrderTypeId)
                                         {
                                             Item.Type = new ExpressOrderTypeDisplay(otn.Text, otn.OrderTypeId);
                                         }

@@ -1,8 +1,18 @@
+using System;
+using System.Collections.Generic;
+using cyleTec;
 using cyleTec.DomainModels.Commerce;
+using cyleTec.DomainModels.Models;
+using cyleTec.Models;
+using cyleTec.Services;
+using cyleTec.ViewModels;
+using Intersoft.AppFramework;
+using Intersoft.Fensalix;
 using Xunit;
 
 namespace PointOfSale.Tests
 {
+    [Collection("035 app container")]
     public class OrderDetailRulesTests
     {
         [Fact]
@@ -42,6 +52,25 @@ namespace PointOfSale.Tests
 
             Assert.True(plain.CanBeMerged);
             Assert.False(withModifier.CanBeMerged);
+        }
+
+        [Fact]
+        public void TheLineEditorShowsTheLinesOwnCustomOrderType()
+        {
+            var settings = new CommerceAppSettings { AppKind = "hospitality_pos", GeneralSettings = new GeneralSetting(), StoreSettings = new StoreSetting() };
+            settings.StoreSettings.AppsData = new List<AppDataModel> { new AppDataModel { AppId = "pricebook", IsActive = true, Properties = "{\"OrderTypes\":[{\"OrderTypeId\":\"gofood\",\"Text\":\"GoFood\"}]}" } };
+            Container.Current.RegisterInstance(settings);
+            Container.Current.RegisterInstance(new AppEcosystemListing());
+            var cart = new OrderViewModel { Order = new Order { OrderId = Guid.NewGuid() } };
+            cart.Order.MetaFieldsModel.Status = "dine_in";
+            Container.Current.RegisterInstance(cart);
+            var line = new OrderDetail { OrderDetailId = Guid.NewGuid(), Product = new Product(), Quantity = 1, BasePrice = 10000m };
+            line.MetaFieldsModel.Status = "gofood";
+
+            var editor = new QuantityViewModel();
+            editor.Navigated(new NavigatedParameter(line, null));
+
+            Assert.Equal("gofood", editor.Item.Type?.Value);
         }
     }
 }
