@@ -125,10 +125,10 @@ namespace cyleTec.ViewModels
         public async Task LoadData()
         {
             OpnameRequest opnameRequest = new OpnameRequest();
-            opnameRequest.OutletId = Guid.Parse(this.AppViewModel.CommerceAppSettings.OutletId);
 
             try
             {
+                opnameRequest.OutletId = Guid.Parse(this.AppViewModel.CommerceAppSettings.OutletId);
                 this.OpnameGroupList = await this.StockOpnameRepository.GetOpnameGroups(opnameRequest);
             }
             catch (Exception ex)

@@ -214,12 +214,12 @@ namespace cyleTec.ViewModels
 				base.ActivityPresenter.Show("Loading...", ActivityStyle.DefaultWithBlockedInteractions);
 
             OpnameRequest request = new OpnameRequest();
-            // Guid.Parse runs outside the try, so a missing or malformed outlet id throws out of
-            // LoadData and leaves the loader showing and IsLoading set.
-            request.OutletId = Guid.Parse(AppViewModel.CommerceAppSettings.OutletId);
 
 			try
 			{
+                // A missing or malformed outlet id fails the load like any other error below, so
+                // the loader is hidden and IsLoading cleared.
+                request.OutletId = Guid.Parse(AppViewModel.CommerceAppSettings.OutletId);
 				List<OpnameParameter> opnames =
 				 (List<OpnameParameter>)await StockOpnameRepository.GetOpnames(request);
 
