@@ -125,10 +125,11 @@ namespace cyleTec.ViewModels
         {
             if (!IsStillloading)
             {
-                // A single page is never rotated.
+                // A single page is never rotated. The tick runs on a pool thread, so the page is
+                // switched on the UI thread, where the orders are refreshed.
                 if (TotalPage > 1)
                 {
-                    SetCurrentPage();
+                    ViewService.RunOnUIThread(() => SetCurrentPage());
                 }
             }
         }

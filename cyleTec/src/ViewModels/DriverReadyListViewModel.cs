@@ -99,11 +99,11 @@ namespace cyleTec.ViewModels
         }
         private void OnSlideShowTimer(object parameter)
         {
-            // Runs on a thread-pool thread, not the UI thread, and only advances when there is
-            // more than one page.
+            // Runs on a thread-pool thread, not the UI thread, so the page is advanced on the UI
+            // thread, and only when there is more than one page.
             if (!IsStillloading && TotalPage > 1)
             {
-                this.SetCurrentPage();
+                this.ViewService.RunOnUIThread(() => this.SetCurrentPage());
             }
                
         }

@@ -20,6 +20,59 @@ namespace PointOfSale.Tests
     [Collection("035 app container")]
     public class ViewModelMendTests
     {
+        /// <summary>A UI thread of its own: what it is handed runs there, in order.</summary>
+        private class UiThread : IViewService
+        {
+            private readonly BlockingCollection<Action> _actions = new BlockingCollection<Action>();
+            public readonly Thread Thread;
+
+            public UiThread()
+            {
+                Thread = new Thread(() => { foreach (var action in _actions.GetConsumingEnumerable()) action(); }) { IsBackground = true };
+                Thread.Start();
+            }
+
+            public void RunOnUIThread(Action action) { _actions.Add(action); }
+            public void RunOnBackgroundThread(Action action) { Task.Run(action); }
+            public void RunOnForegroundThread(Action action) { _actions.Add(action); }
+            public void RunOnDispatcher(Action action) { _actions.Add(action); }
+        }
+
+        [Theory]
+        [InlineData(typeof(DriverPreparingListViewModel))]
+        [InlineData(typeof(DriverReadyListViewModel))]
+        public void TheSlideshowSwitchesItsPageOnTheUIThread(Type screen)
+        {
+            Container.Current.RegisterInstance(new CommerceAppSettings { GeneralSettings = new GeneralSetting { SlideShowTime = 60 } });
+            var app = new AppViewModel { MaxRowCloudKitchen = 1, MaxColumnCloudKitchen = 1, CloudKitchenOrders = new List<Order> { new Order(), new Order() } };
+            Container.Current.RegisterInstance(app);
+            // Registered in the container, which view models ask first, so that tests that set the ServiceProvider's
+            // view service meanwhile don't replace it.
+            var ui = new UiThread();
+            Container.Current.RegisterInstance<IViewService>(ui);
+            dynamic slides = Activator.CreateInstance(screen);
+            slides.SetAllPage(app.CloudKitchenOrders);
+            string shown = slides.PageText;
+            var threads = new ConcurrentBag<Thread>();
+            ((System.ComponentModel.INotifyPropertyChanged)slides).PropertyChanged += (s, e) => { if (e.PropertyName == "PageText") threads.Add(Thread.CurrentThread); };
+            try
+            {
+                // The first tick comes at once.
+                slides.StartCloudKitchenTime();
+                for (int i = 0; i < 100 && slides.PageText == shown; i++)
+                    Thread.Sleep(20);
+            }
+            finally
+            {
+                slides.StopCloudKitchenTimer();
+                // Back to the ServiceProvider's view service, as before.
+                Container.Current.Register<IViewService>(c => ServiceProvider.GetService<IViewService>());
+            }
+
+            Assert.NotEqual(shown, (string)slides.PageText);
+            Assert.All(threads, o => Assert.Same(ui.Thread, o));
+        }
+
         [Fact]
         public async Task AStockCountScreenWithoutAnOutletLoadsAgainLater()
         {
