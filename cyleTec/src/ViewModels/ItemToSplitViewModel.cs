@@ -40,7 +40,8 @@ namespace cyleTec.ViewModels
                         foreach (var orderDetail in splitOrder.ItemToSplit)
                         {
                             // FirstOrDefault adds null when a picked id has no top-level match,
-                            // for example a child detail, so the list can contain null entries.
+                            // for example a line of another table's order; nulls are left out of
+                            // the selection below.
                             items.Add(
                                 SourceItems.Where(
                                 o => o.OrderDetailId == orderDetail.OrderDetailId).FirstOrDefault()
@@ -66,6 +67,9 @@ namespace cyleTec.ViewModels
                     }
                 }
             }
+
+            // The picked lines show as selected, so the dialog returns them unless changed.
+            SelectedItems = items.Where(o => o != null).ToList();
         }
     }
 }

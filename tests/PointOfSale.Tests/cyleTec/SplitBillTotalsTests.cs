@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using cyleTec;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.Models;
+using cyleTec.Models.FormsModel;
 using cyleTec.ModelServices;
 using cyleTec.Services;
 using cyleTec.ViewModels;
@@ -111,6 +112,23 @@ namespace PointOfSale.Tests
 
             var bills = (await new PooOrderRepository(new EntityContainer()).GetAllAsync()).Items.Select(o => o.TotalAmount).OrderBy(o => o);
             Assert.Equal(new[] { 19800m, 27500m }, bills);
+        }
+
+        /// <summary>The item picker of Split Table and Split by Item opens with the lines picked before marked.</summary>
+        [Fact]
+        public void TheItemPickerOpensWithTheLinesPickedBefore()
+        {
+            var order = new Order { OrderId = Guid.NewGuid() };
+            var croissant = Line(order, "Butter Croissant", 18000m);
+            order.OrderDetails.Add(Line(order, "Iced Coffee", 25000m));
+            order.OrderDetails.Add(croissant);
+
+            foreach (var form in new object[] { new SplitBillModel { Order = order, ItemToSplit = new List<OrderDetail> { croissant } }, new SplitTableModel { Order = order, ItemToSplit = new List<OrderDetail> { croissant } } })
+            {
+                var picker = new ItemToSplitViewModel();
+                picker.Navigated(new NavigatedParameter { Data = form });
+                Assert.Equal(new[] { croissant }, picker.SelectedItems);
+            }
         }
 
         [Fact]
