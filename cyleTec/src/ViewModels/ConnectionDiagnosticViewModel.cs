@@ -368,15 +368,19 @@ namespace cyleTec.ViewModels
 
 
 		/// <summary>
-		/// Rebuilds the whole text on every call, and each finished entry is added to the totals
-		/// again each time; an entry seen in three prints counts three times in Sum, ItemCount and
-		/// ErrorCount.
+		/// Rebuilds the whole text and the totals from the log on every call, so each finished
+		/// entry counts once in Sum, ItemCount and ErrorCount.
 		/// </summary>
 		void PrintQueue()
 		{
 			if (ResultQueue != null)
 			{
 				var stringBuilder = new StringBuilder();
+				Sum = 0;
+				Min = 0;
+				Max = 0;
+				ItemCount = 0;
+				ErrorCount = 0;
 				// Iterates over a copy because tests started without await can add to the queue
 				// while this loop runs.
 				foreach (var item in ResultQueue.ToList())

@@ -38,6 +38,19 @@ namespace PointOfSale.Tests
             public void RunOnDispatcher(Action action) { _actions.Add(action); }
         }
 
+        [Fact]
+        public async Task EachFinishedConnectionTestCountsOnceInTheTotals()
+        {
+            Container.Current.RegisterInstance(new AppViewModel());
+            var diagnostic = new ConnectionDiagnosticViewModel();
+
+            // No cloud repository is registered here, so each cloud test fails.
+            for (int i = 0; i < 3; i++)
+                await diagnostic.TestConnectCloudAsync(new DeviceConnection());
+
+            Assert.Equal("Error Count : 3", diagnostic.ErrorCountLabel);
+        }
+
         [Theory]
         [InlineData(typeof(DriverPreparingListViewModel))]
         [InlineData(typeof(DriverReadyListViewModel))]
