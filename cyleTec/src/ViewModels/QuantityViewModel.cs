@@ -148,7 +148,7 @@ namespace cyleTec.ViewModels
                 {
                     if (appEcosystemListing.OverridePriceEnable && OrderDetail != null)
                     {
-                        if (OrderDetail.Product.PropertiesModel.CanOverridePrice && appEcosystemListing.IsOverrideAllProductPrice == false)
+                        if (OrderDetail.Product?.PropertiesModel.CanOverridePrice == true && appEcosystemListing.IsOverrideAllProductPrice == false)
                         {
                             return true;
                         }
@@ -618,7 +618,7 @@ namespace cyleTec.ViewModels
                 if (Item.Quantity >= minimumScaleQuantity)
                 {
                     // Copies the product unit so the weighed line keeps its measurement unit.
-                    OrderDetail.MetaFieldsModel.UnitMeasurement = OrderDetail.Product.UnitMeasurement;
+                    OrderDetail.MetaFieldsModel.UnitMeasurement = OrderDetail.Product?.UnitMeasurement;
                     ExecuteOk();
                 }
                 else
@@ -696,7 +696,7 @@ namespace cyleTec.ViewModels
                     // to NeedScale products. With a scale device the live weight drives quantity
                     // and promotions are hidden; without one, barcode weight hides the quantity
                     // editor.
-                    if (orderdetail.Product.PropertiesModel.NeedScale && listing.IsScaleAllProduct == false ||  listing.IsScaleAllProduct == true)
+                    if (orderdetail.Product?.PropertiesModel.NeedScale == true && listing.IsScaleAllProduct == false ||  listing.IsScaleAllProduct == true)
                     {
                         if(AppViewModel != null && AppViewModel.ScaleDevice != null)
                         {
@@ -791,7 +791,7 @@ namespace cyleTec.ViewModels
                 MaxQuantity = int.MaxValue;
                 if (orderdetail.OrderDetail1 == null)
                 {
-                    var productinventory = orderdetail.Product.GetInventory(CommerceAppSettings.OutletId);
+                    var productinventory = orderdetail.Product?.GetInventory(CommerceAppSettings.OutletId);
                     if (productinventory != null && orderdetail.Product != null)
                     {
                         if (orderdetail.Product.TrackInventory.HasValue)

@@ -72,5 +72,19 @@ namespace PointOfSale.Tests
 
             Assert.Equal("gofood", editor.Item.Type?.Value);
         }
+
+        [Fact]
+        public void TheLineEditorOpensForALineWithNoProduct()
+        {
+            Container.Current.RegisterInstance(new CommerceAppSettings { AppKind = "retail_pos", GeneralSettings = new GeneralSetting(), StoreSettings = new StoreSetting() });
+            Container.Current.RegisterInstance(new AppEcosystemListing());
+            Container.Current.RegisterInstance(new OrderViewModel { Order = new Order { OrderId = Guid.NewGuid() } });
+            var line = new OrderDetail { OrderDetailId = Guid.NewGuid(), Quantity = 2, BasePrice = 10000m };
+
+            var editor = new QuantityViewModel();
+            editor.Navigated(new NavigatedParameter(line, null));
+
+            Assert.Equal(int.MaxValue, editor.Item.MaxQuantity);
+        }
     }
 }
