@@ -930,7 +930,7 @@ namespace cyleTec.ViewModels
         /// </summary>
         private void OrderViewModel_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
-            if (e.PropertyName == "ScaleWeightChanged")
+            if (e.PropertyName == "ScaleWeightChanged" && this.ScaleModel != null)
             {
                 Item.Quantity = this.ScaleModel.Weight;
             }

@@ -86,5 +86,20 @@ namespace PointOfSale.Tests
 
             Assert.Equal(int.MaxValue, editor.Item.MaxQuantity);
         }
+
+        [Fact]
+        public void AScaleReadingLeavesTheEditorOfALineThatIsNotWeighedAlone()
+        {
+            Container.Current.RegisterInstance(new CommerceAppSettings { AppKind = "retail_pos", GeneralSettings = new GeneralSetting(), StoreSettings = new StoreSetting() });
+            Container.Current.RegisterInstance(new AppEcosystemListing());
+            var cart = new OrderViewModel { Order = new Order { OrderId = Guid.NewGuid() } };
+            Container.Current.RegisterInstance(cart);
+            var editor = new QuantityViewModel();
+            editor.Navigated(new NavigatedParameter(new OrderDetail { OrderDetailId = Guid.NewGuid(), Product = new Product(), Quantity = 2, BasePrice = 10000m }, null));
+
+            cart.RaisePropertyChange("ScaleWeightChanged");
+
+            Assert.Equal(2, editor.Item.Quantity);
+        }
     }
 }
