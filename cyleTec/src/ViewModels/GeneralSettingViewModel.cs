@@ -353,12 +353,15 @@ namespace cyleTec.ViewModels {
             string text = "";
             if (Item != null && Item.KitchenProductTypeFilter != null && Item.KitchenProductTypeFilter.Count > 0) {
                 foreach (var val in Item.KitchenProductTypeFilter) {
-                    // A missing product type returns null and pt.Name would throw inside this
-                    // async void method.
+                    // A product type deleted since returns null and is left out of the text.
                     var pt = await ProductTypeRepository.GetSingleAsync(val);
-                    text = text + pt.Name + ", ";
+                    if (pt != null) {
+                        text = text + pt.Name + ", ";
+                    }
                 }
-                text = text.Substring(0, text.Length - 2);
+                if (text.Length > 0) {
+                    text = text.Substring(0, text.Length - 2);
+                }
             }
             ProductTypeFilterText = text;
         }

@@ -24,9 +24,10 @@ namespace PointOfSale.Tests
     /// <summary>
     /// Rules of the app view model's order members (AppViewModel.Orders) that the till rests on: a gift card
     /// movement records its balance change, a register has at most one open shift, a voucher is used once,
-    /// online orders fall in the list of their state and time, and an online order change the cloud missed waits
-    /// as a task to retry. They share the app container, so they run one
-    /// after another (with the other classes of the "035 app container" collection).
+    /// online orders fall in the list of their state and time, an online order change the cloud missed waits
+    /// as a task to retry, and the general settings name the order and product types they still hold. They share
+    /// the app container, so they run one after another (with the other classes of the "035 app container"
+    /// collection).
     /// </summary>
     [Collection("035 app container")]
     public class OrderRulesTests
@@ -351,6 +352,25 @@ namespace PointOfSale.Tests
             var newBill = bills.Single(o => o.OrderId != old.OrderId).MetaFieldsModel;
             Assert.Equal((0, (Guid?)null), (oldBill.NumberOfPerson, oldBill.SplitFrom));
             Assert.Equal((1, (Guid?)old.OrderId), (newBill.NumberOfPerson, newBill.SplitFrom));
+        }
+
+        [Fact]
+        public async Task TheKitchenFilterNamesItsProductTypesButOneSinceDeleted()
+        {
+            var repository = new ProductTypeRepository(new EntityContainer());
+            Container.Current.RegisterInstance<IProductTypeRepository>(repository);
+            var drinks = new ProductType { ProductTypeId = Guid.NewGuid(), Name = "Drinks" };
+            repository.Insert(drinks);
+            await repository.SaveChangesAsync();
+            _settings.GeneralSettings.KitchenProductTypeFilter.Add(Guid.NewGuid());
+            _settings.GeneralSettings.KitchenProductTypeFilter.Add(drinks.ProductTypeId);
+
+            var general = new GeneralSettingViewModel();
+            general.UpdateProductTypeFilterText();
+            for (int i = 0; i < 100 && string.IsNullOrEmpty(general.ProductTypeFilterText); i++)
+                await Task.Delay(50);
+
+            Assert.Equal("Drinks", general.ProductTypeFilterText);
         }
     }
 }
