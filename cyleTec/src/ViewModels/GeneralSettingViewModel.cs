@@ -431,13 +431,17 @@ namespace cyleTec.ViewModels {
                         return;
                     }
                     foreach (var val in Item.QueueOrderType) {
-                        // An id that is not in the current list gives null, and ot.Name then
-                        // throws.
+                        // An id that is no longer in the current list gives null and is left
+                        // out of the text.
                         var ot = lsOrderType.Where((o) => o.Value == val).FirstOrDefault();
-                        text = text + ot.Name + ", ";
+                        if (ot != null) {
+                            text = text + ot.Name + ", ";
+                        }
                     }
 
-                    text = text.Substring(0, text.Length - 2);
+                    if (text.Length > 0) {
+                        text = text.Substring(0, text.Length - 2);
+                    }
                     QueueOrderTypeText = text;
                 } else {
                     var ot = ExpressOrderTypeDisplay.TakeAway;

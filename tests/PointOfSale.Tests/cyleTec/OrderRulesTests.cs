@@ -372,5 +372,17 @@ namespace PointOfSale.Tests
 
             Assert.Equal("Drinks", general.ProductTypeFilterText);
         }
+
+        [Fact]
+        public void TheQueueOrderTypesNameOnlyTheTypesStillListed()
+        {
+            _settings.GeneralSettings.EnableQueueNumber = true;
+            _settings.GeneralSettings.QueueOrderType = new List<string> { ExpressOrderTypeDisplay.TakeAway.Value, "gofood" };
+
+            var general = new GeneralSettingViewModel();
+            general.UpdateQueueOrderTypeText();
+
+            Assert.Equal(ExpressOrderTypeDisplay.TakeAway.Name, general.QueueOrderTypeText);
+        }
     }
 }
