@@ -106,6 +106,9 @@ namespace cyleTec.ViewModels
         /// <summary>The products a bundle includes, for the modifier selection shown in a tab.</summary>
         public List<Guid> IncludedProducts { get; set; }
 
+        /// <summary>The modifiers picked for the bundle's items, handed on with IncludedProducts.</summary>
+        public Dictionary<Product, List<Modifier>> BundleModifiers { get; set; }
+
         /// <summary>The active modifier groups of the product being added, ordered by position.</summary>
         public List<ProductModifierGroup> SelectedProductModifierGroups { get; set; }
 

@@ -156,13 +156,14 @@ namespace cyleTec.ViewModels
             }
 
             var selectedProduct = AppViewModel.SelectedProduct;
-            // When the main product has active modifiers, only the included ids are handed on. The
-            // per-item modifiers collected above are not passed in this branch.
+            // When the main product has active modifiers, the included ids and the per-item
+            // modifiers collected above are handed on to the modifier selection.
             if (selectedProduct.ProductModifierGroups != null && 
                 selectedProduct.ProductModifierGroups.Any(o => o.IsActive))
             {
                 AppViewModel.IsInModifierSelection = true;
                 AppViewModel.IncludedProducts = includedProducts;
+                AppViewModel.BundleModifiers = bundleModifiersDictionary;
                 AppViewModel.SelectedProduct = selectedProduct;
                 AppViewModel.NotifyPropertyChanged("ShowModifier");
             }

@@ -160,7 +160,7 @@ namespace cyleTec.ViewModels
             {
 
                 // Only modifiers with a positive count are passed to the cart.
-                OrderViewModel.AddProductToCart(AppViewModel.SelectedProduct, AllItems.Where(o => o.Count > 0).ToList(), AppViewModel.IncludedProducts, null, decimal.Zero, null, null);
+                OrderViewModel.AddProductToCart(AppViewModel.SelectedProduct, AllItems.Where(o => o.Count > 0).ToList(), AppViewModel.IncludedProducts, null, decimal.Zero, null, AppViewModel.BundleModifiers);
                 AppViewModel.IsInModifierSelection = false;
                 AppViewModel.NotifyPropertyChanged("HideModifier");
             }

@@ -987,6 +987,7 @@ namespace cyleTec.ViewModels
             {
                 this.AppViewModel.IsInModifierSelection = true;
                 this.AppViewModel.IncludedProducts = includedProducts;
+                this.AppViewModel.BundleModifiers = null;
                 this.AppViewModel.SelectedProduct = product;
                 this.AppViewModel.NotifyPropertyChanged("ShowModifier");
                 this.AppViewModel.AddActivityLog("Select " + product.ProductHeader.Name, "Check out", "Product", product.ProductId);
