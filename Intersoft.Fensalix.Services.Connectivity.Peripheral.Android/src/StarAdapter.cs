@@ -231,19 +231,13 @@ namespace Intersoft.Fensalix.Services.Connectivity.Peripheral.Android
         {
             IPeripheralConnection connection = device.Connection;
             if (connection != null) {
-                // Width is fixed here; barcodeType picks the symbology and decides below whether
-                // anything is printed.
+                // Width is fixed here; barcodeType picks the symbology.
                 byte barcode = GetBarcode(barcodeType);
                 byte barcodeWidth = GetBarcodeWidth(BarcodeWidth.Mode1);
                 byte barcodeHeight = 40;
                 byte barcodeHri = 50;
                 switch (barcodeType)
                 {
-                    case BarcodeType.Code128:
-                    case BarcodeType.UPCE:
-                        // These two types write nothing at all, not even the data or terminator.
-                        return;
-
                     default:
                         connection.Write(new byte[] { 27, 98, barcode, barcodeHri, barcodeWidth, barcodeHeight });
                         break;

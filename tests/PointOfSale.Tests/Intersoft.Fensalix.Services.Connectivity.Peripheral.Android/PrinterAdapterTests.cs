@@ -43,6 +43,20 @@ namespace PointOfSale.Tests
             Assert.Equal(Encoding.ASCII.GetBytes(new string('-', dashes)), ((BluetoothConnection)device.Connection).SentData);
         }
 
+        // The receipt's barcode is a Code128 one: a Star printer gets its command, the data and the terminator.
+        [Fact]
+        public async System.Threading.Tasks.Task PrintBarcode_StarPrinterPrintsACode128Barcode()
+        {
+            var device = new PeripheralDevice("Printer", "00:11:22:33:44:55", ConnectionType.Bluetooth);
+            var adapter = new StarAdapter();
+            Assert.True(await adapter.ConnectAsync(device));
+
+            adapter.PrintBarcode(device, BarcodeType.Code128, "R10001");
+
+            var expected = new byte[] { 27, 98, 55, 50, 49, 40 }.Concat(Encoding.ASCII.GetBytes("R10001")).Concat(new byte[] { 30 });
+            Assert.Equal(expected, ((BluetoothConnection)device.Connection).SentData);
+        }
+
         // A barcode scanner as the hardware settings add it (found or typed in by its Bluetooth address) gets a
         // Bluetooth link, also when its name picks the Socket CHS adapter; a USB one gets no Bluetooth link.
         [Theory]
