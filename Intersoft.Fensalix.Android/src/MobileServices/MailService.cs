@@ -77,14 +77,16 @@ namespace Intersoft.Fensalix.Android.MobileServices
                         global::Android.Content.Context context = DispatchContext(Owner);
 
                         // The MIME type is "text/html" for HTML bodies and "message/rfc822"
-                        // otherwise. The body is always passed through Html.FromHtml, even when
-                        // the message is plain text.
+                        // otherwise. Only an HTML body is passed through Html.FromHtml.
                         mailIntent.SetType(mailMessage.IsHTML ? "text/html" : "message/rfc822");
                         mailIntent.PutExtra("android.intent.extra.BCC", mailMessage.BccRecipients.ToArray());
                         mailIntent.PutExtra("android.intent.extra.CC", mailMessage.CcRecipients.ToArray());
                         mailIntent.PutExtra("android.intent.extra.EMAIL", mailMessage.ToRecipients.ToArray());
                         mailIntent.PutExtra("android.intent.extra.SUBJECT", mailMessage.Subject);
-                        mailIntent.PutExtra("android.intent.extra.TEXT", Html.FromHtml(mailMessage.Body));
+                        if (mailMessage.IsHTML)
+                            mailIntent.PutExtra("android.intent.extra.TEXT", Html.FromHtml(mailMessage.Body));
+                        else
+                            mailIntent.PutExtra("android.intent.extra.TEXT", mailMessage.Body);
 
                         // More than one attachment uses SEND_MULTIPLE with a list extra. Zero or
                         // one attachment uses SEND.
