@@ -173,6 +173,7 @@ namespace cyleTec.ViewModels
                                                                                              {
                                                                                                  isPrint = false;
                                                                                              }
+                                                                                             printer.PrinterData.ExecuteExtra = isPrint;
                                                                                          });
 
                                                         // This runs right after Show returns, so it stores
@@ -182,12 +183,11 @@ namespace cyleTec.ViewModels
                                                         messageBox.CommandMessage.ExecuteExtra = !isPrint;
                                                     });
 
-                                                // The dialog callback only sets the local isPrint;
-                                                // this loop instead waits for
-                                                // PrinterData.ExecuteExtra to become non-null,
-                                                // polling every 500 ms, and never times out, so the
-                                                // print task stays blocked until something assigns
-                                                // that field.
+                                                // The dialog callback stores the user's answer in
+                                                // PrinterData.ExecuteExtra; this loop waits for it
+                                                // to become non-null, polling every 500 ms, and
+                                                // never times out, so the print task stays blocked
+                                                // until the user answers.
                                                 while (printer.PrinterData.ExecuteExtra == null)
                                                 {
                                                     await Task.Delay(500);
@@ -234,14 +234,14 @@ namespace cyleTec.ViewModels
                                                                                   {
                                                                                       isPrint = false;
                                                                                   }
+                                                                                  printer.PrinterData.ExecuteExtra = isPrint;
                                                                               });
                                                 });
 
                                                 // Same wait as in the transactions branch: the
-                                                // answer comes back through
+                                                // callback stores the answer in
                                                 // PrinterData.ExecuteExtra, polled every 500 ms with
-                                                // no timeout, not through the isPrint value set in
-                                                // the callback.
+                                                // no timeout.
                                                 while (printer.PrinterData.ExecuteExtra == null)
                                                 {
                                                     await Task.Delay(500);

@@ -181,6 +181,41 @@ namespace PointOfSale.Tests
             Assert.Equal(3, order.OrderDetails.Single().Quantity);
         }
 
+        // An automatic print of a shift's transactions without the multi-transaction receipt asks first: the answer ends the wait.
+        [Fact]
+        public async Task AnAutomaticShiftPrintGoesOnWithTheUsersAnswer()
+        {
+            var ui = DispatchProxy.Create<IViewService, Recorder>();
+            ((Recorder)(object)ui).Answer = (method, args) => { if (method.Name == "RunOnForegroundThread") ((Action)args[0])(); return null; };
+            var messages = DispatchProxy.Create<IMessagePresenter, Recorder>();
+            // The user taps NO a moment after the box opens.
+            ((Recorder)(object)messages).Answer = (method, args) =>
+            {
+                if (args.Length != 4)
+                    return null;
+                Task.Delay(100).ContinueWith(t => ((Action<int>)args[3])(1));
+                return new MessageBox();
+            };
+            Container.Current.RegisterInstance<IViewService>(ui);
+            Container.Current.RegisterInstance<IMessagePresenter>(messages);
+            try
+            {
+                _settings.GeneralSettings.AutomaticallyPrintReceipt = true;
+                var shift = new OrderData { RegisterShiftTransactions = new List<RegisterShiftTransaction> { new RegisterShiftTransaction() } };
+
+                var print = new AppViewModel().ExecutePrintCore(null, shift, isAutomatically: true, orderAndReceiptPrinter: ConnectedReceiptPrinter());
+
+                Assert.Same(print, await Task.WhenAny(print, Task.Delay(5000)));
+                Assert.Equal(new object[] { "Print All Transactions ?" }, ((Recorder)(object)messages).Calls.Select(c => c.Value[0]));
+                Assert.Empty(_printer.Calls);
+            }
+            finally
+            {
+                Container.Current.RegisterInstance<IMessagePresenter>(new DefaultPresenter());
+                Container.Current.Register<IViewService>(c => ServiceProvider.GetService<IViewService>());
+            }
+        }
+
         [Fact]
         public void KitchenTicketsGoToThePrintersWhoseTypeIncludesTheKitchen()
         {
