@@ -704,13 +704,13 @@ namespace cyleTec.ViewModels
                     row.SKU = orderReceiptModel.SKU;
 
                     // With AfterDiscount, the first position-3 property is held back to print
-                    // after the subtotal. The loop ends there, so any remaining properties at
-                    // positions 1 to 3 are not printed.
-                    if (this.CommerceAppSettings.GeneralSettings.SubtotalPosition.Value == SubtotalPositionView.AfterDiscount && property.Position == 3)
+                    // after the subtotal. The remaining properties at positions 1 to 3 print
+                    // here as usual.
+                    if (this.CommerceAppSettings.GeneralSettings.SubtotalPosition.Value == SubtotalPositionView.AfterDiscount && property.Position == 3 && afterDiscountRow == null)
                     {
                         afterDiscountRow = row;
                         afterDiscountProperty = property;
-                        break;
+                        continue;
                     }
                     else
                     {

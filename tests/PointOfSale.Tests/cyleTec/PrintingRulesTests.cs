@@ -216,6 +216,27 @@ namespace PointOfSale.Tests
             }
         }
 
+        // With the subtotal after the discount, the first subtotal charge prints after the subtotal and a second one before it.
+        [Fact]
+        public void EverySubtotalChargePrintsWhenTheSubtotalFollowsTheDiscount()
+        {
+            Container.Current.RegisterInstance(new cyleTec.Services.AppEcosystemListing());
+            _settings.GeneralSettings.SubtotalPosition = SubtotalPositionDislay.AfterDiscount;
+            var order = new Order();
+            order.Properties = new List<OrderProperty>
+            {
+                new OrderProperty { Name = "Discount", Type = "discount", Amount = 10m, Position = 2 },
+                new OrderProperty { Name = "Service", Type = "additional_charge", Amount = 5m, Position = 3 },
+                new OrderProperty { Name = "Packing", Type = "additional_charge", Amount = 2m, Position = 3 },
+                new OrderProperty { Name = "PPN", Type = "tax", Amount = 9m, Position = 5 }
+            };
+            var receipt = new OrderReceiptModel();
+
+            new OrderViewModel().GenerateOrderReceiptModelProperties(receipt, new OrderData { Order = order, SubtotalPrice = 97m }, "", null, false);
+
+            Assert.Equal(new[] { "Discount", "Packing", "Subtotal", "Service", "PPN" }, receipt.Properties.Select(p => p.Title));
+        }
+
         [Fact]
         public void KitchenTicketsGoToThePrintersWhoseTypeIncludesTheKitchen()
         {
