@@ -413,7 +413,7 @@ namespace cyleTec.ViewModels
                                                          productBundle.IncludedProductId)) ||
                                                     orderDetail.Product.Type == "composite")
                                                 {
-                                                    if (productBundle.IncludedProduct.TrackInventory.HasValue)
+                                                    if (productBundle.IncludedProduct != null && productBundle.IncludedProduct.TrackInventory.HasValue)
                                                     {
                                                         if (productBundle.IncludedProduct.TrackInventory.Value)
                                                         {

@@ -91,6 +91,27 @@ namespace PointOfSale.Tests
             Assert.Equal(2, stored.Items.Count());
         }
 
+        // The refunded stock of fulfilled lines: a composite whose component is not loaded adds nothing, and the lines after it still count.
+        [Fact]
+        public void TheRefundedStockCountsTheLinesAfterACompositeWithoutItsComponent()
+        {
+            Container.Current.RegisterInstance(new CommerceAppSettings { AppKind = "hospitality_pos", GeneralSettings = new GeneralSetting() });
+            Container.Current.RegisterInstance(new AppViewModel());
+            var composite = new Product { ProductId = Guid.NewGuid(), Type = "composite" };
+            composite.ProductBundles.Add(new ProductBundle { ProductBundleId = Guid.NewGuid(), IncludedProductId = Guid.NewGuid(), Quantity = 1 });
+            var coffee = new Product { ProductId = Guid.NewGuid(), Type = "single", TrackInventory = true };
+            coffee.ProductInventories.Add(new ProductInventory { ProductId = coffee.ProductId, OutletId = Guid.NewGuid() });
+            var lines = new List<OrderDetail>
+            {
+                new OrderDetail { OrderDetailId = Guid.NewGuid(), FulfillmentStatus = "fulfilled", Quantity = 1, Product = composite },
+                new OrderDetail { OrderDetailId = Guid.NewGuid(), FulfillmentStatus = "fulfilled", Quantity = 2, Product = coffee }
+            };
+
+            var refunded = new OrderViewModel().CheckInventoryRefunded(lines);
+
+            Assert.Equal(2, refunded.Single(o => o.ProductId == coffee.ProductId).Quantity);
+        }
+
         // The item dialog's Cancel button (its negative one) leaves the item's lines as they were: only Confirm marks them done.
         [Fact]
         public void CancellingTheKitchenItemDialogLeavesItsLinesToBeMade()
