@@ -28,13 +28,14 @@ namespace cyleTec.ViewModels
 	public partial class AppViewModel : ViewModelBase, IPeripheralListener, IBluetoothListener
 	{
 		/// <summary>
-		/// Completes a sale for the given order data and always returns true. Each stage runs in
-		/// its own try block, so a failure is logged and swallowed and the later stages still run
-		/// on whatever state was reached. With markPartial set, the payment status becomes
-		/// partially paid or pending instead of paid.
+		/// Completes a sale for the given order data. Each stage runs in its own try block, so a
+		/// failure is logged and the later stages still run on whatever state was reached; the
+		/// result is false when cloning, updating or queuing the order failed. With markPartial
+		/// set, the payment status becomes partially paid or pending instead of paid.
 		/// </summary>
 		public async Task<bool> SaveOrder(OrderData orderData, bool markPartial = false)
         {
+            bool saved = true;
             List<OrderDetail> orderDetails = new List<OrderDetail>();
             try
             {
@@ -170,6 +171,7 @@ namespace cyleTec.ViewModels
                 catch (Exception ex)
                 {
                     this.Logger.Error(string.Format("SaveOrder | Error when cloning order | {0}", OrderViewModel.GetOrderDataId(orderData)), ex);
+                    saved = false;
                 }
 
                 // The check-out date is stamped only for an FnB order that still holds a table.
@@ -911,6 +913,7 @@ namespace cyleTec.ViewModels
             catch (Exception ex)
             {
                 this.Logger.Error(string.Format("SaveOrder | Error when updating order | {0}", OrderViewModel.GetOrderDataId(orderData)), ex);
+                saved = false;
             }
 
             try
@@ -1000,12 +1003,13 @@ namespace cyleTec.ViewModels
             catch (Exception ex)
             {
                 this.Logger.Error(string.Format("SaveOrder | Error when saving order | {0}", OrderViewModel.GetOrderDataId(orderData)), ex);
+                saved = false;
             }
 
             // Raised after every entity has been queued, so listeners see the finished order.
             this.OrderViewModel.NotifyPropertyChanged("SaveCart");
 
-            return true;
+            return saved;
         }
 
 

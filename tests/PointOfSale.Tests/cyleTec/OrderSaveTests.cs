@@ -98,6 +98,19 @@ namespace PointOfSale.Tests
             Assert.Equal(58000m, sent.Transactions.Single().Amount);
         }
 
+        // A sale whose order could not be updated for saving (no store settings to take the currency from) is not reported saved.
+        [Fact]
+        public async Task ASaleWhoseOrderFailsToUpdateIsNotReportedSaved()
+        {
+            var (app, cart) = StartSale();
+            cart.AddProductToCart(Product("Iced Coffee", 25000m));
+            var payment = new TransactionViewModel();
+            payment.Items.Add(new PaymentMethod(payment, new PaymentType { PaymentTypeId = Guid.NewGuid(), Name = "Cash", Gateway = "cash" }, 25000m, "cash"));
+            app.CommerceAppSettings.StoreSettings = null;
+
+            Assert.False(await app.SaveOrder(app.GeneratePrintData(payment.Items.ToList())));
+        }
+
         [Fact]
         public async Task AWalletPaymentIsStoredWithTheWalletsReplyInItsPaymentInfo()
         {
