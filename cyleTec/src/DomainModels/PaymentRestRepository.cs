@@ -477,9 +477,9 @@ namespace cyleTec.DomainModels
             parameter.RegisterId = Guid.Parse(CommerceAppSettings.RegisterId);
             if (paymentDataResponse != null)
             {
-                // Unlike the MerchantId lookup, this branch reads "BatchNo" without checking for
-                // the key. A PaymentInfo without Properties or without BatchNo throws here.
-                if (paymentDataModel.PaymentInfo != null)
+                // Like the MerchantId lookup, "BatchNo" is sent only when the payment's property
+                // bag has it.
+                if (paymentDataModel.PaymentInfo != null && paymentDataModel.PaymentInfo.Properties != null && paymentDataModel.PaymentInfo.Properties.ContainsKey("BatchNo"))
                 {
                     string batchCodeFromLastPayment = paymentDataModel.PaymentInfo.Properties["BatchNo"].ToString();
                     parameter.BatchNo = batchCodeFromLastPayment;
