@@ -16,12 +16,13 @@ namespace cyleTec
 			AddBinding("RetreivingLayout", IsVisibleProperty, "RetreivingVisible");
 			AddBinding("WaitingLayout", IsVisibleProperty, "WaitingVisible");
 			AddBinding("SuccessLayout", IsVisibleProperty, "SuccessVisible");
-			// The close button runs CancelCommand, not CloseCommand.
+			// The close and OK buttons run CancelCommand; the view model has no CloseCommand.
 			AddBinding("CloseButton", CommandProperty, "CancelCommand");
 			AddBinding("RetreivingLabel", TextProperty, "RetreivingText");
 			AddBinding("SuccessLabel", TextProperty, "SuccessText");
 			AddBinding("WaitingLabel", TextProperty, "WaitingText");
 			AddBinding("OkLayout", IsVisibleProperty, "OkVisible");
+			AddBinding("OkButton", CommandProperty, "CancelCommand");
 
 			AddBinding("ErrorLabel", TextProperty, "ErrorMessage");
 			AddBinding("ErrorLayout", IsVisibleProperty, "ErrorVisible");
