@@ -350,10 +350,10 @@ namespace cyleTec.ViewModels
 			this.RefundOrderViewModel.UpdateCalculation(true, true, true, false, false);
 
 			// This is the fraction left above the nearest whole number, and it is negative when
-			// the total rounds up. Any value below 0.001 passes the check, so both 12.30 - 12 =
-			// 0.30 → no change and 12.70 - 13 = -0.30 → the total becomes 13.
+			// the total rounds up. Only a residue within 0.001 either way is dropped, so 12.9995
+			// becomes 13 while 12.30 and 12.70 stay as they are.
 			var totalPriceRounded = this.RefundOrderViewModel.TotalPrice - Math.Round(this.RefundOrderViewModel.TotalPrice);
-			if (totalPriceRounded < 0.001M)
+			if (Math.Abs(totalPriceRounded) < 0.001M)
 			{
 				this.RefundOrderViewModel.TotalPrice = this.RefundOrderViewModel.TotalPrice - totalPriceRounded;
 			}

@@ -298,5 +298,24 @@ namespace PointOfSale.Tests
             Assert.Equal(18000m, first);
             Assert.Equal(18000m, refund.TotalRefund);
         }
+
+        [Fact]
+        public void RefundAll_KeepsAHalfOrMoreFractionOfTheTotal()
+        {
+            var cart = Cart(10, (1005m, 1));
+            cart.UpdateCalculation();
+            var line = cart.Items.Single();
+            line.FulfillmentStatus = "fulfilled";
+            line.RefundMaxValue = 1;
+            Container.Current.RegisterInstance(cart);
+            var refund = new RefundViewModel();
+            refund.Navigated(new NavigatedParameter(cart.Order, null));
+
+            refund.RefundAllCommand.Execute(null);
+
+            // 1005 and 10% tax: 1105.5, not 1106.
+            Assert.Equal(1105.5m, refund.TotalRefund);
+        }
+
     }
 }
