@@ -633,7 +633,7 @@ namespace cyleTec.ViewModels
                                 cloneVariant.RefundMaxValue = variant.RefundMaxValue;
                                 if (variant.DiscountAmount > 0)
                                 {
-                                    if (variant.DiscountPercentage == 0)
+                                    if (variant.DiscountPercentage == null || variant.DiscountPercentage == 0)
                                     {
                                         cloneVariant.CustomDiscountAmount = variant.DiscountAmount;
                                     }

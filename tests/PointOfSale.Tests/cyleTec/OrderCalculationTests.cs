@@ -317,5 +317,22 @@ namespace PointOfSale.Tests
             Assert.Equal(1105.5m, refund.TotalRefund);
         }
 
+        [Fact]
+        public void ARefundKeepsTheFixedDiscountOfAVariantWithoutAPercentage()
+        {
+            var cart = Cart(0, (10000m, 1));
+            cart.UpdateCalculation();
+            var line = cart.Items.Single();
+            line.FulfillmentStatus = "fulfilled";
+            line.RefundMaxValue = 1;
+            line.OrderDetails1.Add(new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = cart.Order.OrderId, ProductName = "Large", BasePrice = 5000m, Quantity = 1, RefundMaxValue = 1, DiscountAmount = 1000m, CreatedDate = DateTime.Now });
+            Container.Current.RegisterInstance(cart);
+            var refund = new RefundViewModel();
+
+            refund.Navigated(new NavigatedParameter(cart.Order, null));
+
+            // 10000 and the variant's 5000 less its 1000 discount.
+            Assert.Equal(14000m, refund.RemainingOnOrder);
+        }
     }
 }
