@@ -599,9 +599,10 @@ namespace cyleTec.ViewModels
                                 {
                                     if (item.Taxable && item.DiscountOrderAmount > decimal.Zero && item.OrderAdditionalChargePromotion > decimal.Zero)
                                     {
-                                        // Two percentages are multiplied together, hence the
-                                        // division by 10000.
-                                        result -= item.OrderAdditionalChargePromotion * (decimal)((this.Order.DiscountPercentage.Value * Tax) + totalAdditionalCharge) / 10000m;
+                                        // The order discount also falls on the promotion's share
+                                        // of the charges, grown by the charges' own percentages,
+                                        // and the tax on that part is taken back too.
+                                        result -= item.OrderAdditionalChargePromotion * (decimal)(this.Order.DiscountPercentage.Value * (100 + totalAdditionalCharge)) / 10000m * (System.Convert.ToDecimal(this.Tax) / divider);
                                     }
                                 }
                             }

@@ -334,5 +334,24 @@ namespace PointOfSale.Tests
             // 10000 and the variant's 5000 less its 1000 discount.
             Assert.Equal(14000m, refund.RemainingOnOrder);
         }
+
+        [Fact]
+        public void OrderDiscountWithOrderChargeAndPercentagePromotion_TaxesWhatTheSubtotalHolds()
+        {
+            _settings.AdditionalCharges.Add(new AdditionalCharge { AdditionalChargesId = Guid.NewGuid(), Name = "Service", Value = 10, Position = "order" });
+            var promotion = new Promotion { PromotionId = Guid.NewGuid(), Name = "Hemat 10%", Type = "discount_order" };
+            promotion.Properties = "{\"RequiredPrice\":0,\"DiscountType\":\"percentage\",\"Amount\":10}";
+            promotion.Policy = "{\"AllowMultiple\":false,\"CanUseWithAnotherPrmootion\":true}";
+            _settings.Promotions.Add(promotion);
+            var cart = Cart(10, (100000m, 1));
+            cart.CustomDiscountPercentage = 20;
+            cart.Discount = 20;
+
+            cart.UpdateCalculation();
+
+            // 100000 + 10000 charge - 11000 promotion - 19800 discount: 79200, taxed at 10%.
+            Assert.Equal(79200m, cart.SubtotalPrice);
+            Assert.Equal(7920m, cart.TaxValue);
+        }
     }
 }
