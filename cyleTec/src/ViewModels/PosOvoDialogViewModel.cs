@@ -219,10 +219,9 @@ namespace cyleTec.ViewModels
 
             if (ovoResponseObject != null)
             {
-                if (paymentDataModel.PaymentInfo != null)
+                // "BatchNo" is sent only when the payment's property bag has it.
+                if (paymentDataModel.PaymentInfo != null && paymentDataModel.PaymentInfo.Properties != null && paymentDataModel.PaymentInfo.Properties.ContainsKey("BatchNo"))
                 {
-                    // Indexing Properties throws if there is no "BatchNo" entry, and ToString
-                    // throws if the entry is null.
                     string batchNo = paymentDataModel.PaymentInfo.Properties["BatchNo"].ToString();
                     parameter.BatchNo = batchNo;
                 }
