@@ -854,8 +854,9 @@ namespace cyleTec.ViewModels
         }
 
         /// <summary>
-        /// Only draft orders can be rejected. Every shown line is marked "cancel" and saved locally
-        /// before the server is updated. The dialog closes only when the server reports no error.
+        /// Only draft orders can be rejected. The new lines, not yet in the order-detail repository,
+        /// are marked "cancel" and saved locally before the server is updated. The dialog closes
+        /// only when the server reports no error.
         /// </summary>
         public async void ExecuteRejectUpdate(object parameter)
         {
@@ -869,11 +870,13 @@ namespace cyleTec.ViewModels
 
                 List<IEntity> entities = new List<IEntity>();
                 entities.Add(Order);
-                // This marks all lines in OrderDetails, not just the new ones.
-                foreach (var od in OrderDetails)
+                if (NewOrderDetails != null)
                 {
-                    od.FulfillmentStatus = "cancel";
-                    entities.Add(od);
+                    foreach (var od in NewOrderDetails)
+                    {
+                        od.FulfillmentStatus = "cancel";
+                        entities.Add(od);
+                    }
                 }
 
                 await OrderRepository.SaveChangesAsync();

@@ -20,7 +20,10 @@ using Xunit;
 
 namespace PointOfSale.Tests
 {
-    /// <summary>The order list's detail (OrderListDetailViewModel): a refund of part of an order through its dialogs.</summary>
+    /// <summary>
+    /// Orders in a local store of their own: the order list's detail (OrderListDetailViewModel) refunding part of an order
+    /// through its dialogs, and an online order's added lines rejected.
+    /// </summary>
     [Collection("035 app container")]
     public class OrderListDetailTests
     {
@@ -116,6 +119,43 @@ namespace PointOfSale.Tests
             Assert.Equal(registerId, refund.RegisterId);
             Assert.Equal(1, (await new RefundDetailRepository(new EntityContainer()).GetAllAsync()).Items.Single().Quantity);
             Assert.Equal("partially_refunded", order.PaymentStatus);
+        }
+
+        [Fact]
+        public async Task RejectingTheNewLinesOfAnOnlineOrderKeepsTheLinesAcceptedBefore()
+        {
+            Container.Current.RegisterInstance(new CommerceAppSettings { GeneralSettings = new GeneralSetting(), StoreSettings = new StoreSetting() });
+            Directory.CreateDirectory(_folder);
+            ServiceProvider.AddService<ISQLiteService>(new TempSQLiteService(_folder));
+            Container.Current.RegisterInstance(new AppViewModel());
+            Container.Current.RegisterInstance(new OrderViewModel());
+            var entities = new EntityContainer();
+            Container.Current.Register<IOrderRepository>(c => new OrderRepository(entities));
+            var now = DateTime.Now;
+            var order = new Order { OrderId = Guid.NewGuid(), OutletId = Guid.NewGuid(), Channel = "online", Status = "draft", TotalOrderAmount = 25000m,
+                TotalAdditionalFinalAmount = 0, TotalAdditionalSubTotalAmount = 0, TotalAdditionalOrderAmount = 0, CreatedDate = now, ModifiedDate = now };
+            var orders = Container.Current.Resolve<IOrderRepository>();
+            orders.Insert(order);
+            await orders.SaveChangesAsync();
+            var accepted = new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = order.OrderId, ProductName = "Iced Coffee", Quantity = 1, BasePrice = 25000m, FulfillmentStatus = "fire" };
+            var added = new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = order.OrderId, ProductName = "Butter Croissant", Quantity = 1, BasePrice = 18000m, FulfillmentStatus = "none" };
+            var messages = new MessagePresenter();
+            Container.Current.RegisterInstance<IMessagePresenter>(messages);
+            try
+            {
+                var dialog = new NewOnlineOrderDialogViewModel { ForAutoAccept = true, Order = order, OrderDetails = new List<OrderDetail> { accepted, added }, NewOrderDetails = new List<OrderDetail> { added } };
+                dialog.ExecuteRejectUpdate(null);
+                // No cloud answers here, so the reject ends with its message.
+                for (int i = 0; i < 200 && !messages.Alerts.Any(); i++)
+                    await Task.Delay(50);
+            }
+            finally
+            {
+                Container.Current.RegisterInstance<IMessagePresenter>(new DefaultPresenter());
+            }
+
+            Assert.Equal("cancel", added.FulfillmentStatus);
+            Assert.Equal("fire", accepted.FulfillmentStatus);
         }
     }
 }
