@@ -97,15 +97,16 @@ namespace cyleTec.ModelServices
          }
 
         /// <summary>
-        /// Matches the register id anywhere in the order reference, so a reference containing "R1"
-        /// also matches a search for "1".
+        /// Matches the order references that start with the store's register prefix followed by
+        /// the given register id, as order references are made.
         /// </summary>
         public async Task<Order> GetLastOrderForPoo(string registerId)
         {
             try
             {
+                var storeSettings = Intersoft.AppFramework.Container.Current.Resolve<CommerceAppSettings>().StoreSettings;
                 string result = "select * from [Order] where orderreference like ? order by OrderDate desc limit 1 ";
-                IEnumerable<Order> text = await OpenConnection().QueryAsync<Order>(result, "%" + registerId + "%");
+                IEnumerable<Order> text = await OpenConnection().QueryAsync<Order>(result, (storeSettings != null ? storeSettings.OrderFormatRegisterPrefix : null) + registerId + "%");
                 return text.FirstOrDefault();
             }
             catch (Exception ex)

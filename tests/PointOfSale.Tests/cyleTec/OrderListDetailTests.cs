@@ -7,6 +7,7 @@ using cyleTec;
 using cyleTec.DomainModels.Commerce;
 using cyleTec.DomainModels.Models;
 using cyleTec.Models;
+using cyleTec.ModelServices;
 using cyleTec.Services;
 using Intersoft.Fensalix.Android;
 using cyleTec.ViewModels;
@@ -22,7 +23,7 @@ namespace PointOfSale.Tests
 {
     /// <summary>
     /// Orders in a local store of their own: the order list's detail (OrderListDetailViewModel) refunding part of an order
-    /// through its dialogs, and an online order's added lines rejected.
+    /// through its dialogs, the point of order's last order, and an online order's added lines rejected.
     /// </summary>
     [Collection("035 app container")]
     public class OrderListDetailTests
@@ -119,6 +120,26 @@ namespace PointOfSale.Tests
             Assert.Equal(registerId, refund.RegisterId);
             Assert.Equal(1, (await new RefundDetailRepository(new EntityContainer()).GetAllAsync()).Items.Single().Quantity);
             Assert.Equal("partially_refunded", order.PaymentStatus);
+        }
+
+        [Fact]
+        public async Task ThePointOfOrderFindsTheLastOrderOfItsOwnRegister()
+        {
+            Container.Current.RegisterInstance(new CommerceAppSettings { GeneralSettings = new GeneralSetting(), StoreSettings = new StoreSetting() });
+            Directory.CreateDirectory(_folder);
+            ServiceProvider.AddService<ISQLiteService>(new TempSQLiteService(_folder));
+            var orders = new OrderTransactionRepository(new EntityContainer());
+            var now = DateTime.Now;
+            // Register 96's order, then a later one of register 14096.
+            foreach (var reference in new[] { "96-5", "14096-7" })
+            {
+                now = now.AddMinutes(1);
+                orders.Insert(new Order { OrderId = Guid.NewGuid(), OutletId = Guid.NewGuid(), OrderReference = reference, OrderDate = now, Channel = "pos", Status = "completed", TotalOrderAmount = 0m,
+                    TotalAdditionalFinalAmount = 0, TotalAdditionalSubTotalAmount = 0, TotalAdditionalOrderAmount = 0, CreatedDate = now, ModifiedDate = now });
+            }
+            await orders.SaveChangesAsync();
+
+            Assert.Equal("96-5", (await new SimpleLocalRepository().GetLastOrderForPoo("96-")).OrderReference);
         }
 
         [Fact]
