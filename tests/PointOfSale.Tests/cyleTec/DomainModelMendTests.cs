@@ -1,5 +1,6 @@
 using System;
 using cyleTec.DomainModels.Commerce;
+using cyleTec.DomainModels.Models;
 using cyleTec.DomainModels.Services;
 using Xunit;
 
@@ -25,6 +26,16 @@ namespace PointOfSale.Tests
             Assert.Equal(55000m, Assert.Single(dto.Transactions).Amount);
             Assert.Equal(5000m, dto.TaxAmount);
             Assert.Equal("Service", Assert.Single(dto.Charges).Name);
+        }
+
+        [Fact]
+        public void ConvertDTOToOrderDetail_KeepsAFractionalTaxRate()
+        {
+            var order = new Order { OrderId = Guid.NewGuid() };
+
+            var line = new DTOService().ConvertDTOToOrderDetail(new OrderDetailDTO { OrderDetailId = Guid.NewGuid(), ProductName = "Iced Coffee", Quantity = 1, TaxPercentage = 7.5m }, order);
+
+            Assert.Equal(7.5, line.TaxPercentage);
         }
     }
 }

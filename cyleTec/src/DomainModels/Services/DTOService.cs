@@ -437,13 +437,13 @@ namespace cyleTec.DomainModels.Services
                 BasePrice = orderDetailDTO.BasePrice,
                 PriceBeforeTax = orderDetailDTO.PriceBeforeTax,
                 PriceAfterTax = orderDetailDTO.PriceAfterTax,
-                DiscountPercentage = orderDetailDTO.DiscountPercentage.HasValue ? (double?)(int)orderDetailDTO.DiscountPercentage.Value : null,
+                DiscountPercentage = orderDetailDTO.DiscountPercentage.HasValue ? (double?)orderDetailDTO.DiscountPercentage.Value : null,
                 DiscountOrderAmount = orderDetailDTO.DiscountOrderAmount,
                 DiscountAmount = orderDetailDTO.DiscountAmount,
                 TotalDiscountAmount = orderDetailDTO.TotalDiscountAmount,
                 Refundable = orderDetailDTO.Refundable,
                 Taxable = orderDetailDTO.Taxable,
-                TaxPercentage = (int)orderDetailDTO.TaxPercentage,
+                TaxPercentage = (double)orderDetailDTO.TaxPercentage,
                 TaxAmount = orderDetailDTO.TaxAmount,
                 GiftCard = orderDetailDTO.GiftCard,
                 Notes = orderDetailDTO.Notes,
@@ -837,18 +837,14 @@ namespace cyleTec.DomainModels.Services
                     orderDetailDto.PriceAfterTax = orderDetail.PriceAfterTax;
                     if (orderDetail.DiscountPercentage.HasValue)
                     {
-                        // The cast to int drops the fraction before widening back to decimal, so a
-                        // line discount of 12.75 percent is sent as 12. The cast truncates toward
-                        // zero, so -3.9 becomes -3.
-                        orderDetailDto.DiscountPercentage = (decimal)((int)orderDetail.DiscountPercentage.Value);
+                        orderDetailDto.DiscountPercentage = (decimal)orderDetail.DiscountPercentage.Value;
                     }
                     orderDetailDto.DiscountOrderAmount = orderDetail.DiscountOrderAmount;
                     orderDetailDto.DiscountAmount = orderDetail.DiscountAmount;
                     orderDetailDto.TotalDiscountAmount = orderDetail.TotalDiscountAmount;
                     orderDetailDto.Refundable = orderDetail.Refundable;
                     orderDetailDto.Taxable = orderDetail.Taxable;
-                    // TaxPercentage is truncated the same way, so 7.5 percent is sent as 7.
-                    orderDetailDto.TaxPercentage = (decimal)((int)orderDetail.TaxPercentage);
+                    orderDetailDto.TaxPercentage = (decimal)orderDetail.TaxPercentage;
                     orderDetailDto.TaxAmount = orderDetail.TaxAmount;
                     orderDetailDto.GiftCard = orderDetail.GiftCard;
                     orderDetailDto.Notes = orderDetail.Notes;
