@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
 using cyleTec;
@@ -8,7 +9,12 @@ using cyleTec.DomainModels.Commerce;
 using cyleTec.Models;
 using cyleTec.ViewModels;
 using Intersoft.AppFramework;
+using Intersoft.AppFramework.Identity;
+using Intersoft.AppFramework.ModelServices;
+using Intersoft.AppFramework.Services;
 using Intersoft.Fensalix;
+using Intersoft.Fensalix.Android;
+using Intersoft.Fensalix.Data.EntityModel;
 using Xunit;
 
 namespace PointOfSale.Tests
@@ -98,6 +104,55 @@ namespace PointOfSale.Tests
             await new OpnameAddViewModel().LoadData();
 
             Assert.False(sessions.IsLoading);
+        }
+    }
+
+    [CollectionDefinition("sync service", DisableParallelization = true)]
+    public class SyncServiceCollection
+    {
+    }
+
+    /// <summary>
+    /// The sync info detail over the framework's synchronization service and application context, which are shared: run
+    /// alone.
+    /// </summary>
+    [Collection("sync service")]
+    public class SyncInfoDetailTests
+    {
+        /// <summary>Synchronization over a local store of its own, with no server.</summary>
+        private class LocalSyncService : SynchronizationService
+        {
+            private readonly LocalDataRepository local = new LocalDataRepository { DatabasePath = Path.Combine(Path.GetTempPath(), "sync-detail-" + Guid.NewGuid() + ".db3") };
+
+            public LocalSyncService() : base(new EntityContainer()) { SynchronizationTypes = new[] { typeof(Role) }; }
+            public override ILocalDataRepository LocalDataRepository { get { return local; } }
+        }
+
+        [Fact]
+        public async Task TheDetailShowsTheChannelItWasOpenedFor()
+        {
+            var service = new LocalSyncService();
+            foreach (var name in new[] { "Orders", "Products" })
+                service.RegisterSynchronizationChannel(new SynchronizationChannel(name, 0) { Types = new[] { typeof(Role) }, UserSpecific = false });
+            var info = (await service.GetSynchronizationInfoAsync()).GetChannelSyncInfo(string.Empty, "Orders");
+            ServiceProvider.AddService<ISynchronizationService>(service);
+            ServiceProvider.AddService<IApplicationService>(new ApplicationServiceBase(new AndroidApplicationContext(new AndroidApplication())));
+            SyncInfoDetailViewModel detail;
+            try
+            {
+                // The list it derives from loads every channel in the background once made.
+                detail = new SyncInfoDetailViewModel();
+                detail.Navigated(new NavigatedParameter { Data = new SynchronizationDiagnosticData(service.GetSynchronizationChannel("Orders"), info) });
+                for (int i = 0; i < 100 && detail.IsDataLoading; i++)
+                    await Task.Delay(50);
+            }
+            finally
+            {
+                ServiceProvider.RemoveService<IApplicationService>();
+                ServiceProvider.RemoveService<ISynchronizationService>();
+            }
+
+            Assert.Equal("Orders", Assert.Single(detail.Items).ChannelName);
         }
     }
 }
