@@ -74,6 +74,12 @@ namespace cyleTec.ViewModels
 
 		bool IsPaused { get; set; }
 
+		/// <summary>
+		/// True from the start of a pass until a pass ends paused, so Start begins no second loop
+		/// while one is running or scheduled.
+		/// </summary>
+		bool IsTesting { get; set; }
+
 		string Filter { get; set; }
 
 		public ConnectionDiagnosticViewModel()
@@ -425,7 +431,8 @@ namespace cyleTec.ViewModels
 		public void ExecuteStart(object parameter)
 		{
 			IsPaused = false;
-			TestConnection();
+			if (!IsTesting)
+				TestConnection();
 		}
 
 
@@ -443,6 +450,7 @@ namespace cyleTec.ViewModels
 		/// </summary>
 		public async void TestConnection()
 		{
+			IsTesting = true;
 			var devices = AppViewModel.DeviceConnections.Values.ToList();
 
 			// Filter holds a ConnectionTypeString value chosen in the peripheral dialog; "All"
@@ -521,6 +529,8 @@ namespace cyleTec.ViewModels
 				else
 					this.GetService<IViewService>().RunOnUIThread(() => TestConnection(), durationInMiliSecond: 500);
 			}
+			else
+				IsTesting = false;
 		}
 	}
 }

@@ -57,6 +57,38 @@ namespace PointOfSale.Tests
             Assert.Equal("Error Count : 3", diagnostic.ErrorCountLabel);
         }
 
+        /// <summary>A UI thread that only keeps what it is handed, so a test sees what is scheduled.</summary>
+        private class HeldUiThread : IViewService
+        {
+            public readonly List<Action> Actions = new List<Action>();
+
+            public void RunOnUIThread(Action action) { Actions.Add(action); }
+            public void RunOnBackgroundThread(Action action) { Actions.Add(action); }
+            public void RunOnForegroundThread(Action action) { Actions.Add(action); }
+            public void RunOnDispatcher(Action action) { Actions.Add(action); }
+        }
+
+        [Fact]
+        public void StartWhileTheConnectionTestsRunKeepsOneLoop()
+        {
+            Container.Current.RegisterInstance(new AppViewModel { DeviceConnections = new Dictionary<Intersoft.Fensalix.Services.Connectivity.PeripheralDevice, DeviceConnection>() });
+            var ui = new HeldUiThread();
+            Container.Current.RegisterInstance<IViewService>(ui);
+            try
+            {
+                var diagnostic = new ConnectionDiagnosticViewModel();
+                // A pass over no devices ends at once and schedules the next.
+                diagnostic.TestConnection();
+                diagnostic.StartCommand.Execute(null);
+            }
+            finally
+            {
+                Container.Current.Register<IViewService>(c => ServiceProvider.GetService<IViewService>());
+            }
+
+            Assert.Single(ui.Actions);
+        }
+
         [Theory]
         [InlineData(typeof(DriverPreparingListViewModel))]
         [InlineData(typeof(DriverReadyListViewModel))]
